@@ -1,0 +1,485 @@
+using System;
+using java.lang;
+using java.rmi;
+using java.rmi.server;
+
+
+namespace visad
+{
+	public sealed partial class RemoteDataImpl_Stub : RemoteStub, Thing, Data, Remote, RemoteThing, RemoteData
+	{
+		static RemoteDataImpl_Stub()
+		{
+			// The position of each entry in this array is the operation number sent to the remote
+			// side under the older call protocol, so the order must match the skeleton on the
+			// server exactly. The entries run alphabetically by method name and then by signature.
+			// Inserting, removing or reordering one shifts every later number and sends calls to
+			// the wrong remote method. The signature strings must also match the server's text
+			// character for character. This includes the unusual form "double
+			// computeRanges(visad.RealType[])[][]", where the array return type is written after
+			// the parameter list. The array is built before the probe below, so it exists
+			// whichever protocol is chosen.
+			RemoteDataImpl_Stub.operations = new Operation[]
+			{
+				new Operation("visad.Data abs()"),
+				new Operation("visad.Data abs(int, int)"),
+				new Operation("visad.Data acos()"),
+				new Operation("visad.Data acos(int, int)"),
+				new Operation("visad.Data acosDegrees()"),
+				new Operation("visad.Data acosDegrees(int, int)"),
+				new Operation("visad.Data add(visad.Data)"),
+				new Operation("visad.Data add(visad.Data, int, int)"),
+				new Operation("void addReference(visad.ThingReference)"),
+				new Operation("visad.Data adjustSamplingError(visad.Data, int)"),
+				new Operation("visad.Data asin()"),
+				new Operation("visad.Data asin(int, int)"),
+				new Operation("visad.Data asinDegrees()"),
+				new Operation("visad.Data asinDegrees(int, int)"),
+				new Operation("visad.Data atan()"),
+				new Operation("visad.Data atan(int, int)"),
+				new Operation("visad.Data atan2(visad.Data)"),
+				new Operation("visad.Data atan2(visad.Data, int, int)"),
+				new Operation("visad.Data atan2Degrees(visad.Data)"),
+				new Operation("visad.Data atan2Degrees(visad.Data, int, int)"),
+				new Operation("visad.Data atanDegrees()"),
+				new Operation("visad.Data atanDegrees(int, int)"),
+				new Operation("visad.Data binary(visad.Data, int, int, int)"),
+				new Operation("visad.Data binary(visad.Data, int, visad.MathType, int, int)"),
+				new Operation("visad.Data ceil()"),
+				new Operation("visad.Data ceil(int, int)"),
+				new Operation("visad.Data changeMathType(visad.MathType)"),
+				new Operation("visad.DataShadow computeRanges(visad.ShadowType, int)"),
+				new Operation("visad.DataShadow computeRanges(visad.ShadowType, visad.DataShadow)"),
+				new Operation("double computeRanges(visad.RealType[])[][]"),
+				new Operation("visad.Data cos()"),
+				new Operation("visad.Data cos(int, int)"),
+				new Operation("visad.Data cosDegrees()"),
+				new Operation("visad.Data cosDegrees(int, int)"),
+				new Operation("java.lang.Object dataClone()"),
+				new Operation("visad.Data divide(visad.Data)"),
+				new Operation("visad.Data divide(visad.Data, int, int)"),
+				new Operation("visad.Data exp()"),
+				new Operation("visad.Data exp(int, int)"),
+				new Operation("visad.Data floor()"),
+				new Operation("visad.Data floor(int, int)"),
+				new Operation("long getTick()"),
+				new Operation("visad.MathType getType()"),
+				new Operation("long incTick()"),
+				new Operation("boolean isMissing()"),
+				new Operation("visad.DataImpl local()"),
+				new Operation("visad.Data log()"),
+				new Operation("visad.Data log(int, int)"),
+				new Operation("java.lang.String longString()"),
+				new Operation("java.lang.String longString(java.lang.String)"),
+				new Operation("visad.Data max(visad.Data)"),
+				new Operation("visad.Data max(visad.Data, int, int)"),
+				new Operation("visad.Data min(visad.Data)"),
+				new Operation("visad.Data min(visad.Data, int, int)"),
+				new Operation("visad.Data multiply(visad.Data)"),
+				new Operation("visad.Data multiply(visad.Data, int, int)"),
+				new Operation("visad.Data negate()"),
+				new Operation("visad.Data negate(int, int)"),
+				new Operation("visad.Data pow(visad.Data)"),
+				new Operation("visad.Data pow(visad.Data, int, int)"),
+				new Operation("visad.Data remainder(visad.Data)"),
+				new Operation("visad.Data remainder(visad.Data, int, int)"),
+				new Operation("void removeReference(visad.ThingReference)"),
+				new Operation("visad.Data rint()"),
+				new Operation("visad.Data rint(int, int)"),
+				new Operation("visad.Data round()"),
+				new Operation("visad.Data round(int, int)"),
+				new Operation("visad.Data sin()"),
+				new Operation("visad.Data sin(int, int)"),
+				new Operation("visad.Data sinDegrees()"),
+				new Operation("visad.Data sinDegrees(int, int)"),
+				new Operation("visad.Data sqrt()"),
+				new Operation("visad.Data sqrt(int, int)"),
+				new Operation("visad.Data subtract(visad.Data)"),
+				new Operation("visad.Data subtract(visad.Data, int, int)"),
+				new Operation("visad.Data tan()"),
+				new Operation("visad.Data tan(int, int)"),
+				new Operation("visad.Data tanDegrees()"),
+				new Operation("visad.Data tanDegrees(int, int)"),
+				new Operation("visad.Data unary(int, int, int)"),
+				new Operation("visad.Data unary(int, visad.MathType, int, int)")
+			};
+			// This block checks whether the runtime's RemoteRef offers the newer invoke overload,
+			// which takes the target, a reflected Method, the argument array and a long method
+			// hash. If it does, each remote method is resolved once here and cached in a static
+			// field for later calls. Only NoSuchMethodException is caught. Any other exception
+			// thrown in this block escapes the static constructor, and the runtime then refuses to
+			// use this type for the rest of the application domain.
+			try
+			{
+				// Class handles are kept in static fields and looked up only when still null. The
+				// same pattern repeats throughout this block, so each type name is resolved at
+				// most once and then shared.
+				Class type = RemoteDataImpl_Stub.wvm;
+				if (type == null)
+				{
+					type = RemoteDataImpl_Stub.wvm = RemoteDataImpl_Stub.wvx("java.rmi.server.RemoteRef");
+				}
+				// The probe is only the existence of this exact overload. The returned Method is
+				// discarded. Long.TYPE is the primitive long, not the boxed Long, and the lookup
+				// succeeds only with the primitive. The object array is named by its JVM
+				// descriptor "[Ljava.lang.Object;", which is the form a name-based class lookup
+				// expects for arrays.
+				type.getMethod("invoke", new Class[]
+				{
+					RemoteDataImpl_Stub.wvl = ((RemoteDataImpl_Stub.wvl != null) ? RemoteDataImpl_Stub.wvl : RemoteDataImpl_Stub.wvx("java.rmi.Remote")),
+					RemoteDataImpl_Stub.wvk = ((RemoteDataImpl_Stub.wvk != null) ? RemoteDataImpl_Stub.wvk : RemoteDataImpl_Stub.wvx("java.lang.reflect.Method")),
+					RemoteDataImpl_Stub.wvh = ((RemoteDataImpl_Stub.wvh != null) ? RemoteDataImpl_Stub.wvh : RemoteDataImpl_Stub.wvx("[Ljava.lang.Object;")),
+					Long.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// The flag is set before the per-method lookups below. If any of those lookups
+				// throws NoSuchMethodException, the catch resets it to false. So the newer
+				// protocol is used only when the invoke overload and every listed method were all
+				// found.
+				RemoteDataImpl_Stub.useNewInvoke = true;
+				// Each reflected method here corresponds to one entry in the operations array. A
+				// method added to one list without the other leaves the two protocols disagreeing
+				// about what this stub can call. The field names do not follow the order of the
+				// lookups: for example, acosDegrees is stored in wsf and wsg, ahead of acos in wsh
+				// and wsi. Any code that uses these fields has to go by name, not by position.
+				RemoteDataImpl_Stub.wsd = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[0], RemoteDataImpl_Stub.wvy());
+				// Overloads are told apart only by their parameter classes. The two int parameters
+				// must be given as Integer.TYPE, the primitive int. Passing the boxed Integer
+				// class would fail with NoSuchMethodException and drop the whole stub to the older
+				// protocol.
+				RemoteDataImpl_Stub.wse = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsh = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsi = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsg = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// wvn is both the type searched and a parameter type here. The inner expression
+				// repeats the null check, so it is a no-op once the outer lookup has filled the
+				// field.
+				RemoteDataImpl_Stub.wsk = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsl = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// addReference is looked up on visad.Thing rather than visad.Data. The Method
+				// object records the interface it was resolved on, so this lookup has to name the
+				// interface listed here.
+				RemoteDataImpl_Stub.wsj = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("addReference", new Class[]
+				{
+					RemoteDataImpl_Stub.wvu = ((RemoteDataImpl_Stub.wvu != null) ? RemoteDataImpl_Stub.wvu : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsm = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("adjustSamplingError", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsp = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsq = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wso = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsy = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsz = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsu = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsv = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wss = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wst = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsw = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wsx = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// The two binary overloads differ in whether a visad.MathType sits in the second
+				// parameter slot. The parameter lists must keep that order, or the lookup binds
+				// the wrong overload or none.
+				RemoteDataImpl_Stub.wta = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtb = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtc = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtd = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wte = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("changeMathType", new Class[]
+				{
+					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType"))
+				}, RemoteDataImpl_Stub.wvy());
+				// Three computeRanges overloads are resolved here. The third takes a RealType
+				// array, named by its descriptor "[Lvisad.RealType;", the same array form used for
+				// the object array above.
+				RemoteDataImpl_Stub.wtf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				{
+					RemoteDataImpl_Stub.wvs = ((RemoteDataImpl_Stub.wvs != null) ? RemoteDataImpl_Stub.wvs : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtg = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				{
+					RemoteDataImpl_Stub.wvs = ((RemoteDataImpl_Stub.wvs != null) ? RemoteDataImpl_Stub.wvs : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
+					RemoteDataImpl_Stub.wvo = ((RemoteDataImpl_Stub.wvo != null) ? RemoteDataImpl_Stub.wvo : RemoteDataImpl_Stub.wvx("visad.DataShadow"))
+				}, RemoteDataImpl_Stub.wvy());
+				// The class handle for the RealType array is cached separately from the handle for
+				// RealType itself, because an array type and its element type are distinct
+				// classes.
+				RemoteDataImpl_Stub.wth = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				{
+					RemoteDataImpl_Stub.wvi = ((RemoteDataImpl_Stub.wvi != null) ? RemoteDataImpl_Stub.wvi : RemoteDataImpl_Stub.wvx("[Lvisad.RealType;"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtk = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtl = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wti = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtj = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// dataClone takes no parameters. The operations array lists its return type as
+				// java.lang.Object, not visad.Data, and that string must stay as written to match
+				// the server.
+				RemoteDataImpl_Stub.wtm = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("dataClone", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wto = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtp = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtq = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtr = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wts = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// getTick and incTick are resolved on visad.RemoteThing, while getType, isMissing
+				// and local below go back to visad.Data. Each lookup names the interface listed
+				// for it here, and moving one to another interface changes the Method that is
+				// cached.
+				RemoteDataImpl_Stub.wtt = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("getTick", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtu = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("getType", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtv = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("incTick", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtw = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("isMissing", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtx = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("local", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wty = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wtz = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wua = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[0], RemoteDataImpl_Stub.wvy());
+				// The one-argument longString takes a java.lang.String, held in its own cached
+				// handle. Passing the string's class through the same null-checked cache keeps it
+				// to a single lookup.
+				RemoteDataImpl_Stub.wub = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[]
+				{
+					RemoteDataImpl_Stub.wvj = ((RemoteDataImpl_Stub.wvj != null) ? RemoteDataImpl_Stub.wvj : RemoteDataImpl_Stub.wvx("java.lang.String"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuc = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wud = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wue = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wug = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuh = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wui = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuj = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuk = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wul = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wum = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wun = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// removeReference pairs with addReference. Both are resolved on visad.Thing with a
+				// visad.ThingReference parameter from the same cached handle, so they stay
+				// consistent with each other.
+				RemoteDataImpl_Stub.wuo = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("removeReference", new Class[]
+				{
+					RemoteDataImpl_Stub.wvu = ((RemoteDataImpl_Stub.wvu != null) ? RemoteDataImpl_Stub.wvu : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wup = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuq = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wur = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wus = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuv = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuw = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wut = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuu = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wux = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuy = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wuz = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wva = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
+				{
+					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wvd = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wve = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wvb = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wvc = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				// unary(int, int, int) and unary(int, MathType, int, int) are the last entries.
+				// They are also the last two strings in the operations array, which keeps the
+				// alphabetical numbering consistent at the end of the list.
+				RemoteDataImpl_Stub.wvf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.wvg = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
+				{
+					Integer.TYPE,
+					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+			}
+			catch (NoSuchMethodException)
+			{
+				// Reached when the newer invoke overload is absent or any listed method cannot be
+				// found. Calls then go through the operations array and its operation numbers, so
+				// that array must stay in the server's order even while this path is unused.
+				RemoteDataImpl_Stub.useNewInvoke = false;
+			}
+		}
+	}
+}

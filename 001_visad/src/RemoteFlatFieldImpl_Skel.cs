@@ -1,0 +1,187 @@
+using IKVM.Attributes;
+using System;
+namespace visad
+{
+	[Implements(new string[] { "java.rmi.server.Skeleton" })]
+	[SourceFile(null)]
+	public sealed partial class RemoteFlatFieldImpl_Skel : java.lang.Object, java.rmi.server.Skeleton
+	{
+		// Marks the table as private static final on the Java side, even though the C# field is
+		// not readonly. Nothing should reassign it after the static constructor fills it.
+		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
+		private static java.rmi.server.Operation[] operations;
+
+		// Under the RMI skeleton protocol, a stub sends this hash with every call. The call is
+		// rejected as a skeleton mismatch unless the hash matches. It must change in step with the
+		// stub whenever an operation is added, removed or re-signed. Otherwise old and new code
+		// will dispatch calls to the wrong methods.
+		private const long interfaceHash = -9180148120923664315L;
+
+		// Carries no body and no parameters, so calling it has no effect. The NoInlining attribute
+		// keeps it as a separate method.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		[System.Runtime.CompilerServices.SpecialName]
+		public static void xfe()
+		{
+		}
+
+		// Builds the operation table once, when the class is first touched, before any instance
+		// can exist to serve calls.
+		static RemoteFlatFieldImpl_Skel()
+		{
+			// A stub picks an operation by its position in this array, not by its string. The
+			// order must therefore match the stub's exactly. Inserting or reordering an entry
+			// shifts every later index and sends calls to the wrong operation, even though each
+			// string is still correct. The entries are sorted by method name. Overloads of the
+			// same name sit next to each other; for example, abs() is index 0 and abs(int, int) is
+			// index 1. Each string is a Java method signature. For array returns, the brackets
+			// follow the parameter list, as in "double getValues()[][]", and a new entry must keep
+			// that form. Overloads that differ only in the trailing (int, int) pair are separate
+			// operations with separate indices. The same holds for an extra boolean or a RealTuple
+			// in place of an int.
+			RemoteFlatFieldImpl_Skel.operations = new java.rmi.server.Operation[]
+			{
+				new java.rmi.server.Operation("visad.Data abs()"),
+				new java.rmi.server.Operation("visad.Data abs(int, int)"),
+				new java.rmi.server.Operation("visad.Data acos()"),
+				new java.rmi.server.Operation("visad.Data acos(int, int)"),
+				new java.rmi.server.Operation("visad.Data acosDegrees()"),
+				new java.rmi.server.Operation("visad.Data acosDegrees(int, int)"),
+				new java.rmi.server.Operation("visad.Data add(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data add(visad.Data, int, int)"),
+				new java.rmi.server.Operation("void addReference(visad.ThingReference)"),
+				new java.rmi.server.Operation("visad.Data adjustSamplingError(visad.Data, int)"),
+				new java.rmi.server.Operation("visad.Data asin()"),
+				new java.rmi.server.Operation("visad.Data asin(int, int)"),
+				new java.rmi.server.Operation("visad.Data asinDegrees()"),
+				new java.rmi.server.Operation("visad.Data asinDegrees(int, int)"),
+				new java.rmi.server.Operation("visad.Data atan()"),
+				new java.rmi.server.Operation("visad.Data atan(int, int)"),
+				new java.rmi.server.Operation("visad.Data atan2(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data atan2(visad.Data, int, int)"),
+				new java.rmi.server.Operation("visad.Data atan2Degrees(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data atan2Degrees(visad.Data, int, int)"),
+				new java.rmi.server.Operation("visad.Data atanDegrees()"),
+				new java.rmi.server.Operation("visad.Data atanDegrees(int, int)"),
+				new java.rmi.server.Operation("visad.Data binary(visad.Data, int, int, int)"),
+				new java.rmi.server.Operation("visad.Data binary(visad.Data, int, visad.MathType, int, int)"),
+				new java.rmi.server.Operation("visad.Data ceil()"),
+				new java.rmi.server.Operation("visad.Data ceil(int, int)"),
+				new java.rmi.server.Operation("visad.Data changeMathType(visad.MathType)"),
+				new java.rmi.server.Operation("void clearMissing()"),
+				new java.rmi.server.Operation("visad.DataShadow computeRanges(visad.ShadowType, int)"),
+				new java.rmi.server.Operation("visad.DataShadow computeRanges(visad.ShadowType, visad.DataShadow)"),
+				new java.rmi.server.Operation("double computeRanges(visad.RealType[])[][]"),
+				new java.rmi.server.Operation("visad.Field convertToField()"),
+				new java.rmi.server.Operation("visad.Data cos()"),
+				new java.rmi.server.Operation("visad.Data cos(int, int)"),
+				new java.rmi.server.Operation("visad.Data cosDegrees()"),
+				new java.rmi.server.Operation("visad.Data cosDegrees(int, int)"),
+				new java.rmi.server.Operation("java.lang.Object dataClone()"),
+				new java.rmi.server.Operation("visad.Data derivative(int)"),
+				new java.rmi.server.Operation("visad.Data derivative(visad.RealTuple, visad.RealType[], visad.MathType[], int)"),
+				new java.rmi.server.Operation("visad.Function derivative(visad.RealType, int)"),
+				new java.rmi.server.Operation("visad.Function derivative(visad.RealType, visad.MathType, int)"),
+				new java.rmi.server.Operation("visad.Data derivative(visad.MathType[], int)"),
+				new java.rmi.server.Operation("visad.Data divide(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data divide(visad.Data, int, int)"),
+				new java.rmi.server.Operation("java.util.Enumeration domainEnumeration()"),
+				new java.rmi.server.Operation("visad.Field domainFactor(visad.RealType)"),
+				new java.rmi.server.Operation("visad.Field domainMultiply()"),
+				new java.rmi.server.Operation("visad.Field domainMultiply(int)"),
+				new java.rmi.server.Operation("visad.Data evaluate(visad.Real)"),
+				new java.rmi.server.Operation("visad.Data evaluate(visad.Real, int, int)"),
+				new java.rmi.server.Operation("visad.Data evaluate(visad.RealTuple)"),
+				new java.rmi.server.Operation("visad.Data evaluate(visad.RealTuple, int, int)"),
+				new java.rmi.server.Operation("visad.Data exp()"),
+				new java.rmi.server.Operation("visad.Data exp(int, int)"),
+				new java.rmi.server.Operation("visad.Field extract(int)"),
+				new java.rmi.server.Operation("visad.Data floor()"),
+				new java.rmi.server.Operation("visad.Data floor(int, int)"),
+				new java.rmi.server.Operation("visad.Unit getDefaultRangeUnits()[]"),
+				new java.rmi.server.Operation("visad.CoordinateSystem getDomainCoordinateSystem()"),
+				new java.rmi.server.Operation("int getDomainDimension()"),
+				new java.rmi.server.Operation("visad.Set getDomainSet()"),
+				new java.rmi.server.Operation("visad.Unit getDomainUnits()[]"),
+				new java.rmi.server.Operation("float getFloats()[][]"),
+				new java.rmi.server.Operation("float getFloats(boolean)[][]"),
+				new java.rmi.server.Operation("int getLength()"),
+				new java.rmi.server.Operation("visad.CoordinateSystem getRangeCoordinateSystem()[]"),
+				new java.rmi.server.Operation("visad.CoordinateSystem getRangeCoordinateSystem(int)[]"),
+				new java.rmi.server.Operation("int getRangeDimension()"),
+				new java.rmi.server.Operation("visad.ErrorEstimate getRangeErrors()[]"),
+				new java.rmi.server.Operation("visad.Set getRangeSets()[]"),
+				new java.rmi.server.Operation("visad.Unit getRangeUnits()[][]"),
+				new java.rmi.server.Operation("visad.Data getSample(int)"),
+				new java.rmi.server.Operation("java.lang.String getStringValues()[][]"),
+				new java.rmi.server.Operation("long getTick()"),
+				new java.rmi.server.Operation("visad.MathType getType()"),
+				new java.rmi.server.Operation("double getValues()[][]"),
+				new java.rmi.server.Operation("double getValues(int)[]"),
+				new java.rmi.server.Operation("double getValues(boolean)[][]"),
+				new java.rmi.server.Operation("byte grabBytes()[][]"),
+				new java.rmi.server.Operation("long incTick()"),
+				new java.rmi.server.Operation("boolean isFlatField()"),
+				new java.rmi.server.Operation("boolean isMissing()"),
+				new java.rmi.server.Operation("visad.DataImpl local()"),
+				new java.rmi.server.Operation("visad.Data log()"),
+				new java.rmi.server.Operation("visad.Data log(int, int)"),
+				new java.rmi.server.Operation("java.lang.String longString()"),
+				new java.rmi.server.Operation("java.lang.String longString(java.lang.String)"),
+				new java.rmi.server.Operation("visad.Data max(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data max(visad.Data, int, int)"),
+				new java.rmi.server.Operation("visad.Data min(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data min(visad.Data, int, int)"),
+				new java.rmi.server.Operation("visad.Data multiply(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data multiply(visad.Data, int, int)"),
+				new java.rmi.server.Operation("visad.Data negate()"),
+				new java.rmi.server.Operation("visad.Data negate(int, int)"),
+				new java.rmi.server.Operation("visad.Data pow(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data pow(visad.Data, int, int)"),
+				new java.rmi.server.Operation("visad.Data remainder(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data remainder(visad.Data, int, int)"),
+				new java.rmi.server.Operation("void removeReference(visad.ThingReference)"),
+				new java.rmi.server.Operation("visad.Field resample(visad.Set)"),
+				new java.rmi.server.Operation("visad.Field resample(visad.Set, int, int)"),
+				new java.rmi.server.Operation("visad.Data rint()"),
+				new java.rmi.server.Operation("visad.Data rint(int, int)"),
+				new java.rmi.server.Operation("visad.Data round()"),
+				new java.rmi.server.Operation("visad.Data round(int, int)"),
+				new java.rmi.server.Operation("void setRangeErrors(visad.ErrorEstimate[])"),
+				new java.rmi.server.Operation("void setSample(int, visad.Data)"),
+				new java.rmi.server.Operation("void setSample(int, visad.Data, boolean)"),
+				new java.rmi.server.Operation("void setSample(visad.RealTuple, visad.Data)"),
+				new java.rmi.server.Operation("void setSample(visad.RealTuple, visad.Data, boolean)"),
+				new java.rmi.server.Operation("void setSamples(int, double[][])"),
+				new java.rmi.server.Operation("void setSamples(visad.Data[], boolean)"),
+				new java.rmi.server.Operation("void setSamples(double[][])"),
+				new java.rmi.server.Operation("void setSamples(double[][], boolean)"),
+				new java.rmi.server.Operation("void setSamples(double[][], visad.ErrorEstimate[], boolean)"),
+				new java.rmi.server.Operation("void setSamples(float[][])"),
+				new java.rmi.server.Operation("void setSamples(float[][], boolean)"),
+				new java.rmi.server.Operation("void setSamples(float[][], visad.ErrorEstimate[], boolean)"),
+				new java.rmi.server.Operation("visad.Data sin()"),
+				new java.rmi.server.Operation("visad.Data sin(int, int)"),
+				new java.rmi.server.Operation("visad.Data sinDegrees()"),
+				new java.rmi.server.Operation("visad.Data sinDegrees(int, int)"),
+				new java.rmi.server.Operation("visad.Data sqrt()"),
+				new java.rmi.server.Operation("visad.Data sqrt(int, int)"),
+				new java.rmi.server.Operation("visad.Data subtract(visad.Data)"),
+				new java.rmi.server.Operation("visad.Data subtract(visad.Data, int, int)"),
+				new java.rmi.server.Operation("visad.Data tan()"),
+				new java.rmi.server.Operation("visad.Data tan(int, int)"),
+				new java.rmi.server.Operation("visad.Data tanDegrees()"),
+				new java.rmi.server.Operation("visad.Data tanDegrees(int, int)"),
+				new java.rmi.server.Operation("visad.Data unary(int, int, int)"),
+				new java.rmi.server.Operation("visad.Data unary(int, visad.MathType, int, int)")
+			};
+		}
+
+		// The constructor keeps no state, because all shared data lives in the static table, so
+		// one instance can serve any number of calls.
+		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public RemoteFlatFieldImpl_Skel()
+		{
+		}
+	}
+}

@@ -1,0 +1,217 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using NHibernate;
+using ED.Common.Database;
+using System.Xml.Serialization;
+using NHibernate.Cfg;
+using ED.Data;
+using System.CodeDom.Compiler;
+using ED.Common.Helper;
+using ED.Common.Enum;
+using ED.Data.Interfaces;
+using NHibernate.Expression;
+using ED.TextExtract;
+using System.Diagnostics;
+
+
+
+namespace ED.Maintenance.Service.index
+
+{
+    /// <summary>
+    /// Processes waiting document versions in batches; one shared instance serves both the timer
+    /// and the WCF call.
+    /// </summary>
+    public class IndexMaintener : BaseMaintener, IDisposable
+    {
+        #region member variable
+
+        static IndexMaintener _indexMaintener = null;
+        NHibernateMaintener _nHibernateMaintener = null;
+
+
+        /// <summary>
+        /// Prevents re-entry; a plain bool, so two threads checking at the same moment can both
+        /// proceed.
+        /// </summary>
+        bool _CheckVersionBusy = false;
+        #endregion
+
+        #region Constructors
+        private IndexMaintener()
+        {
+            Debug.Write("IndexMaintener:Constructor");
+
+            _nHibernateMaintener = NHibernateMaintener.GetNHibernateMaintener();
+        }
+        #endregion
+
+
+        #region singleton
+
+        public static IndexMaintener GetIndexMaintener()
+        {
+            Debug.Write("IndexMaintener:GetIndexMaintener");
+            if (_indexMaintener == null)
+                _indexMaintener = new IndexMaintener();
+            return _indexMaintener;
+        }
+        #endregion
+
+        #region CheckVersions
+        public void Dispose()
+        {
+        }
+        /// <summary>
+        /// Each run takes at most five Waiting versions in ascending Id order, so the oldest are
+        /// indexed first and a large backlog is worked down five per run.
+        /// </summary>
+        public void CheckVersions()
+        {
+            Debug.Write("IndexMaintener:CheckVersions");
+
+            if (!_CheckVersionBusy)
+            {
+                Debug.Write("IndexMaintener:CheckVersions:CheckVersionBusy:" + _CheckVersionBusy );
+
+                _CheckVersionBusy = true;
+                try
+                {
+
+                    // OpenSession returns null without a factory; the resulting exception is
+                    // logged by the outer catch.
+                    using (ISession session =this._nHibernateMaintener.OpenSession())
+                    {
+                        #region index start
+                        ICriteria criteria = session.CreateCriteria(typeof(NVersion));
+                        
+                        criteria.Add(Expression.Eq("IndexStatus", IndexStatus.Waiting));
+                        criteria.AddOrder(new Order("Id", true));
+                        criteria.SetMaxResults(5);
+                        IList<NVersion> versions = criteria.List<NVersion>();
+                        if (versions != null)
+                        {
+                            foreach (NVersion v in versions)
+                            {
+                                string fullpath = v.FilePath;
+                                NDocument d = session.Get<NDocument>(v.DocumentId);
+                                System.Diagnostics.Debug.WriteLine(
+                                    string.Format("IndexMaintener : process is starting Document : {0} and id {1}",
+                                                                            d.Name,
+                                                                            d.Id)                                    ); 
+
+                                #region index start
+                                bool volver = false;
+                                bool nok = false;
+                                bool pgerr = false;
+
+                                try
+                                {
+                                    // Marked Creating and flushed before extraction, so another
+                                    // reader sees the version as taken; volver records that this
+                                    // succeeded.
+                                    v.IndexStatus = IndexStatus.Creating;
+                                    session.Save(v);
+                                    session.Flush();
+                                    volver = true;
+
+                                    TextExtractor tex = new TextExtractor();
+                                    string extractedText = string.Empty;
+
+
+                                    string cleanlower = v.FileExtension;
+                                    string p = v.FilePath;
+
+                                    cleanlower = cleanlower.ToLower();
+                                    // Accepts extensions stored with or without the dot, e.g.
+                                    // "PDF" becomes ".pdf".
+                                    if (cleanlower.IndexOf(".") == -1)
+                                        cleanlower = "." + cleanlower;
+
+                                    if (cleanlower == ".docx" || cleanlower == ".xlsx" || cleanlower == ".pptx")
+                                    {
+                                        extractedText = tex.ParseDocument(p, ParseType.OpenXML, cleanlower);
+                                    }
+                                    else if (cleanlower == ".doc" || cleanlower == ".xls" || cleanlower == ".ppt")
+                                    {
+                                        extractedText = tex.ParseDocument(p, ParseType.OleCompond, cleanlower);
+                                    }
+                                    else if (cleanlower == ".pdf")
+                                    {
+                                        extractedText = tex.ParseDocument(p, ParseType.PdfFile, cleanlower);
+                                    }
+
+                                    // Unsupported extensions leave the text empty and end up as
+                                    // Error, like an extraction that found nothing.
+                                    if (!string.IsNullOrEmpty(extractedText))
+                                    {
+                                        // The excerpt is capped at 400 characters, e.g. a
+                                        // 1500-character text keeps characters 0–399.
+                                        if (extractedText.Length > 400)
+                                            extractedText = extractedText.Substring(0, 400);
+                                        d.Content = extractedText;
+                                        d.ContentReadyStatus = ContentReadyStatus.Ready;
+                                        pgerr = true;
+                                    }
+                                    else
+                                    {
+                                        nok = true;
+                                    }
+                                }
+                                catch (NHibernate.ADOException ex)
+                                {
+                                    ED.Common.Helper.EDHelper.SaveToLog(ex, false);
+                                }
+                                catch (Exception ex)
+                                {
+                                    nok = true;
+                                    ED.Common.Helper.EDHelper.SaveToLog(ex);
+                                }
+                                finally
+                                {
+                                    // Indexed wins over Error; Error needs the Creating flush to
+                                    // have succeeded. Otherwise nothing is saved.
+                                    IndexStatus st = IndexStatus.Empty;
+                                    if (nok && volver)
+                                        st = IndexStatus.Error;
+                                    if (pgerr)
+                                        st = IndexStatus.Indexed;
+
+                                    if (st != IndexStatus.Empty)
+                                    {
+                                        string msg = 
+                                        string.Format("IndexMaintener : INDEXED , document name : {0} and id {1}",
+                                                                            d.Name,
+                                                                            d.Id);
+                                        System.Diagnostics.Debug.WriteLine(msg);
+                                        v.IndexStatus = st;
+                                        session.SaveOrUpdate(v);
+                                        session.SaveOrUpdate(d);
+                                    }
+                                }
+                                #endregion
+                            }
+                            // One flush writes all final statuses and document excerpts of the
+                            // batch.
+                            session.Flush();
+                        }
+                        #endregion
+                    }
+                }
+                catch (NHibernate.ADOException ex)
+                {
+                    ED.Common.Helper.EDHelper.SaveToLog(ex, false);
+                }
+                catch (Exception ex)
+                {
+                    System.Diagnostics.Debug.WriteLine(ex.ToString());
+                    ED.Common.Helper.EDHelper.SaveToLog(ex);
+                }
+                // Reset after both catch blocks so later runs are not blocked by an error.
+                _CheckVersionBusy = false;
+            }
+        }
+        #endregion        
+    }
+}
