@@ -7,7 +7,7 @@ cd "$(dirname "$0")"
 export MONO_IOMAP=all
 dotnet build ED.sln -nologo -v q
 set +e
-dotnet test ED.sln --no-build -nologo 2>&1 | tee /tmp/ed-test.log
+xvfb-run -a dotnet test ED.sln --no-build -nologo 2>&1 | tee /tmp/ed-test.log
 rc=${PIPESTATUS[0]}
 echo "---- summary ----"
 grep -E "^(Passed!|Failed!)" /tmp/ed-test.log
