@@ -57,8 +57,16 @@ namespace ED.CustomAction
             catch (Exception exc)
             {
                 // The error is shown and swallowed, not rethrown, so a failed registration never
-                // rolls back the installation.
-                MessageBox.Show("error : " + exc.ToString());
+                // rolls back the installation. Where no message box can be shown (no display), the
+                // error goes to the installer's console instead.
+                try
+                {
+                    MessageBox.Show("error : " + exc.ToString());
+                }
+                catch (Exception)
+                {
+                    Console.Error.WriteLine("error : " + exc.ToString());
+                }
             }
 
             // This runs outside the try so the base handler still runs whether or not registration
