@@ -16,7 +16,7 @@ namespace schemasMicrosoftComVml{
         // This is the schema type of CT_Shape. Every Factory method hands it to the context type
         // loader, so results are parsed or created as this type, and __Fields.type refers to the
         // same object.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("schemasMicrosoftComVml.CTShape");
         
         /// <summary>
         /// A factory class with static methods for creating instances

@@ -3,6 +3,31 @@ namespace schemasMicrosoftComOfficeExcel.impl{/// <summary>An XML ClientData(@ur
 /// This is a complex type.
 /// </summary>
 public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, schemasMicrosoftComOfficeExcel.CTClientData {
+    // The names of the child elements the accessors in the four parts of this class read and write.
+    private static global::javax.xml.@namespace.QName sld, sle, slf, slg, sli, slj, slk, sll, slo, slp, slq, slr, sls, slt;
+
+    static CTClientDataImpl()
+    {
+        sld = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "AutoPict");
+        sle = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "FmlaMacro");
+        slf = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "TextHAlign");
+        slg = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "TextVAlign");
+        sli = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "JustLastX");
+        slj = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "SecretEdit");
+        slk = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Default");
+        sll = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Help");
+        slo = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Accel");
+        slp = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Accel2");
+        slq = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Row");
+        slr = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Column");
+        sls = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Visible");
+        slt = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "RowHidden");
+    }
+
+    public CTClientDataImpl(org.apache.xmlbeans.SchemaType sType) : base(sType)
+    {
+    }
+
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     public virtual void xsetAutoPictArray(schemasMicrosoftComOfficeExcel.STTrueFalseBlank[] sttfbarr)
     {

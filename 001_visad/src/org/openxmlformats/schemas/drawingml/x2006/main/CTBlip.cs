@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		/// <see cref="org.apache.xmlbeans.SchemaType"/>
 		/// reflection information.
 		/// </summary>
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.drawingml.x2006.main.CTBlip");
 
 		// Holds the caller identity for calls that need to know who invoked them. CallerIdImpl
 		// below is the type used in this role, and it is kept private so nothing outside the

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		// Schema type that every Factory method passes to the loader; the loader uses it to decide
 		// which binding to build and what shape the XML must have. It is read through __Fields by
 		// code that cannot see interface fields.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.drawingml.x2006.main.CTNonVisualPictureProperties");
 		
 		// Runtime caller identity slot used by IKVM; it is not part of the XML binding and nothing
 		// shown reads it.

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	{
 		// Schema type that the Factory passes to the XMLBeans loader. A mismatch here would make
 		// the casts in the Factory fail.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeStyleSheet");
 		
 		// IKVM caller identity slot; it has no role in the XML content.
 		[global::System.Runtime.CompilerServices.SpecialName]

@@ -207,7 +207,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 		
 		// Descriptor handed to the loader by all factory methods; it must be initialised before
 		// first use.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.drawingml.x2006.main.ThemeDocument");
 		
 		// Returns the style sheet element, or null when absent.
 		global::org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeStyleSheet getTheme();

@@ -13,7 +13,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.extendedProperties
 	{
 		// Schema type that every Factory method hands to the type loader. Creation and parsing are
 		// checked against it.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.officeDocument.x2006.extendedProperties.CTDigSigBlob");
 
 		// Holds only static entry points. Each one asks the context type loader for an object of
 		// type and casts the result to CTDigSigBlob. Overloads without XmlOptions pass null in its

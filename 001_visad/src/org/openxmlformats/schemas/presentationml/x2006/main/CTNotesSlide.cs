@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	{
 		// Schema type that every Factory method passes to the context type loader, so parsed and
 		// created objects are typed and validated as this element.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.presentationml.x2006.main.CTNotesSlide");
 
 		[HideFromJava]
 		public static class __Fields

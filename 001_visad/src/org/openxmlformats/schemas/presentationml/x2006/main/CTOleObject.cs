@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.presentationml.x2006.main
 	})]
 	public interface CTOleObject : XmlTokenSource, XmlObject
 	{
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.presentationml.x2006.main.CTOleObject");
 
 		[HideFromJava]
 		public static class __Fields

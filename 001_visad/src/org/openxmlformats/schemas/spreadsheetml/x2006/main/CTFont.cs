@@ -302,7 +302,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// Schema type that identifies the font element. All Factory methods and the validating
 		// stream pass this value to the loader.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFont");
 		
 		// Number of b entries currently present. The valid indexes for getBArray(int),
 		// setBArray(int, ...), insertNewB and removeB run from 0 to this count minus one, and

@@ -64,7 +64,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// Schema type descriptor that every Factory method passes to the loader, so parsed and
 		// created objects are checked and typed as this element.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTPatternFill");
 		
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields

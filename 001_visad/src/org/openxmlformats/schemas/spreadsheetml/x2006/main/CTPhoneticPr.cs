@@ -70,7 +70,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// Type descriptor that every Factory method passes to the loader, so results are typed as
 		// this element.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTPhoneticPr");
 		
 		[global::IKVM.Attributes.HideFromJava]
 		public static class __Fields

@@ -17,7 +17,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
         // Schema type every factory method passes to the context type loader; parsed or created
         // objects are cast to CTSheet, so the loader must map this type to an implementation of
         // this interface or the cast fails.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSheet");
         
         // Caller identity slot used by the runtime bridge, paired with CallerIDImpl below; nothing
         // in this file reads or writes it.

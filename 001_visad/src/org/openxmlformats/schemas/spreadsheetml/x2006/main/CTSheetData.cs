@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
         
         // Schema type the factory methods below pass to the context type loader; results are cast
         // to CTSheetData.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSheetData");
         
         // Caller identity slot used by the runtime bridge; nothing in this file reads or writes
         // it.

@@ -212,7 +212,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		// Schema type descriptor that every factory method passes to the loader; it must be set
 		// before any factory call.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.spreadsheetml.x2006.main.TableDocument");
 		
 		// Returns the table element, or null when the document has none yet.
 		global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTTable getTable();

@@ -12,7 +12,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         // Schema type handed to every Factory method, so each new or parsed object is created
         // against the comment type rather than a generic XmlObject. It is also the value __Fields
         // re-exposes, so both handles always name the same SchemaType.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTComment");
 
         // Holds the caller identity used with bwk. It is private and special-named, so it is not
         // part of the comment's XML model and should not be read or set from user code.

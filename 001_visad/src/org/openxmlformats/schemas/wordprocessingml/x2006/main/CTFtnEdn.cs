@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     {
         // Schema type of this element, used by every Factory method so the loader builds or parses
         // against it. Do not confuse it with getType, which reads the note kind attribute.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTFtnEdn");
 
         // The identifier is a BigInteger, so it is not bounded by int or long. Check the range
         // before narrowing. For example, 3000000000 fits in a long but exceeds int.MaxValue

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         /// creation produce an instance of this interface only because this type is supplied, so it
         /// must be set before any Factory call.
         /// </summary>
-        public static readonly org.apache.xmlbeans.SchemaType type;
+        public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHdrFtr");
 
         /// <summary>
         /// Appends a new empty paragraph after the existing ones and returns it so the caller can

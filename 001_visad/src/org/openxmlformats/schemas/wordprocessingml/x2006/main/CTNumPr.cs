@@ -19,7 +19,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Schema type descriptor that every factory method passes to the type loader. It must be
 		// initialised before any Factory call, or the loader receives a null type and the typed
 		// cast below has nothing to bind to.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTNumPr");
 		
 		[SpecialName]
 		private static ikvm.@internal.CallerID callerId;

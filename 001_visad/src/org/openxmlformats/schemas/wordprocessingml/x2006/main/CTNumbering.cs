@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		
 		// Schema type descriptor used by every Factory method. It must be initialised before any
 		// factory call is made.
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTNumbering");
 		
 		// Static creation and parsing entry points. They mirror CTNumPr.Factory one for one,
 		// differing only in CTNumbering.type and the cast.

@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Schema type descriptor passed to every Factory call below. Each factory method casts its
 		// result to this interface, so this descriptor and the interface must stay in step.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTRunTrackChange");
 
 		// Returns a live list view of the r children, so changes made through the list change the
 		// XML. The getRArray/sizeOfRArray group further down works on the same children.

@@ -828,7 +828,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main {
         
         // The schema type passed by every Factory method and copied into __Fields.type. Creating
         // or parsing through the Factory binds the result to this type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSdtContentRun");
         
         // Static entry points that create or parse instances. Each call looks up the type loader
         // again through XmlBeans.getContextTypeLoader(), so the result depends on the loader in

@@ -11,7 +11,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	[SourceFile(null)]
 	public interface CTSmartTagRun : org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject
 	{
-		public static readonly org.apache.xmlbeans.SchemaType type;
+		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSmartTagRun");
 
 		[SpecialName]
 		private static ikvm.@internal.CallerID qjv;

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Schema type for this contract. Every Factory method passes it to the context type
 		// loader, which then builds or parses an object of this schema type. Both Factory and
 		// __Fields read it, so it must name the schema type of a style.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTStyle");
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static global::ikvm.@internal.CallerID callerId;
 		// Static holder for creating and parsing instances. The private constructor means it is

@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	{
 		// Schema type used by every Factory method; the factory, parse and validating-stream calls
 		// all depend on it being set before use.
-		public static readonly SchemaType type;
+		public static readonly SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTbl");
 
 		// Rows are addressed by a zero-based index from 0 to sizeOfTrArray() minus one; the same
 		// range applies to every indexed get, set and remove below.

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 		// Every Factory method passes this schema type to the loader. That is how the loader knows
 		// which element shape to build or check against.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcPr");
 
 		// NameSig keeps the Java signature, which returns CTTcPrChange. The .NET return type is
 		// only object, so callers must cast the result to CTTcPrChange.

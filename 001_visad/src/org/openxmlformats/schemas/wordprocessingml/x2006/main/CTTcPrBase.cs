@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 
 		// This is the schema type that every Factory method in this interface passes to the
 		// loader.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcPrBase");
 
 		// The Java signature returns CTCnf but the .NET type is object. Cast the result before
 		// using it.

@@ -147,7 +147,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		}
 
 		// Schema type descriptor that all Factory calls pass to the loader.
-		public readonly static SchemaType type;
+		public readonly static SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcPrInner");
 
 		// Each mark follows the same pattern. get returns the child element, isSet tests whether
 		// it is present, set replaces it, addNew appends a fresh empty one and returns it, and

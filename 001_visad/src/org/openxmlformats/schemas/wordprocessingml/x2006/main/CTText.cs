@@ -156,6 +156,6 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		}
 
 		// Schema type descriptor that all Factory methods bind to.
-		public readonly static SchemaType type;
+		public readonly static SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTText");
 	}
 }

@@ -8,7 +8,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// Every factory method below passes this schema type to the loader, so it decides what
 		// documents parse into and what new instances are. It must describe the text box content
 		// type, or the casts in the factory will not match what the loader returns.
-		public static readonly global::org.apache.xmlbeans.SchemaType type;
+		public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTxbxContent");
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static global::ikvm.@internal.CallerID callerId;
 		

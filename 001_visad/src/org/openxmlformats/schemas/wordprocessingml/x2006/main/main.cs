@@ -6,7 +6,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     {
         // Schema type that every factory method passes to the type loader. newInstance and parse
         // rely on it to pick the binding, so it must name this same type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTLatentStyles");
         
         [global::System.Runtime.CompilerServices.SpecialName]
         private static global::ikvm.@internal.CallerID callerID;
@@ -358,7 +358,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     {
         // Schema type that every factory method passes to the type loader. newInstance and parse
         // rely on it to pick the binding, so it must name this same type.
-        public static readonly global::org.apache.xmlbeans.SchemaType type;
+        public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTNum");
         
         [global::System.Runtime.CompilerServices.SpecialName]
         private static global::ikvm.@internal.CallerID callerID;

@@ -121,6 +121,14 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			}
 		}
 
+		// The names of the child elements and attributes, assigned below.
+		private static global::javax.xml.@namespace.QName ouv, ouw, oux, ouy, ouz, ova, ovb, ovc, ovd, ove, ovf, ovg, ovh, ovi, ovj, ovk, ovl, ovm, ovn, ovo, ovp, ovq, ovr;
+
+		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+		public CTVectorImpl(global::org.apache.xmlbeans.SchemaType sType) : base(sType)
+		{
+		}
+
 		/// <summary>
 		/// Runs before any static member of the class is used, so ovr holds the size name before
 		/// the first attribute lookup. Each name must be assigned here because the accessors never

@@ -1987,6 +1987,83 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			}
 		}
 
+		// Live list views of the b, i, strike and u children, as getBList, getIList, getStrikeList and
+		// getUList return them: reading or changing the list reads or changes the font's elements.
+		private class PropertyList<T> : global::java.util.AbstractList where T : class, global::org.apache.xmlbeans.XmlObject
+		{
+			private readonly global::System.Func<int, T> get_;
+			private readonly global::System.Action<int, T> set_;
+			private readonly global::System.Func<int, T> insertNew;
+			private readonly global::System.Action<int> remove_;
+			private readonly global::System.Func<int> size_;
+
+			internal PropertyList(global::System.Func<int, T> get, global::System.Action<int, T> set, global::System.Func<int, T> insertNew, global::System.Action<int> remove, global::System.Func<int> size)
+			{
+				get_ = get;
+				set_ = set;
+				this.insertNew = insertNew;
+				remove_ = remove;
+				size_ = size;
+			}
+
+			public override object get(int i)
+			{
+				return get_(i);
+			}
+
+			public override object set(int i, object o)
+			{
+				T old = get_(i);
+				set_(i, (T)o);
+				return old;
+			}
+
+			public override void add(int i, object o)
+			{
+				insertNew(i).set((T)o);
+			}
+
+			public override object remove(int i)
+			{
+				T old = get_(i);
+				remove_(i);
+				return old;
+			}
+
+			public override int size()
+			{
+				return size_();
+			}
+		}
+
+		private sealed class BPropertyList : PropertyList<global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty>
+		{
+			internal BPropertyList(CTFontImpl font) : base(font.getBArray, font.setBArray, font.insertNewB, font.removeB, font.sizeOfBArray)
+			{
+			}
+		}
+
+		private sealed class IPropertyList : PropertyList<global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty>
+		{
+			internal IPropertyList(CTFontImpl font) : base(font.getIArray, font.setIArray, font.insertNewI, font.removeI, font.sizeOfIArray)
+			{
+			}
+		}
+
+		private sealed class StrikePropertyList : PropertyList<global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty>
+		{
+			internal StrikePropertyList(CTFontImpl font) : base(font.getStrikeArray, font.setStrikeArray, font.insertNewStrike, font.removeStrike, font.sizeOfStrikeArray)
+			{
+			}
+		}
+
+		private sealed class UPropertyList : PropertyList<global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty>
+		{
+			internal UPropertyList(CTFontImpl font) : base(font.getUArray, font.setUArray, font.insertNewU, font.removeU, font.sizeOfUArray)
+			{
+			}
+		}
+
 		// Used by .NET serialization because the class is marked Serializable; it only forwards to
 		// the base.
 		[global::IKVM.Attributes.HideFromJava]

@@ -273,7 +273,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
     {
         // This schema type handle is passed to every factory call below, so the type loader builds
         // and checks instances against this type and not a general XmlObject.
-        public static new readonly global::org.apache.xmlbeans.SchemaType type;
+        public static new readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTAbstractNum");
         [global::System.Runtime.CompilerServices.SpecialName]
         private static global::ikvm.@internal.CallerID callerId;
         // The id is a BigInteger, so values outside the range of long are kept whole;

@@ -9,11 +9,27 @@ using org.openxmlformats.schemas.wordprocessingml.x2006.main;
 using org.apache.xmlbeans;
 using org.apache.xmlbeans.impl.values;
 using org.apache.xmlbeans.impl.xb.xmlschema;
-using org.openxmlformats.schemas.officeDocument.x2006.sharedTypes;
 namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 {
     public partial class CTRImpl : XmlComplexContentImpl, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTR
     {
+        // The names of the child elements the accessors below read and write.
+        private static QName rdx, rdy, rdz, rea, reb, ree;
+
+        static CTRImpl()
+        {
+            rdx = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "yearLong");
+            rdy = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "annotationRef");
+            rdz = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "footnoteRef");
+            rea = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "endnoteRef");
+            reb = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "separator");
+            ree = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "continuationSeparator");
+        }
+
+        public CTRImpl(SchemaType sType) : base(sType)
+        {
+        }
+
         public virtual void setYearLongArray(int i, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty cte)
         {
             // Every accessor takes the shared store monitor first, so the lookup and the write

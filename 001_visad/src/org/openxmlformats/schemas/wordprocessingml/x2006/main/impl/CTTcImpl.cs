@@ -2,6 +2,22 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 {
 	public partial class CTTcImpl : global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl, global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTc
 	{
+		// The names of the child elements the accessors below read and write.
+		private static global::javax.xml.@namespace.QName sbt, sbu, sbv, sbw, sbx;
+
+		static CTTcImpl()
+		{
+			sbt = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
+			sbu = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
+			sbv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
+			sbw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
+			sbx = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
+		}
+
+		public CTTcImpl(global::org.apache.xmlbeans.SchemaType sType) : base(sType)
+		{
+		}
+
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public virtual global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBookmark addNewBookmarkStart()
 		{

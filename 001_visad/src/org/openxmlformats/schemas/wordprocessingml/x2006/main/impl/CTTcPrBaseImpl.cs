@@ -100,6 +100,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			sdd = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "vAlign");
 			sde = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hideMark");
 		}
+
+		// Empty: calling it runs the static constructor above first.
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		[SpecialName]
+		public static void sdg()
+		{
+		}
 		
 		// The schema type passed in is handed unchanged to the base class, which uses it to bind
 		// this object to its place in the document store.

@@ -1,0 +1,81 @@
+using java.lang;
+using java.math;
+using org.apache.xmlbeans;
+using org.apache.xmlbeans.impl.values;
+using org.openxmlformats.schemas.drawingml.x2006.main;
+using org.openxmlformats.schemas.drawingml.x2006.main.impl;
+using org.openxmlformats.schemas.spreadsheetml.x2006.main;
+using org.openxmlformats.schemas.wordprocessingml.x2006.main;
+using schemasMicrosoftComOfficeExcel.impl;
+using Xunit;
+
+namespace Visad.Tests.XmlBindings
+{
+    /// <summary>The XML schema bindings as a caller uses them: parse a fragment, change it, read the XML back.</summary>
+    public class XmlBindingsTests
+    {
+        private const string Sml = "http://schemas.openxmlformats.org/spreadsheetml/2006/main";
+
+        [Fact]
+        public void SpreadsheetFontAndPhoneticPropertiesAreEdited()
+        {
+            CTFont font = CTFont.Factory.parse("<font xmlns=\"" + Sml + "\"><b/><sz val=\"11\"/></font>");
+            font.addNewI();
+            font.insertNewB(0);
+            Assert.Equal(2, font.sizeOfBArray());
+            Assert.Equal(2, font.getBList().size());
+            font.removeB(1);
+            Assert.Equal(1, font.getBArray().Length);
+            Assert.Equal("<font xmlns=\"" + Sml + "\"><b /><sz val=\"11\" /><i /></font>", font.xmlText());
+
+            CTPhoneticPr phonetic = CTPhoneticPr.Factory.parse("<phoneticPr xmlns=\"" + Sml + "\" fontId=\"1\"/>");
+            phonetic.setFontId(3);
+            phonetic.setType(bsf.HIRAGANA);
+            Assert.Equal(3, phonetic.getFontId());
+            Assert.Same(bsf.HIRAGANA, phonetic.getType());
+            Assert.False(phonetic.isSetAlignment());
+            Assert.Equal("<phoneticPr xmlns=\"" + Sml + "\" fontId=\"3\" type=\"Hiragana\" />", phonetic.xmlText());
+        }
+
+        [Fact]
+        public void WordprocessingNumberingInstanceIsEdited()
+        {
+            const string w = "http://schemas.openxmlformats.org/wordprocessingml/2006/main";
+            CTNum num = CTNum.Factory.parse("<w:num xmlns:w=\"" + w + "\" w:numId=\"1\"><w:abstractNumId w:val=\"0\"/></w:num>");
+            Assert.Equal("1", num.getNumId().ToString());
+            num.setNumId(new BigInteger("5"));
+            Assert.NotNull(num.getAbstractNumId());
+            Assert.Equal(0, num.sizeOfLvlOverrideArray());
+            Assert.Equal("<w:num xmlns:w=\"" + w + "\" w:numId=\"5\"><w:abstractNumId w:val=\"0\" /></w:num>", num.xmlText());
+        }
+
+        [Fact]
+        public void DrawingStyleSheetIsBuiltFromNew()
+        {
+            CTOfficeStyleSheet sheet = CTOfficeStyleSheet.Factory.newInstance();
+            sheet.setName("Office");
+            CTBaseStylesImpl elements = (CTBaseStylesImpl)sheet.addNewThemeElements();
+            elements.addNewClrScheme();
+            Assert.Equal("Office", sheet.getName());
+            Assert.Same(elements, sheet.getThemeElements());
+            Assert.NotNull(((CTBaseStylesImpl)sheet.getThemeElements()).getClrScheme());
+            Assert.Equal("<xml-fragment name=\"Office\"><themeElements xmlns=\"http://schemas.openxmlformats.org/drawingml/2006/main\"><clrScheme /></themeElements></xml-fragment>", sheet.xmlText());
+        }
+
+        [Fact]
+        public void ExcelClientDataRowsAreEditedAndARemovedRowIsDisconnected()
+        {
+            CTClientDataImpl data = (CTClientDataImpl)XmlBeans.getContextTypeLoader().parse(
+                "<x:ClientData xmlns:x=\"urn:schemas-microsoft-com:office:excel\"><x:Row>3</x:Row></x:ClientData>",
+                XmlBeans.getContextTypeLoader().typeForClassName("schemasMicrosoftComOfficeExcel.CTClientData"), null);
+            XmlInteger first = data.xgetRowArray(0);
+            data.addRow(new BigInteger("7"));
+            Assert.Equal(2, data.sizeOfRowArray());
+            data.removeRow(0);
+            Assert.Equal("7", data.getRowArray(0).ToString());
+            Assert.Throws<XmlValueDisconnectedException>(() => first.getBigIntegerValue());
+            Assert.Throws<IndexOutOfBoundsException>(() => data.getRowArray(1));
+            Assert.Throws<IndexOutOfBoundsException>(() => data.removeRow(1));
+        }
+    }
+}
