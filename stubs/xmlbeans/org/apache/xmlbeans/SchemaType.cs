@@ -3,8 +3,8 @@
 // is the interface's name plus "Impl" in the "impl" namespace beside it, and the type of a child element
 // or attribute is what the interface's accessors for that name return (addNewX, getXArray, getX, xgetX,
 // or the class named in an accessor's NameSig where the member is typed object). An interface without an
-// implementation class gets one made at run time over the runtime's own base class, which works for an
-// interface that declares no member of its own.
+// implementation class gets one made at run time over the runtime's own base class when it declares no
+// member of its own; otherwise the missing class is a NoClassDefFoundError, as in Java.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -180,6 +180,11 @@ namespace org.apache.xmlbeans
 		// taking the SchemaType (a further bool argument, as JavaStringHolderEx has, gets false).
 		private static Type generate(Type javaClass, Type baseClass)
 		{
+			// An interface with members of its own needs its generated class, which is missing.
+			if (new[] { javaClass }.Concat(javaClass.GetInterfaces()).Any(t => !t.IsAssignableFrom(baseClass) && t.GetMethods().Length > 0))
+			{
+				throw new java.lang.NoClassDefFoundError(javaClass.FullName.Replace('.', '/') + "Impl");
+			}
 			if (generated == null)
 			{
 				AssemblyBuilder assembly = AssemblyBuilder.DefineDynamicAssembly(new AssemblyName("xmlbeans.generated"), AssemblyBuilderAccess.Run);

@@ -90,17 +90,29 @@ namespace org.apache.xmlbeans.impl.values
 		public XmlObject set(XmlObject srcObj)
 		{
 			check_orphaned();
-			XObject source = ((XmlObjectBase)srcObj).store.node;
-			XElement target = store.node as XElement;
-			if (target == null || !(source is XElement))
-			{
-				setStringValue(((XmlObjectBase)srcObj).getStringValue());
-				return this;
-			}
-			XElement copy = new XElement((XElement)source);
-			TypeStore.disconnect(target, false);
-			target.ReplaceAll(copy.Attributes(), copy.Nodes());
+			copyFrom(((XmlObjectBase)srcObj).snapshot());
 			return this;
+		}
+
+		// A copy of this object's element or attribute, which later changes to the document leave as it is.
+		private XObject snapshot()
+		{
+			check_orphaned();
+			XAttribute attribute = store.node as XAttribute;
+			return attribute != null ? (XObject)new XAttribute(attribute) : new XElement(element());
+		}
+
+		private void copyFrom(XObject source)
+		{
+			XElement target = store.node as XElement;
+			XElement content = source as XElement;
+			if (target == null || content == null)
+			{
+				setText(content != null ? content.Value : ((XAttribute)source).Value);
+				return;
+			}
+			TypeStore.disconnect(target, false);
+			target.ReplaceAll(content.Attributes(), content.Nodes());
 		}
 
 		private XElement element()
@@ -273,8 +285,8 @@ namespace org.apache.xmlbeans.impl.values
 		// The sources are copied first, since they may be among the elements being replaced.
 		public void arraySetterHelper(XmlObject[] sources, QName name)
 		{
-			XmlObjectBase[] copies = sources.Select(source => (XmlObjectBase)((XmlObjectBase)source).schemaType().newUser(new TypeStore(new XElement(((XmlObjectBase)source).element())))).ToArray();
-			arraySetterHelper(copies.Length, name, (user, i) => user.set(copies[i]));
+			XObject[] copies = sources.Select(source => ((XmlObjectBase)source).snapshot()).ToArray();
+			arraySetterHelper(copies.Length, name, (user, i) => user.copyFrom(copies[i]));
 		}
 	}
 }
