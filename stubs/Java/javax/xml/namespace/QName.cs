@@ -23,22 +23,6 @@ namespace javax.xml.@namespace
 			return localPart;
 		}
 
-		public override bool Equals(object obj)
-		{
-			QName other = obj as QName;
-			return other != null && other.namespaceURI == namespaceURI && other.localPart == localPart;
-		}
-
-		public override int GetHashCode()
-		{
-			return namespaceURI.GetHashCode() ^ localPart.GetHashCode();
-		}
-
-		public override string ToString()
-		{
-			return namespaceURI.Length == 0 ? localPart : "{" + namespaceURI + "}" + localPart;
-		}
-
 		public static void __n3f1040d18b54b1c2cd1e4b5e()
 		{
 		}

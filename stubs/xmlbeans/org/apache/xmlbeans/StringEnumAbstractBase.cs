@@ -7,17 +7,15 @@ using System.Runtime.CompilerServices;
 
 namespace org.apache.xmlbeans
 {
-	[Serializable]
 	public abstract class StringEnumAbstractBase : java.lang.Object
 	{
 		private static readonly Dictionary<KeyValuePair<Type, string>, StringEnumAbstractBase> values = new Dictionary<KeyValuePair<Type, string>, StringEnumAbstractBase>();
 		private readonly string str;
-		private readonly int i;
 
+		// i is the value's number in its enumeration, which nothing here reads.
 		protected StringEnumAbstractBase(string s, int i)
 		{
 			str = s;
-			this.i = i;
 			lock (values)
 			{
 				values[new KeyValuePair<Type, string>(GetType(), s)] = this;
@@ -27,11 +25,6 @@ namespace org.apache.xmlbeans
 		public override string ToString()
 		{
 			return str;
-		}
-
-		public int intValue()
-		{
-			return i;
 		}
 
 		// The value of the enumeration class type written as s, or null when it has none.

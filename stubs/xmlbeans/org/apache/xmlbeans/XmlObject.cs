@@ -10,7 +10,5 @@ namespace org.apache.xmlbeans
 	public interface XmlObject : XmlTokenSource
 	{
 		XmlObject set(XmlObject srcObj);
-
-		SchemaType schemaType();
 	}
 }

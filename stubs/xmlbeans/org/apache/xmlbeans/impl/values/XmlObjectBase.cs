@@ -26,14 +26,15 @@ namespace org.apache.xmlbeans.impl.values
 		// Restores the object from its XML, as GetObjectData wrote it.
 		protected XmlObjectBase(SerializationInfo info, StreamingContext context)
 		{
-			type = new SchemaTypeLoader().typeForClassName(info.GetString("type")) ?? SchemaType.anyType;
+			type = XmlBeans.getContextTypeLoader().typeForClassName(info.GetString("type")) ?? SchemaType.anyType;
 			attach_store(new TypeStore(XDocument.Parse(info.GetString("xml")).Root));
 		}
 
 		public void GetObjectData(SerializationInfo info, StreamingContext context)
 		{
 			info.AddValue("type", type.ToString());
-			info.AddValue("xml", new XElement(element()).ToString(SaveOptions.DisableFormatting));
+			XElement copy = snapshot() as XElement ?? new XElement("xml-fragment", getStringValue());
+			info.AddValue("xml", copy.ToString(SaveOptions.DisableFormatting));
 		}
 
 		internal void attach_store(TypeStore store)
@@ -74,16 +75,9 @@ namespace org.apache.xmlbeans.impl.values
 		public string xmlText()
 		{
 			check_orphaned();
-			XObject node = store.node;
-			XDocument document = node as XDocument;
-			return node is XAttribute ? ((XAttribute)node).Value
-				: document != null ? (document.Root == null ? "" : document.Root.ToString(SaveOptions.DisableFormatting))
-				: ((XElement)node).ToString(SaveOptions.DisableFormatting);
-		}
-
-		public override string ToString()
-		{
-			return xmlText();
+			XAttribute attribute = store.node as XAttribute;
+			XElement element = attribute == null ? this.element() : null;
+			return attribute != null ? attribute.Value : element == null ? "" : element.ToString(SaveOptions.DisableFormatting);
 		}
 
 		// Takes the content of srcObj: its text, or its attributes and child nodes; the name stays.
