@@ -39,5 +39,20 @@ namespace ED.Data
         }
 
         #endregion
+
+        /// <summary>
+        /// A row is its parent and folder pair (the table has no id column), so NHibernate
+        /// compares rows by that pair.
+        /// </summary>
+        public override bool Equals(object obj)
+        {
+            NFolderPath other = obj as NFolderPath;
+            return other != null && other.ParentID == ParentID && other.FolderID == FolderID;
+        }
+
+        public override int GetHashCode()
+        {
+            return ParentID * 397 ^ FolderID;
+        }
     }
 }
