@@ -170,7 +170,8 @@ namespace ED.Common.Helper
                 headerNOAVersion.Append("-----------------------------------------------------------\r\n");
 
 
-                string url = "http://www.issues.example/content/issuereport.php";
+                // The report goes to the address the application's settings name (IssueReportUrl).
+                string url = System.Configuration.ConfigurationManager.AppSettings["IssueReportUrl"];
                 IssueReport report = new IssueReport(url, headerNOAVersion.ToString() + text);
                 Thread thread = new Thread(report.Send);
                 thread.Start();

@@ -54,7 +54,7 @@ namespace ED.Common.Query
         public virtual string Test()
         {
             string Q = "";
-            Q = "SELECT * FROM NLIBRARY WHERE Id=@TEST";
+            Q = "SELECT * FROM NLIBRARY WHERE LIBRARYID=@TEST";
             return Q;
         }
 

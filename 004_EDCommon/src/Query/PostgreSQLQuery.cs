@@ -216,5 +216,46 @@ namespace ED.Common.Query
             Q.Append(this.GET_FIELDTYPE_TO_COLUMNTYPE(fieldTypeVal, fieldLenght));
             return Q.ToString();
         }
+
+        /// <summary>
+        /// Objenin Hangi kullanıcı/grup tarafından istenen yetkiye sahip olup olmadığını kontrol eder - POSTGRE
+        /// (ITEMTYPE is text: PostgreSQL compares it with text, not with a number)
+        /// </summary>
+        public override string GET_HASUSER_RIGHT()
+        {
+            return base.GET_HASUSER_RIGHT().Replace("ITEMTYPE = 3", "ITEMTYPE = '3'").Replace("ITEMTYPE = 4", "ITEMTYPE = '4'");
+        }
+
+        /// <summary>
+        /// Belgeye Ait Güvenlik ve Kütüphane Bilgisi ile Alt Klasörleri Günceller - POSTGRE
+        /// </summary>
+        public override string UPDATE_SECURITY_SUBDOCUMENTS_FOLDER()
+        {
+            return base.UPDATE_SECURITY_SUBDOCUMENTS_FOLDER().Replace("NDOCUMENT.SECDEFID =", "SECDEFID =").Replace("NDOCUMENT.LIBRARYID =", "LIBRARYID =");
+        }
+
+        /// <summary>
+        /// Belgeye Ait Güvenlik ve Kütüphane Bilgisi ile alt klasörleri günceller - POSTGRE
+        /// </summary>
+        public override string UPDATE_SECURITY_SUBFOLDERS_FOLDER()
+        {
+            return base.UPDATE_SECURITY_SUBFOLDERS_FOLDER().Replace("NFOLDER.SECDEFID =", "SECDEFID =").Replace("NFOLDER.LIBRARYID =", "LIBRARYID =");
+        }
+
+        /// <summary>
+        /// Belgeye Ait Güvenlik ve Kütüphane Bilgisi ile Belgeyi Tuttuğu Klasörü Günceller - POSTGRE
+        /// </summary>
+        public override string UPDATE_SECURITY_SUBDOCUMENT_CURRENT_FOLDER()
+        {
+            return base.UPDATE_SECURITY_SUBDOCUMENT_CURRENT_FOLDER().Replace("NDOCUMENT.SECDEFID =", "SECDEFID =").Replace("NDOCUMENT.LIBRARYID =", "LIBRARYID =");
+        }
+
+        /// <summary>
+        /// Sürüm Dizin Durumları Güncelleme - POSTGRE
+        /// </summary>
+        public override string UPDATE_VERSIONS_STATUS()
+        {
+            return base.UPDATE_VERSIONS_STATUS().Replace("NVERSION.INDEXSTATUS =", "INDEXSTATUS =");
+        }
     }
 }

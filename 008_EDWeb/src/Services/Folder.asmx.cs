@@ -39,7 +39,7 @@ namespace ED.Web.Services
                 // The name is checked before the manager is created, so an empty name is rejected
                 // without any ticket or database work. "Library Name" is the argument named in the
                 // error.
-                if (string.IsNullOrEmpty(name)) throw new EDArgumentException(ErrorCode.NullOrEmptyArgument, "Library Name");
+                if (string.IsNullOrEmpty(name)) throw new EDArgumentException(ErrorCode.ParameterNullOrEmpty, "Library Name");
 
                 using (FolderManager manager = new FolderManager(ticket))
                 {
@@ -69,9 +69,9 @@ namespace ED.Web.Services
             {
                 using (FolderManager manager = new FolderManager(ticket))
                 {
-                    // The member type is fixed as UserType.SuperAdmin with a null session. isUser
+                    // The member type is fixed as UserType.Admin with a null session. isUser
                     // tells the manager whether idList holds users or groups.
-                    manager.AddMemberToLibrary(null, libraryId, folderId, idList, UserType.SuperAdmin, isUser, true);
+                    manager.AddMemberToLibrary(null, libraryId, folderId, idList, UserType.Admin, isUser, true);
                     response = WebHelper.GetServiceResponse(true);
                 }
             }
@@ -332,7 +332,7 @@ namespace ED.Web.Services
                 // bad input fails without touching the ticket.
                 if (folderId == 0 || libraryId == 0 || string.IsNullOrEmpty(definitions))
                 {
-                    throw new EDArgumentException(ErrorCode.NullOrEmptyArgument);
+                    throw new EDArgumentException(ErrorCode.ParameterNullOrEmpty);
                 }
                 using (FolderManager manager = new FolderManager(ticket))
                 {
@@ -363,7 +363,7 @@ namespace ED.Web.Services
             {
                 // Only the name is required; id 0, ownerID, parentID and description go through
                 // unchecked.
-                if (string.IsNullOrEmpty(name)) throw new EDArgumentException(ErrorCode.NullOrEmptyArgument);
+                if (string.IsNullOrEmpty(name)) throw new EDArgumentException(ErrorCode.ParameterNullOrEmpty);
 
                 using (FolderManager manager = new FolderManager(ticket))
                 {
@@ -394,7 +394,7 @@ namespace ED.Web.Services
                 // A zero id is treated as missing and rejected before the manager is created.
                 if (folderId == 0 || libraryId == 0 || secDefId == 0)
                 {
-                    throw new EDArgumentException(ErrorCode.NullOrEmptyArgument);
+                    throw new EDArgumentException(ErrorCode.ParameterNullOrEmpty);
                 }
                 using (FolderManager manager = new FolderManager(ticket))
                 {
@@ -424,7 +424,7 @@ namespace ED.Web.Services
                 // without further checks.
                 if (folderId == 0 || libraryId == 0 || secDefId == 0)
                 {
-                    throw new EDArgumentException(ErrorCode.NullOrEmptyArgument);
+                    throw new EDArgumentException(ErrorCode.ParameterNullOrEmpty);
                 }
                 using (FolderManager manager = new FolderManager(ticket))
                 {
