@@ -55,6 +55,8 @@ namespace EDWeb.Tests
             }
             AdminId = Convert.ToInt32(Scalar("SELECT USERID FROM NUSER WHERE USERNAME = @NAME", "@NAME", "admin"));
             Ticket = CreateTicket(AdminId, TicketStatus.ACTIVE);
+            UserId = CreateUser("user", UserType.User);
+            UserTicket = CreateTicket(UserId, TicketStatus.ACTIVE);
         }
 
         /// <summary>The run folder: WebSite copy, config/ (written by the install), log/, storage/, pg/, server logs.</summary>
@@ -62,6 +64,9 @@ namespace EDWeb.Tests
         public int AdminId { get; private set; }
         /// <summary>An active ticket of the admin user.</summary>
         public string Ticket { get; private set; }
+        /// <summary>A plain user (not admin) and an active ticket of it; the licence allows five users in all.</summary>
+        public int UserId { get; private set; }
+        public string UserTicket { get; private set; }
 
         public void Dispose()
         {
