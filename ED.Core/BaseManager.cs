@@ -59,7 +59,7 @@ namespace ED.Core
             }
         }
 
-        public CustomQuery Query
+        public virtual CustomQuery Query
         {
             get
             {
@@ -93,6 +93,14 @@ namespace ED.Core
             return cfg;
         }
 
+        /// <summary>
+        /// configuration.xml: the file config.ini names.
+        /// </summary>
+        protected virtual string DatabaseConfigurationPath
+        {
+            get { return Configuration.ConfigurationXmlPath; }
+        }
+
         protected ISessionFactory SessionFactory
         {
             get
@@ -101,7 +109,7 @@ namespace ED.Core
                 {
                     if (_sessionFactory == null)
                     {
-                        NHibernateConfiguration settings = ObjectXMLSerializer<NHibernateConfiguration>.Load(Configuration.ConfigurationXmlPath);
+                        NHibernateConfiguration settings = ObjectXMLSerializer<NHibernateConfiguration>.Load(DatabaseConfigurationPath);
                         _sessionFactory = CreateConfiguration(settings).BuildSessionFactory();
                     }
                     return _sessionFactory;

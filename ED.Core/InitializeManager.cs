@@ -4,6 +4,7 @@ using System.Text;
 using ED.Common.Database;
 using ED.Common.Enum;
 using ED.Common.Helper;
+using ED.Common.Query;
 using ED.Data;
 using NHibernate;
 using NHibernate.Tool.hbm2ddl;
@@ -18,13 +19,31 @@ namespace ED.Core
     {
         private int _databaseType = PostgreSQLDatabaseType;
 
+        /// <summary>
+        /// Before config.ini is written, the database type is the one AdvancedInstaller was given.
+        /// </summary>
         public InitializeManager() : base(null)
         {
+            if (File.Exists(Path.Combine(ConfigDirectory, "config.ini")))
+                int.TryParse(Configuration.GetValue("databasetype"), out _databaseType);
         }
 
         private static string ConfigDirectory
         {
             get { return Path.Combine(ApplicationRoot, "config"); }
+        }
+
+        public override CustomQuery Query
+        {
+            get { return GetQuery(_databaseType); }
+        }
+
+        /// <summary>
+        /// The install writes configuration.xml in config/, where config.ini will name it.
+        /// </summary>
+        protected override string DatabaseConfigurationPath
+        {
+            get { return Path.Combine(ConfigDirectory, "configuration.xml"); }
         }
 
         /// <summary>
@@ -57,7 +76,7 @@ namespace ED.Core
             }
 
             Directory.CreateDirectory(ConfigDirectory);
-            ObjectXMLSerializer<NHibernateConfiguration>.Save(settings, Path.Combine(ConfigDirectory, "configuration.xml"));
+            ObjectXMLSerializer<NHibernateConfiguration>.Save(settings, DatabaseConfigurationPath);
             ResetSessionFactory();
             _databaseType = dbType;
         }
@@ -75,7 +94,7 @@ namespace ED.Core
             ini.AppendLine("logpath=" + Directory.CreateDirectory(Path.Combine(root, "log")).FullName);
             ini.AppendLine("indexpath=" + Directory.CreateDirectory(Path.Combine(root, "index")).FullName);
             ini.AppendLine("configpath=" + ConfigDirectory);
-            ini.AppendLine("databaseconfigurationfile=" + Path.Combine(ConfigDirectory, "configuration.xml"));
+            ini.AppendLine("databaseconfigurationfile=" + DatabaseConfigurationPath);
             ini.AppendLine("datafilepath=" + typeof(NDocument).Assembly.Location);
             ini.AppendLine("databasetype=" + _databaseType);
             ini.AppendLine("title=" + companyAddress);
@@ -91,7 +110,7 @@ namespace ED.Core
         /// </summary>
         public void CreateRequiredTables()
         {
-            NHibernateConfiguration settings = ObjectXMLSerializer<NHibernateConfiguration>.Load(Configuration.ConfigurationXmlPath);
+            NHibernateConfiguration settings = ObjectXMLSerializer<NHibernateConfiguration>.Load(DatabaseConfigurationPath);
             new SchemaExport(CreateConfiguration(settings)).Create(false, true);
             ExecuteNonQuery(null, Query.CREATE_TABLE_TICKET());
             ExecuteNonQuery(null, Query.GET_FOLDERPATH_CREATETABLE());

@@ -41,6 +41,10 @@ namespace EDWeb.Tests
             RunFolder = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "run");
             RunScript("\"" + RunFolder + "\"");
 
+            // the setup's call (database and tables), then the install page's four steps
+            string reply;
+            Post("Services/AdvancedInstall.aspx", AdvancedInstallFields("<DB_PASSWORD>"), "application/x-www-form-urlencoded", out reply);
+            if (reply.Trim() != "1###TRUE") throw new InvalidOperationException("AdvancedInstall.aspx: " + reply);
             foreach (string step in new[] { "Step1", "Step2", "Step3", "Step4" })
             {
                 string args = step != "Step2" ? "{}" : Json.Serialize(new
@@ -49,7 +53,6 @@ namespace EDWeb.Tests
                     adminPass = EDHelper.EncryptText(AdminPassword),
                     emailAddress = EDHelper.EncryptText("admin@example.invalid")
                 });
-                string reply;
                 if (Post("InstallResult.aspx/" + step, args, "application/json; charset=utf-8", out reply) != HttpStatusCode.OK)
                     throw new InvalidOperationException("install " + step + ": " + reply);
             }
@@ -57,6 +60,13 @@ namespace EDWeb.Tests
             Ticket = CreateTicket(AdminId, TicketStatus.ACTIVE);
             UserId = CreateUser("user", UserType.User);
             UserTicket = CreateTicket(UserId, TicketStatus.ACTIVE);
+        }
+
+        /// <summary>The request fields the setup sends to Services/AdvancedInstall.aspx (the install's fixed values).</summary>
+        public static string AdvancedInstallFields(string password)
+        {
+            return "UserName=root&ServerName=localhost&DatabaseName=zendocument&Password=" + Uri.EscapeDataString(password) +
+                   "&DBType=1&Port=3307&DLLPath=%22%2Fbin%2FED.Data.dll%22&ConfigPath=%22%2Fconfig%22";
         }
 
         /// <summary>The run folder: WebSite copy, config/ (written by the install), log/, storage/, pg/, server logs.</summary>

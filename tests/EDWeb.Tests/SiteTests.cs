@@ -35,12 +35,14 @@ namespace EDWeb.Tests
         }
 
         [Fact]
-        public void AdvancedInstallTakesItsRequestFields()
+        public void AdvancedInstallRefusesADatabaseThatDoesNotAnswer()
         {
+            // the fixture's own call with the right password made the tables (1###TRUE)
+            string xml = File.ReadAllText(Path.Combine(_site.RunFolder, "config", "configuration.xml"));
             string reply;
-            _site.Post("Services/AdvancedInstall.aspx", "UserName=root&ServerName=localhost&DatabaseName=zendocument&Password=x&DBType=1&Port=3307&DLLPath=%22%2Fbin%22&ConfigPath=%22%2Fconfig%22",
-                "application/x-www-form-urlencoded", out reply);
-            Assert.Equal("1###TRUE", reply.Trim());
+            _site.Post("Services/AdvancedInstall.aspx", SiteFixture.AdvancedInstallFields("wrong"), "application/x-www-form-urlencoded", out reply);
+            Assert.StartsWith("0###", reply.Trim());
+            Assert.Equal(xml, File.ReadAllText(Path.Combine(_site.RunFolder, "config", "configuration.xml")));
         }
 
         [Fact]

@@ -1,1 +1,1 @@
-<%@ Page Language="C#" AutoEventWireup="true" Inherits="ED.Web.Services.AdvancedInstall" %><%= GetResult() %>
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Inherits="ED.Web.Services.AdvancedInstall" %><%= GetResult() %>

@@ -49,6 +49,8 @@ namespace ED.Web.Services
 
                     using (InitializeManager _initManager = new InitializeManager())
                     {
+                        _initManager.AdvancedInstaller(serverName, databaseName, userName, password, _dbtype, port, null, null);
+                        _initManager.CreateRequiredTables();
                         _result = "1###TRUE";
                     }
 
