@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" ValidateRequest="false" Inherits="ED.Web.Services.AdvancedInstall" %><%= GetResult() %>
