@@ -56,7 +56,7 @@ public class EdProxy
 
     public async Task<string[]> GetLanguagesAsync() => await ExecGet<string[]>("ed.GetLanguages()") ?? Array.Empty<string>();
 
-    public async Task<string> GetLanguageAsync() => await ExecGet("ed.GetLanguages()") ?? string.Empty;
+    public async Task<string> GetLanguageAsync() => await ExecGet("ed.GetLanguageId()") ?? string.Empty;
 
     public Task SetLanguageAsync(string language) => Exec($"ed.SetLanguageId({J(language)})");
 
@@ -458,7 +458,7 @@ public class EdProxy
         public int column { readonly get; set; }
     }
 
-    protected struct Diagnostic
+    protected internal struct Diagnostic
     {
         public string message { get; set; }
 

@@ -28,7 +28,7 @@ namespace Ed.Core
       // Messages are base64-tagged so quotes, backticks or newlines can't break the template
       // literal below. The tag also makes the whole call skip escapeJs.
       var json = ObjToJson(diagnostics.Select(d =>
-          new Json2DotnetTypes.Diagnostic
+          new EdProxy.Diagnostic
           {
             message = Str2Base64IfNotNullOrWhiteSpace(d.message),
             severity = d.severity,

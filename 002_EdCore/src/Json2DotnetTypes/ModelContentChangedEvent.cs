@@ -5,7 +5,7 @@ namespace Ed.Core.Json2DotnetTypes
     /// </summary>
     internal struct ModelContentChange
     {
-        public Range  range        { get; set; }
+        public Models.Range  range        { get; set; }
         public int    rangeLength  { get; set; }
         public int    rangeOffset  { get; set; }
         public string text         { get; set; }

@@ -1,4 +1,5 @@
 using System.Text.Json.Serialization;
+using SignatureInformation = Ed.Core.Json2DotnetTypes.SignatureInformation;
 
 namespace Ed.Core.Models
 {

@@ -34,7 +34,7 @@ namespace Ed.Core.api.Workspace {
                 : "";
 
         public Task SetFileNameAsync(string fileName) =>
-            JsInterop.ExecJsAsync("ed.TextDocument_SetFileName(`" + TextDocument.EscapeJsString(fileName) + "`);",
+            JsInterop.ExecJsAsync("ed.TextDocument_SetFileName(`" + JsInterop.Str2Base64IfNotNullOrWhiteSpace(fileName) + "`);",
                 this.execJsAsync);
 
         // Close event is triggered when the file is closed.
@@ -459,7 +459,7 @@ namespace Ed.Core.api.Workspace {
         /// </summary>
         public async Task<IList<(int lineNumber, bool enabled)>> GetBreakpointsAsync() => (await
                 JsInterop
-                    .ExecJsAsync<IList<Breakpoint>>($"ed.TextDocument_GetBreakpoints();", this.execJsAsync))
+                    .ExecJsAsync<IList<Json2DotnetTypes.Breakpoint>>($"ed.TextDocument_GetBreakpoints();", this.execJsAsync))
             .IsSome(out var res)
                 ? res.Select(bp => (bp.lineNumber, bp.enabled)).ToList()
                 : new List<(int lineNumber, bool enabled)>();

@@ -2,6 +2,7 @@ using System;
 using System.Text.Json;
 using System.Text.Json.Serialization;
 using Ed.Common;
+using Range = Ed.Core.Models.Range;
 
 
 namespace Ed.Common
@@ -12,15 +13,26 @@ namespace Ed.Common
         public Range replace { get; set; }
     }
 
-
-
-    
+    /// <summary>
+    /// A completion item as the editor sends it back: the label in either of its forms, the
+    /// range as one range or as insert/replace ranges.
+    /// </summary>
+    public class CompletionItem
+    {
+        [JsonConverter(typeof(LabelUnionConverter))]
+        public LabelUnion label { get; set; }
+        public int kind { get; set; }
+        public string detail { get; set; }
+        public string documentation { get; set; }
+        public string insertText { get; set; }
+        public CompletionItemRanges range { get; set; }
+    }
 
     public class CompletionItemLabel
     {
-        public string label;
-        public string detail;
-        public string description;
+        public string label { get; set; }
+        public string detail { get; set; }
+        public string description { get; set; }
     }
 
     public class LabelUnion
