@@ -28,6 +28,7 @@ namespace EdHost
         }
 
         public IPage Page => m_page;
+        public Task Navigation { get; private set; }
 
         /// <summary>
         /// Debian's Chromium, headless, with a fresh profile; the network stays closed.
@@ -42,23 +43,31 @@ namespace EdHost
         });
 
         /// <summary>
-        /// Opens the editor page in a new tab. Scripts run before the page is loaded wait in EdStartup.
+        /// Opens the editor page in a new tab and returns while it loads, as a browser control does:
+        /// scripts run before the page is loaded wait in EdStartup.
         /// </summary>
         public static async Task<EdBrowser> OpenAsync(IBrowser browser)
         {
             var page = await browser.NewPageAsync();
             var ed = new EdBrowser(page);
             await page.SetViewportAsync(new ViewPortOptions { Width = 900, Height = 600 });
+            page.PageError += (_, e) => Console.WriteLine("page error: " + e.Message);
             await page.SetRequestInterceptionAsync(true);
             page.Request += async (_, e) => await ed.ServeAsync(e.Request);
             await page.ExposeFunctionAsync<string, string, Task<string>>("edHost", ed.OnMessageAsync);
-            await page.GoToAsync(Origin + EdProxy.Source.AbsolutePath);
+            ed.Navigation = page.GoToAsync(Origin + EdProxy.Source.AbsolutePath);
             return ed;
         }
 
         async Task ServeAsync(IRequest request)
         {
             var uri = new Uri(request.Url);
+            if (uri.Scheme == "data")
+            {
+                await request.ContinueAsync();
+                return;
+            }
+
             var content = uri.GetLeftPart(UriPartial.Authority) == Origin ? EdProxy.GetContentStream("ed://" + uri.AbsolutePath) : null;
             if (content is null)
             {

@@ -9,7 +9,7 @@ require(['vs/editor/editor.main'], function () {
 
   let editor = null, diff = null;
   let dark = false, background = null, readOnly = false, breakpointSupport = false;
-  let find = null, findIds = [], breakpointIds = new Map(), breakIds = [], errorIds = [], errorZone = null, readOnlyIds = [];
+  let find = null, findIds = [], breakpointIds = new Map(), breakIds = [], errorIds = [], errorZone = null, errorWidget = null, readOnlyIds = [];
   let contentSub = null, contextSub = null, completionSub = null, signatureSub = null, hoverSub = null;
   let completionMode = null, completionTriggers = [], signatureMode = null, resolveCompletions = false, strictFilter = false, popups = null;
 
@@ -51,7 +51,7 @@ require(['vs/editor/editor.main'], function () {
     diff = dispose(diff);
     container.innerHTML = '';
     contentSub = contextSub = null;
-    breakpointIds = new Map(); breakIds = []; errorIds = []; errorZone = null; readOnlyIds = []; findIds = []; find = null;
+    breakpointIds = new Map(); breakIds = []; errorIds = []; errorZone = errorWidget = null; readOnlyIds = []; findIds = []; find = null;
     view(container);
     current().onDidChangeCursorSelection(applyReadOnly);
     current().onMouseDown(e => {
@@ -110,6 +110,18 @@ require(['vs/editor/editor.main'], function () {
   const findAll = () => find ? model().findMatches(find.search, false, find.isRegex, find.matchCase, null, true) : [];
   const replacement = (m, text) => find.isRegex ? m.matches[0].replace(new RegExp(find.search, find.matchCase ? '' : 'i'), text) : text;
   const highlight = () => { findIds = model().deltaDecorations(findIds, findAll().map(m => ({ range: m.range, options: { className: 'ed-find' } }))); };
+
+  // The diff is worked out after the texts are set; moving between changes waits for it.
+  let diffing = null;
+  const diffText = (m, text) => {
+    diffing = diffing || new Promise(done => {
+      const finish = () => { sub.dispose(); diffing = null; done(); };
+      const sub = diff.onDidUpdateDiff(finish);
+      setTimeout(finish, 2000);
+    });
+    m.setValue(text);
+  };
+  const diffed = () => diffing || Promise.resolve();
 
   const wordRange = (m, pos) => {
     const w = m.getWordUntilPosition(pos);
@@ -195,6 +207,7 @@ require(['vs/editor/editor.main'], function () {
   // to the host, which draws them itself; Monaco's own widgets stay closed.
   async function popupsChanged() {
     if (!popups) return;
+    const request = ++popups.requests;
     const view = current(), m = model(), pos = view.getPosition();
     const word = m.getWordUntilPosition(pos);
     const before = m.getValueInRange(new monaco.Range(pos.lineNumber, 1, pos.lineNumber, word.startColumn));
@@ -211,6 +224,7 @@ require(['vs/editor/editor.main'], function () {
     popups.signatureIndex = help ? Math.min(popups.signatureIndex, help.signatures.length - 1) : 0;
     const focused = items[0];
     const docs = focused ? await resolve(m.getOffsetAt(pos), focused) : null;
+    if (!popups || request !== popups.requests) return;
     const shown = help && help.signatures[popups.signatureIndex];
     const parameter = shown && shown.parameters[help.activeParameter];
     const start = parameter ? shown.label.indexOf(parameter.label) : -1;
@@ -281,11 +295,11 @@ require(['vs/editor/editor.main'], function () {
     RevealRange: range => { current().setSelection(range); current().revealRangeInCenter(range); },
     SetAllText: text => model().setValue(text),
     SelectAllText: () => current().setSelection(model().getFullModelRange()),
-    SetNewText: text => diff.getModel().modified.setValue(text),
-    SetOldText: text => diff.getModel().original.setValue(text),
+    SetNewText: text => diffText(diff.getModel().modified, text),
+    SetOldText: text => diffText(diff.getModel().original, text),
     NormalizeIndentation: () => current().getAction(model().getOptions().insertSpaces ? 'editor.action.indentationToSpaces' : 'editor.action.indentationToTabs').run(),
-    PrevDiff: () => diff.goToDiff('previous'),
-    NextDiff: () => diff.goToDiff('next'),
+    PrevDiff: () => diffed().then(() => diff.goToDiff('previous')),
+    NextDiff: () => diffed().then(() => diff.goToDiff('next')),
     TriggerAction: id => { const a = current().getAction(id); return a ? a.run() : current().trigger('ed', id, null); },
 
     SetDiagnostics: list => monaco.editor.setModelMarkers(model(), 'ed', list),
@@ -347,13 +361,17 @@ require(['vs/editor/editor.main'], function () {
       close.textContent = '\u00D7';
       close.onclick = e => { e.stopPropagation(); ed.ClearError(); send('ErrorMessageCleared'); };
       node.appendChild(close);
-      current().changeViewZones(a => { errorZone = a.addZone({ afterLineNumber: line, heightInLines: 1, domNode: node }); });
+      node.style.width = (current().getLayoutInfo().contentWidth - 30) + 'px';
+      current().changeViewZones(a => { errorZone = a.addZone({ afterLineNumber: line, heightInLines: 1, domNode: document.createElement('div') }); });
+      errorWidget = { getId: () => 'ed.error', getDomNode: () => node, getPosition: () => ({ position: { lineNumber: line, column: 1 }, preference: [monaco.editor.ContentWidgetPositionPreference.BELOW] }) };
+      current().addContentWidget(errorWidget);
       current().revealLineInCenterIfOutsideViewport(line);
     },
     ClearError: () => {
       errorIds = model().deltaDecorations(errorIds, []);
       if (errorZone !== null) current().changeViewZones(a => a.removeZone(errorZone));
-      errorZone = null;
+      if (errorWidget) current().removeContentWidget(errorWidget);
+      errorZone = errorWidget = null;
     },
 
     GetAllTextAndReadOnlyLines: () => ({ text: model().getValue(), lines: lines(readOnlyIds) }),
@@ -379,6 +397,9 @@ require(['vs/editor/editor.main'], function () {
       contextSub = dispose(contextSub);
       options({ contextmenu: false });
       contextSub = current().onContextMenu(e => {
+        // A click outside the selection moves the cursor there first, as Monaco's own menu does.
+        const at = e.target.position;
+        if (at && !current().getSelection().containsPosition(at)) current().setPosition(at);
         const s = current().getSelection(), r = current().getDomNode().getBoundingClientRect();
         send('ContextMenu', {
           startLine: s.startLineNumber, startCharacter: s.startColumn, endLine: s.endLineNumber, endCharacter: s.endColumn,
@@ -417,7 +438,7 @@ require(['vs/editor/editor.main'], function () {
 
     BeginNativePopups: () => {
       ed.EndNativePopups();
-      popups = { seq: 0, keyTime: 0, items: [], range: null, signatureIndex: 0, subs: [] };
+      popups = { seq: 0, requests: 0, keyTime: 0, items: [], range: null, signatureIndex: 0, subs: [] };
       options({ quickSuggestions: false, suggestOnTriggerCharacters: false, parameterHints: { enabled: false } });
       popups.subs.push(current().onKeyDown(() => { popups.keyTime = performance.now(); }));
       popups.subs.push(current().onDidChangeCursorPosition(() => popupsChanged()));
