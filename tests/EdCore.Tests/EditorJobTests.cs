@@ -327,7 +327,7 @@ namespace EdCore.Tests
             await ed.Proxy.SetTextAsync("s");
 
             await TypeAtAsync(ed, 1, 2, ".Le");
-            await UntilAsync(() => popups.Any(p => p.Contains("\"count\":1")));
+            await ed.Proxy.NativePopupsRefreshAsync();
             var message = System.Text.Json.JsonSerializer.Deserialize<PopupsMessage>(popups.Last());
             Assert.Equal(new[] { "Length:Property" }, message.Suggest.Items.Select(i => i.Label + ":" + i.Kind));
             Assert.Equal(new[] { 0, 2 }, message.Suggest.Items[0].Matches[0]);

@@ -228,7 +228,7 @@ require(['vs/editor/editor.main'], function () {
     const shown = help && help.signatures[popups.signatureIndex];
     const parameter = shown && shown.parameters[help.activeParameter];
     const start = parameter ? shown.label.indexOf(parameter.label) : -1;
-    send('PopupsChanged', {
+    return send('PopupsChanged', {
       seq: ++popups.seq, time: performance.now(), keyTime: popups.keyTime,
       caret: { x: rect.left + caret.left, y: rect.top + caret.top, h: caret.height, wordX: rect.left + wordStart.left },
       theme: { fontFamily: font.fontFamily, fontSize: font.fontSize, lineHeight: font.lineHeight, colors: { background: style.backgroundColor, foreground: style.color } },
