@@ -31,13 +31,12 @@ namespace EdHost
         public Task Navigation { get; private set; }
 
         /// <summary>
-        /// Debian's Chromium, headless, with a fresh profile; the network stays closed.
+        /// Debian's Chromium, headless, in a fresh profile that PuppeteerSharp makes and removes; it downloads no browser.
         /// </summary>
         public static Task<IBrowser> LaunchAsync() => Puppeteer.LaunchAsync(new LaunchOptions
         {
             ExecutablePath = "/usr/bin/chromium",
             Headless = true,
-            UserDataDir = Directory.CreateTempSubdirectory("edhost-").FullName,
             Args = new[] { "--no-sandbox", "--disable-gpu", "--disable-quic", "--no-first-run", "--disable-background-networking",
                            "--disable-component-update", "--disable-sync" },
         });

@@ -84,11 +84,15 @@ namespace EdHost
             Console.WriteLine("suggested: " + await ed.Page.EvaluateExpressionAsync<string>("document.querySelector('.suggest-widget .monaco-list-row').textContent"));
             await ed.Page.Keyboard.PressAsync("Enter");
 
+            await proxy.SetAndRevealCursorPositionAsync(1, 8);
+            await ed.Page.EvaluateExpressionAsync("ed.TriggerAction('editor.action.showHover')");
+            await ed.Page.WaitForSelectorAsync(".monaco-hover-content p");
+            Console.WriteLine("hover shown: " + await ed.Page.EvaluateExpressionAsync<string>("document.querySelector('.monaco-hover-content p').textContent"));
+
             var box = await (await ed.Page.QuerySelectorAsync(".view-lines")).BoundingBoxAsync();
             await ed.Page.Mouse.ClickAsync(box.X + 40, box.Y + 5, new PuppeteerSharp.Input.ClickOptions { Button = PuppeteerSharp.Input.MouseButton.Right });
 
             Console.WriteLine("text now:\n" + await proxy.GetTextAsync());
-            await ed.Page.ScreenshotAsync("/tmp/edhost.png");
             await proxy.SetReadOnlySectionsAsync(new[] { (true, new[] { "// generated" }), (false, new[] { "int y;" }) });
             Console.WriteLine("read-only sections: " + string.Join(" | ", (await proxy.GetReadOnlySectionsAsync()).Select(s => $"{(s.readOnly ? "ro" : "rw")}: {string.Join("/", s.lines)}")));
 
