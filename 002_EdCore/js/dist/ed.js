@@ -47,10 +47,17 @@ require(['vs/editor/editor.main'], function () {
 
   function create(view) {
     const container = document.getElementById('ed');
+    ed.EndNativePopups();
+    contentSub = dispose(contentSub);
+    contextSub = dispose(contextSub);
     editor = dispose(editor);
-    diff = dispose(diff);
+    if (diff) {
+      const texts = diff.getModel();
+      diff = dispose(diff);
+      texts.original.dispose();
+      texts.modified.dispose();
+    }
     container.innerHTML = '';
-    contentSub = contextSub = null;
     breakpointIds = new Map(); breakIds = []; errorIds = []; errorZone = errorWidget = null; readOnlyIds = []; findIds = []; find = null;
     view(container);
     current().onDidChangeCursorSelection(applyReadOnly);
