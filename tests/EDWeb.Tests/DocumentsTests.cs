@@ -304,10 +304,9 @@ namespace EDWeb.Tests
             Assert.StartsWith("{success:true,", created);
             Assert.Equal("Memo.pdf", Document(id)["Name"]);
 
-            Assert.Equal("{success:true}", PostFile(_site.Ticket, "second text", "UploadedFileName", "Memo.pdf", "OriginalFileName", "Memo.pdf", "documentId", id.ToString(),
-                "MajorVer", "2", "MinorVer", "1", "RevisionVer", "0").Trim());
+            Assert.Equal("{success:true}", PostFile(_site.Ticket, "second text", "UploadedFileName", "Memo.pdf", "OriginalFileName", "Memo.pdf", "documentId", id.ToString(), "MajorVer", "2"));
             Dictionary<string, object> document = Document(id);
-            Assert.Equal("2.1.0", document["LatestVersionStr"]);
+            Assert.Equal("2.0.0", document["LatestVersionStr"]);
             Assert.Equal(0, (int)document["CheckedOutBy"]);
 
             using (WebClient client = new WebClient())

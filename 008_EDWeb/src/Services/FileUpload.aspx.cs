@@ -88,8 +88,8 @@ namespace ED.Web.Services
 
                     string Comment = "";
                     string MajorVer = "0";
-                    string MinorVer = "0";
-                    string RevisionVer = "0";
+                    string MinorVer = "00";
+                    string RevisionVer = "00";
                     
                     if (Request.Form["Comment"] != null)
                         Comment = Request.Form["Comment"];
