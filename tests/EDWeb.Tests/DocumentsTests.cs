@@ -214,6 +214,10 @@ namespace EDWeb.Tests
             Assert.Equal(target[1], (int)moved["FolderId"]);
             Assert.Equal(target[2], (int)moved["SecDefID"]);
             Assert.Equal("902", Doc("PasteItem", new { ticket = _site.Ticket, itemId = id, itemType = "x", processType = "copy", selectedFolderId = source })["errorCode"]);
+
+            int folder = int.Parse(_site.Call("Folder.asmx", "SaveOrUpdateFolder", new { ticket = _site.Ticket, id = 0, name = "Sub", description = "", ownerID = 0, parentID = source, overrideSecDefSub = false })["id"]);
+            Assert.Equal("true", Doc("PasteItem", new { ticket = _site.Ticket, itemId = folder, itemType = "folder", processType = "copy", selectedFolderId = target[1] })["success"]);
+            Assert.Equal("True", _site.Call("Folder.asmx", "IsFolderExist", new { ticket = _site.Ticket, folderName = "Sub", parentFolderId = target[1] })["isExist"]);
         }
 
         [Fact]
