@@ -242,6 +242,78 @@ namespace ED.Core
         }
         #endregion
 
+        #region items and documents
+        /// <summary>
+        /// The row of that id, in the session a caller handed in or else the manager's own;
+        /// ItemDoesntExist when there is none.
+        /// </summary>
+        protected T GetItem<T>(int id, ISession session = null) where T : class
+        {
+            T item = UseSession(session).Get<T>(id);
+            if (item == null) throw new EDArgumentException(ErrorCode.ItemDoesntExist, typeof(T).Name + " " + id);
+            return item;
+        }
+
+        /// <summary>
+        /// A copy of the document in destination, with copies of its versions (not deleted) and
+        /// their files in the copy's own storage folder.
+        /// </summary>
+        protected void CopyDocument(NDocument source, NFolder destination)
+        {
+            IList<NVersion> versions = Versions(source.Id);
+            Session.Evict(source);
+            source.Id = 0;
+            source.FolderId = destination.Id;
+            source.LibraryId = destination.LibraryID;
+            source.SecDefID = destination.SecDefID;
+            source.CheckedOutBy = 0;
+            source.CheckedOutByName = null;
+            source.CheckedOutDate = null;
+            source.CreatedBy = CurrentUser.Id;
+            source.CreatedByName = CurrentUser.FullName;
+            source.CreatedDateTime = DateTime.Now;
+            Session.Save(source);
+            foreach (NVersion version in versions)
+            {
+                Session.Evict(version);
+                bool latest = version.Id == source.LatestVersionId;
+                version.Id = 0;
+                version.DocumentId = source.Id;
+                if (File.Exists(version.FilePath))
+                {
+                    string copiedPath = NewStoragePath(source, version.FileExtension);
+                    File.Copy(version.FilePath, copiedPath);
+                    version.FilePath = copiedPath;
+                }
+                Session.Save(version);
+                if (latest) source.LatestVersionId = version.Id;
+            }
+            source.StoragePath = StorageDirectory(source);
+        }
+
+        /// <summary>
+        /// The versions of the document (not deleted), oldest first.
+        /// </summary>
+        protected IList<NVersion> Versions(int documentId)
+        {
+            return Session.CreateCriteria<NVersion>().Add(Restrictions.Eq("DocumentId", documentId))
+                .Add(Restrictions.IsNull("DeletedDate")).AddOrder(Order.Asc("Id")).List<NVersion>();
+        }
+
+        /// <summary>
+        /// A version's file lies under the storage path, in a folder per document.
+        /// </summary>
+        protected string StorageDirectory(NDocument document)
+        {
+            return Path.Combine(Configuration.StoragePath, document.Id.ToString());
+        }
+
+        protected string NewStoragePath(NDocument document, string extension)
+        {
+            return Path.Combine(Directory.CreateDirectory(StorageDirectory(document)).FullName, Guid.NewGuid().ToString("N") + extension);
+        }
+        #endregion
+
         #region SQL of the query classes
         public IDataParameter Parameter(string name, object value)
         {

@@ -45,19 +45,7 @@ namespace ED.Core
                 NDocument document;
                 if (posted.Id == 0)
                 {
-                    NFolder folder = Session.Get<NFolder>(posted.FolderId);
-                    if (folder == null) throw new EDArgumentException(ErrorCode.ItemDoesntExist, "NFolder " + posted.FolderId);
-                    CheckUserRight(Session, Rights.ADD, folder.SecDefID);
-                    if (folder.DisallowNewDocument != 0) throw new EDException(ErrorCode.FolderRuleDoesntAllowed, "The folder doesn't allow new documents.");
-                    document = new NDocument();
-                    document.FolderId = folder.Id;
-                    document.LibraryId = folder.LibraryID;
-                    document.SecDefID = folder.SecDefID;
-                    document.Status = DocumentStatus.ACTIVE;
-                    document.OwnerName = CurrentUser.FullName;
-                    document.CreatedBy = CurrentUser.Id;
-                    document.CreatedByName = CurrentUser.FullName;
-                    document.CreatedDateTime = DateTime.Now;
+                    document = NewDocument(posted.FolderId);
                 }
                 else
                 {

@@ -74,20 +74,9 @@ namespace ED.Core
             {
                 if (document.Id == 0)
                 {
-                    NFolder folder = GetItem<NFolder>(document.FolderId);
-                    CheckUserRight(Session, Rights.ADD, folder.SecDefID);
-                    if (folder.DisallowNewDocument != 0) throw new EDException(ErrorCode.FolderRuleDoesntAllowed, "The folder doesn't allow new documents.");
-                    saved = new NDocument();
-                    saved.FolderId = folder.Id;
-                    saved.LibraryId = folder.LibraryID;
-                    saved.SecDefID = folder.SecDefID;
-                    saved.Status = DocumentStatus.ACTIVE;
+                    saved = NewDocument(document.FolderId);
                     saved.FileType = FileType.Unknown;
                     saved.ContentReadyStatus = ContentReadyStatus.ContentIsNotAvailable;
-                    saved.OwnerName = CurrentUser.FullName;
-                    saved.CreatedBy = CurrentUser.Id;
-                    saved.CreatedByName = CurrentUser.FullName;
-                    saved.CreatedDateTime = DateTime.Now;
                 }
                 else
                 {
@@ -218,42 +207,6 @@ namespace ED.Core
                 transaction.Commit();
             }
         }
-
-        /// <summary>
-        /// A copy of the document in destination, with copies of its versions and their files.
-        /// </summary>
-        private void CopyDocument(NDocument source, NFolder destination)
-        {
-            IList<NVersion> versions = Versions(source.Id);
-            Session.Evict(source);
-            source.Id = 0;
-            source.FolderId = destination.Id;
-            source.LibraryId = destination.LibraryID;
-            source.SecDefID = destination.SecDefID;
-            source.CheckedOutBy = 0;
-            source.CheckedOutByName = null;
-            source.CheckedOutDate = null;
-            source.CreatedBy = CurrentUser.Id;
-            source.CreatedByName = CurrentUser.FullName;
-            source.CreatedDateTime = DateTime.Now;
-            Session.Save(source);
-            foreach (NVersion version in versions)
-            {
-                Session.Evict(version);
-                bool latest = version.Id == source.LatestVersionId;
-                version.Id = 0;
-                version.DocumentId = source.Id;
-                if (File.Exists(version.FilePath))
-                {
-                    string copiedPath = NewStoragePath(source, version.FileExtension);
-                    File.Copy(version.FilePath, copiedPath);
-                    version.FilePath = copiedPath;
-                }
-                Session.Save(version);
-                if (latest) source.LatestVersionId = version.Id;
-            }
-            source.StoragePath = StorageDirectory(source);
-        }
         #endregion
 
         #region versions
@@ -328,12 +281,6 @@ namespace ED.Core
             if (!File.Exists(version.FilePath)) throw new EDException(ErrorCode.FileDoesntExist, "The version's file is missing.");
             fileName = version.FileName;
             return File.ReadAllBytes(version.FilePath);
-        }
-
-        private IList<NVersion> Versions(int documentId)
-        {
-            return Session.CreateCriteria<NVersion>().Add(Restrictions.Eq("DocumentId", documentId))
-                .Add(Restrictions.IsNull("DeletedDate")).AddOrder(Order.Asc("Id")).List<NVersion>();
         }
 
         /// <summary>
@@ -437,16 +384,6 @@ namespace ED.Core
         #endregion
 
         #region files
-        private string StorageDirectory(NDocument document)
-        {
-            return Path.Combine(Configuration.StoragePath, document.Id.ToString());
-        }
-
-        private string NewStoragePath(NDocument document, string extension)
-        {
-            return Path.Combine(Directory.CreateDirectory(StorageDirectory(document)).FullName, Guid.NewGuid().ToString("N") + extension);
-        }
-
         /// <summary>
         /// The file of an upload delegate: suffix ".part" while parts come, ".size" its declared
         /// size, "" when finished. A name that isn't a delegate has none.
@@ -498,11 +435,25 @@ namespace ED.Core
         #endregion
 
         #region helpers
-        private T GetItem<T>(int id) where T : class
+        /// <summary>
+        /// A new document (not yet saved) in the folder, which needs the ADD right there and a
+        /// folder that allows new documents.
+        /// </summary>
+        private NDocument NewDocument(int folderId)
         {
-            T item = Session.Get<T>(id);
-            if (item == null) throw new EDArgumentException(ErrorCode.ItemDoesntExist, typeof(T).Name + " " + id);
-            return item;
+            NFolder folder = GetItem<NFolder>(folderId);
+            CheckUserRight(Session, Rights.ADD, folder.SecDefID);
+            if (folder.DisallowNewDocument != 0) throw new EDException(ErrorCode.FolderRuleDoesntAllowed, "The folder doesn't allow new documents.");
+            NDocument document = new NDocument();
+            document.FolderId = folder.Id;
+            document.LibraryId = folder.LibraryID;
+            document.SecDefID = folder.SecDefID;
+            document.Status = DocumentStatus.ACTIVE;
+            document.OwnerName = CurrentUser.FullName;
+            document.CreatedBy = CurrentUser.Id;
+            document.CreatedByName = CurrentUser.FullName;
+            document.CreatedDateTime = DateTime.Now;
+            return document;
         }
 
         /// <summary>

@@ -71,9 +71,9 @@ namespace ED.Core
                 }
                 else
                 {
-                    library = GetItem<NLibrary>(Session, id);
+                    library = GetItem<NLibrary>(id);
                     CheckUserRight(Session, Rights.CHANGE, library.SecDefId);
-                    folder = GetItem<NFolder>(Session, library.FolderID);
+                    folder = GetItem<NFolder>(library.FolderID);
                 }
                 library.Name = name;
                 library.AllowAnonymous = allowAnonymous;
@@ -96,7 +96,7 @@ namespace ED.Core
         public void AddMemberToLibrary(ISession session, int libraryId, int folderId, int[] idList, UserType userType, bool isUser, bool addReadRight)
         {
             session = UseSession(session);
-            NLibrary library = GetItem<NLibrary>(session, libraryId);
+            NLibrary library = GetItem<NLibrary>(libraryId, session);
             CheckUserRight(session, Rights.FULL_CONTROL, library.SecDefId);
             MemberType memberType = isUser ? MemberType.User : MemberType.Group;
             IList existing = GetLibraryMembers(libraryId, memberType);
@@ -126,7 +126,7 @@ namespace ED.Core
 
         public BaseData GetLibrary(int libraryId, bool checkRight)
         {
-            NLibrary library = GetItem<NLibrary>(Session, libraryId);
+            NLibrary library = GetItem<NLibrary>(libraryId);
             if (checkRight) CheckUserRight(Session, Rights.LIST, library.SecDefId);
             return library;
         }
@@ -167,7 +167,7 @@ namespace ED.Core
                 NFolder folder;
                 if (id == 0)
                 {
-                    NFolder parent = GetItem<NFolder>(Session, parentID);
+                    NFolder parent = GetItem<NFolder>(parentID);
                     if (checkRight) CheckUserRight(Session, Rights.ADD, parent.SecDefID);
                     if (parent.DisallowNewFolders != 0) throw new EDException(ErrorCode.FolderRuleDoesntAllowed, "The folder doesn't allow new folders.");
                     folder = NewFolder(name, description, parent.Id, parent.LibraryID, parent.SecDefID, ownerID == 0 ? CurrentUser.Id : ownerID);
@@ -177,7 +177,7 @@ namespace ED.Core
                 }
                 else
                 {
-                    folder = GetItem<NFolder>(Session, id);
+                    folder = GetItem<NFolder>(id);
                     if (checkRight) CheckUserRight(Session, Rights.CHANGE, folder.SecDefID);
                     folder.Name = name;
                     folder.Description = description;
@@ -231,7 +231,7 @@ namespace ED.Core
             }
             else
             {
-                NFolder parent = GetItem<NFolder>(Session, id);
+                NFolder parent = GetItem<NFolder>(id);
                 CheckUserRight(Session, Rights.LIST, parent.SecDefID);
                 folders = Session.CreateCriteria<NFolder>().Add(Restrictions.Eq("ParentID", id)).AddOrder(Order.Asc("Name")).List<NFolder>();
             }
@@ -245,7 +245,7 @@ namespace ED.Core
 
         public NFolder GetFolder(int folderId)
         {
-            NFolder folder = GetItem<NFolder>(Session, folderId);
+            NFolder folder = GetItem<NFolder>(folderId);
             CheckUserRight(Session, Rights.LIST, folder.SecDefID);
             return folder;
         }
@@ -255,7 +255,7 @@ namespace ED.Core
         /// </summary>
         public string GetFolderPath(NFolder folder)
         {
-            NFolder current = GetItem<NFolder>(Session, folder.Id);
+            NFolder current = GetItem<NFolder>(folder.Id);
             CheckUserRight(Session, Rights.LIST, current.SecDefID);
             List<object[]> ancestors = ExecuteQuery(null, Query.GET_FOLDER_PATH(), Parameter("@FOLDERID", folder.Id));
             ancestors.Sort((a, b) => Convert.ToInt32(b[2]).CompareTo(Convert.ToInt32(a[2])));
@@ -273,8 +273,8 @@ namespace ED.Core
         /// </summary>
         public void PasteFolder(int sourceId, int destinationId, string processType, ref IList<string> checkedOut)
         {
-            NFolder source = GetItem<NFolder>(Session, sourceId);
-            NFolder destination = GetItem<NFolder>(Session, destinationId);
+            NFolder source = GetItem<NFolder>(sourceId);
+            NFolder destination = GetItem<NFolder>(destinationId);
             if (sourceId == destinationId) throw new EDException(ErrorCode.SourceFolderAndDestFolderSame, "Source and destination are the same folder.");
             if (SubFolderIds(sourceId).Contains(destinationId)) throw new EDException(ErrorCode.DestFolderCannotBeSubSourceFolder, "The destination is under the source folder.");
             if (source.ParentID == destinationId) throw new EDException(ErrorCode.CannotCopyOrPasteUnderSameFolder, "The folder is already there.");
@@ -305,7 +305,7 @@ namespace ED.Core
         /// </summary>
         public void DeleteFolder(int folderId, int libraryId, bool isLibrary, int secDefId)
         {
-            NFolder folder = GetItem<NFolder>(Session, folderId);
+            NFolder folder = GetItem<NFolder>(folderId);
             CheckUserRight(Session, Rights.DELETE, folder.SecDefID);
             if (folder.DisallowFolderDelete != 0) throw new EDException(ErrorCode.FolderRuleDoesntAllowed, "The folder doesn't allow to be deleted.");
             if (CheckedOutDocuments(folder).Count > 0) throw new EDException(ErrorCode.CheckedOutDocumentsExist, "Checked-out documents are in the folder.");
@@ -323,7 +323,7 @@ namespace ED.Core
                 DeleteWhere("NFolderPath", "FolderID", ids);
                 if (isLibrary)
                 {
-                    Session.Delete(GetItem<NLibrary>(Session, libraryId));
+                    Session.Delete(GetItem<NLibrary>(libraryId));
                     DeleteWhere("NLibraryMembers", "LibraryID", new int[] { libraryId });
                 }
                 transaction.Commit();
@@ -338,7 +338,7 @@ namespace ED.Core
             List<int> ids = new List<int>();
             foreach (int folderId in folderIdList ?? new int[0])
             {
-                CheckUserRight(Session, Rights.LIST, GetItem<NFolder>(Session, folderId).SecDefID);
+                CheckUserRight(Session, Rights.LIST, GetItem<NFolder>(folderId).SecDefID);
                 ids.Add(folderId);
                 ids.AddRange(SubFolderIds(folderId));
             }
@@ -357,7 +357,7 @@ namespace ED.Core
         public void UpdateFolderAllowDocumentExtensions(int folderId, int libraryId, int secDefId, bool allowDocumentExtensions,
                                                         string documentExtensions, bool overrideSubFolders)
         {
-            NFolder folder = GetItem<NFolder>(Session, folderId);
+            NFolder folder = GetItem<NFolder>(folderId);
             CheckUserRight(Session, Rights.CHANGE, folder.SecDefID);
             using (ITransaction transaction = Session.BeginTransaction())
             {
@@ -380,7 +380,7 @@ namespace ED.Core
         public IList GetFolderSecurityDefinitions(ISession session, int folderId, bool isFolder)
         {
             session = UseSession(session);
-            int secDefId = isFolder ? GetItem<NFolder>(session, folderId).SecDefID : GetItem<NDocument>(session, folderId).SecDefID;
+            int secDefId = isFolder ? GetItem<NFolder>(folderId, session).SecDefID : GetItem<NDocument>(folderId, session).SecDefID;
             CheckUserRight(session, Rights.READ, secDefId);
             return session.CreateCriteria<NSecDefDetails>().Add(Restrictions.Eq("SecDefId", secDefId)).AddOrder(Order.Asc("Id")).List();
         }
@@ -439,18 +439,11 @@ namespace ED.Core
         #endregion
 
         #region helpers
-        private static T GetItem<T>(ISession session, int id) where T : class
-        {
-            T item = session.Get<T>(id);
-            if (item == null) throw new EDArgumentException(ErrorCode.ItemDoesntExist, typeof(T).Name + " " + id);
-            return item;
-        }
-
         private int SecurityDefinitionOf(ISession session, int objectId, string objectType)
         {
-            if (string.Equals(objectType, "document", StringComparison.OrdinalIgnoreCase)) return GetItem<NDocument>(session, objectId).SecDefID;
-            if (string.Equals(objectType, "library", StringComparison.OrdinalIgnoreCase)) return GetItem<NLibrary>(session, objectId).SecDefId;
-            return GetItem<NFolder>(session, objectId).SecDefID;
+            if (string.Equals(objectType, "document", StringComparison.OrdinalIgnoreCase)) return GetItem<NDocument>(objectId, session).SecDefID;
+            if (string.Equals(objectType, "library", StringComparison.OrdinalIgnoreCase)) return GetItem<NLibrary>(objectId, session).SecDefId;
+            return GetItem<NFolder>(objectId, session).SecDefID;
         }
 
         /// <summary>
@@ -562,8 +555,8 @@ namespace ED.Core
         }
 
         /// <summary>
-        /// A copy of the folder under destination, with copies of its documents (their versions'
-        /// files copied beside the originals) and, in turn, of its subfolders.
+        /// A copy of the folder under destination, with copies of its documents (their versions
+        /// and files, as BaseManager.CopyDocument makes them) and, in turn, of its subfolders.
         /// </summary>
         private void CopyFolder(NFolder source, NFolder destination)
         {
@@ -573,36 +566,7 @@ namespace ED.Core
             AddFolderPath(copy);
             IList<NDocument> documents = Session.CreateCriteria<NDocument>().Add(Restrictions.Eq("FolderId", source.Id))
                 .Add(Restrictions.Not(Restrictions.Eq("Status", DocumentStatus.DELETED))).List<NDocument>();
-            foreach (NDocument document in documents)
-            {
-                IList<NVersion> versions = Session.CreateCriteria<NVersion>().Add(Restrictions.Eq("DocumentId", document.Id)).AddOrder(Order.Asc("Id")).List<NVersion>();
-                Session.Evict(document);
-                document.Id = 0;
-                document.FolderId = copy.Id;
-                document.LibraryId = copy.LibraryID;
-                document.SecDefID = copy.SecDefID;
-                document.CheckedOutBy = 0;
-                document.CheckedOutByName = null;
-                document.CreatedBy = CurrentUser.Id;
-                document.CreatedByName = CurrentUser.FullName;
-                document.CreatedDateTime = DateTime.Now;
-                Session.Save(document);
-                foreach (NVersion version in versions)
-                {
-                    Session.Evict(version);
-                    bool latest = version.Id == document.LatestVersionId;
-                    version.Id = 0;
-                    version.DocumentId = document.Id;
-                    if (!string.IsNullOrEmpty(version.FilePath) && File.Exists(version.FilePath))
-                    {
-                        string copiedPath = Path.Combine(Path.GetDirectoryName(version.FilePath), Guid.NewGuid().ToString("N") + Path.GetExtension(version.FilePath));
-                        File.Copy(version.FilePath, copiedPath);
-                        version.FilePath = copiedPath;
-                    }
-                    Session.Save(version);
-                    if (latest) document.LatestVersionId = version.Id;
-                }
-            }
+            foreach (NDocument document in documents) CopyDocument(document, copy);
             foreach (NFolder child in Session.CreateCriteria<NFolder>().Add(Restrictions.Eq("ParentID", source.Id)).List<NFolder>())
                 CopyFolder(child, copy);
         }

@@ -1,7 +1,6 @@
 using System.Collections;
 using System.Collections.Generic;
 using ED.Common.Enum;
-using ED.Common.Exceptions;
 using ED.Data;
 using NHibernate.Criterion;
 
@@ -16,8 +15,7 @@ namespace ED.Core
         /// </summary>
         public IList GetDocuments(int folderId, int start, int limit, out int totalCount, int secDefId, int libraryId)
         {
-            NFolder folder = Session.Get<NFolder>(folderId);
-            if (folder == null) throw new EDArgumentException(ErrorCode.ItemDoesntExist, "NFolder " + folderId);
+            NFolder folder = GetItem<NFolder>(folderId);
             CheckUserRight(Session, Rights.LIST, folder.SecDefID);
             List<NDocument> visible = new List<NDocument>();
             foreach (NDocument document in Session.CreateCriteria<NDocument>().Add(Restrictions.Eq("FolderId", folderId))

@@ -66,7 +66,7 @@ namespace ED.Core
                 if (fieldValueId == 0)
                 {
                     int rowNumber = SavedFormsOfDocument(documentId, formId).Count + 1;
-                    NIdentity identity = GetExisting<NIdentity>(form.NIdentityId);
+                    NIdentity identity = GetItem<NIdentity>(form.NIdentityId);
                     identity.IdentityValue++;
                     saved = new NDocumentForm();
                     saved.DocumentId = documentId;
@@ -235,7 +235,7 @@ namespace ED.Core
         /// </summary>
         private NDocument GetDocumentForForms(int documentId, Rights right)
         {
-            NDocument document = GetExisting<NDocument>(documentId);
+            NDocument document = GetItem<NDocument>(documentId);
             CheckUserRight(Session, right, document.SecDefID);
             if (right != Rights.READ && document.CheckedOutBy != 0 && document.CheckedOutBy != CurrentUser.Id)
                 throw new EDException(ErrorCode.DocumentCheckedOutByAnotherUser, "The document is checked out by another user.");

@@ -166,8 +166,8 @@ namespace ED.Core
         /// </summary>
         public void DeleteFieldDefinition(int fieldId)
         {
-            NField field = GetExisting<NField>(fieldId);
-            NForm form = GetExisting<NForm>(field.FormId);
+            NField field = GetItem<NField>(fieldId);
+            NForm form = GetItem<NForm>(field.FormId);
             using (ITransaction transaction = Session.BeginTransaction())
             {
                 foreach (NFieldListValue value in ListValuesOfFields(new int[] { field.Id })) Session.Delete(value);
@@ -181,7 +181,7 @@ namespace ED.Core
         {
             if (string.IsNullOrEmpty(posted.Name)) throw new EDArgumentException(ErrorCode.ParameterNullOrEmpty, "Field Name");
             if (!System.Enum.IsDefined(typeof(FieldType), posted.FieldType)) throw new EDArgumentException(ErrorCode.ExpectedParameterIsWrong, "FieldType");
-            NField field = posted.Id == 0 ? new NField() : GetExisting<NField>(posted.Id);
+            NField field = posted.Id == 0 ? new NField() : GetItem<NField>(posted.Id);
             if (field.FormId != 0 && field.FormId != form.Id) throw new EDArgumentException(ErrorCode.ExpectedParameterIsWrong, "The field belongs to another form.");
             bool newColumn = field.Id == 0 || field.FieldType != posted.FieldType || field.FieldValueLength != posted.FieldValueLength;
             if (field.Id != 0 && newColumn)
@@ -227,7 +227,7 @@ namespace ED.Core
         {
             if (string.IsNullOrEmpty(name)) throw new EDArgumentException(ErrorCode.ParameterNullOrEmpty, "List Value");
             NFieldListValue value = new NFieldListValue();
-            value.FieldId = GetExisting<NField>(fieldId).Id;
+            value.FieldId = GetItem<NField>(fieldId).Id;
             value.Name = name;
             value.CreatedDateTime = DateTime.Now;
             Session.Save(value);
@@ -250,7 +250,7 @@ namespace ED.Core
 
         public void DeleteFieldListValue(int fieldListValId)
         {
-            Session.Delete(GetExisting<NFieldListValue>(fieldListValId));
+            Session.Delete(GetItem<NFieldListValue>(fieldListValId));
             Session.Flush();
         }
 
@@ -279,7 +279,7 @@ namespace ED.Core
                     NFormRestriction restriction = new NFormRestriction();
                     restriction.FormId = formId;
                     restriction.LibraryId = libraryId;
-                    restriction.Name = GetExisting<NLibrary>(libraryId).Name;
+                    restriction.Name = GetItem<NLibrary>(libraryId).Name;
                     restriction.CreatedDateTime = DateTime.Now;
                     Session.Save(restriction);
                 }
@@ -311,13 +311,6 @@ namespace ED.Core
         #endregion
 
         #region helpers
-        private T GetExisting<T>(int id) where T : class
-        {
-            T item = Session.Get<T>(id);
-            if (item == null) throw new EDArgumentException(ErrorCode.ItemDoesntExist, typeof(T).Name + " " + id);
-            return item;
-        }
-
         /// <summary>
         /// The form, when it exists and is not deleted.
         /// </summary>
