@@ -76,7 +76,7 @@ namespace ED.Core
             ini.AppendLine("indexpath=" + Directory.CreateDirectory(Path.Combine(root, "index")).FullName);
             ini.AppendLine("configpath=" + ConfigDirectory);
             ini.AppendLine("databaseconfigurationfile=" + Path.Combine(ConfigDirectory, "configuration.xml"));
-            ini.AppendLine("datafilepath=" + typeof(NDocument).Assembly.Location);
+            ini.AppendLine("datafilepath=" + new Uri(typeof(NDocument).Assembly.CodeBase).LocalPath);
             ini.AppendLine("databasetype=" + _databaseType);
             ini.AppendLine("title=" + companyAddress);
             ini.AppendLine("email=" + emailAddress);

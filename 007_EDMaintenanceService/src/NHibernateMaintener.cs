@@ -9,7 +9,7 @@ using NHibernate;
 using NHibernate.SqlCommand;
 using ED.Common.Helper;
 using ED.Data.Interfaces;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using System.Diagnostics;
 
 namespace ED.Maintenance.Service
@@ -115,10 +115,10 @@ namespace ED.Maintenance.Service
 
                 string conn = ED.Common.Helper.EDHelper.DecryptText(dset.ConnectionString);
                 NHibernate.Cfg.Configuration cfg = new NHibernate.Cfg.Configuration();
-                cfg.SetProperty("hibernate.connection.provider", dset.Provider);
-                cfg.SetProperty("hibernate.dialect", dset.Dialect);
-                cfg.SetProperty("hibernate.connection.driver_class", dset.DriverClass);
-                cfg.SetProperty("hibernate.connection.connection_string", conn);
+                cfg.SetProperty("connection.provider", dset.Provider);
+                cfg.SetProperty("dialect", dset.Dialect);
+                cfg.SetProperty("connection.driver_class", dset.DriverClass);
+                cfg.SetProperty("connection.connection_string", conn);
 
                 cfg.AddAssembly(Assembly.LoadFrom(_dllPath));
 

@@ -10,7 +10,7 @@ using System.CodeDom.Compiler;
 using ED.Common.Helper;
 using ED.Common.Enum;
 using ED.Data.Interfaces;
-using NHibernate.Expression;
+using NHibernate.Criterion;
 using ED.TextExtract;
 using System.Diagnostics;
 
@@ -86,7 +86,7 @@ namespace ED.Maintenance.Service.index
                         #region index start
                         ICriteria criteria = session.CreateCriteria(typeof(NVersion));
                         
-                        criteria.Add(Expression.Eq("IndexStatus", IndexStatus.Waiting));
+                        criteria.Add(Expression.Eq("IndexStatus", IndexStatus.WAIT_FOR_INDEXING));
                         criteria.AddOrder(new Order("Id", true));
                         criteria.SetMaxResults(5);
                         IList<NVersion> versions = criteria.List<NVersion>();
@@ -111,7 +111,7 @@ namespace ED.Maintenance.Service.index
                                     // Marked Creating and flushed before extraction, so another
                                     // reader sees the version as taken; volver records that this
                                     // succeeded.
-                                    v.IndexStatus = IndexStatus.Creating;
+                                    v.IndexStatus = IndexStatus.PROCESSING;
                                     session.Save(v);
                                     session.Flush();
                                     volver = true;
@@ -131,15 +131,15 @@ namespace ED.Maintenance.Service.index
 
                                     if (cleanlower == ".docx" || cleanlower == ".xlsx" || cleanlower == ".pptx")
                                     {
-                                        extractedText = tex.ParseDocument(p, ParseType.OpenXML, cleanlower);
+                                        extractedText = tex.ParseDocument(p, ParseType.OfficeOOXML, cleanlower);
                                     }
                                     else if (cleanlower == ".doc" || cleanlower == ".xls" || cleanlower == ".ppt")
                                     {
-                                        extractedText = tex.ParseDocument(p, ParseType.OleCompond, cleanlower);
+                                        extractedText = tex.ParseDocument(p, ParseType.Office2003, cleanlower);
                                     }
                                     else if (cleanlower == ".pdf")
                                     {
-                                        extractedText = tex.ParseDocument(p, ParseType.PdfFile, cleanlower);
+                                        extractedText = tex.ParseDocument(p, ParseType.Pdf, cleanlower);
                                     }
 
                                     // Unsupported extensions leave the text empty and end up as
@@ -151,7 +151,7 @@ namespace ED.Maintenance.Service.index
                                         if (extractedText.Length > 400)
                                             extractedText = extractedText.Substring(0, 400);
                                         d.Content = extractedText;
-                                        d.ContentReadyStatus = ContentReadyStatus.Ready;
+                                        d.ContentReadyStatus = ContentReadyStatus.ContentIsReady;
                                         pgerr = true;
                                     }
                                     else
@@ -172,13 +172,13 @@ namespace ED.Maintenance.Service.index
                                 {
                                     // Indexed wins over Error; Error needs the Creating flush to
                                     // have succeeded. Otherwise nothing is saved.
-                                    IndexStatus st = IndexStatus.Empty;
+                                    IndexStatus st = IndexStatus.NONE;
                                     if (nok && volver)
-                                        st = IndexStatus.Error;
+                                        st = IndexStatus.COULDNT_INDEXED;
                                     if (pgerr)
-                                        st = IndexStatus.Indexed;
+                                        st = IndexStatus.INDEXED;
 
-                                    if (st != IndexStatus.Empty)
+                                    if (st != IndexStatus.NONE)
                                     {
                                         string msg = 
                                         string.Format("IndexMaintener : INDEXED , document name : {0} and id {1}",

@@ -1,0 +1,150 @@
+using System;
+using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.ServiceModel;
+using System.ServiceModel.Configuration;
+using ED.Common.Enum;
+using ED.Core;
+using ED.Data;
+using ED.Maintenance.Service;
+using NHibernate;
+using Xunit;
+
+namespace EDMaintenanceService.Tests
+{
+    [CollectionDefinition("Service")]
+    public class ServiceCollection : ICollectionFixture<ServiceFixture>
+    {
+    }
+
+    /// <summary>
+    /// Once per test run, in the test's application root (two levels above its assemblies, where
+    /// the install writes config/): a PostgreSQL cluster of its own on port 3307 (as
+    /// 008_EDWeb/start.sh starts one), the install through ED.Core's InitializeManager
+    /// (configuration.xml, config.ini, the tables), and the service started with
+    /// 007_EDMaintenanceService/start.sh, its registry values in a registry folder of the test's own.
+    /// </summary>
+    public class ServiceFixture : IDisposable
+    {
+        private const string DatabasePassword = "<DB_PASSWORD>";
+        private readonly InitializeManager _install;
+        private readonly string _startScript;
+
+        public ServiceFixture()
+        {
+            Root = BaseManager.ApplicationRoot;
+            Files = Path.Combine(Root, "files");
+            string dir = Root;
+            while (!File.Exists(Path.Combine(dir, "007_EDMaintenanceService", "start.sh"))) dir = Path.GetDirectoryName(dir);
+            _startScript = Path.Combine(dir, "007_EDMaintenanceService", "start.sh");
+            Dispose();
+            foreach (string folder in new[] { "pg", "config", "registry", "files" })
+                if (Directory.Exists(Path.Combine(Root, folder))) Directory.Delete(Path.Combine(Root, folder), true);
+            Directory.CreateDirectory(Files);
+
+            try
+            {
+                Bash("PGBIN=\"$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)\"; as_pg() { if [ \"$(id -u)\" = 0 ]; then runuser -u postgres -- \"$@\"; else \"$@\"; fi; }\n" +
+                     "mkdir -p pg && { [ \"$(id -u)\" != 0 ] || chown postgres pg; } && echo '" + DatabasePassword + "' > pg.pw && chmod 644 pg.pw\n" +
+                     "as_pg \"$PGBIN/initdb\" -D \"$PWD/pg\" -U root --pwfile=pg.pw --auth=scram-sha-256 -E UTF8 >/dev/null && rm pg.pw\n" +
+                     "as_pg \"$PGBIN/pg_ctl\" -D \"$PWD/pg\" -l \"$PWD/pg/postgresql.log\" -w -o \"-p 3307 -c listen_addresses=localhost -c unix_socket_directories='' -c fsync=off\" start >/dev/null\n" +
+                     "PGPASSWORD='" + DatabasePassword + "' \"$PGBIN/createdb\" -h 127.0.0.1 -p 3307 -U root zendocument");
+
+                _install = new InitializeManager();
+                _install.AdvancedInstaller("localhost", "zendocument", "root", DatabasePassword, BaseManager.PostgreSQLDatabaseType, "3307", "admin", "admin@example.invalid");
+                _install.CreateConfigIni("Test Company", "admin@example.invalid");
+                _install.CreateRequiredTables();
+                Bash("\"" + _startScript + "\" \"$PWD\"");
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
+        }
+
+        /// <summary>The test's application root: config/, pg/, registry/, files/, MaintenanceService/.</summary>
+        public string Root { get; private set; }
+        /// <summary>Where the tests write their document files.</summary>
+        public string Files { get; private set; }
+
+        public void Dispose()
+        {
+            if (_install != null) _install.Dispose();
+            Bash("\"" + _startScript + "\" stop \"$PWD\"; [ -f pg/postmaster.pid ] || exit 0; PGBIN=\"$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)\"; " +
+                 "if [ \"$(id -u)\" = 0 ]; then runuser -u postgres -- \"$PGBIN/pg_ctl\" -D \"$PWD/pg\" -m fast -w stop; else \"$PGBIN/pg_ctl\" -D \"$PWD/pg\" -m fast -w stop; fi >/dev/null");
+        }
+
+        /// <summary>Runs a bash script in Root, Mono's registry kept in Root/registry.</summary>
+        private void Bash(string script)
+        {
+            ProcessStartInfo info = new ProcessStartInfo("bash", "-s");
+            info.WorkingDirectory = Root;
+            info.UseShellExecute = false;
+            info.RedirectStandardInput = true;
+            info.RedirectStandardOutput = true;
+            info.RedirectStandardError = true;
+            info.EnvironmentVariables["MONO_REGISTRY_PATH"] = Path.Combine(Root, "registry");
+            using (Process process = Process.Start(info))
+            {
+                process.StandardInput.Write(script);
+                process.StandardInput.Close();
+                string error = process.StandardError.ReadToEnd();
+                process.StandardOutput.ReadToEnd();
+                process.WaitForExit();
+                if (process.ExitCode != 0) throw new InvalidOperationException(script + ": " + error);
+            }
+        }
+
+        /// <summary>Calls NewVersionSaved on the service at the address of its app.config, as a saver would.</summary>
+        public void NewVersionSaved()
+        {
+            Configuration config = ConfigurationManager.OpenExeConfiguration(typeof(EDService).Assembly.Location);
+            string address = ServiceModelSectionGroup.GetSectionGroup(config).Services.Services[typeof(EDService).FullName].Host.BaseAddresses[0].BaseAddress;
+            ChannelFactory<IEDService> factory = new ChannelFactory<IEDService>(new BasicHttpBinding(), address);
+            try { factory.CreateChannel().NewVersionSaved(); }
+            finally { factory.Close(); }
+        }
+
+        #region database
+        /// <summary>Deletes every version and document, so a test sees only its own.</summary>
+        public void ClearVersions()
+        {
+            using (ISession session = _install.GetSession())
+            {
+                session.CreateQuery("delete from NVersion").ExecuteUpdate();
+                session.CreateQuery("delete from NDocument").ExecuteUpdate();
+            }
+        }
+
+        /// <summary>A document with one version of the file, as a save leaves them; returns the version.</summary>
+        public NVersion AddVersion(string filePath, IndexStatus status)
+        {
+            using (ISession session = _install.GetSession())
+            {
+                NDocument document = new NDocument();
+                document.Name = Path.GetFileName(filePath);
+                document.ContentReadyStatus = ContentReadyStatus.ContentIsNotReady;
+                document.CreatedDateTime = DateTime.Now;
+                session.Save(document);
+                NVersion version = new NVersion();
+                version.DocumentId = document.Id;
+                version.FilePath = filePath;
+                version.FileName = document.Name;
+                version.FileExtension = Path.GetExtension(filePath).TrimStart('.').ToUpper();
+                version.IndexStatus = status;
+                version.CreatedDateTime = DateTime.Now;
+                session.Save(version);
+                session.Flush();
+                return version;
+            }
+        }
+
+        public T Get<T>(int id)
+        {
+            using (ISession session = _install.GetSession()) return session.Get<T>(id);
+        }
+        #endregion
+    }
+}
