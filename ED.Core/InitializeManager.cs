@@ -95,7 +95,7 @@ namespace ED.Core
             ini.AppendLine("indexpath=" + Directory.CreateDirectory(Path.Combine(root, "index")).FullName);
             ini.AppendLine("configpath=" + ConfigDirectory);
             ini.AppendLine("databaseconfigurationfile=" + DatabaseConfigurationPath);
-            ini.AppendLine("datafilepath=" + typeof(NDocument).Assembly.Location);
+            ini.AppendLine("datafilepath=" + new Uri(typeof(NDocument).Assembly.CodeBase).LocalPath);
             ini.AppendLine("databasetype=" + _databaseType);
             ini.AppendLine("title=" + companyAddress);
             ini.AppendLine("email=" + emailAddress);
