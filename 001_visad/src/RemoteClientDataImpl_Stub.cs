@@ -2,7 +2,7 @@ using System; using System.Collections; using System.Runtime.CompilerServices; u
 [ImplementsAttribute(new string[] {
 "visad.cluster.RemoteClientData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote"
 }), SerializableAttribute()]
-public sealed class RemoteClientDataImpl_Stub : java.rmi.server.RemoteStub, visad.Thing, visad.Data, java.rmi.Remote, visad.RemoteThing, visad.RemoteData, visad.cluster.RemoteClusterData, visad.cluster.RemoteClientData {
+public sealed partial class RemoteClientDataImpl_Stub : java.rmi.server.RemoteStub, visad.Thing, visad.Data, java.rmi.Remote, visad.RemoteThing, visad.RemoteData, visad.cluster.RemoteClusterData, visad.cluster.RemoteClientData {
     private static java.lang.reflect.Method ypn;
     [ModifiersAttribute(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
     private static java.rmi.server.Operation[] operations;

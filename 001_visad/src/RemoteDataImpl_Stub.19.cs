@@ -10,7 +10,7 @@ namespace visad
 	[Serializable]
 	[Implements(new string[]{"visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote"})]
 	[SourceFile((string) null)]
-	public sealed class RemoteDataImpl_Stub : j.rmi.server.RemoteStub, Thing, Data, j.rmi.Remote, RemoteThing, RemoteData
+	public sealed partial class RemoteDataImpl_Stub : j.rmi.server.RemoteStub, Thing, Data, j.rmi.Remote, RemoteThing, RemoteData
 	{
 		
 		private static j.lang.reflect.Method wtf;

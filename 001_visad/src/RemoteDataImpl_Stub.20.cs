@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.CompilerServices;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using java.io;
 using java.rmi;

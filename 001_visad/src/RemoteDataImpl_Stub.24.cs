@@ -5,16 +5,9 @@ namespace visad
     /// Client stub for a remote data object: each call is forwarded to the server over Java RMI and
     /// the result is returned as a local visad.Data.
     /// </summary>
-    [Serializable]
-    [global::IKVM.Attributes.Implements(new string[] { "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-    [global::IKVM.Attributes.SourceFile(null)]
-    public sealed class RemoteDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.RemoteThing, global::visad.RemoteData
+    public sealed partial class RemoteDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.RemoteThing, global::visad.RemoteData
     {
         private static global::java.lang.reflect.Method wtn;
-        [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::java.rmi.server.Operation[] operations;
-        private static bool useNewInvoke;
-        private const long interfaceHash = 6391686884969153190L;
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Throws("java.rmi.RemoteException", "visad.VisADException")]
         public global::visad.Data divide(global::visad.Data d)

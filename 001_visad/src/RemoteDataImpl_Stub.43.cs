@@ -1,6 +1,5 @@
 using System;
 using ikvm.@internal;
-using ikvm.lang;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using System.Runtime.CompilerServices;

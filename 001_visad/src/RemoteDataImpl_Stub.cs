@@ -481,5 +481,117 @@ namespace visad
 				RemoteDataImpl_Stub.useNewInvoke = false;
 			}
 		}
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method wsd;
+		private static java.lang.reflect.Method wse;
+		private static java.lang.reflect.Method wsf;
+		private static java.lang.reflect.Method wsg;
+		private static java.lang.reflect.Method wsh;
+		private static java.lang.reflect.Method wsi;
+		private static java.lang.reflect.Method wsj;
+		private static java.lang.reflect.Method wsk;
+		private static java.lang.reflect.Method wsl;
+		private static java.lang.reflect.Method wsm;
+		private static java.lang.reflect.Method wsn;
+		private static java.lang.reflect.Method wso;
+		private static java.lang.reflect.Method wsp;
+		private static java.lang.reflect.Method wsq;
+		private static java.lang.reflect.Method wss;
+		private static java.lang.reflect.Method wst;
+		private static java.lang.reflect.Method wsu;
+		private static java.lang.reflect.Method wsv;
+		private static java.lang.reflect.Method wsw;
+		private static java.lang.reflect.Method wsx;
+		private static java.lang.reflect.Method wsy;
+		private static java.lang.reflect.Method wsz;
+		private static java.lang.reflect.Method wta;
+		private static java.lang.reflect.Method wtb;
+		private static java.lang.reflect.Method wtc;
+		private static java.lang.reflect.Method wtd;
+		private static java.lang.reflect.Method wte;
+		private static java.lang.reflect.Method wtg;
+		private static java.lang.reflect.Method wth;
+		private static java.lang.reflect.Method wti;
+		private static java.lang.reflect.Method wtj;
+		private static java.lang.reflect.Method wtk;
+		private static java.lang.reflect.Method wtl;
+		private static java.lang.reflect.Method wtm;
+		private static java.lang.reflect.Method wto;
+		private static java.lang.reflect.Method wtp;
+		private static java.lang.reflect.Method wtq;
+		private static java.lang.reflect.Method wtr;
+		private static java.lang.reflect.Method wts;
+		private static java.lang.reflect.Method wtt;
+		private static java.lang.reflect.Method wtu;
+		private static java.lang.reflect.Method wtv;
+		private static java.lang.reflect.Method wtw;
+		private static java.lang.reflect.Method wtx;
+		private static java.lang.reflect.Method wty;
+		private static java.lang.reflect.Method wtz;
+		private static java.lang.reflect.Method wua;
+		private static java.lang.reflect.Method wub;
+		private static java.lang.reflect.Method wuc;
+		private static java.lang.reflect.Method wud;
+		private static java.lang.reflect.Method wue;
+		private static java.lang.reflect.Method wuf;
+		private static java.lang.reflect.Method wug;
+		private static java.lang.reflect.Method wuh;
+		private static java.lang.reflect.Method wui;
+		private static java.lang.reflect.Method wuj;
+		private static java.lang.reflect.Method wuk;
+		private static java.lang.reflect.Method wul;
+		private static java.lang.reflect.Method wum;
+		private static java.lang.reflect.Method wun;
+		private static java.lang.reflect.Method wuo;
+		private static java.lang.reflect.Method wup;
+		private static java.lang.reflect.Method wuq;
+		private static java.lang.reflect.Method wur;
+		private static java.lang.reflect.Method wus;
+		private static java.lang.reflect.Method wut;
+		private static java.lang.reflect.Method wuu;
+		private static java.lang.reflect.Method wuv;
+		private static java.lang.reflect.Method wuw;
+		private static java.lang.reflect.Method wux;
+		private static java.lang.reflect.Method wuy;
+		private static java.lang.reflect.Method wuz;
+		private static java.lang.reflect.Method wva;
+		private static java.lang.reflect.Method wvb;
+		private static java.lang.reflect.Method wvc;
+		private static java.lang.reflect.Method wvd;
+		private static java.lang.reflect.Method wve;
+		private static java.lang.reflect.Method wvf;
+		private static java.lang.reflect.Method wvg;
+		private static java.lang.Class wvh;
+		private static java.lang.Class wvi;
+		private static java.lang.Class wvj;
+		private static java.lang.Class wvk;
+		private static java.lang.Class wvl;
+		private static java.lang.Class wvm;
+		private static java.lang.Class wvn;
+		private static java.lang.Class wvo;
+		private static java.lang.Class wvq;
+		private static java.lang.Class wvr;
+		private static java.lang.Class wvs;
+		private static java.lang.Class wvt;
+		private static java.lang.Class wvu;
+
+		// The class of a Java name; a missing class is an error, as in a class initializer.
+		private static java.lang.Class wvx(string className)
+		{
+			try
+			{
+				return java.lang.Class.forName(className, wvy());
+			}
+			catch (java.lang.ClassNotFoundException ex)
+			{
+				throw new java.lang.NoClassDefFoundError(ex.getMessage());
+			}
+		}
+
+		private static ikvm.@internal.CallerID wvy()
+		{
+			return ikvm.@internal.CallerID.create();
+		}
 	}
 }

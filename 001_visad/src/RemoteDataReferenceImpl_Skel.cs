@@ -1,7 +1,6 @@
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
-using javax.xml.bind.annotation;
 using j = IKVM.Attributes.JavaModuleAttribute;
 using System;
 using ikvm.@internal;

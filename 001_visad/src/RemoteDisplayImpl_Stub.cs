@@ -104,13 +104,13 @@ namespace visad
 				// visad.ThingChangedListener rather than visad.Display. Each Method must come from
 				// the interface that declares it.
 				global::java.lang.Class action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				addThingReferenceMethod = action.getMethod("addReference", new global::java.lang.Class[]
+				wxl = action.getMethod("addReference", new global::java.lang.Class[]
 				{
 					thingReferenceClass ?? (thingReferenceClass = LoadClass("visad.ThingReference"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				addReferencesMethod = display.getMethod("addReferences", new global::java.lang.Class[]
+				wxm = display.getMethod("addReferences", new global::java.lang.Class[]
 				{
 					dataRendererClass ?? (dataRendererClass = LoadClass("visad.DataRenderer")),
 					dataReferenceClass ?? (dataReferenceClass = LoadClass("visad.DataReference")),
@@ -118,85 +118,85 @@ namespace visad
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				addSlaveMethod = display.getMethod("addSlave", new global::java.lang.Class[]
+				wxn = display.getMethod("addSlave", new global::java.lang.Class[]
 				{
 					remoteSlaveDisplayClass ?? (remoteSlaveDisplayClass = LoadClass("visad.RemoteSlaveDisplay"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				clearMapsMethod = display.getMethod("clearMaps", new global::java.lang.Class[0], wze());
+				wxo = display.getMethod("clearMaps", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				destroyMethod = display.getMethod("destroy", new global::java.lang.Class[0], wze());
+				wxp = display.getMethod("destroy", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				getConstantMapVectorMethod = display.getMethod("getConstantMapVector", new global::java.lang.Class[0], wze());
+				wxq = display.getMethod("getConstantMapVector", new global::java.lang.Class[0], wze());
 				
 				global::java.lang.Class remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getDisplayAPIMethod = remoteDisplay.getMethod("getDisplayAPI", new global::java.lang.Class[0], wze());
+				wxr = remoteDisplay.getMethod("getDisplayAPI", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getDisplayClassNameMethod = remoteDisplay.getMethod("getDisplayClassName", new global::java.lang.Class[0], wze());
+				wxs = remoteDisplay.getMethod("getDisplayClassName", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getDisplayRendererClassNameMethod = remoteDisplay.getMethod("getDisplayRendererClassName", new global::java.lang.Class[0], wze());
+				wxt = remoteDisplay.getMethod("getDisplayRendererClassName", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getDisplaySyncMethod = remoteDisplay.getMethod("getDisplaySync", new global::java.lang.Class[0], wze());
+				wxu = remoteDisplay.getMethod("getDisplaySync", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getGraphicsModeControlMethod = remoteDisplay.getMethod("getGraphicsModeControl", new global::java.lang.Class[0], wze());
+				wxv = remoteDisplay.getMethod("getGraphicsModeControl", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getMapVectorMethod = remoteDisplay.getMethod("getMapVector", new global::java.lang.Class[0], wze());
+				wxw = remoteDisplay.getMethod("getMapVector", new global::java.lang.Class[0], wze());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				getNameMethod = action.getMethod("getName", new global::java.lang.Class[0], wze());
+				wxx = action.getMethod("getName", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getReferenceLinksMethod = remoteDisplay.getMethod("getReferenceLinks", new global::java.lang.Class[0], wze());
+				wxy = remoteDisplay.getMethod("getReferenceLinks", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getRemoteDisplayMonitorMethod = remoteDisplay.getMethod("getRemoteDisplayMonitor", new global::java.lang.Class[0], wze());
+				wxz = remoteDisplay.getMethod("getRemoteDisplayMonitor", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				getRemoteDisplaySyncMethod = remoteDisplay.getMethod("getRemoteDisplaySync", new global::java.lang.Class[0], wze());
+				wya = remoteDisplay.getMethod("getRemoteDisplaySync", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				hasSlavesMethod = display.getMethod("hasSlaves", new global::java.lang.Class[0], wze());
+				wyb = display.getMethod("hasSlaves", new global::java.lang.Class[0], wze());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				removeAllReferencesMethod = action.getMethod("removeAllReferences", new global::java.lang.Class[0], wze());
+				wyc = action.getMethod("removeAllReferences", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				removeAllSlavesMethod = display.getMethod("removeAllSlaves", new global::java.lang.Class[0], wze());
+				wyd = display.getMethod("removeAllSlaves", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				removeMapMethod = display.getMethod("removeMap", new global::java.lang.Class[]
+				wye = display.getMethod("removeMap", new global::java.lang.Class[]
 				{
 					scalarMapClass ?? (scalarMapClass = LoadClass("visad.ScalarMap"))
 				}, wze());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				removeReferenceMethod = action.getMethod("removeReference", new global::java.lang.Class[]
+				wyf = action.getMethod("removeReference", new global::java.lang.Class[]
 				{
 					thingReferenceClass ?? (thingReferenceClass = LoadClass("visad.ThingReference"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				removeSlaveMethod = display.getMethod("removeSlave", new global::java.lang.Class[]
+				wyg = display.getMethod("removeSlave", new global::java.lang.Class[]
 				{
 					remoteSlaveDisplayClass ?? (remoteSlaveDisplayClass = LoadClass("visad.RemoteSlaveDisplay"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				sendMessageMethod = display.getMethod("sendMessage", new global::java.lang.Class[]
+				wyh = display.getMethod("sendMessage", new global::java.lang.Class[]
 				{
 					messageEventClass ?? (messageEventClass = LoadClass("visad.MessageEvent"))
 				}, wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				sendMouseEventMethod = remoteDisplay.getMethod("sendMouseEvent", new global::java.lang.Class[]
+				wyi = remoteDisplay.getMethod("sendMouseEvent", new global::java.lang.Class[]
 				{
 					mouseEventClass ?? (mouseEventClass = LoadClass("java.awt.event.MouseEvent"))
 				}, wze());
@@ -453,5 +453,36 @@ namespace visad
 		
 		[global::System.Runtime.CompilerServices.SpecialName]
 		private static global::ikvm.@internal.CallerID callerID;
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method wxl;
+		private static java.lang.reflect.Method wxm;
+		private static java.lang.reflect.Method wxn;
+		private static java.lang.reflect.Method wxo;
+		private static java.lang.reflect.Method wxp;
+		private static java.lang.reflect.Method wxq;
+		private static java.lang.reflect.Method wxr;
+		private static java.lang.reflect.Method wxs;
+		private static java.lang.reflect.Method wxt;
+		private static java.lang.reflect.Method wxu;
+		private static java.lang.reflect.Method wxv;
+		private static java.lang.reflect.Method wxw;
+		private static java.lang.reflect.Method wxx;
+		private static java.lang.reflect.Method wxy;
+		private static java.lang.reflect.Method wxz;
+		private static java.lang.reflect.Method wya;
+		private static java.lang.reflect.Method wyb;
+		private static java.lang.reflect.Method wyc;
+		private static java.lang.reflect.Method wyd;
+		private static java.lang.reflect.Method wye;
+		private static java.lang.reflect.Method wyf;
+		private static java.lang.reflect.Method wyg;
+		private static java.lang.reflect.Method wyh;
+		private static java.lang.reflect.Method wyi;
+
+		private static ikvm.@internal.CallerID wze()
+		{
+			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
+		}
 	}
 }

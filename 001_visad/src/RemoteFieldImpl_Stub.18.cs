@@ -9,12 +9,8 @@ using global::java.io;
 using global::java.lang;
 using global::java.rmi.server;
 using global::java.rmi;
-using global::java.util.concurrent;
 using global::IKVM.Attributes;
 using global::IKVM.Runtime;
-using global::java.nio.file;
-using global::java.util.function;
-using global::java.util.stream;
 
 namespace visad
 {

@@ -193,158 +193,158 @@ namespace visad {
                 // int parameters. Each overload has its own Method field, and the parameter list
                 // passed to getMethod must match exactly. A mismatch throws and disables the new
                 // invoke form for every method.
-                method_abs_0 = dataClass.getMethod("abs", new java.lang.Class[0]);
-                method_abs_1 = dataClass.getMethod("abs", new java.lang.Class[] { intType, intType });
-                method_acos_2 = dataClass.getMethod("acos", new java.lang.Class[0]);
-                method_acos_3 = dataClass.getMethod("acos", new java.lang.Class[] { intType, intType });
-                method_acosDegrees_4 = dataClass.getMethod("acosDegrees", new java.lang.Class[0]);
-                method_acosDegrees_5 = dataClass.getMethod("acosDegrees", new java.lang.Class[] { intType, intType });
-                method_add_6 = dataClass.getMethod("add", new java.lang.Class[] { dataClass });
-                method_add_7 = dataClass.getMethod("add", new java.lang.Class[] { dataClass, intType, intType });
+                wzg = dataClass.getMethod("abs", new java.lang.Class[0]);
+                wzh = dataClass.getMethod("abs", new java.lang.Class[] { intType, intType });
+                wzk = dataClass.getMethod("acos", new java.lang.Class[0]);
+                wzl = dataClass.getMethod("acos", new java.lang.Class[] { intType, intType });
+                wzi = dataClass.getMethod("acosDegrees", new java.lang.Class[0]);
+                wzj = dataClass.getMethod("acosDegrees", new java.lang.Class[] { intType, intType });
+                wzn = dataClass.getMethod("add", new java.lang.Class[] { dataClass });
+                wzo = dataClass.getMethod("add", new java.lang.Class[] { dataClass, intType, intType });
                 // addReference and removeReference are looked up on Thing rather than Data. Both
                 // take a ThingReference.
-                method_addReference_8 = thingClass.getMethod("addReference", new java.lang.Class[] { thingReferenceClass });
-                method_adjustSamplingError_9 = dataClass.getMethod("adjustSamplingError", new java.lang.Class[] { dataClass, intType });
-                method_asin_10 = dataClass.getMethod("asin", new java.lang.Class[0]);
-                method_asin_11 = dataClass.getMethod("asin", new java.lang.Class[] { intType, intType });
-                method_asinDegrees_12 = dataClass.getMethod("asinDegrees", new java.lang.Class[0]);
-                method_asinDegrees_13 = dataClass.getMethod("asinDegrees", new java.lang.Class[] { intType, intType });
-                method_atan_14 = dataClass.getMethod("atan", new java.lang.Class[0]);
-                method_atan_15 = dataClass.getMethod("atan", new java.lang.Class[] { intType, intType });
-                method_atan2_16 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass });
-                method_atan2_17 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass, intType, intType });
-                method_atan2Degrees_18 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass });
-                method_atan2Degrees_19 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass, intType, intType });
-                method_atanDegrees_20 = dataClass.getMethod("atanDegrees", new java.lang.Class[0]);
-                method_atanDegrees_21 = dataClass.getMethod("atanDegrees", new java.lang.Class[] { intType, intType });
+                wzm = thingClass.getMethod("addReference", new java.lang.Class[] { thingReferenceClass });
+                wzp = dataClass.getMethod("adjustSamplingError", new java.lang.Class[] { dataClass, intType });
+                wzs = dataClass.getMethod("asin", new java.lang.Class[0]);
+                wzt = dataClass.getMethod("asin", new java.lang.Class[] { intType, intType });
+                wzq = dataClass.getMethod("asinDegrees", new java.lang.Class[0]);
+                wzr = dataClass.getMethod("asinDegrees", new java.lang.Class[] { intType, intType });
+                xaa = dataClass.getMethod("atan", new java.lang.Class[0]);
+                xab = dataClass.getMethod("atan", new java.lang.Class[] { intType, intType });
+                wzw = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass });
+                wzx = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass, intType, intType });
+                wzu = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass });
+                wzv = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass, intType, intType });
+                wzy = dataClass.getMethod("atanDegrees", new java.lang.Class[0]);
+                wzz = dataClass.getMethod("atanDegrees", new java.lang.Class[] { intType, intType });
                 // binary has two overloads. Both take a Data followed by ints, and the second also
                 // takes a MathType after its first int. The MathType position in this array must
                 // match the descriptor in the operations table.
-                method_binary_22 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, intType, intType });
-                method_binary_23 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, mathTypeClass, intType, intType });
-                method_ceil_24 = dataClass.getMethod("ceil", new java.lang.Class[0]);
-                method_ceil_25 = dataClass.getMethod("ceil", new java.lang.Class[] { intType, intType });
-                method_changeMathType_26 = dataClass.getMethod("changeMathType", new java.lang.Class[] { mathTypeClass });
+                xad = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, intType, intType });
+                xae = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, mathTypeClass, intType, intType });
+                xaf = dataClass.getMethod("ceil", new java.lang.Class[0]);
+                xag = dataClass.getMethod("ceil", new java.lang.Class[] { intType, intType });
+                xah = dataClass.getMethod("changeMathType", new java.lang.Class[] { mathTypeClass });
                 // computeRanges has three overloads that differ only in their parameters:
                 // (ShadowType, int), (ShadowType, DataShadow) and (RealType[]). The last one
                 // returns double[][] rather than a DataShadow.
-                method_computeRanges_27 = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, intType });
-                method_computeRanges_28 = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, dataShadowClass });
-                method_computeRanges_29 = dataClass.getMethod("computeRanges", new java.lang.Class[] { realTypeArrayClass });
-                method_cos_30 = dataClass.getMethod("cos", new java.lang.Class[0]);
-                method_cos_31 = dataClass.getMethod("cos", new java.lang.Class[] { intType, intType });
-                method_cosDegrees_32 = dataClass.getMethod("cosDegrees", new java.lang.Class[0]);
-                method_cosDegrees_33 = dataClass.getMethod("cosDegrees", new java.lang.Class[] { intType, intType });
-                method_dataClone_34 = dataClass.getMethod("dataClone", new java.lang.Class[0]);
+                xai = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, intType });
+                xaj = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, dataShadowClass });
+                xak = dataClass.getMethod("computeRanges", new java.lang.Class[] { realTypeArrayClass });
+                xan = dataClass.getMethod("cos", new java.lang.Class[0]);
+                xao = dataClass.getMethod("cos", new java.lang.Class[] { intType, intType });
+                xal = dataClass.getMethod("cosDegrees", new java.lang.Class[0]);
+                xam = dataClass.getMethod("cosDegrees", new java.lang.Class[] { intType, intType });
+                xap = dataClass.getMethod("dataClone", new java.lang.Class[0]);
                 // Derivatives are looked up on Function. Two of the overloads,
                 // derivative(RealType, int) and derivative(RealType, MathType, int), are declared
                 // in the operations table as returning visad.Function rather than visad.Data.
-                method_derivative_35 = functionClass.getMethod("derivative", new java.lang.Class[] { intType });
-                method_derivative_36 = functionClass.getMethod("derivative", new java.lang.Class[] { realTupleClass, realTypeArrayClass, mathTypeArrayClass, intType });
-                method_derivative_37 = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, intType });
-                method_derivative_38 = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, mathTypeClass, intType });
+                xaq = functionClass.getMethod("derivative", new java.lang.Class[] { intType });
+                xar = functionClass.getMethod("derivative", new java.lang.Class[] { realTupleClass, realTypeArrayClass, mathTypeArrayClass, intType });
+                xas = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, intType });
+                xat = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, mathTypeClass, intType });
                 method_derivative_39 = functionClass.getMethod("derivative", new java.lang.Class[] { mathTypeArrayClass, intType });
-                method_divide_40 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass });
-                method_divide_41 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass, intType, intType });
+                xav = dataClass.getMethod("divide", new java.lang.Class[] { dataClass });
+                xaw = dataClass.getMethod("divide", new java.lang.Class[] { dataClass, intType, intType });
                 // From here on, several lookups use Field. These are the domain and sample access
                 // methods: domainEnumeration, domainFactor, domainMultiply, extract, getDomainSet,
                 // getLength and getSample.
-                method_domainEnumeration_42 = fieldClass.getMethod("domainEnumeration", new java.lang.Class[0]);
-                method_domainFactor_43 = fieldClass.getMethod("domainFactor", new java.lang.Class[] { realTypeClass });
-                method_domainMultiply_44 = fieldClass.getMethod("domainMultiply", new java.lang.Class[0]);
-                method_domainMultiply_45 = fieldClass.getMethod("domainMultiply", new java.lang.Class[] { intType });
+                xax = fieldClass.getMethod("domainEnumeration", new java.lang.Class[0]);
+                xay = fieldClass.getMethod("domainFactor", new java.lang.Class[] { realTypeClass });
+                xaz = fieldClass.getMethod("domainMultiply", new java.lang.Class[0]);
+                xba = fieldClass.getMethod("domainMultiply", new java.lang.Class[] { intType });
                 // evaluate is overloaded on its first parameter, Real or RealTuple, and each form
                 // also has a variant with two extra ints. That gives four distinct Method handles.
-                method_evaluate_46 = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass });
-                method_evaluate_47 = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass, intType, intType });
-                method_evaluate_48 = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass });
-                method_evaluate_49 = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass, intType, intType });
-                method_exp_50 = dataClass.getMethod("exp", new java.lang.Class[0]);
-                method_exp_51 = dataClass.getMethod("exp", new java.lang.Class[] { intType, intType });
-                method_extract_52 = fieldClass.getMethod("extract", new java.lang.Class[] { intType });
-                method_floor_53 = dataClass.getMethod("floor", new java.lang.Class[0]);
-                method_floor_54 = dataClass.getMethod("floor", new java.lang.Class[] { intType, intType });
-                method_getDefaultRangeUnits_55 = fieldClass.getMethod("getDefaultRangeUnits", new java.lang.Class[0]);
+                xbc = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass });
+                xbd = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass, intType, intType });
+                xbe = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass });
+                xbf = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass, intType, intType });
+                xbg = dataClass.getMethod("exp", new java.lang.Class[0]);
+                xbh = dataClass.getMethod("exp", new java.lang.Class[] { intType, intType });
+                xbi = fieldClass.getMethod("extract", new java.lang.Class[] { intType });
+                xbj = dataClass.getMethod("floor", new java.lang.Class[0]);
+                xbk = dataClass.getMethod("floor", new java.lang.Class[] { intType, intType });
+                xbl = fieldClass.getMethod("getDefaultRangeUnits", new java.lang.Class[0]);
                 // getDomainCoordinateSystem, getDomainDimension and getDomainUnits are looked up
                 // on Function. The range-side accessors just below are looked up on Field.
                 method_getDomainCoordinateSystem_56 = functionClass.getMethod("getDomainCoordinateSystem", new java.lang.Class[0]);
                 method_getDomainDimension_57 = functionClass.getMethod("getDomainDimension", new java.lang.Class[0]);
-                method_getDomainSet_58 = fieldClass.getMethod("getDomainSet", new java.lang.Class[0]);
-                method_getDomainUnits_59 = functionClass.getMethod("getDomainUnits", new java.lang.Class[0]);
+                xbo = fieldClass.getMethod("getDomainSet", new java.lang.Class[0]);
+                xbp = functionClass.getMethod("getDomainUnits", new java.lang.Class[0]);
                 // getFloats and getValues each take either no argument or a single boolean. The
                 // boolean overloads are looked up with booleanType, to match the "(boolean)"
                 // descriptors.
-                method_getFloats_60 = fieldClass.getMethod("getFloats", new java.lang.Class[0]);
-                method_getFloats_61 = fieldClass.getMethod("getFloats", new java.lang.Class[] { booleanType });
-                method_getLength_62 = fieldClass.getMethod("getLength", new java.lang.Class[0]);
+                xbq = fieldClass.getMethod("getFloats", new java.lang.Class[0]);
+                xbr = fieldClass.getMethod("getFloats", new java.lang.Class[] { booleanType });
+                xbs = fieldClass.getMethod("getLength", new java.lang.Class[0]);
                 // getRangeCoordinateSystem is listed as returning an array in both forms. The int
                 // form takes a single int.
-                method_getRangeCoordinateSystem_63 = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[0]);
-                method_getRangeCoordinateSystem_64 = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[] { intType });
-                method_getRangeUnits_65 = fieldClass.getMethod("getRangeUnits", new java.lang.Class[0]);
-                method_getSample_66 = fieldClass.getMethod("getSample", new java.lang.Class[] { intType });
-                method_getStringValues_67 = fieldClass.getMethod("getStringValues", new java.lang.Class[0]);
+                xbt = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[0]);
+                xbu = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[] { intType });
+                xbv = fieldClass.getMethod("getRangeUnits", new java.lang.Class[0]);
+                xbw = fieldClass.getMethod("getSample", new java.lang.Class[] { intType });
+                xbx = fieldClass.getMethod("getStringValues", new java.lang.Class[0]);
                 // getTick and incTick are looked up on RemoteThing rather than Thing. Both return
                 // long.
-                method_getTick_68 = remoteThingClass.getMethod("getTick", new java.lang.Class[0]);
-                method_getType_69 = dataClass.getMethod("getType", new java.lang.Class[0]);
+                xby = remoteThingClass.getMethod("getTick", new java.lang.Class[0]);
+                xbz = dataClass.getMethod("getType", new java.lang.Class[0]);
                 method_getValues_70 = fieldClass.getMethod("getValues", new java.lang.Class[0]);
                 method_getValues_71 = fieldClass.getMethod("getValues", new java.lang.Class[] { booleanType });
-                method_incTick_72 = remoteThingClass.getMethod("incTick", new java.lang.Class[0]);
-                method_isFlatField_73 = fieldClass.getMethod("isFlatField", new java.lang.Class[0]);
-                method_isMissing_74 = dataClass.getMethod("isMissing", new java.lang.Class[0]);
-                method_local_75 = dataClass.getMethod("local", new java.lang.Class[0]);
-                method_log_76 = dataClass.getMethod("log", new java.lang.Class[0]);
-                method_log_77 = dataClass.getMethod("log", new java.lang.Class[] { intType, intType });
-                method_longString_78 = dataClass.getMethod("longString", new java.lang.Class[0]);
-                method_longString_79 = dataClass.getMethod("longString", new java.lang.Class[] { stringClass });
-                method_max_80 = dataClass.getMethod("max", new java.lang.Class[] { dataClass });
-                method_max_81 = dataClass.getMethod("max", new java.lang.Class[] { dataClass, intType, intType });
-                method_min_82 = dataClass.getMethod("min", new java.lang.Class[] { dataClass });
-                method_min_83 = dataClass.getMethod("min", new java.lang.Class[] { dataClass, intType, intType });
-                method_multiply_84 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass });
-                method_multiply_85 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass, intType, intType });
-                method_negate_86 = dataClass.getMethod("negate", new java.lang.Class[0]);
-                method_negate_87 = dataClass.getMethod("negate", new java.lang.Class[] { intType, intType });
-                method_pow_88 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass });
-                method_pow_89 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass, intType, intType });
-                method_remainder_90 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass });
+                xcc = remoteThingClass.getMethod("incTick", new java.lang.Class[0]);
+                xcd = fieldClass.getMethod("isFlatField", new java.lang.Class[0]);
+                xce = dataClass.getMethod("isMissing", new java.lang.Class[0]);
+                xcf = dataClass.getMethod("local", new java.lang.Class[0]);
+                xcg = dataClass.getMethod("log", new java.lang.Class[0]);
+                xch = dataClass.getMethod("log", new java.lang.Class[] { intType, intType });
+                xci = dataClass.getMethod("longString", new java.lang.Class[0]);
+                xcj = dataClass.getMethod("longString", new java.lang.Class[] { stringClass });
+                xck = dataClass.getMethod("max", new java.lang.Class[] { dataClass });
+                xcl = dataClass.getMethod("max", new java.lang.Class[] { dataClass, intType, intType });
+                xcm = dataClass.getMethod("min", new java.lang.Class[] { dataClass });
+                xcn = dataClass.getMethod("min", new java.lang.Class[] { dataClass, intType, intType });
+                xco = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass });
+                xcq = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass, intType, intType });
+                xcr = dataClass.getMethod("negate", new java.lang.Class[0]);
+                xct = dataClass.getMethod("negate", new java.lang.Class[] { intType, intType });
+                xcu = dataClass.getMethod("pow", new java.lang.Class[] { dataClass });
+                xcv = dataClass.getMethod("pow", new java.lang.Class[] { dataClass, intType, intType });
+                xcw = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass });
                 method_remainder_91 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType });
                 method_removeReference_92 = thingClass.getMethod("removeReference", new java.lang.Class[] { thingReferenceClass });
                 // resample is looked up on Function, not Field, but the operations table declares
                 // it as returning visad.Field.
-                method_resample_93 = functionClass.getMethod("resample", new java.lang.Class[] { setClass });
-                method_resample_94 = functionClass.getMethod("resample", new java.lang.Class[] { setClass, intType, intType });
-                method_rint_95 = dataClass.getMethod("rint", new java.lang.Class[0]);
-                method_rint_96 = dataClass.getMethod("rint", new java.lang.Class[] { intType, intType });
-                method_round_97 = dataClass.getMethod("round", new java.lang.Class[0]);
-                method_round_98 = dataClass.getMethod("round", new java.lang.Class[] { intType, intType });
+                xcz = functionClass.getMethod("resample", new java.lang.Class[] { setClass });
+                xda = functionClass.getMethod("resample", new java.lang.Class[] { setClass, intType, intType });
+                xdb = dataClass.getMethod("rint", new java.lang.Class[0]);
+                xdc = dataClass.getMethod("rint", new java.lang.Class[] { intType, intType });
+                xdd = dataClass.getMethod("round", new java.lang.Class[0]);
+                xde = dataClass.getMethod("round", new java.lang.Class[] { intType, intType });
                 // The four setSample overloads differ by the index type (int or RealTuple) and by
                 // an optional trailing boolean. Each needs its own exact parameter array.
-                method_setSample_99 = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass });
-                method_setSample_100 = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass, booleanType });
-                method_setSample_101 = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass });
-                method_setSample_102 = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass, booleanType });
+                xdi = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass });
+                xdf = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass, booleanType });
+                xdg = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass });
+                xdh = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass, booleanType });
                 // The three setSamples overloads take Data[] with a boolean, double[][], or
                 // float[][]. Only the first has a boolean parameter.
-                method_setSamples_103 = fieldClass.getMethod("setSamples", new java.lang.Class[] { dataArrayClass, booleanType });
-                method_setSamples_104 = fieldClass.getMethod("setSamples", new java.lang.Class[] { doubleMatrixClass });
-                method_setSamples_105 = fieldClass.getMethod("setSamples", new java.lang.Class[] { floatMatrixClass });
-                method_sin_106 = dataClass.getMethod("sin", new java.lang.Class[0]);
-                method_sin_107 = dataClass.getMethod("sin", new java.lang.Class[] { intType, intType });
-                method_sinDegrees_108 = dataClass.getMethod("sinDegrees", new java.lang.Class[0]);
-                method_sinDegrees_109 = dataClass.getMethod("sinDegrees", new java.lang.Class[] { intType, intType });
-                method_sqrt_110 = dataClass.getMethod("sqrt", new java.lang.Class[0]);
-                method_sqrt_111 = dataClass.getMethod("sqrt", new java.lang.Class[] { intType, intType });
-                method_subtract_112 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass });
-                method_subtract_113 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass, intType, intType });
-                method_tan_114 = dataClass.getMethod("tan", new java.lang.Class[0]);
-                method_tan_115 = dataClass.getMethod("tan", new java.lang.Class[] { intType, intType });
-                method_tanDegrees_116 = dataClass.getMethod("tanDegrees", new java.lang.Class[0]);
-                method_tanDegrees_117 = dataClass.getMethod("tanDegrees", new java.lang.Class[] { intType, intType });
+                xdj = fieldClass.getMethod("setSamples", new java.lang.Class[] { dataArrayClass, booleanType });
+                xdk = fieldClass.getMethod("setSamples", new java.lang.Class[] { doubleMatrixClass });
+                xdl = fieldClass.getMethod("setSamples", new java.lang.Class[] { floatMatrixClass });
+                xdo = dataClass.getMethod("sin", new java.lang.Class[0]);
+                xdp = dataClass.getMethod("sin", new java.lang.Class[] { intType, intType });
+                xdm = dataClass.getMethod("sinDegrees", new java.lang.Class[0]);
+                xdn = dataClass.getMethod("sinDegrees", new java.lang.Class[] { intType, intType });
+                xdq = dataClass.getMethod("sqrt", new java.lang.Class[0]);
+                xdr = dataClass.getMethod("sqrt", new java.lang.Class[] { intType, intType });
+                xds = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass });
+                xdu = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass, intType, intType });
+                xdx = dataClass.getMethod("tan", new java.lang.Class[0]);
+                xdy = dataClass.getMethod("tan", new java.lang.Class[] { intType, intType });
+                xdv = dataClass.getMethod("tanDegrees", new java.lang.Class[0]);
+                xdw = dataClass.getMethod("tanDegrees", new java.lang.Class[] { intType, intType });
                 // unary mirrors binary without the Data operand: (int, int, int) and (int,
                 // MathType, int, int).
-                method_unary_118 = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType });
+                xdz = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType });
                 method_unary_119 = dataClass.getMethod("unary", new java.lang.Class[] { intType, mathTypeClass, intType, intType });
             }
             catch (java.lang.NoSuchMethodException) {
@@ -354,5 +354,20 @@ namespace visad {
                 useNewInvoke = false;
             }
         }
-    }
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method method_derivative_39;
+		private static java.lang.reflect.Method method_getDomainCoordinateSystem_56;
+		private static java.lang.reflect.Method method_getDomainDimension_57;
+		private static java.lang.reflect.Method method_getValues_70;
+		private static java.lang.reflect.Method method_getValues_71;
+		private static java.lang.reflect.Method method_remainder_91;
+		private static java.lang.reflect.Method method_removeReference_92;
+		private static java.lang.reflect.Method method_unary_119;
+
+		private static ikvm.@internal.CallerID xfc()
+		{
+			return ikvm.@internal.CallerID.create();
+		}
+	}
 }

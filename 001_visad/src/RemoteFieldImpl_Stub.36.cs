@@ -23,7 +23,7 @@ namespace visad
 		"java.rmi.Remote"
 	})]
 	[Serializable]
-	public sealed class RemoteFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField
+	public sealed partial class RemoteFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField
 	{
 		private static java.lang.reflect.Method xbe;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]

@@ -24,7 +24,7 @@ namespace visad
 				{
 					// The hash identifies the remote method signature to the server and must match
 					// the one the server computes for max, or the call fails there.
-					result = ((RemoteObject)this).@ref.invoke((Remote)this, RemoteFieldImpl_Stub.xcl, new object[]
+					result = this.@ref.invoke((Remote)this, RemoteFieldImpl_Stub.xcl, new object[]
 					{
 						d,
 						new global::java.lang.Integer(i1),
@@ -35,7 +35,7 @@ namespace visad
 				}
 				// Legacy path: operation index 81 and the interface hash must match the server's
 				// skeleton table, or the wrong method runs or the call is rejected.
-				remoteCall = ((RemoteObject)this).@ref.newCall((RemoteObject)this, RemoteFieldImpl_Stub.operations, 81, RemoteFieldImpl_Stub.interfaceHash);
+				remoteCall = this.@ref.newCall((RemoteObject)this, RemoteFieldImpl_Stub.operations, 81, RemoteFieldImpl_Stub.interfaceHash);
 				try
 				{
 					objectOutput = remoteCall.getOutputStream();
@@ -49,7 +49,7 @@ namespace visad
 				{
 					throw new global::java.rmi.MarshalException("error marshalling arguments", ex);
 				}
-				((RemoteObject)this).@ref.invoke(remoteCall);
+				this.@ref.invoke(remoteCall);
 				try
 				{
 					objectInput = remoteCall.getInputStream();
@@ -65,7 +65,7 @@ namespace visad
 				}
 				finally
 				{
-					((RemoteObject)this).@ref.done(remoteCall);
+					this.@ref.done(remoteCall);
 				}
 				return data;
 			}

@@ -1,22 +1,10 @@
 namespace visad{
 	using System;
-	[System.Serializable()]
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] {
-		"visad.RemoteField",
-		"visad.RemoteFunction",
-		"visad.RemoteData",
-		"visad.RemoteThing",
-		"java.rmi.Remote"})]
-	[global::IKVM.Attributes.SourceFile(null)]
-	public sealed class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField {
+	public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField {
 		// Reflected method used only by the newer invocation path.
 		private static global::java.lang.reflect.Method wzn;
 
 
-		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		static global::java.rmi.server.Operation[] operations;
-		static bool useNewInvoke;
-		const long interfaceHash = -1171083647592229582L;
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
 			"java.rmi.RemoteException",

@@ -12,24 +12,12 @@ using Object = java.lang.Object;
 
 namespace visad
 {
-	[Implements(new string[] {
-		"visad.RemoteField",
-		"visad.RemoteFunction",
-		"visad.RemoteData",
-		"visad.RemoteThing",
-		"java.rmi.Remote"
-	})]
-	[Serializable]
-	public sealed class RemoteFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField
+	public sealed partial class RemoteFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField
 	{
 		private static Method xcv;
 
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static Operation[] operations;
 
-		private static bool useNewInvoke;
 
-		private const long interfaceHash = -1171083647592229582L;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {

@@ -13,9 +13,6 @@ using Exception = System.Exception;
 
 namespace visad
 {
-    [Implements(new string[] { "visad.RemoteField", "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-    [Serializable]
-    [SourceFile((string)null)]
     public sealed partial class RemoteFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField
     {
         // Each Method field holds one remote method of the RemoteField interfaces, resolved once
@@ -35,7 +32,6 @@ namespace visad
 
         private static Method wzm;
 
-        private static Method wzn;
 
         private static Method wzo;
 
@@ -117,7 +113,6 @@ namespace visad
 
         private static Method xbd;
 
-        private static Method xbe;
 
         private static Method xbf;
 
@@ -199,7 +194,6 @@ namespace visad
 
         private static Method xcu;
 
-        private static Method xcv;
 
         private static Method xcw;
 
@@ -261,21 +255,8 @@ namespace visad
 
         private static Method xea;
 
-        // Operation descriptors for the older RMI stub protocol, which names a remote call by its
-        // position in this array rather than by a Method.
-        [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-        private static Operation[] operations;
 
-        // Chooses between the two RMI call styles: when true, calls go through RemoteRef.invoke
-        // with a Method and its method hash; when false, they use the operations array together
-        // with interfaceHash. Every call must use the style this flag selects, or the server will
-        // not match the request.
-        private static bool useNewInvoke;
 
-        // Hash of the whole remote interface, sent with each call in the older protocol. The
-        // server checks it against its own value, so it must stay the same as long as the
-        // interface is unchanged.
-        private const long interfaceHash = -1171083647592229582L;
 
         // Fixed stream version for this stub class. Client and server must agree on it to
         // deserialize the stub, so changing it breaks compatibility with stubs already in use.

@@ -12,10 +12,7 @@ namespace visad
 	/// RMI client stub for RemoteFlatField; each call is forwarded to the remote object through the
 	/// inherited remote reference.
 	/// </summary>
-	[global::System.Serializable]
-	[Implements(new string[] { "visad.RemoteFlatField", "visad.RemoteField", "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-	[SourceFile(null)]
-	public sealed class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.Field, global::visad.RemoteThing, global::visad.FlatFieldIface, global::visad.RemoteData, global::visad.RemoteFunction, global::visad.RemoteField, global::visad.RemoteFlatField
+	public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.Field, global::visad.RemoteThing, global::visad.FlatFieldIface, global::visad.RemoteData, global::visad.RemoteFunction, global::visad.RemoteField, global::visad.RemoteFlatField
 	{
 		private static global::java.lang.reflect.Method xfy;
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]

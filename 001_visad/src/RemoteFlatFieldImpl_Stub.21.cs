@@ -1,6 +1,5 @@
 using System;
 using IKVM.Attributes;
-using java = global::java;
 
 namespace visad
 {

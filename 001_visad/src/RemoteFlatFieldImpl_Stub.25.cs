@@ -15,14 +15,14 @@ namespace visad
 				{
 					// Newer call path: the method is named by its hash, not by the operations
 					// table, and no arguments are sent.
-					object obj = global::visad.RemoteFlatFieldImpl_Stub.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgr, null, 5458840596250857495L);
+					object obj = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgr, null, 5458840596250857495L);
 					return obj;
 				}
 				// Older call path: the operation is chosen by its position, 36, in the operations
 				// table, and the call only goes through if the remote side's interface hash
 				// agrees.
-				global::java.rmi.server.RemoteCall call = global::visad.RemoteFlatFieldImpl_Stub.@ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 36, global::visad.RemoteFlatFieldImpl_Stub.interfaceHash);
-				global::visad.RemoteFlatFieldImpl_Stub.@ref.invoke(call);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 36, global::visad.RemoteFlatFieldImpl_Stub.interfaceHash);
+				this.@ref.invoke(call);
 				object result;
 				try
 				{
@@ -43,7 +43,7 @@ namespace visad
 				{
 					// The call must always be released, whether or not reading the reply worked,
 					// or its connection is not freed.
-					global::visad.RemoteFlatFieldImpl_Stub.@ref.done(call);
+					this.@ref.done(call);
 				}
 				return result;
 			}
@@ -69,13 +69,13 @@ namespace visad
 			{
 				if (global::visad.RemoteFlatFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = global::visad.RemoteFlatFieldImpl_Stub.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgs, new object[]
+					object obj = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgs, new object[]
 					{
 						global::java.lang.Integer.valueOf(i)
 					}, 7900248624068969209L);
 					return (global::visad.Data)obj;
 				}
-				global::java.rmi.server.RemoteCall call = global::visad.RemoteFlatFieldImpl_Stub.@ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 37, global::visad.RemoteFlatFieldImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 37, global::visad.RemoteFlatFieldImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput outputStream = call.getOutputStream();
@@ -88,7 +88,7 @@ namespace visad
 					throw new global::java.rmi.MarshalException("error marshalling arguments", e);
 				}
 				// The argument must be written in full before the call is sent.
-				global::visad.RemoteFlatFieldImpl_Stub.@ref.invoke(call);
+				this.@ref.invoke(call);
 				global::visad.Data result;
 				try
 				{
@@ -105,7 +105,7 @@ namespace visad
 				}
 				finally
 				{
-					global::visad.RemoteFlatFieldImpl_Stub.@ref.done(call);
+					this.@ref.done(call);
 				}
 				return result;
 			}

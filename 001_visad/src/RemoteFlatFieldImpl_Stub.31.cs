@@ -4,26 +4,14 @@ using IKVM.Attributes;
 
 namespace visad
 {
-	[System.Serializable]
-	[ImplementsAttribute(new string[] { "visad.RemoteFlatField"
-, "visad.RemoteField"
-, "visad.RemoteFunction"
-, "visad.RemoteData"
-, "visad.RemoteThing"
-, "java.rmi.Remote" })]
-	[SourceFileAttribute(null)]
 	public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField
 	{
 		private static java.lang.reflect.Method xgy;
 
 		private static java.lang.reflect.Method xgz;
 
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static java.rmi.server.Operation[] operations;
 
-		private static bool useNewInvoke;
 
-		private const long interfaceHash = -9180148120923664315L;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.rmi.RemoteException"

@@ -1,15 +1,8 @@
 using System;
 
 namespace visad {
-  [Serializable]
-  [global::IKVM.Attributes.ImplementsAttribute(new string[] { "visad.RemoteFlatField", "visad.RemoteField", "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-  [global::IKVM.Attributes.SourceFileAttribute((string)null)]
-  public sealed class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField {
+  public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField {
     private static java.lang.reflect.Method xhe;
-    [global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-    private static java.rmi.server.Operation[] operations;
-    private static bool useNewInvoke;
-    private const global::System.Int64 interfaceHash = (global::System.Int64)(-9180148120923664315L);
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
     public Data evaluate(Real r, int i1, int i2) {

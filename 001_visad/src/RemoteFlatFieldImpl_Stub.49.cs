@@ -6,7 +6,6 @@ using java.rmi;
 using java.rmi.server;
 namespace visad
 {
-    [Implements(new string[] { "visad.RemoteFlatField", "visad.RemoteField", "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" }), Serializable]
     public sealed partial class RemoteFlatFieldImpl_Stub : RemoteStub, visad.Thing, visad.Data, java.rmi.Remote, visad.Function, visad.Field, visad.RemoteThing, visad.FlatFieldIface, visad.RemoteData, visad.RemoteFunction, visad.RemoteField, visad.RemoteFlatField
     {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -1,15 +1,8 @@
 namespace visad
 {
-    [System.Serializable]
-    [IKVM.Attributes.ImplementsAttribute(new string[] { "visad.RemoteFlatField", "visad.RemoteField", "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-    [IKVM.Attributes.SourceFileAttribute((string)null)]
-    public sealed class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField
+    public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField
     {
         private static java.lang.reflect.Method xix;
-        [IKVM.Attributes.ModifiersAttribute((IKVM.Attributes.Modifiers)26)]
-        private static java.rmi.server.Operation[] operations;
-        private static bool useNewInvoke;
-        private const long interfaceHash = -9180148120923664315L;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]

@@ -223,5 +223,178 @@ namespace visad
 				useNewInvoke = false;
 			}
 		}
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method xff;
+		private static java.lang.reflect.Method xfg;
+		private static java.lang.reflect.Method xfh;
+		private static java.lang.reflect.Method xfj;
+		private static java.lang.reflect.Method xfk;
+		private static java.lang.reflect.Method xfl;
+		private static java.lang.reflect.Method xfm;
+		private static java.lang.reflect.Method xfn;
+		private static java.lang.reflect.Method xfo;
+		private static java.lang.reflect.Method xfp;
+		private static java.lang.reflect.Method xfq;
+		private static java.lang.reflect.Method xfr;
+		private static java.lang.reflect.Method xft;
+		private static java.lang.reflect.Method xfu;
+		private static java.lang.reflect.Method xfv;
+		private static java.lang.reflect.Method xfw;
+		private static java.lang.reflect.Method xfx;
+		private static java.lang.reflect.Method xfz;
+		private static java.lang.reflect.Method xga;
+		private static java.lang.reflect.Method xgb;
+		private static java.lang.reflect.Method xgc;
+		private static java.lang.reflect.Method xgd;
+		private static java.lang.reflect.Method xge;
+		private static java.lang.reflect.Method xgf;
+		private static java.lang.reflect.Method xgg;
+		private static java.lang.reflect.Method xgh;
+		private static java.lang.reflect.Method xgi;
+		private static java.lang.reflect.Method xgj;
+		private static java.lang.reflect.Method xgk;
+		private static java.lang.reflect.Method xgl;
+		private static java.lang.reflect.Method xgm;
+		private static java.lang.reflect.Method xgn;
+		private static java.lang.reflect.Method xgo;
+		private static java.lang.reflect.Method xgp;
+		private static java.lang.reflect.Method xgq;
+		private static java.lang.reflect.Method xgr;
+		private static java.lang.reflect.Method xgs;
+		private static java.lang.reflect.Method xgt;
+		private static java.lang.reflect.Method xgu;
+		private static java.lang.reflect.Method xgv;
+		private static java.lang.reflect.Method xgw;
+		private static java.lang.reflect.Method xgx;
+		private static java.lang.reflect.Method xha;
+		private static java.lang.reflect.Method xhb;
+		private static java.lang.reflect.Method xhc;
+		private static java.lang.reflect.Method xhd;
+		private static java.lang.reflect.Method xhf;
+		private static java.lang.reflect.Method xhg;
+		private static java.lang.reflect.Method xhh;
+		private static java.lang.reflect.Method xhj;
+		private static java.lang.reflect.Method xhk;
+		private static java.lang.reflect.Method xhl;
+		private static java.lang.reflect.Method xhm;
+		private static java.lang.reflect.Method xhn;
+		private static java.lang.reflect.Method xho;
+		private static java.lang.reflect.Method xhp;
+		private static java.lang.reflect.Method xhq;
+		private static java.lang.reflect.Method xhr;
+		private static java.lang.reflect.Method xhs;
+		private static java.lang.reflect.Method xht;
+		private static java.lang.reflect.Method xhu;
+		private static java.lang.reflect.Method xhv;
+		private static java.lang.reflect.Method xhw;
+		private static java.lang.reflect.Method xhx;
+		private static java.lang.reflect.Method xhy;
+		private static java.lang.reflect.Method xhz;
+		private static java.lang.reflect.Method xia;
+		private static java.lang.reflect.Method xib;
+		private static java.lang.reflect.Method xic;
+		private static java.lang.reflect.Method xie;
+		private static java.lang.reflect.Method xif;
+		private static java.lang.reflect.Method xig;
+		private static java.lang.reflect.Method xih;
+		private static java.lang.reflect.Method xii;
+		private static java.lang.reflect.Method xij;
+		private static java.lang.reflect.Method xik;
+		private static java.lang.reflect.Method xil;
+		private static java.lang.reflect.Method xim;
+		private static java.lang.reflect.Method xin;
+		private static java.lang.reflect.Method xio;
+		private static java.lang.reflect.Method xip;
+		private static java.lang.reflect.Method xiq;
+		private static java.lang.reflect.Method xir;
+		private static java.lang.reflect.Method xit;
+		private static java.lang.reflect.Method xiu;
+		private static java.lang.reflect.Method xiv;
+		private static java.lang.reflect.Method xiw;
+		private static java.lang.reflect.Method xiy;
+		private static java.lang.reflect.Method xiz;
+		private static java.lang.reflect.Method xja;
+		private static java.lang.reflect.Method xjb;
+		private static java.lang.reflect.Method xjc;
+		private static java.lang.reflect.Method xjd;
+		private static java.lang.reflect.Method xje;
+		private static java.lang.reflect.Method xjf;
+		private static java.lang.reflect.Method xjg;
+		private static java.lang.reflect.Method xjh;
+		private static java.lang.reflect.Method xji;
+		private static java.lang.reflect.Method xjj;
+		private static java.lang.reflect.Method xjk;
+		private static java.lang.reflect.Method xjl;
+		private static java.lang.reflect.Method xjm;
+		private static java.lang.reflect.Method xjn;
+		private static java.lang.reflect.Method xjo;
+		private static java.lang.reflect.Method xjp;
+		private static java.lang.reflect.Method xjq;
+		private static java.lang.reflect.Method xjr;
+		private static java.lang.reflect.Method xjs;
+		private static java.lang.reflect.Method xjt;
+		private static java.lang.reflect.Method xju;
+		private static java.lang.reflect.Method xjv;
+		private static java.lang.reflect.Method xjw;
+		private static java.lang.reflect.Method xjx;
+		private static java.lang.reflect.Method xjy;
+		private static java.lang.reflect.Method xjz;
+		private static java.lang.reflect.Method xka;
+		private static java.lang.reflect.Method xkb;
+		private static java.lang.reflect.Method xkc;
+		private static java.lang.reflect.Method xkd;
+		private static java.lang.reflect.Method xke;
+		private static java.lang.reflect.Method xkf;
+		private static java.lang.reflect.Method xkg;
+		private static java.lang.reflect.Method xkh;
+		private static java.lang.reflect.Method xki;
+		private static java.lang.reflect.Method xkj;
+		private static java.lang.reflect.Method xkk;
+		private static java.lang.reflect.Method xkl;
+		private static java.lang.reflect.Method xkm;
+		private static java.lang.Class xkn;
+		private static java.lang.Class xko;
+		private static java.lang.Class xkp;
+		private static java.lang.Class xkq;
+		private static java.lang.Class xkr;
+		private static java.lang.Class xks;
+		private static java.lang.Class xkt;
+		private static java.lang.Class xku;
+		private static java.lang.Class xkv;
+		private static java.lang.Class xkw;
+		private static java.lang.Class xkx;
+		private static java.lang.Class xky;
+		private static java.lang.Class xkz;
+		private static java.lang.Class xla;
+		private static java.lang.Class xlb;
+		private static java.lang.Class xlc;
+		private static java.lang.Class xld;
+		private static java.lang.Class xle;
+		private static java.lang.Class xlf;
+		private static java.lang.Class xlg;
+		private static java.lang.Class xlh;
+		private static java.lang.Class xli;
+		private static java.lang.Class xlj;
+		private static java.lang.Class xlk;
+		private static java.lang.Class xll;
+
+		// The class of a Java name; a missing class is an error, as in a class initializer.
+		private static java.lang.Class xlo(string className)
+		{
+			try
+			{
+				return java.lang.Class.forName(className, xlp());
+			}
+			catch (java.lang.ClassNotFoundException ex)
+			{
+				throw new java.lang.NoClassDefFoundError(ex.getMessage());
+			}
+		}
+
+		private static ikvm.@internal.CallerID xlp()
+		{
+			return ikvm.@internal.CallerID.create();
+		}
 	}
 }

@@ -8,7 +8,7 @@ namespace visad
 	[Serializable]
 	[ImplementsAttribute(new String[] { "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
 	[SourceFileAttribute(null)]
-	public sealed class RemoteFunctionImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, RemoteThing, RemoteData, RemoteFunction
+	public sealed partial class RemoteFunctionImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, RemoteThing, RemoteData, RemoteFunction
 	{
 		private static java.lang.reflect.Method xmi;
 

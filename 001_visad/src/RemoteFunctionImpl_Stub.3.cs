@@ -2,7 +2,6 @@ using System;
 using System.Runtime;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
-using java = global::java;
 using ikvm = global::IKVM;
 using global::IKVM.Attributes;
 using global::IKVM.Runtime;

@@ -8,16 +8,9 @@ namespace visad
 	/// Client-side RMI stub: each call is forwarded through the inherited remote reference, so this
 	/// class holds no function data of its own.
 	/// </summary>
-	[Implements(new String[] { "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-	[SourceFile(null)]
-	[Serializable]
-	public sealed class RemoteFunctionImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, RemoteThing, RemoteData, RemoteFunction
+	public sealed partial class RemoteFunctionImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, RemoteThing, RemoteData, RemoteFunction
 	{
 		private static java.lang.reflect.Method xnm;
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static java.rmi.server.Operation[] operations;
-		private static Boolean useNewInvoke;
-		private const long interfaceHash = -6979993902731400695L;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new String[] { "java.rmi.RemoteException", "visad.VisADException" })]
 		public Data evaluate(RealTuple rt)

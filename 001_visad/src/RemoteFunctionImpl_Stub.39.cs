@@ -9,9 +9,6 @@ namespace visad
 	
 	#pragma warning disable 109
 	
-	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-	[global::System.Serializable]
 	public sealed partial class RemoteFunctionImpl_Stub : global::java.rmi.server.RemoteStub, Thing, Data, global::java.rmi.Remote, Function, RemoteThing, RemoteData, RemoteFunction
 	{
 		// Proxy for the remote getType. Remote and VisAD errors pass through unchanged, and any

@@ -1,8 +1,6 @@
 using IKVM.Attributes;
 using ikvm.@internal;
 using java.rmi.server;
-using java.util.concurrent;
-using java.util.concurrent.locks;
 using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.Versioning;
@@ -27,7 +25,7 @@ namespace visad
 					// Arguments are boxed as Integer because this invoke path takes an object
 					// array; the long is the method hash the server matches on, so it must stay
 					// paired with this signature.
-					object result = ((RemoteObject)this).@ref.invoke(this, xoy, new object[2]
+					object result = this.@ref.invoke(this, xoy, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -36,7 +34,7 @@ namespace visad
 				}
 				// Legacy path: 80 is this method's index in the operations table and must match
 				// the server skeleton's numbering.
-				RemoteCall call = ((RemoteObject)this).@ref.newCall(this, operations, 80, interfaceHash);
+				RemoteCall call = this.@ref.newCall(this, operations, 80, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();
@@ -49,7 +47,7 @@ namespace visad
 				{
 					throw new java.rmi.MarshalException("error marshalling arguments", e);
 				}
-				((RemoteObject)this).@ref.invoke(call);
+				this.@ref.invoke(call);
 				// Declared outside the try so the finally can release the call with done before
 				// the value is returned.
 				Data value;
@@ -68,7 +66,7 @@ namespace visad
 				}
 				finally
 				{
-					((RemoteObject)this).@ref.done(call);
+					this.@ref.done(call);
 				}
 				return value;
 			}
@@ -99,13 +97,13 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = ((RemoteObject)this).@ref.invoke(this, xpb, null, -3384044379426697065L);
+					object result = this.@ref.invoke(this, xpb, null, -3384044379426697065L);
 					return (Data)result;
 				}
 				// Same legacy scheme with operation index 81; no arguments are written because sin
 				// takes none.
-				RemoteCall call = ((RemoteObject)this).@ref.newCall(this, operations, 81, interfaceHash);
-				((RemoteObject)this).@ref.invoke(call);
+				RemoteCall call = this.@ref.newCall(this, operations, 81, interfaceHash);
+				this.@ref.invoke(call);
 				Data value;
 				try
 				{
@@ -122,7 +120,7 @@ namespace visad
 				}
 				finally
 				{
-					((RemoteObject)this).@ref.done(call);
+					this.@ref.done(call);
 				}
 				return value;
 			}

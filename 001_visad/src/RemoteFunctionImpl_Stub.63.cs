@@ -3,16 +3,9 @@ namespace visad
     /// <summary>
     /// Client stub for RemoteFunction; forwards unary to the server over RMI.
     /// </summary>
-    [global::System.Serializable]
-    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "visad.RemoteFunction", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-    [global::IKVM.Attributes.SourceFileAttribute((string)null)]
-    public sealed class RemoteFunctionImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.RemoteThing, global::visad.RemoteData, global::visad.RemoteFunction
+    public sealed partial class RemoteFunctionImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.RemoteThing, global::visad.RemoteData, global::visad.RemoteFunction
     {
         private static global::java.lang.reflect.Method xpl;
-        [global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-        private static global::java.rmi.server.Operation[] operations;
-        private static bool useNewInvoke;
-        private const long interfaceHash = -6979993902731400695L;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
         public global::visad.Data unary(int i1, int i2, int i3)

@@ -44,110 +44,110 @@ namespace visad
 					// signature in the operations table, for example methodAbs0 is entry 0 "abs()"
 					// and methodUnary84 is entry 84, the last one. Keep both lists aligned when
 					// adding a method.
-					methodAbs0 = data.getMethod("abs", new java.lang.Class[0], getCallerID());
-					methodAbs1 = data.getMethod("abs", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodAcos2 = data.getMethod("acos", new java.lang.Class[0], getCallerID());
-					methodAcos3 = data.getMethod("acos", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodAcosDegrees4 = data.getMethod("acosDegrees", new java.lang.Class[0], getCallerID());
-					methodAcosDegrees5 = data.getMethod("acosDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodAdd6 = data.getMethod("add", new java.lang.Class[]{ data }, getCallerID());
-					methodAdd7 = data.getMethod("add", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					znk = data.getMethod("abs", new java.lang.Class[0], getCallerID());
+					znl = data.getMethod("abs", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zno = data.getMethod("acos", new java.lang.Class[0], getCallerID());
+					znp = data.getMethod("acos", new java.lang.Class[]{ intType, intType }, getCallerID());
+					znm = data.getMethod("acosDegrees", new java.lang.Class[0], getCallerID());
+					znn = data.getMethod("acosDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
+					znr = data.getMethod("add", new java.lang.Class[]{ data }, getCallerID());
+					zns = data.getMethod("add", new java.lang.Class[]{ data, intType, intType }, getCallerID());
 					// addReference is declared on visad.Thing, not on visad.Data, so it has to be
 					// resolved against that interface.
 					java.lang.Class thing = classThing ?? (classThing = lookupClass("visad.Thing"));
-					methodAddReference8 = thing.getMethod("addReference", new java.lang.Class[]{ classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerID());
-					methodAdjustSamplingError9 = data.getMethod("adjustSamplingError", new java.lang.Class[]{ data, intType }, getCallerID());
-					methodAsin10 = data.getMethod("asin", new java.lang.Class[0], getCallerID());
-					methodAsin11 = data.getMethod("asin", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodAsinDegrees12 = data.getMethod("asinDegrees", new java.lang.Class[0], getCallerID());
-					methodAsinDegrees13 = data.getMethod("asinDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodAtan14 = data.getMethod("atan", new java.lang.Class[0], getCallerID());
-					methodAtan15 = data.getMethod("atan", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodAtan216 = data.getMethod("atan2", new java.lang.Class[]{ data }, getCallerID());
-					methodAtan217 = data.getMethod("atan2", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodAtan2Degrees18 = data.getMethod("atan2Degrees", new java.lang.Class[]{ data }, getCallerID());
-					methodAtan2Degrees19 = data.getMethod("atan2Degrees", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodAtanDegrees20 = data.getMethod("atanDegrees", new java.lang.Class[0], getCallerID());
-					methodAtanDegrees21 = data.getMethod("atanDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodBinary22 = data.getMethod("binary", new java.lang.Class[]{ data, intType, intType, intType }, getCallerID());
-					methodBinary23 = data.getMethod("binary", new java.lang.Class[]{ data, intType, classMathType ?? (classMathType = lookupClass("visad.MathType")), intType, intType }, getCallerID());
-					methodCeil24 = data.getMethod("ceil", new java.lang.Class[0], getCallerID());
+					znq = thing.getMethod("addReference", new java.lang.Class[]{ classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerID());
+					znt = data.getMethod("adjustSamplingError", new java.lang.Class[]{ data, intType }, getCallerID());
+					znw = data.getMethod("asin", new java.lang.Class[0], getCallerID());
+					znx = data.getMethod("asin", new java.lang.Class[]{ intType, intType }, getCallerID());
+					znu = data.getMethod("asinDegrees", new java.lang.Class[0], getCallerID());
+					znv = data.getMethod("asinDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zoe = data.getMethod("atan", new java.lang.Class[0], getCallerID());
+					zof = data.getMethod("atan", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zoa = data.getMethod("atan2", new java.lang.Class[]{ data }, getCallerID());
+					zob = data.getMethod("atan2", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zny = data.getMethod("atan2Degrees", new java.lang.Class[]{ data }, getCallerID());
+					znz = data.getMethod("atan2Degrees", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zoc = data.getMethod("atanDegrees", new java.lang.Class[0], getCallerID());
+					zod = data.getMethod("atanDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zog = data.getMethod("binary", new java.lang.Class[]{ data, intType, intType, intType }, getCallerID());
+					zoh = data.getMethod("binary", new java.lang.Class[]{ data, intType, classMathType ?? (classMathType = lookupClass("visad.MathType")), intType, intType }, getCallerID());
+					zoi = data.getMethod("ceil", new java.lang.Class[0], getCallerID());
 					methodCeil25 = data.getMethod("ceil", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodChangeMathType26 = data.getMethod("changeMathType", new java.lang.Class[]{ classMathType ?? (classMathType = lookupClass("visad.MathType")) }, getCallerID());
+					zok = data.getMethod("changeMathType", new java.lang.Class[]{ classMathType ?? (classMathType = lookupClass("visad.MathType")) }, getCallerID());
 					// clusterDataEquals, getClusterData and setupClusterData are declared on
 					// RemoteClusterData, so they are looked up there rather than on visad.Data.
 					java.lang.Class remoteClusterData = classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"));
 					// The single parameter is the same interface type, so the class serves both as
 					// the declaring type and as the argument type.
-					methodClusterDataEquals27 = remoteClusterData.getMethod("clusterDataEquals", new java.lang.Class[]{ remoteClusterData }, getCallerID());
-					methodComputeRanges28 = data.getMethod("computeRanges", new java.lang.Class[]{ classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), intType }, getCallerID());
-					methodComputeRanges29 = data.getMethod("computeRanges", new java.lang.Class[]{ classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), classDataShadow ?? (classDataShadow = lookupClass("visad.DataShadow")) }, getCallerID());
+					zol = remoteClusterData.getMethod("clusterDataEquals", new java.lang.Class[]{ remoteClusterData }, getCallerID());
+					zom = data.getMethod("computeRanges", new java.lang.Class[]{ classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), intType }, getCallerID());
+					zon = data.getMethod("computeRanges", new java.lang.Class[]{ classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), classDataShadow ?? (classDataShadow = lookupClass("visad.DataShadow")) }, getCallerID());
 					// Array classes are looked up by their JVM descriptor, here an array of
 					// visad.RealType; the plain class name would not resolve to the array type.
-					methodComputeRanges30 = data.getMethod("computeRanges", new java.lang.Class[]{ classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")) }, getCallerID());
-					methodCos31 = data.getMethod("cos", new java.lang.Class[0], getCallerID());
-					methodCos32 = data.getMethod("cos", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodCosDegrees33 = data.getMethod("cosDegrees", new java.lang.Class[0], getCallerID());
-					methodCosDegrees34 = data.getMethod("cosDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodDataClone35 = data.getMethod("dataClone", new java.lang.Class[0], getCallerID());
-					methodDivide36 = data.getMethod("divide", new java.lang.Class[]{ data }, getCallerID());
-					methodDivide37 = data.getMethod("divide", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodExp38 = data.getMethod("exp", new java.lang.Class[0], getCallerID());
-					methodExp39 = data.getMethod("exp", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodFloor40 = data.getMethod("floor", new java.lang.Class[0], getCallerID());
-					methodFloor41 = data.getMethod("floor", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodGetClusterData42 = remoteClusterData.getMethod("getClusterData", new java.lang.Class[]{ classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")) }, getCallerID());
+					zoo = data.getMethod("computeRanges", new java.lang.Class[]{ classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")) }, getCallerID());
+					zor = data.getMethod("cos", new java.lang.Class[0], getCallerID());
+					zot = data.getMethod("cos", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zop = data.getMethod("cosDegrees", new java.lang.Class[0], getCallerID());
+					zoq = data.getMethod("cosDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zou = data.getMethod("dataClone", new java.lang.Class[0], getCallerID());
+					zov = data.getMethod("divide", new java.lang.Class[]{ data }, getCallerID());
+					zow = data.getMethod("divide", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zox = data.getMethod("exp", new java.lang.Class[0], getCallerID());
+					zoy = data.getMethod("exp", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zoz = data.getMethod("floor", new java.lang.Class[0], getCallerID());
+					zpa = data.getMethod("floor", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zpb = remoteClusterData.getMethod("getClusterData", new java.lang.Class[]{ classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")) }, getCallerID());
 					// getTick and incTick belong to RemoteThing, so their handles come from that
 					// interface.
 					java.lang.Class remoteThing = classRemoteThing ?? (classRemoteThing = lookupClass("visad.RemoteThing"));
-					methodGetTick43 = remoteThing.getMethod("getTick", new java.lang.Class[0], getCallerID());
-					methodGetType44 = data.getMethod("getType", new java.lang.Class[0], getCallerID());
-					methodIncTick45 = remoteThing.getMethod("incTick", new java.lang.Class[0], getCallerID());
-					methodIsMissing46 = data.getMethod("isMissing", new java.lang.Class[0], getCallerID());
-					methodLocal47 = data.getMethod("local", new java.lang.Class[0], getCallerID());
-					methodLog48 = data.getMethod("log", new java.lang.Class[0], getCallerID());
-					methodLog49 = data.getMethod("log", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodLongString50 = data.getMethod("longString", new java.lang.Class[0], getCallerID());
-					methodLongString51 = data.getMethod("longString", new java.lang.Class[]{ classString ?? (classString = lookupClass("java.lang.String")) }, getCallerID());
-					methodMax52 = data.getMethod("max", new java.lang.Class[]{ data }, getCallerID());
-					methodMax53 = data.getMethod("max", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodMin54 = data.getMethod("min", new java.lang.Class[]{ data }, getCallerID());
-					methodMin55 = data.getMethod("min", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodMultiply56 = data.getMethod("multiply", new java.lang.Class[]{ data }, getCallerID());
-					methodMultiply57 = data.getMethod("multiply", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodNegate58 = data.getMethod("negate", new java.lang.Class[0], getCallerID());
-					methodNegate59 = data.getMethod("negate", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodPow60 = data.getMethod("pow", new java.lang.Class[]{ data }, getCallerID());
-					methodPow61 = data.getMethod("pow", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodRemainder62 = data.getMethod("remainder", new java.lang.Class[]{ data }, getCallerID());
-					methodRemainder63 = data.getMethod("remainder", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zpc = remoteThing.getMethod("getTick", new java.lang.Class[0], getCallerID());
+					zpd = data.getMethod("getType", new java.lang.Class[0], getCallerID());
+					zpe = remoteThing.getMethod("incTick", new java.lang.Class[0], getCallerID());
+					zpf = data.getMethod("isMissing", new java.lang.Class[0], getCallerID());
+					zpg = data.getMethod("local", new java.lang.Class[0], getCallerID());
+					zph = data.getMethod("log", new java.lang.Class[0], getCallerID());
+					zpi = data.getMethod("log", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zpj = data.getMethod("longString", new java.lang.Class[0], getCallerID());
+					zpk = data.getMethod("longString", new java.lang.Class[]{ classString ?? (classString = lookupClass("java.lang.String")) }, getCallerID());
+					zpl = data.getMethod("max", new java.lang.Class[]{ data }, getCallerID());
+					zpm = data.getMethod("max", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zpn = data.getMethod("min", new java.lang.Class[]{ data }, getCallerID());
+					zpo = data.getMethod("min", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zpp = data.getMethod("multiply", new java.lang.Class[]{ data }, getCallerID());
+					zpq = data.getMethod("multiply", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zpr = data.getMethod("negate", new java.lang.Class[0], getCallerID());
+					zps = data.getMethod("negate", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zpt = data.getMethod("pow", new java.lang.Class[]{ data }, getCallerID());
+					zpu = data.getMethod("pow", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zpv = data.getMethod("remainder", new java.lang.Class[]{ data }, getCallerID());
+					zpw = data.getMethod("remainder", new java.lang.Class[]{ data, intType, intType }, getCallerID());
 					// classThing was already resolved above, so the null-coalescing lookup only
 					// reuses the cached class here.
-					methodRemoveReference64 = (classThing ?? (classThing = lookupClass("visad.Thing"))).getMethod("removeReference", new java.lang.Class[]{ classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerID());
-					methodRint65 = data.getMethod("rint", new java.lang.Class[0], getCallerID());
-					methodRint66 = data.getMethod("rint", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodRound67 = data.getMethod("round", new java.lang.Class[0], getCallerID());
-					methodRound68 = data.getMethod("round", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zpx = (classThing ?? (classThing = lookupClass("visad.Thing"))).getMethod("removeReference", new java.lang.Class[]{ classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerID());
+					zpy = data.getMethod("rint", new java.lang.Class[0], getCallerID());
+					zpz = data.getMethod("rint", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zqa = data.getMethod("round", new java.lang.Class[0], getCallerID());
+					zqb = data.getMethod("round", new java.lang.Class[]{ intType, intType }, getCallerID());
 					// sendAgent is the one operation declared directly on RemoteNodeData; all
 					// other handles come from its super-interfaces.
 					java.lang.Class remoteNodeData = classRemoteNodeData ?? (classRemoteNodeData = lookupClass("visad.cluster.RemoteNodeData"));
-					methodSendAgent69 = remoteNodeData.getMethod("sendAgent", new java.lang.Class[]{ classNodeAgent ?? (classNodeAgent = lookupClass("visad.cluster.NodeAgent")) }, getCallerID());
+					zqc = remoteNodeData.getMethod("sendAgent", new java.lang.Class[]{ classNodeAgent ?? (classNodeAgent = lookupClass("visad.cluster.NodeAgent")) }, getCallerID());
 					// The second parameter is an array of RemoteClusterData, again looked up by
 					// its JVM array descriptor.
-					methodSetupClusterData70 = remoteClusterData.getMethod("setupClusterData", new java.lang.Class[]{ classSet ?? (classSet = lookupClass("visad.Set")), classRemoteClusterDataArray ?? (classRemoteClusterDataArray = lookupClass("[Lvisad.cluster.RemoteClusterData;")) }, getCallerID());
-					methodSin71 = data.getMethod("sin", new java.lang.Class[0], getCallerID());
-					methodSin72 = data.getMethod("sin", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodSinDegrees73 = data.getMethod("sinDegrees", new java.lang.Class[0], getCallerID());
-					methodSinDegrees74 = data.getMethod("sinDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodSqrt75 = data.getMethod("sqrt", new java.lang.Class[0], getCallerID());
-					methodSqrt76 = data.getMethod("sqrt", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodSubtract77 = data.getMethod("subtract", new java.lang.Class[]{ data }, getCallerID());
-					methodSubtract78 = data.getMethod("subtract", new java.lang.Class[]{ data, intType, intType }, getCallerID());
-					methodTan79 = data.getMethod("tan", new java.lang.Class[0], getCallerID());
-					methodTan80 = data.getMethod("tan", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodTanDegrees81 = data.getMethod("tanDegrees", new java.lang.Class[0], getCallerID());
-					methodTanDegrees82 = data.getMethod("tanDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
-					methodUnary83 = data.getMethod("unary", new java.lang.Class[]{ intType, intType, intType }, getCallerID());
+					zqd = remoteClusterData.getMethod("setupClusterData", new java.lang.Class[]{ classSet ?? (classSet = lookupClass("visad.Set")), classRemoteClusterDataArray ?? (classRemoteClusterDataArray = lookupClass("[Lvisad.cluster.RemoteClusterData;")) }, getCallerID());
+					zqg = data.getMethod("sin", new java.lang.Class[0], getCallerID());
+					zqh = data.getMethod("sin", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zqe = data.getMethod("sinDegrees", new java.lang.Class[0], getCallerID());
+					zqf = data.getMethod("sinDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zqi = data.getMethod("sqrt", new java.lang.Class[0], getCallerID());
+					zqj = data.getMethod("sqrt", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zqk = data.getMethod("subtract", new java.lang.Class[]{ data }, getCallerID());
+					zql = data.getMethod("subtract", new java.lang.Class[]{ data, intType, intType }, getCallerID());
+					zqo = data.getMethod("tan", new java.lang.Class[0], getCallerID());
+					zqp = data.getMethod("tan", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zqm = data.getMethod("tanDegrees", new java.lang.Class[0], getCallerID());
+					zqn = data.getMethod("tanDegrees", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zqq = data.getMethod("unary", new java.lang.Class[]{ intType, intType, intType }, getCallerID());
 					methodUnary84 = data.getMethod("unary", new java.lang.Class[]{ intType, classMathType ?? (classMathType = lookupClass("visad.MathType")), intType, intType }, getCallerID());
 				}
 				catch (java.lang.NoSuchMethodException)
@@ -158,6 +158,135 @@ namespace visad
 					useNewInvoke = false;
 				}
 			}
+
+		// The fields and helpers the pieces of this class read.
+		[IKVM.Attributes.Modifiers(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
+		private static java.rmi.server.Operation[] operations;
+		private static bool useNewInvoke;
+		private const long interfaceHash = -4446380373882084783L;
+		private static java.lang.reflect.Method zoj;
+		private static java.lang.reflect.Method zpx;
+		private static java.lang.Class classData;
+		private static java.lang.Class classDataShadow;
+		private static java.lang.Class classMathType;
+		private static java.lang.Class classMethod;
+		private static java.lang.Class classNodeAgent;
+		private static java.lang.Class classObjectArray;
+		private static java.lang.Class classRealTuple;
+		private static java.lang.Class classRealTypeArray;
+		private static java.lang.Class classRemote;
+		private static java.lang.Class classRemoteClusterData;
+		private static java.lang.Class classRemoteClusterDataArray;
+		private static java.lang.Class classRemoteNodeData;
+		private static java.lang.Class classRemoteRef;
+		private static java.lang.Class classRemoteThing;
+		private static java.lang.Class classSet;
+		private static java.lang.Class classShadowType;
+		private static java.lang.Class classString;
+		private static java.lang.Class classThing;
+		private static java.lang.Class classThingReference;
+		private static java.lang.reflect.Method methodCeil25;
+		private static java.lang.reflect.Method methodUnary84;
+		private static java.lang.reflect.Method znk;
+		private static java.lang.reflect.Method znl;
+		private static java.lang.reflect.Method znm;
+		private static java.lang.reflect.Method znn;
+		private static java.lang.reflect.Method zno;
+		private static java.lang.reflect.Method znp;
+		private static java.lang.reflect.Method znq;
+		private static java.lang.reflect.Method znr;
+		private static java.lang.reflect.Method zns;
+		private static java.lang.reflect.Method znt;
+		private static java.lang.reflect.Method znu;
+		private static java.lang.reflect.Method znv;
+		private static java.lang.reflect.Method znw;
+		private static java.lang.reflect.Method znx;
+		private static java.lang.reflect.Method zny;
+		private static java.lang.reflect.Method znz;
+		private static java.lang.reflect.Method zoa;
+		private static java.lang.reflect.Method zob;
+		private static java.lang.reflect.Method zoc;
+		private static java.lang.reflect.Method zod;
+		private static java.lang.reflect.Method zoe;
+		private static java.lang.reflect.Method zof;
+		private static java.lang.reflect.Method zog;
+		private static java.lang.reflect.Method zoh;
+		private static java.lang.reflect.Method zoi;
+		private static java.lang.reflect.Method zok;
+		private static java.lang.reflect.Method zol;
+		private static java.lang.reflect.Method zom;
+		private static java.lang.reflect.Method zon;
+		private static java.lang.reflect.Method zoo;
+		private static java.lang.reflect.Method zop;
+		private static java.lang.reflect.Method zoq;
+		private static java.lang.reflect.Method zor;
+		private static java.lang.reflect.Method zot;
+		private static java.lang.reflect.Method zou;
+		private static java.lang.reflect.Method zov;
+		private static java.lang.reflect.Method zow;
+		private static java.lang.reflect.Method zox;
+		private static java.lang.reflect.Method zoy;
+		private static java.lang.reflect.Method zoz;
+		private static java.lang.reflect.Method zpa;
+		private static java.lang.reflect.Method zpb;
+		private static java.lang.reflect.Method zpc;
+		private static java.lang.reflect.Method zpd;
+		private static java.lang.reflect.Method zpe;
+		private static java.lang.reflect.Method zpf;
+		private static java.lang.reflect.Method zpg;
+		private static java.lang.reflect.Method zph;
+		private static java.lang.reflect.Method zpi;
+		private static java.lang.reflect.Method zpj;
+		private static java.lang.reflect.Method zpk;
+		private static java.lang.reflect.Method zpl;
+		private static java.lang.reflect.Method zpm;
+		private static java.lang.reflect.Method zpn;
+		private static java.lang.reflect.Method zpo;
+		private static java.lang.reflect.Method zpp;
+		private static java.lang.reflect.Method zpq;
+		private static java.lang.reflect.Method zpr;
+		private static java.lang.reflect.Method zps;
+		private static java.lang.reflect.Method zpt;
+		private static java.lang.reflect.Method zpu;
+		private static java.lang.reflect.Method zpv;
+		private static java.lang.reflect.Method zpw;
+		private static java.lang.reflect.Method zpy;
+		private static java.lang.reflect.Method zpz;
+		private static java.lang.reflect.Method zqa;
+		private static java.lang.reflect.Method zqb;
+		private static java.lang.reflect.Method zqc;
+		private static java.lang.reflect.Method zqd;
+		private static java.lang.reflect.Method zqe;
+		private static java.lang.reflect.Method zqf;
+		private static java.lang.reflect.Method zqg;
+		private static java.lang.reflect.Method zqh;
+		private static java.lang.reflect.Method zqi;
+		private static java.lang.reflect.Method zqj;
+		private static java.lang.reflect.Method zqk;
+		private static java.lang.reflect.Method zql;
+		private static java.lang.reflect.Method zqm;
+		private static java.lang.reflect.Method zqn;
+		private static java.lang.reflect.Method zqo;
+		private static java.lang.reflect.Method zqp;
+		private static java.lang.reflect.Method zqq;
+
+		private static ikvm.@internal.CallerID getCallerID()
+		{
+			return ikvm.@internal.CallerID.create();
 		}
+
+		// The class of a Java name; a missing class is an error, as in a class initializer.
+		private static java.lang.Class lookupClass(string className)
+		{
+			try
+			{
+				return java.lang.Class.forName(className, getCallerID());
+			}
+			catch (java.lang.ClassNotFoundException ex)
+			{
+				throw new java.lang.NoClassDefFoundError(ex.getMessage());
+			}
+		}
+	}
 	}
 }

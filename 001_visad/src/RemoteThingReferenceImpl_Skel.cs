@@ -127,7 +127,7 @@ namespace visad {
                 case 2:
                 {
                     rc.releaseInputStream();
-                    java.lang.String result = castobj.getName();
+                    string result = castobj.getName();
                     try {
                         java.io.ObjectOutput ojos = rc.getResultStream(true);
                         ojos.writeObject(((object)(result)));

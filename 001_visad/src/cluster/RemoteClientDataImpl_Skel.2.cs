@@ -2134,12 +2134,12 @@ namespace visad.cluster
 
 				case 69:
 				{
-					global::java.util.Set uniqueSet;
+					global::visad.Set uniqueSet;
 					RemoteClusterData[] clusterDataList;
 					try
 					{
 						global::java.io.ObjectInput @in = rc.getInputStream();
-						uniqueSet = (global::java.util.Set) @in.readObject();
+						uniqueSet = (global::visad.Set) @in.readObject();
 						clusterDataList = (RemoteClusterData[]) @in.readObject();
 					}
 					catch (global::java.io.IOException ex)

@@ -6,19 +6,13 @@ namespace visad.cluster
 	/// Client stub for the cluster data object; only multiply is shown, and every failure leaves as
 	/// RemoteException, VisADException, a runtime exception, or is wrapped as UnexpectedException.
 	/// </summary>
-	[global::System.Serializable]
-	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "visad.cluster.RemoteClientData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	public sealed class RemoteClientDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.RemoteThing, global::visad.RemoteData, global::visad.cluster.RemoteClusterData, global::visad.cluster.RemoteClientData
+	public sealed partial class RemoteClientDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.RemoteThing, global::visad.RemoteData, global::visad.cluster.RemoteClusterData, global::visad.cluster.RemoteClientData
 	{
 		private static global::java.lang.reflect.Method yrb;
 
-		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::java.rmi.server.Operation[] operations;
 
-		private static bool useNewInvoke;
 
-		private const long interfaceHash = -7586977864943953772L;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]

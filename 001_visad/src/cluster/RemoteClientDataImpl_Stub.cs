@@ -220,7 +220,7 @@ namespace visad.cluster
 				yre = dataClass.getMethod("negate", new Class[] { Integer.TYPE, Integer.TYPE });
 				yrf = dataClass.getMethod("pow", new Class[] { dataClass });
 				yrg = dataClass.getMethod("pow", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				yrh = dataClass.getMethod("remainder", new Class[] { dataClass });
+				remainderMethod = dataClass.getMethod("remainder", new Class[] { dataClass });
 				yri = dataClass.getMethod("remainder", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
 				yrj = thingClass.getMethod("removeReference", new Class[] { thingReferenceClass });
 				yrk = dataClass.getMethod("rint", new Class[0]);
@@ -257,6 +257,120 @@ namespace visad.cluster
 				// unassigned. With the flag false, only the older operation-number style remains
 				// for calls.
 				useNewInvoke = false;
+			}
+		}
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method remainderMethod;
+		private static java.lang.reflect.Method yox;
+		private static java.lang.reflect.Method yoy;
+		private static java.lang.reflect.Method yoz;
+		private static java.lang.reflect.Method ypa;
+		private static java.lang.reflect.Method ypb;
+		private static java.lang.reflect.Method ypc;
+		private static java.lang.reflect.Method ypd;
+		private static java.lang.reflect.Method ype;
+		private static java.lang.reflect.Method ypf;
+		private static java.lang.reflect.Method ypg;
+		private static java.lang.reflect.Method yph;
+		private static java.lang.reflect.Method ypi;
+		private static java.lang.reflect.Method ypj;
+		private static java.lang.reflect.Method ypk;
+		private static java.lang.reflect.Method ypl;
+		private static java.lang.reflect.Method ypm;
+		private static java.lang.reflect.Method ypo;
+		private static java.lang.reflect.Method ypp;
+		private static java.lang.reflect.Method ypq;
+		private static java.lang.reflect.Method ypr;
+		private static java.lang.reflect.Method yps;
+		private static java.lang.reflect.Method ypt;
+		private static java.lang.reflect.Method ypu;
+		private static java.lang.reflect.Method ypv;
+		private static java.lang.reflect.Method ypw;
+		private static java.lang.reflect.Method ypx;
+		private static java.lang.reflect.Method ypy;
+		private static java.lang.reflect.Method ypz;
+		private static java.lang.reflect.Method yqa;
+		private static java.lang.reflect.Method yqb;
+		private static java.lang.reflect.Method yqc;
+		private static java.lang.reflect.Method yqd;
+		private static java.lang.reflect.Method yqe;
+		private static java.lang.reflect.Method yqf;
+		private static java.lang.reflect.Method yqg;
+		private static java.lang.reflect.Method yqh;
+		private static java.lang.reflect.Method yqi;
+		private static java.lang.reflect.Method yqj;
+		private static java.lang.reflect.Method yqk;
+		private static java.lang.reflect.Method yql;
+		private static java.lang.reflect.Method yqm;
+		private static java.lang.reflect.Method yqn;
+		private static java.lang.reflect.Method yqo;
+		private static java.lang.reflect.Method yqp;
+		private static java.lang.reflect.Method yqq;
+		private static java.lang.reflect.Method yqr;
+		private static java.lang.reflect.Method yqs;
+		private static java.lang.reflect.Method yqt;
+		private static java.lang.reflect.Method yqu;
+		private static java.lang.reflect.Method yqv;
+		private static java.lang.reflect.Method yqw;
+		private static java.lang.reflect.Method yqx;
+		private static java.lang.reflect.Method yqy;
+		private static java.lang.reflect.Method yqz;
+		private static java.lang.reflect.Method yra;
+		private static java.lang.reflect.Method yrc;
+		private static java.lang.reflect.Method yrd;
+		private static java.lang.reflect.Method yre;
+		private static java.lang.reflect.Method yrf;
+		private static java.lang.reflect.Method yrg;
+		private static java.lang.reflect.Method yri;
+		private static java.lang.reflect.Method yrj;
+		private static java.lang.reflect.Method yrk;
+		private static java.lang.reflect.Method yrl;
+		private static java.lang.reflect.Method yrm;
+		private static java.lang.reflect.Method yrn;
+		private static java.lang.reflect.Method yro;
+		private static java.lang.reflect.Method yrp;
+		private static java.lang.reflect.Method yrq;
+		private static java.lang.reflect.Method yrr;
+		private static java.lang.reflect.Method yrs;
+		private static java.lang.reflect.Method yrt;
+		private static java.lang.reflect.Method yru;
+		private static java.lang.reflect.Method yrv;
+		private static java.lang.reflect.Method yrw;
+		private static java.lang.reflect.Method yrx;
+		private static java.lang.reflect.Method yry;
+		private static java.lang.reflect.Method yrz;
+		private static java.lang.reflect.Method ysa;
+		private static java.lang.reflect.Method ysb;
+		private static java.lang.reflect.Method ysc;
+		private static java.lang.Class ysd;
+		private static java.lang.Class yse;
+		private static java.lang.Class ysf;
+		private static java.lang.Class ysg;
+		private static java.lang.Class ysh;
+		private static java.lang.Class ysi;
+		private static java.lang.Class ysj;
+		private static java.lang.Class ysk;
+		private static java.lang.Class ysl;
+		private static java.lang.Class ysm;
+		private static java.lang.Class ysn;
+		private static java.lang.Class yso;
+		private static java.lang.Class ysp;
+		private static java.lang.Class ysq;
+		private static java.lang.Class ysr;
+		private static java.lang.Class yss;
+		private static java.lang.Class yst;
+
+		// The class of a Java name; a missing class is an error, as in a class initializer.
+		private static java.lang.Class ysw(string className)
+		{
+			try
+			{
+				return java.lang.Class.forName(className);
+			}
+			catch (java.lang.ClassNotFoundException ex)
+			{
+				throw new java.lang.NoClassDefFoundError(ex.getMessage());
 			}
 		}
 	}

@@ -1,6 +1,5 @@
 namespace visad.cluster
 {
-    [System.Serializable]
     public sealed partial class RemoteClientFieldImpl_Stub
         : java.rmi.server.RemoteStub, visad.Thing, visad.Data, java.rmi.Remote, visad.Function, visad.Field,
           visad.RemoteThing, visad.RemoteData, visad.RemoteField, visad.cluster.RemoteClusterData,
@@ -170,142 +169,142 @@ namespace visad.cluster
                 // the most derived one this stub implements. getMethod needs the exact parameter
                 // classes, so primitive parameters are given as Integer.TYPE or Boolean.TYPE. The
                 // boxed Integer or Boolean classes would not match and would throw.
-                method_abs_0 = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {});
-                method_abs_1 = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_acos_2 = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {});
-                method_acos_3 = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_acosDegrees_4 = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {});
-                method_acosDegrees_5 = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_add_6 = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_add_7 = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yta = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {});
+                ytb = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yte = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {});
+                ytf = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ytc = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {});
+                ytd = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yth = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>()});
+                yti = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 // addReference and removeReference are taken from visad.Thing, not from Data.
-                method_addReference_8 = ClassOf<visad.Thing>().getMethod("addReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
-                method_adjustSamplingError_9 = ClassOf<visad.Data>().getMethod("adjustSamplingError", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE});
-                method_asin_10 = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {});
-                method_asin_11 = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_asinDegrees_12 = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {});
-                method_asinDegrees_13 = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_atan_14 = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {});
-                method_atan_15 = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_atan2_16 = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_atan2_17 = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_atan2Degrees_18 = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_atan2Degrees_19 = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_atanDegrees_20 = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {});
-                method_atanDegrees_21 = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_binary_22 = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_binary_23 = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, ClassOf<visad.MathType>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_ceil_24 = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {});
-                method_ceil_25 = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_changeMathType_26 = ClassOf<visad.Data>().getMethod("changeMathType", new java.lang.Class[] {ClassOf<visad.MathType>()});
+                ytg = ClassOf<visad.Thing>().getMethod("addReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
+                ytj = ClassOf<visad.Data>().getMethod("adjustSamplingError", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE});
+                ytm = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {});
+                ytn = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ytk = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {});
+                ytl = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ytu = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {});
+                ytv = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ytq = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ytr = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yto = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ytp = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yts = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {});
+                ytt = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ytw = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ytx = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, ClassOf<visad.MathType>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yty = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {});
+                ytz = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yua = ClassOf<visad.Data>().getMethod("changeMathType", new java.lang.Class[] {ClassOf<visad.MathType>()});
                 // The cluster operations (clusterDataEquals, getClusterData, setupClusterData)
                 // come from RemoteClusterData. They are not part of the Data or Field interfaces.
-                method_clusterDataEquals_27 = ClassOf<visad.cluster.RemoteClusterData>().getMethod("clusterDataEquals", new java.lang.Class[] {ClassOf<visad.cluster.RemoteClusterData>()});
-                method_computeRanges_28 = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), java.lang.Integer.TYPE});
-                method_computeRanges_29 = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), ClassOf<visad.DataShadow>()});
+                yub = ClassOf<visad.cluster.RemoteClusterData>().getMethod("clusterDataEquals", new java.lang.Class[] {ClassOf<visad.cluster.RemoteClusterData>()});
+                yuc = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), java.lang.Integer.TYPE});
+                yud = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), ClassOf<visad.DataShadow>()});
                 // The parameter is an array class. ClassOf on a .NET array type gives the Java
                 // class for RealType[], which must match the declared parameter exactly for the
                 // lookup to succeed.
-                method_computeRanges_30 = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.RealType[]>()});
-                method_cos_31 = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {});
-                method_cos_32 = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_cosDegrees_33 = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {});
-                method_cosDegrees_34 = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yue = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.RealType[]>()});
+                yuh = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {});
+                yui = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yuf = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {});
+                yug = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 method_dataClone_35 = ClassOf<visad.Data>().getMethod("dataClone", new java.lang.Class[] {});
                 // All five derivative overloads are looked up on Function. Their order here
                 // follows the operation table, not the order of their parameter lists.
-                method_derivative_36 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {java.lang.Integer.TYPE});
-                method_derivative_37 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.RealType[]>(), ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
-                method_derivative_38 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), java.lang.Integer.TYPE});
-                method_derivative_39 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), ClassOf<visad.MathType>(), java.lang.Integer.TYPE});
-                method_derivative_40 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
-                method_divide_41 = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_divide_42 = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_domainEnumeration_43 = ClassOf<visad.Field>().getMethod("domainEnumeration", new java.lang.Class[] {});
-                method_domainFactor_44 = ClassOf<visad.Field>().getMethod("domainFactor", new java.lang.Class[] {ClassOf<visad.RealType>()});
-                method_domainMultiply_45 = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {});
+                yuk = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {java.lang.Integer.TYPE});
+                yul = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.RealType[]>(), ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
+                yum = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), java.lang.Integer.TYPE});
+                yun = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), ClassOf<visad.MathType>(), java.lang.Integer.TYPE});
+                yuo = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
+                yup = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>()});
+                yuq = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yur = ClassOf<visad.Field>().getMethod("domainEnumeration", new java.lang.Class[] {});
+                yus = ClassOf<visad.Field>().getMethod("domainFactor", new java.lang.Class[] {ClassOf<visad.RealType>()});
+                yut = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {});
                 method_domainMultiply_46 = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {java.lang.Integer.TYPE});
-                method_evaluate_47 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>()});
-                method_evaluate_48 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_evaluate_49 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
-                method_evaluate_50 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_exp_51 = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {});
-                method_exp_52 = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_extract_53 = ClassOf<visad.Field>().getMethod("extract", new java.lang.Class[] {java.lang.Integer.TYPE});
-                method_floor_54 = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {});
+                yuv = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>()});
+                yuw = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yux = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
+                yuy = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yuz = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {});
+                yva = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yvb = ClassOf<visad.Field>().getMethod("extract", new java.lang.Class[] {java.lang.Integer.TYPE});
+                yvc = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {});
                 method_floor_55 = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_getClusterData_56 = ClassOf<visad.cluster.RemoteClusterData>().getMethod("getClusterData", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
-                method_getDefaultRangeUnits_57 = ClassOf<visad.Field>().getMethod("getDefaultRangeUnits", new java.lang.Class[] {});
-                method_getDomainCoordinateSystem_58 = ClassOf<visad.Function>().getMethod("getDomainCoordinateSystem", new java.lang.Class[] {});
-                method_getDomainDimension_59 = ClassOf<visad.Function>().getMethod("getDomainDimension", new java.lang.Class[] {});
-                method_getDomainSet_60 = ClassOf<visad.Field>().getMethod("getDomainSet", new java.lang.Class[] {});
-                method_getDomainUnits_61 = ClassOf<visad.Function>().getMethod("getDomainUnits", new java.lang.Class[] {});
-                method_getFloats_62 = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {});
-                method_getFloats_63 = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {java.lang.Boolean.TYPE});
-                method_getLength_64 = ClassOf<visad.Field>().getMethod("getLength", new java.lang.Class[] {});
-                method_getRangeCoordinateSystem_65 = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {});
-                method_getRangeCoordinateSystem_66 = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {java.lang.Integer.TYPE});
-                method_getRangeUnits_67 = ClassOf<visad.Field>().getMethod("getRangeUnits", new java.lang.Class[] {});
-                method_getSample_68 = ClassOf<visad.Field>().getMethod("getSample", new java.lang.Class[] {java.lang.Integer.TYPE});
-                method_getStringValues_69 = ClassOf<visad.Field>().getMethod("getStringValues", new java.lang.Class[] {});
+                yve = ClassOf<visad.cluster.RemoteClusterData>().getMethod("getClusterData", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
+                yvf = ClassOf<visad.Field>().getMethod("getDefaultRangeUnits", new java.lang.Class[] {});
+                yvg = ClassOf<visad.Function>().getMethod("getDomainCoordinateSystem", new java.lang.Class[] {});
+                yvh = ClassOf<visad.Function>().getMethod("getDomainDimension", new java.lang.Class[] {});
+                yvi = ClassOf<visad.Field>().getMethod("getDomainSet", new java.lang.Class[] {});
+                yvj = ClassOf<visad.Function>().getMethod("getDomainUnits", new java.lang.Class[] {});
+                yvk = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {});
+                yvl = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {java.lang.Boolean.TYPE});
+                yvm = ClassOf<visad.Field>().getMethod("getLength", new java.lang.Class[] {});
+                yvn = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {});
+                yvo = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {java.lang.Integer.TYPE});
+                yvp = ClassOf<visad.Field>().getMethod("getRangeUnits", new java.lang.Class[] {});
+                yvq = ClassOf<visad.Field>().getMethod("getSample", new java.lang.Class[] {java.lang.Integer.TYPE});
+                yvr = ClassOf<visad.Field>().getMethod("getStringValues", new java.lang.Class[] {});
                 // getTick and incTick are declared on RemoteThing. They are looked up there rather
                 // than on Data.
-                method_getTick_70 = ClassOf<visad.RemoteThing>().getMethod("getTick", new java.lang.Class[] {});
-                method_getType_71 = ClassOf<visad.Data>().getMethod("getType", new java.lang.Class[] {});
-                method_getValues_72 = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {});
-                method_getValues_73 = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {java.lang.Boolean.TYPE});
-                method_incTick_74 = ClassOf<visad.RemoteThing>().getMethod("incTick", new java.lang.Class[] {});
-                method_isFlatField_75 = ClassOf<visad.Field>().getMethod("isFlatField", new java.lang.Class[] {});
-                method_isMissing_76 = ClassOf<visad.Data>().getMethod("isMissing", new java.lang.Class[] {});
-                method_local_77 = ClassOf<visad.Data>().getMethod("local", new java.lang.Class[] {});
-                method_log_78 = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {});
-                method_log_79 = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_longString_80 = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {});
+                yvs = ClassOf<visad.RemoteThing>().getMethod("getTick", new java.lang.Class[] {});
+                yvt = ClassOf<visad.Data>().getMethod("getType", new java.lang.Class[] {});
+                yvu = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {});
+                yvv = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {java.lang.Boolean.TYPE});
+                yvw = ClassOf<visad.RemoteThing>().getMethod("incTick", new java.lang.Class[] {});
+                yvx = ClassOf<visad.Field>().getMethod("isFlatField", new java.lang.Class[] {});
+                yvy = ClassOf<visad.Data>().getMethod("isMissing", new java.lang.Class[] {});
+                yvz = ClassOf<visad.Data>().getMethod("local", new java.lang.Class[] {});
+                ywa = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {});
+                ywb = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywc = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {});
                 // ClassOf<string> resolves to java.lang.String under IKVM, so this finds
                 // longString(String).
-                method_longString_81 = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {ClassOf<string>()});
-                method_max_82 = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_max_83 = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_min_84 = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ywd = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {ClassOf<string>()});
+                method = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ywf = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywg = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>()});
                 method_min_85 = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_multiply_86 = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_multiply_87 = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_negate_88 = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {});
-                method_negate_89 = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_pow_90 = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_pow_91 = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_remainder_92 = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_remainder_93 = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_removeReference_94 = ClassOf<visad.Thing>().getMethod("removeReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
-                method_resample_95 = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>()});
-                method_resample_96 = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_rint_97 = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {});
-                method_rint_98 = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_round_99 = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {});
-                method_round_100 = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_setSample_101 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>()});
-                method_setSample_102 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
-                method_setSample_103 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>()});
-                method_setSample_104 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
-                method_setSamples_105 = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<visad.Data[]>(), java.lang.Boolean.TYPE});
+                ywi = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ywj = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywk = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {});
+                ywl = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywm = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ywn = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywo = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ywp = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywq = ClassOf<visad.Thing>().getMethod("removeReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
+                ywr = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>()});
+                yws = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywt = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {});
+                ywu = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yww = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {});
+                ywv = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywx = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>()});
+                ywy = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
+                ywz = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>()});
+                yxa = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
+                yxb = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<visad.Data[]>(), java.lang.Boolean.TYPE});
                 // The double[][] and float[][] overloads of setSamples differ only by their
                 // element type. Each one needs its own array class here.
-                method_setSamples_106 = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<double[][]>()});
-                method_setSamples_107 = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<float[][]>()});
-                method_setupClusterData_108 = ClassOf<visad.cluster.RemoteClusterData>().getMethod("setupClusterData", new java.lang.Class[] {ClassOf<visad.Set>(), ClassOf<visad.cluster.RemoteClusterData[]>()});
-                method_sin_109 = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {});
-                method_sin_110 = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_sinDegrees_111 = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {});
-                method_sinDegrees_112 = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_sqrt_113 = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {});
-                method_sqrt_114 = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_subtract_115 = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_subtract_116 = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_tan_117 = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {});
-                method_tan_118 = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_tanDegrees_119 = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {});
-                method_tanDegrees_120 = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_unary_121 = ClassOf<visad.Data>().getMethod("unary", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yxc = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<double[][]>()});
+                yxd = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<float[][]>()});
+                yxe = ClassOf<visad.cluster.RemoteClusterData>().getMethod("setupClusterData", new java.lang.Class[] {ClassOf<visad.Set>(), ClassOf<visad.cluster.RemoteClusterData[]>()});
+                yxh = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {});
+                yxi = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yxf = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {});
+                yxg = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yxj = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {});
+                yxk = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yxl = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>()});
+                yxm = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yxp = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {});
+                yxq = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yxn = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {});
+                yxo = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yxr = ClassOf<visad.Data>().getMethod("unary", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 // This is the last lookup. A failure at any step up to this point leaves
                 // useNewInvoke false.
                 method_unary_122 = ClassOf<visad.Data>().getMethod("unary", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.MathType>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
@@ -327,5 +326,18 @@ namespace visad.cluster
         {
             return ikvm.runtime.Util.getClassFromTypeHandle(typeof(T).TypeHandle);
         }
-    }
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method method;
+		private static java.lang.reflect.Method method_dataClone_35;
+		private static java.lang.reflect.Method method_domainMultiply_46;
+		private static java.lang.reflect.Method method_floor_55;
+		private static java.lang.reflect.Method method_min_85;
+		private static java.lang.reflect.Method method_unary_122;
+
+		private static ikvm.@internal.CallerID yyy()
+		{
+			return yyv ?? (yyv = ikvm.@internal.CallerID.create());
+		}
+	}
 }

@@ -12,9 +12,6 @@ using Array = System.Array;
 
 namespace visad.cluster
 {
-    [Implements(new string[] { "visad.cluster.RemoteClientField", "visad.cluster.RemoteClientData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-    [Serializable]
-    [SourceFile((string)null)]
     public sealed partial class RemoteClientFieldImpl_Stub : RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteClientData, RemoteClientField
     {
         // Asks the remote field for its value ranges under shadow type st and returns the

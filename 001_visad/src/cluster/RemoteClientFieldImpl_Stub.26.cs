@@ -32,7 +32,7 @@ public sealed partial class RemoteClientFieldImpl_Stub :
             // object array.
             if (useNewInvoke)
             {
-                return (Data)((RemoteStub)this).@ref.invoke(this, yul, new object[] {
+                return (Data)this.@ref.invoke(this, yul, new object[] {
                             rt, 
                             rtarr, 
                             mtarr, 
@@ -40,7 +40,7 @@ public sealed partial class RemoteClientFieldImpl_Stub :
             }
             // Older stub protocol: the call is tied to operation index 37 and this stub's
             // interface hash, so both must stay matched with the server skeleton.
-            RemoteCall call = ((RemoteObject)this).@ref.newCall(((RemoteObject)this), operations, 37, 7607176114793208655L);
+            RemoteCall call = this.@ref.newCall(((RemoteObject)this), operations, 37, 7607176114793208655L);
             try
             {
                 java.io.ObjectOutput output = call.getOutputStream();
@@ -55,7 +55,7 @@ public sealed partial class RemoteClientFieldImpl_Stub :
             {
                 throw new java.rmi.MarshalException("error marshalling arguments", ioException);
             }
-            ((RemoteStub)this).@ref.invoke(call);
+            this.@ref.invoke(call);
             Data result;
             try
             {
@@ -72,7 +72,7 @@ public sealed partial class RemoteClientFieldImpl_Stub :
             }
             finally
             {
-                ((RemoteStub)this).@ref.done(call);
+                this.@ref.done(call);
             }
             return result;
         }

@@ -1,9 +1,6 @@
 using System;
 namespace visad.cluster
 {
-    [global::IKVM.Attributes.ImplementsAttribute(new string[] { "visad.cluster.RemoteClientField", "visad.cluster.RemoteClientData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-    [Serializable]
-    [global::IKVM.Attributes.SourceFile(null)]
     public sealed partial class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteClientData, RemoteClientField
     {
         // Asks the remote field to evaluate itself at r and returns the reply cast to Data.

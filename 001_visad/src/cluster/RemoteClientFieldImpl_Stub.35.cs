@@ -9,15 +9,6 @@ namespace visad.cluster
 {
 	#region Class
 
-	[Implements(new string[] {
-		"visad.cluster.RemoteClientField",
-		"visad.cluster.RemoteClientData",
-		"visad.cluster.RemoteClusterData",
-		"visad.RemoteData",
-		"visad.RemoteThing",
-		"java.rmi.Remote"
-	})]
-	[Serializable]
 	public sealed partial class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteClientData, RemoteClientField
 	{
 		#region Methods

@@ -4,17 +4,6 @@ using IKVM.Attributes;
 
 namespace visad.cluster
 {
-	[SourceFile(null)]
-	[Serializable]
-	[Implements(new string[]
-	{
-		"visad.cluster.RemoteClientField",
-		"visad.cluster.RemoteClientData",
-		"visad.cluster.RemoteClusterData",
-		"visad.RemoteData",
-		"visad.RemoteThing",
-		"java.rmi.Remote"
-	})]
 	public sealed partial class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteClientData, RemoteClientField
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]

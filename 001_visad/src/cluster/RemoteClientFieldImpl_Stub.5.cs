@@ -2,26 +2,13 @@ namespace visad.cluster
 {
     using System;
 
-    [IKVM.Attributes.ImplementsAttribute(new string[] {
-        "visad.cluster.RemoteClientField",
-        "visad.cluster.RemoteClientData",
-        "visad.cluster.RemoteClusterData",
-        "visad.RemoteData",
-        "visad.RemoteThing",
-        "java.rmi.Remote"
-    })]
-    [System.Serializable()]
-    public sealed class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteStub, visad.Thing, visad.Data, java.rmi.Remote, visad.Function, visad.Field, visad.RemoteThing, visad.RemoteData, visad.cluster.RemoteField, visad.cluster.RemoteClusterData, visad.cluster.RemoteClientData, visad.cluster.RemoteClientField {
+    public sealed partial class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteStub, visad.Thing, visad.Data, java.rmi.Remote, visad.Function, visad.Field, visad.RemoteThing, visad.RemoteData, visad.RemoteField, visad.cluster.RemoteClusterData, visad.cluster.RemoteClientData, visad.cluster.RemoteClientField {
 
-        private const long interfaceHash = 7607176114793208655L;
 
         [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static)]
         private static java.lang.reflect.Method yth;
 
-        [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Final)]
-        private static java.rmi.server.Operation[] operations;
 
-        private static bool useNewInvoke;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.ThrowsAttribute(new string[] {

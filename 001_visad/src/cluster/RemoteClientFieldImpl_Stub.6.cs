@@ -74,7 +74,7 @@ namespace visad.cluster
 		
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[IKVM.Attributes.ThrowsAttribute(new string[]{ "java.rmi.RemoteException", "visad.VisADException"})]
-		public void addReference(visad.cluster.ThingReference tr)
+		public void addReference(visad.ThingReference tr)
 		{
 			try
 			{

@@ -15,7 +15,7 @@ using visad;
 
 namespace visad.cluster
 {
-	[Serializable][Implements(new string[]{@"visad.cluster.RemoteClientField", @"visad.cluster.RemoteClientData", @"visad.cluster.RemoteClusterData", @"visad.RemoteData", @"visad.RemoteThing", @"java.rmi.Remote"})][SourceFile((string)null)]
+	
 	public sealed partial class RemoteClientFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteClientData, RemoteClientField
 	{
 		// Cached reflective handles for the remote interface methods, one per call this stub
@@ -28,7 +28,6 @@ namespace visad.cluster
 		private static Method yte;
 		private static Method ytf;
 		private static Method ytg;
-		private static Method yth;
 		private static Method yti;
 		private static Method ytj;
 		private static Method ytk;
@@ -38,7 +37,6 @@ namespace visad.cluster
 		private static Method yto;
 		private static Method ytp;
 		private static Method ytq;
-		private static Method ytr;
 		private static Method yts;
 		private static Method ytt;
 		private static Method ytu;
@@ -171,18 +169,6 @@ namespace visad.cluster
 		internal static java.lang.Class yyr;
 		internal static java.lang.Class yyt;
 		internal static java.lang.Class yyu;
-		// The operation order in this array is the numbering the wire protocol uses. Reordering it
-		// would make the server dispatch to the wrong method.
-		[Modifiers(Modifiers.Private|Modifiers.Static|Modifiers.Final)]
-		private static Operation[] operations;
-		// Selects the RMI call form. When true, each call goes through RemoteRef.invoke with a
-		// Method and its hash; when false, the older operations table is used with the interface
-		// hash.
-		private static bool useNewInvoke;
-		// The interface hash is sent with old-style RMI calls, and the server checks it against
-		// its skeleton. It must match the server's build of the remote interfaces, or calls are
-		// rejected.
-		private const long interfaceHash = 7607176114793208655L;
 		// Serialized stubs on both ends must agree on this version, so changing it breaks
 		// deserialization of stubs passed between machines.
 		private const long serialVersionUID = 2L;

@@ -57,157 +57,157 @@ namespace visad.cluster
                 // Function, Field, Thing, RemoteThing or RemoteClusterData), not on this stub. The
                 // trailing digit counts overloads in the same order as the operations array. Here
                 // methodAbs0 is abs() and methodAbs1 is abs(int, int).
-                methodAbs0 = cachedClass(ref classData, "visad.Data").getMethod("abs", new java.lang.Class[0], getCallerId());
+                yzb = cachedClass(ref classData, "visad.Data").getMethod("abs", new java.lang.Class[0], getCallerId());
                 // Integer.TYPE is the primitive int class, not java.lang.Integer. getMethod
                 // matches parameter types exactly, so using the wrapper class would fail and
                 // switch the stub to the older style.
                 methodAbs1 = cachedClass(ref classData, "visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodAcos0 = cachedClass(ref classData, "visad.Data").getMethod("acos", new java.lang.Class[0], getCallerId());
-                methodAcos1 = cachedClass(ref classData, "visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodAcosDegrees0 = cachedClass(ref classData, "visad.Data").getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
-                methodAcosDegrees1 = cachedClass(ref classData, "visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodAdd0 = cachedClass(ref classData, "visad.Data").getMethod("add", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodAdd1 = cachedClass(ref classData, "visad.Data").getMethod("add", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzf = cachedClass(ref classData, "visad.Data").getMethod("acos", new java.lang.Class[0], getCallerId());
+                yzg = cachedClass(ref classData, "visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzd = cachedClass(ref classData, "visad.Data").getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
+                yze = cachedClass(ref classData, "visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzi = cachedClass(ref classData, "visad.Data").getMethod("add", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                yzj = cachedClass(ref classData, "visad.Data").getMethod("add", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
                 // addReference and removeReference are declared on visad.Thing, so they are looked
                 // up there rather than on Data.
-                methodAddReference0 = cachedClass(ref classThing, "visad.Thing").getMethod("addReference", new java.lang.Class[] { cachedClass(ref classThingReference, "visad.ThingReference") }, getCallerId());
-                methodAdjustSamplingError0 = cachedClass(ref classData, "visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE }, getCallerId());
-                methodAsin0 = cachedClass(ref classData, "visad.Data").getMethod("asin", new java.lang.Class[0], getCallerId());
-                methodAsin1 = cachedClass(ref classData, "visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodAsinDegrees0 = cachedClass(ref classData, "visad.Data").getMethod("asinDegrees", new java.lang.Class[0], getCallerId());
-                methodAsinDegrees1 = cachedClass(ref classData, "visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodAtan0 = cachedClass(ref classData, "visad.Data").getMethod("atan", new java.lang.Class[0], getCallerId());
-                methodAtan1 = cachedClass(ref classData, "visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzh = cachedClass(ref classThing, "visad.Thing").getMethod("addReference", new java.lang.Class[] { cachedClass(ref classThingReference, "visad.ThingReference") }, getCallerId());
+                yzk = cachedClass(ref classData, "visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE }, getCallerId());
+                yzn = cachedClass(ref classData, "visad.Data").getMethod("asin", new java.lang.Class[0], getCallerId());
+                yzo = cachedClass(ref classData, "visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzl = cachedClass(ref classData, "visad.Data").getMethod("asinDegrees", new java.lang.Class[0], getCallerId());
+                yzm = cachedClass(ref classData, "visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzv = cachedClass(ref classData, "visad.Data").getMethod("atan", new java.lang.Class[0], getCallerId());
+                yzw = cachedClass(ref classData, "visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
                 // Names with a digit, such as atan2, take an underscore before the overload index
                 // to keep the field names distinct, giving methodAtan2_0 and methodAtan2_1.
-                methodAtan2_0 = cachedClass(ref classData, "visad.Data").getMethod("atan2", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodAtan2_1 = cachedClass(ref classData, "visad.Data").getMethod("atan2", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodAtan2Degrees0 = cachedClass(ref classData, "visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodAtan2Degrees1 = cachedClass(ref classData, "visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodAtanDegrees0 = cachedClass(ref classData, "visad.Data").getMethod("atanDegrees", new java.lang.Class[0], getCallerId());
-                methodAtanDegrees1 = cachedClass(ref classData, "visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodBinary0 = cachedClass(ref classData, "visad.Data").getMethod("binary", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodBinary1 = cachedClass(ref classData, "visad.Data").getMethod("binary", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, cachedClass(ref classMathType, "visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodCeil0 = cachedClass(ref classData, "visad.Data").getMethod("ceil", new java.lang.Class[0], getCallerId());
-                methodCeil1 = cachedClass(ref classData, "visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodChangeMathType0 = cachedClass(ref classData, "visad.Data").getMethod("changeMathType", new java.lang.Class[] { cachedClass(ref classMathType, "visad.MathType") }, getCallerId());
+                yzr = cachedClass(ref classData, "visad.Data").getMethod("atan2", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                yzs = cachedClass(ref classData, "visad.Data").getMethod("atan2", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzp = cachedClass(ref classData, "visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                yzq = cachedClass(ref classData, "visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzt = cachedClass(ref classData, "visad.Data").getMethod("atanDegrees", new java.lang.Class[0], getCallerId());
+                yzu = cachedClass(ref classData, "visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzx = cachedClass(ref classData, "visad.Data").getMethod("binary", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzy = cachedClass(ref classData, "visad.Data").getMethod("binary", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, cachedClass(ref classMathType, "visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzz = cachedClass(ref classData, "visad.Data").getMethod("ceil", new java.lang.Class[0], getCallerId());
+                zaa = cachedClass(ref classData, "visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zab = cachedClass(ref classData, "visad.Data").getMethod("changeMathType", new java.lang.Class[] { cachedClass(ref classMathType, "visad.MathType") }, getCallerId());
                 // clusterDataEquals, getClusterData and setupClusterData come from
                 // visad.cluster.RemoteClusterData, the cluster-specific interface, rather than the
                 // core Data hierarchy.
-                methodClusterDataEquals0 = cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData").getMethod("clusterDataEquals", new java.lang.Class[] { cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData") }, getCallerId());
-                methodComputeRanges0 = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classShadowType, "visad.ShadowType"), java.lang.Integer.TYPE }, getCallerId());
+                zac = cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData").getMethod("clusterDataEquals", new java.lang.Class[] { cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData") }, getCallerId());
+                zad = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classShadowType, "visad.ShadowType"), java.lang.Integer.TYPE }, getCallerId());
                 methodComputeRanges1 = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classShadowType, "visad.ShadowType"), cachedClass(ref classDataShadow, "visad.DataShadow") }, getCallerId());
                 // Array parameter types use JVM descriptor names: "[Lvisad.RealType;" is
                 // RealType[]. Three overloads of computeRanges exist, and this one matches the
                 // operations entry that returns double[][].
-                methodComputeRanges2 = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classRealTypeArray, "[Lvisad.RealType;") }, getCallerId());
-                methodCos0 = cachedClass(ref classData, "visad.Data").getMethod("cos", new java.lang.Class[0], getCallerId());
-                methodCos1 = cachedClass(ref classData, "visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodCosDegrees0 = cachedClass(ref classData, "visad.Data").getMethod("cosDegrees", new java.lang.Class[0], getCallerId());
-                methodCosDegrees1 = cachedClass(ref classData, "visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodDataClone0 = cachedClass(ref classData, "visad.Data").getMethod("dataClone", new java.lang.Class[0], getCallerId());
+                zaf = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classRealTypeArray, "[Lvisad.RealType;") }, getCallerId());
+                zai = cachedClass(ref classData, "visad.Data").getMethod("cos", new java.lang.Class[0], getCallerId());
+                zaj = cachedClass(ref classData, "visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zag = cachedClass(ref classData, "visad.Data").getMethod("cosDegrees", new java.lang.Class[0], getCallerId());
+                zah = cachedClass(ref classData, "visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zak = cachedClass(ref classData, "visad.Data").getMethod("dataClone", new java.lang.Class[0], getCallerId());
                 // The derivative, evaluate, resample and domain-description methods are declared
                 // on visad.Function. Field inherits them, but the lookup uses the declaring
                 // interface.
-                methodDerivative0 = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+                zal = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
                 // Takes four parameters: a RealTuple, a RealType array, a MathType array and an
                 // int. classRealTypeArray is already filled by the computeRanges lookup above, so
                 // it is reused here.
-                methodDerivative1 = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), cachedClass(ref classRealTypeArray, "[Lvisad.RealType;"), cachedClass(ref classMathTypeArray, "[Lvisad.MathType;"), java.lang.Integer.TYPE }, getCallerId());
-                methodDerivative2 = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classRealType, "visad.RealType"), java.lang.Integer.TYPE }, getCallerId());
-                methodDerivative3 = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classRealType, "visad.RealType"), cachedClass(ref classMathType, "visad.MathType"), java.lang.Integer.TYPE }, getCallerId());
-                methodDerivative4 = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classMathTypeArray, "[Lvisad.MathType;"), java.lang.Integer.TYPE }, getCallerId());
-                methodDivide0 = cachedClass(ref classData, "visad.Data").getMethod("divide", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodDivide1 = cachedClass(ref classData, "visad.Data").getMethod("divide", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodDomainEnumeration0 = cachedClass(ref classField, "visad.Field").getMethod("domainEnumeration", new java.lang.Class[0], getCallerId());
-                methodDomainFactor0 = cachedClass(ref classField, "visad.Field").getMethod("domainFactor", new java.lang.Class[] { cachedClass(ref classRealType, "visad.RealType") }, getCallerId());
-                methodDomainMultiply0 = cachedClass(ref classField, "visad.Field").getMethod("domainMultiply", new java.lang.Class[0], getCallerId());
-                methodDomainMultiply1 = cachedClass(ref classField, "visad.Field").getMethod("domainMultiply", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
-                methodEvaluate0 = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classReal, "visad.Real") }, getCallerId());
-                methodEvaluate1 = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classReal, "visad.Real"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodEvaluate2 = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple") }, getCallerId());
-                methodEvaluate3 = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodExp0 = cachedClass(ref classData, "visad.Data").getMethod("exp", new java.lang.Class[0], getCallerId());
-                methodExp1 = cachedClass(ref classData, "visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodExtract0 = cachedClass(ref classField, "visad.Field").getMethod("extract", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
-                methodFloor0 = cachedClass(ref classData, "visad.Data").getMethod("floor", new java.lang.Class[0], getCallerId());
-                methodFloor1 = cachedClass(ref classData, "visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodGetClusterData0 = cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData").getMethod("getClusterData", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple") }, getCallerId());
-                methodGetDefaultRangeUnits0 = cachedClass(ref classField, "visad.Field").getMethod("getDefaultRangeUnits", new java.lang.Class[0], getCallerId());
-                methodGetDomainCoordinateSystem0 = cachedClass(ref classFunction, "visad.Function").getMethod("getDomainCoordinateSystem", new java.lang.Class[0], getCallerId());
-                methodGetDomainDimension0 = cachedClass(ref classFunction, "visad.Function").getMethod("getDomainDimension", new java.lang.Class[0], getCallerId());
-                methodGetDomainSet0 = cachedClass(ref classField, "visad.Field").getMethod("getDomainSet", new java.lang.Class[0], getCallerId());
-                methodGetDomainUnits0 = cachedClass(ref classFunction, "visad.Function").getMethod("getDomainUnits", new java.lang.Class[0], getCallerId());
-                methodGetFloats0 = cachedClass(ref classField, "visad.Field").getMethod("getFloats", new java.lang.Class[0], getCallerId());
+                zam = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), cachedClass(ref classRealTypeArray, "[Lvisad.RealType;"), cachedClass(ref classMathTypeArray, "[Lvisad.MathType;"), java.lang.Integer.TYPE }, getCallerId());
+                zan = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classRealType, "visad.RealType"), java.lang.Integer.TYPE }, getCallerId());
+                zao = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classRealType, "visad.RealType"), cachedClass(ref classMathType, "visad.MathType"), java.lang.Integer.TYPE }, getCallerId());
+                zaq = cachedClass(ref classFunction, "visad.Function").getMethod("derivative", new java.lang.Class[] { cachedClass(ref classMathTypeArray, "[Lvisad.MathType;"), java.lang.Integer.TYPE }, getCallerId());
+                zar = cachedClass(ref classData, "visad.Data").getMethod("divide", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zas = cachedClass(ref classData, "visad.Data").getMethod("divide", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zat = cachedClass(ref classField, "visad.Field").getMethod("domainEnumeration", new java.lang.Class[0], getCallerId());
+                zau = cachedClass(ref classField, "visad.Field").getMethod("domainFactor", new java.lang.Class[] { cachedClass(ref classRealType, "visad.RealType") }, getCallerId());
+                zav = cachedClass(ref classField, "visad.Field").getMethod("domainMultiply", new java.lang.Class[0], getCallerId());
+                zaw = cachedClass(ref classField, "visad.Field").getMethod("domainMultiply", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+                zax = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classReal, "visad.Real") }, getCallerId());
+                zay = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classReal, "visad.Real"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zaz = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple") }, getCallerId());
+                zba = cachedClass(ref classFunction, "visad.Function").getMethod("evaluate", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zbb = cachedClass(ref classData, "visad.Data").getMethod("exp", new java.lang.Class[0], getCallerId());
+                zbc = cachedClass(ref classData, "visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zbd = cachedClass(ref classField, "visad.Field").getMethod("extract", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+                zbe = cachedClass(ref classData, "visad.Data").getMethod("floor", new java.lang.Class[0], getCallerId());
+                zbf = cachedClass(ref classData, "visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zbg = cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData").getMethod("getClusterData", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple") }, getCallerId());
+                zbh = cachedClass(ref classField, "visad.Field").getMethod("getDefaultRangeUnits", new java.lang.Class[0], getCallerId());
+                zbi = cachedClass(ref classFunction, "visad.Function").getMethod("getDomainCoordinateSystem", new java.lang.Class[0], getCallerId());
+                zbj = cachedClass(ref classFunction, "visad.Function").getMethod("getDomainDimension", new java.lang.Class[0], getCallerId());
+                zbk = cachedClass(ref classField, "visad.Field").getMethod("getDomainSet", new java.lang.Class[0], getCallerId());
+                zbl = cachedClass(ref classFunction, "visad.Function").getMethod("getDomainUnits", new java.lang.Class[0], getCallerId());
+                zbm = cachedClass(ref classField, "visad.Field").getMethod("getFloats", new java.lang.Class[0], getCallerId());
                 // Boolean.TYPE is the primitive boolean. getFloats(boolean) and getFloats() are
                 // separate overloads with separate handles.
-                methodGetFloats1 = cachedClass(ref classField, "visad.Field").getMethod("getFloats", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
-                methodGetLength0 = cachedClass(ref classField, "visad.Field").getMethod("getLength", new java.lang.Class[0], getCallerId());
-                methodGetRangeCoordinateSystem0 = cachedClass(ref classField, "visad.Field").getMethod("getRangeCoordinateSystem", new java.lang.Class[0], getCallerId());
-                methodGetRangeCoordinateSystem1 = cachedClass(ref classField, "visad.Field").getMethod("getRangeCoordinateSystem", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
-                methodGetRangeUnits0 = cachedClass(ref classField, "visad.Field").getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
-                methodGetSample0 = cachedClass(ref classField, "visad.Field").getMethod("getSample", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
-                methodGetStringValues0 = cachedClass(ref classField, "visad.Field").getMethod("getStringValues", new java.lang.Class[0], getCallerId());
+                zbn = cachedClass(ref classField, "visad.Field").getMethod("getFloats", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
+                zbo = cachedClass(ref classField, "visad.Field").getMethod("getLength", new java.lang.Class[0], getCallerId());
+                zbp = cachedClass(ref classField, "visad.Field").getMethod("getRangeCoordinateSystem", new java.lang.Class[0], getCallerId());
+                zbq = cachedClass(ref classField, "visad.Field").getMethod("getRangeCoordinateSystem", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+                zbr = cachedClass(ref classField, "visad.Field").getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
+                zbs = cachedClass(ref classField, "visad.Field").getMethod("getSample", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+                zbt = cachedClass(ref classField, "visad.Field").getMethod("getStringValues", new java.lang.Class[0], getCallerId());
                 // getTick and incTick belong to visad.RemoteThing, not visad.Thing, so they need
                 // their own class field.
-                methodGetTick0 = cachedClass(ref classRemoteThing, "visad.RemoteThing").getMethod("getTick", new java.lang.Class[0], getCallerId());
-                methodGetType0 = cachedClass(ref classData, "visad.Data").getMethod("getType", new java.lang.Class[0], getCallerId());
-                methodGetValues0 = cachedClass(ref classField, "visad.Field").getMethod("getValues", new java.lang.Class[0], getCallerId());
-                methodGetValues1 = cachedClass(ref classField, "visad.Field").getMethod("getValues", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
-                methodIncTick0 = cachedClass(ref classRemoteThing, "visad.RemoteThing").getMethod("incTick", new java.lang.Class[0], getCallerId());
-                methodIsFlatField0 = cachedClass(ref classField, "visad.Field").getMethod("isFlatField", new java.lang.Class[0], getCallerId());
-                methodIsMissing0 = cachedClass(ref classData, "visad.Data").getMethod("isMissing", new java.lang.Class[0], getCallerId());
-                methodLocal0 = cachedClass(ref classData, "visad.Data").getMethod("local", new java.lang.Class[0], getCallerId());
-                methodLog0 = cachedClass(ref classData, "visad.Data").getMethod("log", new java.lang.Class[0], getCallerId());
-                methodLog1 = cachedClass(ref classData, "visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodLongString0 = cachedClass(ref classData, "visad.Data").getMethod("longString", new java.lang.Class[0], getCallerId());
-                methodLongString1 = cachedClass(ref classData, "visad.Data").getMethod("longString", new java.lang.Class[] { cachedClass(ref classString, "java.lang.String") }, getCallerId());
-                methodMax0 = cachedClass(ref classData, "visad.Data").getMethod("max", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodMax1 = cachedClass(ref classData, "visad.Data").getMethod("max", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodMin0 = cachedClass(ref classData, "visad.Data").getMethod("min", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodMin1 = cachedClass(ref classData, "visad.Data").getMethod("min", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodMultiply0 = cachedClass(ref classData, "visad.Data").getMethod("multiply", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodMultiply1 = cachedClass(ref classData, "visad.Data").getMethod("multiply", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodNegate0 = cachedClass(ref classData, "visad.Data").getMethod("negate", new java.lang.Class[0], getCallerId());
-                methodNegate1 = cachedClass(ref classData, "visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodPow0 = cachedClass(ref classData, "visad.Data").getMethod("pow", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodPow1 = cachedClass(ref classData, "visad.Data").getMethod("pow", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodRemainder0 = cachedClass(ref classData, "visad.Data").getMethod("remainder", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodRemainder1 = cachedClass(ref classData, "visad.Data").getMethod("remainder", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodRemoveReference0 = cachedClass(ref classThing, "visad.Thing").getMethod("removeReference", new java.lang.Class[] { cachedClass(ref classThingReference, "visad.ThingReference") }, getCallerId());
-                methodResample0 = cachedClass(ref classFunction, "visad.Function").getMethod("resample", new java.lang.Class[] { cachedClass(ref classSet, "visad.Set") }, getCallerId());
-                methodResample1 = cachedClass(ref classFunction, "visad.Function").getMethod("resample", new java.lang.Class[] { cachedClass(ref classSet, "visad.Set"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodRint0 = cachedClass(ref classData, "visad.Data").getMethod("rint", new java.lang.Class[0], getCallerId());
-                methodRint1 = cachedClass(ref classData, "visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodRound0 = cachedClass(ref classData, "visad.Data").getMethod("round", new java.lang.Class[0], getCallerId());
-                methodRound1 = cachedClass(ref classData, "visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodSetSample0 = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodSetSample1 = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, cachedClass(ref classData, "visad.Data"), java.lang.Boolean.TYPE }, getCallerId());
-                methodSetSample2 = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodSetSample3 = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), cachedClass(ref classData, "visad.Data"), java.lang.Boolean.TYPE }, getCallerId());
+                zbu = cachedClass(ref classRemoteThing, "visad.RemoteThing").getMethod("getTick", new java.lang.Class[0], getCallerId());
+                zbv = cachedClass(ref classData, "visad.Data").getMethod("getType", new java.lang.Class[0], getCallerId());
+                zbw = cachedClass(ref classField, "visad.Field").getMethod("getValues", new java.lang.Class[0], getCallerId());
+                zbx = cachedClass(ref classField, "visad.Field").getMethod("getValues", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
+                zby = cachedClass(ref classRemoteThing, "visad.RemoteThing").getMethod("incTick", new java.lang.Class[0], getCallerId());
+                zbz = cachedClass(ref classField, "visad.Field").getMethod("isFlatField", new java.lang.Class[0], getCallerId());
+                zca = cachedClass(ref classData, "visad.Data").getMethod("isMissing", new java.lang.Class[0], getCallerId());
+                zcb = cachedClass(ref classData, "visad.Data").getMethod("local", new java.lang.Class[0], getCallerId());
+                zcc = cachedClass(ref classData, "visad.Data").getMethod("log", new java.lang.Class[0], getCallerId());
+                zcd = cachedClass(ref classData, "visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zce = cachedClass(ref classData, "visad.Data").getMethod("longString", new java.lang.Class[0], getCallerId());
+                zcf = cachedClass(ref classData, "visad.Data").getMethod("longString", new java.lang.Class[] { cachedClass(ref classString, "java.lang.String") }, getCallerId());
+                zcg = cachedClass(ref classData, "visad.Data").getMethod("max", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zch = cachedClass(ref classData, "visad.Data").getMethod("max", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zci = cachedClass(ref classData, "visad.Data").getMethod("min", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zcj = cachedClass(ref classData, "visad.Data").getMethod("min", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zck = cachedClass(ref classData, "visad.Data").getMethod("multiply", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zcl = cachedClass(ref classData, "visad.Data").getMethod("multiply", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zcm = cachedClass(ref classData, "visad.Data").getMethod("negate", new java.lang.Class[0], getCallerId());
+                zcn = cachedClass(ref classData, "visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zco = cachedClass(ref classData, "visad.Data").getMethod("pow", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zcp = cachedClass(ref classData, "visad.Data").getMethod("pow", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zcq = cachedClass(ref classData, "visad.Data").getMethod("remainder", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zcr = cachedClass(ref classData, "visad.Data").getMethod("remainder", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zcs = cachedClass(ref classThing, "visad.Thing").getMethod("removeReference", new java.lang.Class[] { cachedClass(ref classThingReference, "visad.ThingReference") }, getCallerId());
+                zct = cachedClass(ref classFunction, "visad.Function").getMethod("resample", new java.lang.Class[] { cachedClass(ref classSet, "visad.Set") }, getCallerId());
+                zcu = cachedClass(ref classFunction, "visad.Function").getMethod("resample", new java.lang.Class[] { cachedClass(ref classSet, "visad.Set"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zcv = cachedClass(ref classData, "visad.Data").getMethod("rint", new java.lang.Class[0], getCallerId());
+                zcw = cachedClass(ref classData, "visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zcy = cachedClass(ref classData, "visad.Data").getMethod("round", new java.lang.Class[0], getCallerId());
+                zcx = cachedClass(ref classData, "visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zcz = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zda = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, cachedClass(ref classData, "visad.Data"), java.lang.Boolean.TYPE }, getCallerId());
+                zdb = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zdc = cachedClass(ref classField, "visad.Field").getMethod("setSample", new java.lang.Class[] { cachedClass(ref classRealTuple, "visad.RealTuple"), cachedClass(ref classData, "visad.Data"), java.lang.Boolean.TYPE }, getCallerId());
                 // "[Lvisad.Data;" is Data[]. This overload also takes a primitive boolean.
-                methodSetSamples0 = cachedClass(ref classField, "visad.Field").getMethod("setSamples", new java.lang.Class[] { cachedClass(ref classDataArray, "[Lvisad.Data;"), java.lang.Boolean.TYPE }, getCallerId());
+                zdd = cachedClass(ref classField, "visad.Field").getMethod("setSamples", new java.lang.Class[] { cachedClass(ref classDataArray, "[Lvisad.Data;"), java.lang.Boolean.TYPE }, getCallerId());
                 // "[[D" is double[][] and "[[F" below is float[][]. The two setSamples overloads
                 // differ only in element type, so the exact descriptor decides which handle is
                 // found.
-                methodSetSamples1 = cachedClass(ref classField, "visad.Field").getMethod("setSamples", new java.lang.Class[] { cachedClass(ref classDoubleArrayArray, "[[D") }, getCallerId());
-                methodSetSamples2 = cachedClass(ref classField, "visad.Field").getMethod("setSamples", new java.lang.Class[] { cachedClass(ref classFloatArrayArray, "[[F") }, getCallerId());
+                zde = cachedClass(ref classField, "visad.Field").getMethod("setSamples", new java.lang.Class[] { cachedClass(ref classDoubleArrayArray, "[[D") }, getCallerId());
+                zdf = cachedClass(ref classField, "visad.Field").getMethod("setSamples", new java.lang.Class[] { cachedClass(ref classFloatArrayArray, "[[F") }, getCallerId());
                 // "[Lvisad.cluster.RemoteClusterData;" is RemoteClusterData[], the second
                 // parameter of setupClusterData.
-                methodSetupClusterData0 = cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData").getMethod("setupClusterData", new java.lang.Class[] { cachedClass(ref classSet, "visad.Set"), cachedClass(ref classRemoteClusterDataArray, "[Lvisad.cluster.RemoteClusterData;") }, getCallerId());
-                methodSin0 = cachedClass(ref classData, "visad.Data").getMethod("sin", new java.lang.Class[0], getCallerId());
-                methodSin1 = cachedClass(ref classData, "visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodSinDegrees0 = cachedClass(ref classData, "visad.Data").getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
-                methodSinDegrees1 = cachedClass(ref classData, "visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodSqrt0 = cachedClass(ref classData, "visad.Data").getMethod("sqrt", new java.lang.Class[0], getCallerId());
-                methodSqrt1 = cachedClass(ref classData, "visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodSubtract0 = cachedClass(ref classData, "visad.Data").getMethod("subtract", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
-                methodSubtract1 = cachedClass(ref classData, "visad.Data").getMethod("subtract", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodTan0 = cachedClass(ref classData, "visad.Data").getMethod("tan", new java.lang.Class[0], getCallerId());
-                methodTan1 = cachedClass(ref classData, "visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodTanDegrees0 = cachedClass(ref classData, "visad.Data").getMethod("tanDegrees", new java.lang.Class[0], getCallerId());
-                methodTanDegrees1 = cachedClass(ref classData, "visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                methodUnary0 = cachedClass(ref classData, "visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zdg = cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData").getMethod("setupClusterData", new java.lang.Class[] { cachedClass(ref classSet, "visad.Set"), cachedClass(ref classRemoteClusterDataArray, "[Lvisad.cluster.RemoteClusterData;") }, getCallerId());
+                zdj = cachedClass(ref classData, "visad.Data").getMethod("sin", new java.lang.Class[0], getCallerId());
+                zdk = cachedClass(ref classData, "visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zdh = cachedClass(ref classData, "visad.Data").getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
+                zdi = cachedClass(ref classData, "visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zdl = cachedClass(ref classData, "visad.Data").getMethod("sqrt", new java.lang.Class[0], getCallerId());
+                zdm = cachedClass(ref classData, "visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zdn = cachedClass(ref classData, "visad.Data").getMethod("subtract", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
+                zdo = cachedClass(ref classData, "visad.Data").getMethod("subtract", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zdr = cachedClass(ref classData, "visad.Data").getMethod("tan", new java.lang.Class[0], getCallerId());
+                zds = cachedClass(ref classData, "visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zdp = cachedClass(ref classData, "visad.Data").getMethod("tanDegrees", new java.lang.Class[0], getCallerId());
+                zdq = cachedClass(ref classData, "visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                zdt = cachedClass(ref classData, "visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
                 // This is the last lookup. If it succeeds, every handle is set and useNewInvoke
                 // stays true.
                 methodUnary1 = cachedClass(ref classData, "visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, cachedClass(ref classMathType, "visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
@@ -220,5 +220,167 @@ namespace visad.cluster
                 useNewInvoke = false;
             }
         }
-    }
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method methodAbs1;
+		private static java.lang.reflect.Method methodComputeRanges1;
+		private static java.lang.reflect.Method methodUnary1;
+		private static java.lang.reflect.Method yzb;
+		private static java.lang.reflect.Method yzc;
+		private static java.lang.reflect.Method yzd;
+		private static java.lang.reflect.Method yze;
+		private static java.lang.reflect.Method yzf;
+		private static java.lang.reflect.Method yzg;
+		private static java.lang.reflect.Method yzh;
+		private static java.lang.reflect.Method yzi;
+		private static java.lang.reflect.Method yzj;
+		private static java.lang.reflect.Method yzk;
+		private static java.lang.reflect.Method yzl;
+		private static java.lang.reflect.Method yzm;
+		private static java.lang.reflect.Method yzn;
+		private static java.lang.reflect.Method yzo;
+		private static java.lang.reflect.Method yzp;
+		private static java.lang.reflect.Method yzq;
+		private static java.lang.reflect.Method yzr;
+		private static java.lang.reflect.Method yzs;
+		private static java.lang.reflect.Method yzt;
+		private static java.lang.reflect.Method yzu;
+		private static java.lang.reflect.Method yzv;
+		private static java.lang.reflect.Method yzw;
+		private static java.lang.reflect.Method yzx;
+		private static java.lang.reflect.Method yzy;
+		private static java.lang.reflect.Method yzz;
+		private static java.lang.reflect.Method zaa;
+		private static java.lang.reflect.Method zab;
+		private static java.lang.reflect.Method zac;
+		private static java.lang.reflect.Method zad;
+		private static java.lang.reflect.Method zae;
+		private static java.lang.reflect.Method zaf;
+		private static java.lang.reflect.Method zag;
+		private static java.lang.reflect.Method zah;
+		private static java.lang.reflect.Method zai;
+		private static java.lang.reflect.Method zaj;
+		private static java.lang.reflect.Method zak;
+		private static java.lang.reflect.Method zal;
+		private static java.lang.reflect.Method zam;
+		private static java.lang.reflect.Method zan;
+		private static java.lang.reflect.Method zao;
+		private static java.lang.reflect.Method zaq;
+		private static java.lang.reflect.Method zar;
+		private static java.lang.reflect.Method zas;
+		private static java.lang.reflect.Method zat;
+		private static java.lang.reflect.Method zau;
+		private static java.lang.reflect.Method zav;
+		private static java.lang.reflect.Method zaw;
+		private static java.lang.reflect.Method zax;
+		private static java.lang.reflect.Method zay;
+		private static java.lang.reflect.Method zaz;
+		private static java.lang.reflect.Method zba;
+		private static java.lang.reflect.Method zbb;
+		private static java.lang.reflect.Method zbc;
+		private static java.lang.reflect.Method zbd;
+		private static java.lang.reflect.Method zbe;
+		private static java.lang.reflect.Method zbf;
+		private static java.lang.reflect.Method zbg;
+		private static java.lang.reflect.Method zbh;
+		private static java.lang.reflect.Method zbi;
+		private static java.lang.reflect.Method zbj;
+		private static java.lang.reflect.Method zbk;
+		private static java.lang.reflect.Method zbl;
+		private static java.lang.reflect.Method zbm;
+		private static java.lang.reflect.Method zbn;
+		private static java.lang.reflect.Method zbo;
+		private static java.lang.reflect.Method zbp;
+		private static java.lang.reflect.Method zbq;
+		private static java.lang.reflect.Method zbr;
+		private static java.lang.reflect.Method zbs;
+		private static java.lang.reflect.Method zbt;
+		private static java.lang.reflect.Method zbu;
+		private static java.lang.reflect.Method zbv;
+		private static java.lang.reflect.Method zbw;
+		private static java.lang.reflect.Method zbx;
+		private static java.lang.reflect.Method zby;
+		private static java.lang.reflect.Method zbz;
+		private static java.lang.reflect.Method zca;
+		private static java.lang.reflect.Method zcb;
+		private static java.lang.reflect.Method zcc;
+		private static java.lang.reflect.Method zcd;
+		private static java.lang.reflect.Method zce;
+		private static java.lang.reflect.Method zcf;
+		private static java.lang.reflect.Method zcg;
+		private static java.lang.reflect.Method zch;
+		private static java.lang.reflect.Method zci;
+		private static java.lang.reflect.Method zcj;
+		private static java.lang.reflect.Method zck;
+		private static java.lang.reflect.Method zcl;
+		private static java.lang.reflect.Method zcm;
+		private static java.lang.reflect.Method zcn;
+		private static java.lang.reflect.Method zco;
+		private static java.lang.reflect.Method zcp;
+		private static java.lang.reflect.Method zcq;
+		private static java.lang.reflect.Method zcr;
+		private static java.lang.reflect.Method zcs;
+		private static java.lang.reflect.Method zct;
+		private static java.lang.reflect.Method zcu;
+		private static java.lang.reflect.Method zcv;
+		private static java.lang.reflect.Method zcw;
+		private static java.lang.reflect.Method zcx;
+		private static java.lang.reflect.Method zcy;
+		private static java.lang.reflect.Method zcz;
+		private static java.lang.reflect.Method zda;
+		private static java.lang.reflect.Method zdb;
+		private static java.lang.reflect.Method zdc;
+		private static java.lang.reflect.Method zdd;
+		private static java.lang.reflect.Method zde;
+		private static java.lang.reflect.Method zdf;
+		private static java.lang.reflect.Method zdg;
+		private static java.lang.reflect.Method zdh;
+		private static java.lang.reflect.Method zdi;
+		private static java.lang.reflect.Method zdj;
+		private static java.lang.reflect.Method zdk;
+		private static java.lang.reflect.Method zdl;
+		private static java.lang.reflect.Method zdm;
+		private static java.lang.reflect.Method zdn;
+		private static java.lang.reflect.Method zdo;
+		private static java.lang.reflect.Method zdp;
+		private static java.lang.reflect.Method zdq;
+		private static java.lang.reflect.Method zdr;
+		private static java.lang.reflect.Method zds;
+		private static java.lang.reflect.Method zdt;
+		private static java.lang.Class classData;
+		private static java.lang.Class classDataArray;
+		private static java.lang.Class classDataShadow;
+		private static java.lang.Class classDoubleArrayArray;
+		private static java.lang.Class classField;
+		private static java.lang.Class classFloatArrayArray;
+		private static java.lang.Class classFunction;
+		private static java.lang.Class classMathType;
+		private static java.lang.Class classMathTypeArray;
+		private static java.lang.Class classMethod;
+		private static java.lang.Class classObjectArray;
+		private static java.lang.Class classReal;
+		private static java.lang.Class classRealTuple;
+		private static java.lang.Class classRealType;
+		private static java.lang.Class classRealTypeArray;
+		private static java.lang.Class classRemote;
+		private static java.lang.Class classRemoteClusterData;
+		private static java.lang.Class classRemoteClusterDataArray;
+		private static java.lang.Class classRemoteRef;
+		private static java.lang.Class classRemoteThing;
+		private static java.lang.Class classSet;
+		private static java.lang.Class classShadowType;
+		private static java.lang.Class classString;
+		private static java.lang.Class classThing;
+		private static java.lang.Class classThingReference;
+
+		private static ikvm.@internal.CallerID getCallerId()
+		{
+			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
+		}
+
+		private static ikvm.@internal.CallerID zex()
+		{
+			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
+		}
+	}
 }

@@ -2,7 +2,6 @@ using System;
 
 using IKVM.Attributes;
 
-using ikvm.lang;
 
 namespace visad.cluster {
     public sealed partial class RemoteClientPartitionedFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteClientData, RemoteClientField

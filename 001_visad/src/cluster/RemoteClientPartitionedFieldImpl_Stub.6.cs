@@ -22,13 +22,13 @@ namespace visad.cluster
 				// sequence that uses operation index 6 and the interface hash.
 				if (useNewInvoke)
 				{
-					obj = ((RemoteObject)this).@ref.invoke(this, yzi, new object[1]
+					obj = this.@ref.invoke(this, yzi, new object[1]
 					{
 						d
 					}, -3842694269792816553L);
 					return (Data)obj;
 				}
-				RemoteCall val = ((RemoteObject)this).@ref.newCall(this, operations, 6, interfaceHash);
+				RemoteCall val = this.@ref.newCall(this, operations, 6, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput outputStream = val.getOutputStream();
@@ -38,7 +38,7 @@ namespace visad.cluster
 				{
 					throw new MarshalException("error marshalling arguments", exception);
 				}
-				((RemoteObject)this).@ref.invoke(val);
+				this.@ref.invoke(val);
 				Data result;
 				try
 				{
@@ -58,7 +58,7 @@ namespace visad.cluster
 				}
 				finally
 				{
-					((RemoteObject)this).@ref.done(val);
+					this.@ref.done(val);
 				}
 				return result;
 			}

@@ -9,9 +9,7 @@ using Method = java.lang.reflect.Method;
 
 namespace visad.cluster
 {
-	[Implements(new string[] { "visad.cluster.RemoteClientField", "visad.cluster.RemoteClientData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
 	[SourceFile(null)]
-	[Serializable]
 	public sealed partial class RemoteClientPartitionedFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteClientData, RemoteClientField
 	{
 		// Each methodN is a reflective handle to one remote method of the implemented interfaces.

@@ -772,12 +772,12 @@ namespace visad.cluster
                     return;
                 case 69:
                     {
-                        java.util.Set set;
+                        visad.Set set;
                         RemoteClusterData[] table;
                         try
                         {
                             objectInput = rc.getInputStream();
-                            set = (java.util.Set)objectInput.readObject();
+                            set = (visad.Set)objectInput.readObject();
                             table = (RemoteClusterData[])objectInput.readObject();
                         }
                         catch (java.io.IOException ex)

@@ -25,11 +25,6 @@ namespace visad.cluster
 		}
 
 		/// <summary>
-		/// Static and shared by every instance. Nothing here copies it per call, so any change made
-		/// to it would affect all dispatching.
-		/// </summary>
-		private static global::java.rmi.server.Operation[] operations;
-		/// <summary>
 		/// A caller's stub must present this same hash. Under the RMI skeleton protocol, a call
 		/// whose hash differs is rejected rather than dispatched. Changing the operation list
 		/// without changing this value leaves the two out of step.

@@ -4,7 +4,7 @@ namespace visad.cluster
 {
     public sealed partial class RemoteClusterDataImpl_Stub : java.rmi.server.RemoteStub
     {
-        [IKVM.Attributes.Throws(new string[] { typeof(global::java.rmi.RemoteException).FullName, typeof(global::visad.VisADException).FullName })]
+        [IKVM.Attributes.Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         public visad.Data remainder(visad.Data d)
         {

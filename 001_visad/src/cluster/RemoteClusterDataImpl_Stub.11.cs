@@ -6,7 +6,7 @@ namespace visad.cluster
 	[global::IKVM.Attributes.ImplementsAttribute(new string[] { "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
 	[Serializable]
-	public sealed class RemoteClusterDataImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, RemoteClusterData
+	public sealed partial class RemoteClusterDataImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, RemoteClusterData
 	{
 		private static java.lang.reflect.Method zkd;
 

@@ -26,11 +26,11 @@ namespace visad.cluster
                 // an older call addressed by operation index 17 plus the interface hash.
                 if (useNewInvoke)
                 {
-                    object obj = ((RemoteStub)this).@ref.invoke((Remote)this, zjz, new object[3] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -5274520202495695915L);
+                    object obj = this.@ref.invoke((Remote)this, zjz, new object[3] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -5274520202495695915L);
                     Data result = (Data)obj;
                     return result;
                 }
-                RemoteCall call = ((RemoteStub)this).@ref.newCall((RemoteObject)this, operations, 17, interfaceHash);
+                RemoteCall call = this.@ref.newCall((RemoteObject)this, operations, 17, interfaceHash);
                 try
                 {
                     ObjectOutput objectOutput = call.getOutputStream();
@@ -44,7 +44,7 @@ namespace visad.cluster
                 {
                     throw new MarshalException("error marshalling arguments", ex);
                 }
-                ((RemoteStub)this).@ref.invoke(call);
+                this.@ref.invoke(call);
                 // done must release the call even when reading the result fails, so it sits in
                 // finally.
                 Data result2;
@@ -63,7 +63,7 @@ namespace visad.cluster
                 }
                 finally
                 {
-                    ((RemoteStub)this).@ref.done(call);
+                    this.@ref.done(call);
                 }
                 return result2;
             }

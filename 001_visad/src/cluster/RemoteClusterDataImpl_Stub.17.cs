@@ -9,7 +9,6 @@ using System;
 using System.Runtime.CompilerServices;
 using Exception = java.lang.Exception;
 using Object = java.lang.Object;
-using String = java.lang.String;
 
 #endregion
 

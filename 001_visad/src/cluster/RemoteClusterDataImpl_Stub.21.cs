@@ -1,17 +1,10 @@
 using System;
 namespace visad.cluster
 {
-	[global::IKVM.Attributes.Implements(new string[] { "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-	[Serializable]
-	[global::IKVM.Attributes.SourceFile(null)]
-	public sealed class RemoteClusterDataImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, RemoteClusterData
+	public sealed partial class RemoteClusterDataImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, RemoteClusterData
 	{
 		private static java.lang.reflect.Method zkk;
 
-		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Final)]
-		private static java.rmi.server.Operation[] operations;
-		private static bool useNewInvoke;
-		private const long interfaceHash = -7586977864943953772L;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
 		public DataShadow computeRanges(ShadowType st, int i)

@@ -9,7 +9,6 @@ using java.rmi;
 using java.rmi.server;
 using visad;
 using visad.cluster;
-using visad.data.visad;
 
 namespace visad.cluster
 {

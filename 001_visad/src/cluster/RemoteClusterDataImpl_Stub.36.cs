@@ -7,16 +7,9 @@ using java.rmi.server;
 
 namespace visad.cluster
 {
-  [Implements(new string[] {"visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote"})]
-  [Serializable]
-  [SourceFile((string) null)]
-  public sealed class RemoteClusterDataImpl_Stub : RemoteStub, RemoteClusterData
+  public sealed partial class RemoteClusterDataImpl_Stub : RemoteStub, RemoteClusterData
   {
     private static java.lang.reflect.Method zlj;
-    [Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-    private static Operation[] operations;
-    private static bool useNewInvoke;
-    private const long interfaceHash = -7586977864943953772L;
 
     [Throws(new string[] {"java.rmi.RemoteException", "visad.VisADException"})]
     [MethodImpl(MethodImplOptions.NoInlining)]

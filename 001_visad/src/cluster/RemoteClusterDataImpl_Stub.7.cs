@@ -14,12 +14,12 @@ namespace visad.cluster
 					// Newer protocol: the long is the method hash that identifies add on the
 					// server, and the ints are boxed as java.lang.Integer because invoke takes an
 					// object array.
-					object retval = ((java.rmi.server.RemoteObject) this).@ref.invoke((java.rmi.Remote) this, zjq, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3844020589018781368L);
+					object retval = this.@ref.invoke((java.rmi.Remote) this, zjq, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3844020589018781368L);
 					return (visad.Data) retval;
 				}
 				// Legacy stub protocol: operation number 7 and interfaceHash must match the server
 				// skeleton's operation table, or the call is dispatched to the wrong method.
-				java.rmi.server.RemoteCall call = ((java.rmi.server.RemoteObject) this).@ref.newCall((java.rmi.server.RemoteObject) this, operations, 7, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject) this, operations, 7, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();
@@ -34,7 +34,7 @@ namespace visad.cluster
 					string msg = "error marshalling arguments";
 					throw new java.rmi.MarshalException(msg, ex);
 				}
-				((java.rmi.server.RemoteObject) this).@ref.invoke(call);
+				this.@ref.invoke(call);
 				visad.Data result;
 				try
 				{
@@ -51,7 +51,7 @@ namespace visad.cluster
 				}
 				finally
 				{
-					((java.rmi.server.RemoteObject) this).@ref.done(call);
+					this.@ref.done(call);
 				}
 				return result;
 			}
@@ -77,17 +77,17 @@ namespace visad.cluster
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
-		public void addReference(visad.cluster.ThingReference tr)
+		public void addReference(visad.ThingReference tr)
 		{
 			try
 			{
 				if (useNewInvoke)
 				{
-					((java.rmi.server.RemoteObject) this).@ref.invoke((java.rmi.Remote) this, zjo, new object[] { tr }, -4793244799131933661L);
+					this.@ref.invoke((java.rmi.Remote) this, zjo, new object[] { tr }, -4793244799131933661L);
 					return;
 				}
 				// Operation number 8 must match the skeleton's slot for addReference.
-				java.rmi.server.RemoteCall call = ((java.rmi.server.RemoteObject) this).@ref.newCall((java.rmi.server.RemoteObject) this, operations, 8, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject) this, operations, 8, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();
@@ -98,8 +98,8 @@ namespace visad.cluster
 					string msg = "error marshalling arguments";
 					throw new java.rmi.MarshalException(msg, ex);
 				}
-				((java.rmi.server.RemoteObject) this).@ref.invoke(call);
-				((java.rmi.server.RemoteObject) this).@ref.done(call);
+				this.@ref.invoke(call);
+				this.@ref.done(call);
 				return;
 			}
 			catch (java.lang.RuntimeException)

@@ -30,15 +30,6 @@ using Modifiers = IKVM.Attributes.Modifiers;
 
 namespace visad.cluster
 {
-	[global::IKVM.Attributes.SourceFile(null)]
-	[global::System.Serializable]
-	[global::IKVM.Attributes.Implements(new string[]
-	{
-		"visad.cluster.RemoteClusterData",
-		"visad.RemoteData",
-		"visad.RemoteThing",
-		"java.rmi.Remote"
-	})]
 	public sealed partial class RemoteClusterDataImpl_Stub : RemoteStub, Thing, Data, Remote, RemoteThing, RemoteData, RemoteClusterData
 	{
 		// Reflected Method handles, one per remote operation, remoteMethod0 through
@@ -232,16 +223,11 @@ namespace visad.cluster
 		internal static Class classRef15;
 		internal static Class classRef16;
 
-		// Static Fields
-		[ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static Operation[] operations;
-		private static bool useNewInvoke;
 		[SpecialName]
-		private static CallerID callerId;
-		// Hash sent with calls under the older stub protocol, where the server checks it against
-		// its own. Changing it stops this stub from matching a server built from the same
-		// interface.
-		private const long interfaceHash = -7586977864943953772L;
+		private static CallerID callerId()
+		{
+			return CallerID.create();
+		}
 		// Java serialization compares this value when a serialized stub is read back. Both sides
 		// must hold the same number, or deserialization fails with InvalidClassException.
 		private const long serialVersionUID = 2L;

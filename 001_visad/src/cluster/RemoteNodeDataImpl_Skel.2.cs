@@ -1,6 +1,6 @@
 namespace visad.cluster
 {
-	public sealed partial class RemoteNodeDataImpl_Skel : object, global::java.rmi.server.Skeleton
+	public sealed partial class RemoteNodeDataImpl_Skel : global::java.lang.Object, global::java.rmi.server.Skeleton
 	{
 		public global::java.rmi.server.Operation[] getOperations()
 		{

@@ -3,14 +3,6 @@
 
 namespace visad.cluster
 {
-    [global::IKVM.Attributes.ImplementsAttribute(new string[] {
-		"visad.cluster.RemoteNodeData",
-		"visad.cluster.RemoteClusterData",
-		"visad.RemoteData",
-		"visad.RemoteThing",
-		"java.rmi.Remote"})]
-    [global::IKVM.Attributes.SourceFileAttribute(null)]
-    [global::System.SerializableAttribute()]
     public sealed partial class RemoteNodeDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.RemoteThing, global::visad.RemoteData, global::visad.cluster.RemoteClusterData, global::visad.cluster.RemoteNodeData
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

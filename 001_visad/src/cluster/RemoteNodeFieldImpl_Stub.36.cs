@@ -1,6 +1,7 @@
 using System;
 using System.Runtime.CompilerServices;
 using IKVM.Attributes;
+using java.io;
 using java.lang;
 using java.rmi;
 using java.rmi.server;

@@ -2,7 +2,7 @@ using System;
 
 namespace visad.cluster
 {
-	public sealed partial class RemoteNodeFieldImpl_Stub : global::java.rmi.server.RemoteStub, Thing, Data, global::java.rmi.Remote, Function, Field, visad.RemoteThing, visad.RemoteData, visad.cluster.RemoteField, visad.cluster.RemoteClusterData, visad.cluster.RemoteNodeData, RemoteNodeField
+	public sealed partial class RemoteNodeFieldImpl_Stub : global::java.rmi.server.RemoteStub, Thing, Data, global::java.rmi.Remote, Function, Field, visad.RemoteThing, visad.RemoteData, visad.RemoteField, visad.cluster.RemoteClusterData, visad.cluster.RemoteNodeData, RemoteNodeField
 	{
 		
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

@@ -19,13 +19,13 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the newer invoke uses to identify this
 					// remote method; it must match the server side.
-					object obj = ((java.rmi.server.RemoteObject)this).@ref.invoke(this, RemoteNodeFieldImpl_Stub.zul, null, 182768621249356245L);
+					object obj = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zul, null, 182768621249356245L);
 					return (double[][])obj;
 				}
 				// Older protocol: 72 indexes the operations table and interfaceHash must match the
 				// server's, or the call is rejected.
-				java.rmi.server.RemoteCall remoteCall = ((java.rmi.server.RemoteObject)this).@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 72, RemoteNodeFieldImpl_Stub.interfaceHash);
-				((java.rmi.server.RemoteObject)this).@ref.invoke(remoteCall);
+				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 72, RemoteNodeFieldImpl_Stub.interfaceHash);
+				this.@ref.invoke(remoteCall);
 				double[][] values;
 				try
 				{
@@ -44,7 +44,7 @@ namespace visad.cluster
 				}
 				finally
 				{
-					((java.rmi.server.RemoteObject)this).@ref.done(remoteCall);
+					this.@ref.done(remoteCall);
 				}
 				return values;
 			}
@@ -80,7 +80,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = ((java.rmi.server.RemoteObject)this).@ref.invoke(this, RemoteNodeFieldImpl_Stub.zum, new object[1]
+					object obj = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zum, new object[1]
 					{
 						num == 0 ? global::java.lang.Boolean.FALSE : global::java.lang.Boolean.TRUE
 					}, -2804455741694063171L);
@@ -88,7 +88,7 @@ namespace visad.cluster
 				}
 				// Operation index 73 selects this overload; it differs from the no-argument one
 				// only by this index and the written boolean.
-				java.rmi.server.RemoteCall remoteCall = ((java.rmi.server.RemoteObject)this).@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 73, RemoteNodeFieldImpl_Stub.interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 73, RemoteNodeFieldImpl_Stub.interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
@@ -100,7 +100,7 @@ namespace visad.cluster
 					// attempted.
 					throw new global::java.rmi.MarshalException("error marshalling arguments", cause);
 				}
-				((java.rmi.server.RemoteObject)this).@ref.invoke(remoteCall);
+				this.@ref.invoke(remoteCall);
 				double[][] values;
 				try
 				{
@@ -117,7 +117,7 @@ namespace visad.cluster
 				}
 				finally
 				{
-					((java.rmi.server.RemoteObject)this).@ref.done(remoteCall);
+					this.@ref.done(remoteCall);
 				}
 				return values;
 			}

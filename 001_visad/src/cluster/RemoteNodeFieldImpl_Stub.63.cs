@@ -5,9 +5,7 @@ namespace visad.cluster
     using global::java.io;
     using global::java.lang;
     using global::java.rmi;
-    using global::java.rmi.registry;
     using global::java.rmi.server;
-    using global::java.security;
     using global::java.util;
     using global::visad;
     

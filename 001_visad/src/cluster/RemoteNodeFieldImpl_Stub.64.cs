@@ -74,7 +74,7 @@ namespace visad.cluster
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
-		public void removeReference(global::visad.cluster.ThingReference tr)
+		public void removeReference(global::visad.ThingReference tr)
 		{
 			try
 			{

@@ -14,10 +14,7 @@ namespace visad.cluster
 	/// RMI client stub for a remote node field; each setSample overload forwards its arguments to
 	/// the remote object and returns nothing, so all results arrive only as exceptions.
 	/// </summary>
-	[Implements(new string[] { "visad.cluster.RemoteNodeField", "visad.cluster.RemoteNodeData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-	[Serializable]
-	[SourceFile((string)null)]
-	public sealed class RemoteNodeFieldImpl_Stub : RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteNodeData, RemoteNodeField
+	public sealed partial class RemoteNodeFieldImpl_Stub : RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteNodeData, RemoteNodeField
 	{
 		private static Method zvp;
 
@@ -27,16 +24,8 @@ namespace visad.cluster
 
 		private static Method zvs;
 
-		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static Operation[] operations;
 
-		// When true, calls go through the reflective Method plus per-method hash; when false, the
-		// older operation-number protocol with the shared interface hash is used.
-		private static bool useNewInvoke;
 
-		// Sent with every old-protocol call; the server must have the same value or the call is
-		// rejected.
-		private const long interfaceHash = -5330033214045489656L;
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]

@@ -4,7 +4,6 @@ namespace visad.cluster
 	using global::System;
 	using global::System.Runtime.CompilerServices;
 	using global::ikvm.@internal;
-	using global::ikvm.lang;
 	
 	
 	public sealed partial class RemoteNodeFieldImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.Field, global::visad.RemoteThing, global::visad.RemoteData, global::visad.RemoteField, global::visad.cluster.RemoteClusterData, global::visad.cluster.RemoteNodeData, global::visad.cluster.RemoteNodeField

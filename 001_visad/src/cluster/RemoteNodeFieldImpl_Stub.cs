@@ -8,9 +8,6 @@ using visad.cluster;
 
 namespace visad.cluster
 {
-    [Serializable]
-    [SourceFile(null)]
-    [Implements(new string[] { "visad.cluster.RemoteNodeField", "visad.cluster.RemoteNodeData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
     public sealed partial class RemoteNodeFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteNodeData, RemoteNodeField
     {
         // Runs once when the type loads. It fills the operation table for the older RMI stub
@@ -182,29 +179,29 @@ namespace visad.cluster
                 // IKVM's reflection calls take the caller identity as an extra argument, so every
                 // getMethod call here passes getCallerId(). An empty Class array selects the
                 // overload that takes no parameters.
-                methodAbs0 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[0], getCallerId());
-                methodAbs1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[2]
+                zrr = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[0], getCallerId());
+                zrs = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAcos2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[0], getCallerId());
-                methodAcos3 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[2]
+                zrv = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[0], getCallerId());
+                zrw = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAcosDegrees4 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[0], getCallerId());
-                methodAcosDegrees5 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[2]
+                zrt = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[0], getCallerId());
+                zru = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAdd6 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[1]
+                zry = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodAdd7 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[3]
+                zrz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
@@ -214,67 +211,67 @@ namespace visad.cluster
                 // Field, RemoteThing, RemoteClusterData, RemoteNodeData), not always on
                 // visad.Data. The lookup fails if a method is asked for on an interface that does
                 // not declare it.
-                methodAddReference8 = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("addReference", new Class[1]
+                zrx = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("addReference", new Class[1]
                 {
                     classThingReference ?? (classThingReference = loadClass("visad.ThingReference"))
                 }, getCallerId());
-                methodAdjustSamplingError9 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
+                zsa = (classData ?? (classData = loadClass("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAsin10 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[0], getCallerId());
-                methodAsin11 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[2]
+                zsd = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[0], getCallerId());
+                zse = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAsinDegrees12 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[0], getCallerId());
-                methodAsinDegrees13 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[2]
+                zsb = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[0], getCallerId());
+                zsc = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAtan14 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[0], getCallerId());
-                methodAtan15 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[2]
+                zsl = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[0], getCallerId());
+                zsm = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAtan2_16 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[1]
+                zsh = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodAtan2_17 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[3]
+                zsi = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAtan2Degrees18 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[1]
+                zsf = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodAtan2Degrees19 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[3]
+                zsg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodAtanDegrees20 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[0], getCallerId());
+                zsj = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[0], getCallerId());
                 methodAtanDegrees21 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodBinary22 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[4]
+                zsn = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[4]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodBinary23 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[5]
+                zso = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[5]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
@@ -282,26 +279,26 @@ namespace visad.cluster
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodCeil24 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[0], getCallerId());
-                methodCeil25 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[2]
+                zsp = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[0], getCallerId());
+                zsq = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodChangeMathType26 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("changeMathType", new Class[1]
+                zsr = (classData ?? (classData = loadClass("visad.Data"))).getMethod("changeMathType", new Class[1]
                 {
                     classMathType ?? (classMathType = loadClass("visad.MathType"))
                 }, getCallerId());
-                methodClusterDataEquals27 = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new Class[1]
+                zss = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new Class[1]
                 {
                     classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))
                 }, getCallerId());
-                methodComputeRanges28 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
+                zst = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
                 {
                     classShadowType ?? (classShadowType = loadClass("visad.ShadowType")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodComputeRanges29 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
+                zsu = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
                 {
                     classShadowType ?? (classShadowType = loadClass("visad.ShadowType")),
                     classDataShadow ?? (classDataShadow = loadClass("visad.DataShadow"))
@@ -309,328 +306,328 @@ namespace visad.cluster
                 // "[Lvisad.RealType;" is the JVM name for RealType[]. In the operation table this
                 // overload is written "double computeRanges(visad.RealType[])[][]", with the array
                 // brackets of the return type placed after the parameter list.
-                methodComputeRanges30 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[1]
+                zsv = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[1]
                 {
                     classRealTypeArray ?? (classRealTypeArray = loadClass("[Lvisad.RealType;"))
                 }, getCallerId());
-                methodCos31 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[0], getCallerId());
-                methodCos32 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[2]
+                zsy = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[0], getCallerId());
+                zsz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodCosDegrees33 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[0], getCallerId());
+                zsw = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[0], getCallerId());
                 methodCosDegrees34 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodDataClone35 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("dataClone", new Class[0], getCallerId());
+                zta = (classData ?? (classData = loadClass("visad.Data"))).getMethod("dataClone", new Class[0], getCallerId());
                 // The derivative overloads are looked up on visad.Function even though some return
                 // Data and some return Function. Their order here follows the table above: index
                 // 36 is derivative(int), and index 40 is derivative(visad.MathType[], int).
-                methodDerivative36 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[1]
+                ztb = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodDerivative37 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[4]
+                ztc = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[4]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     classRealTypeArray ?? (classRealTypeArray = loadClass("[Lvisad.RealType;")),
                     classMathTypeArray ?? (classMathTypeArray = loadClass("[Lvisad.MathType;")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodDerivative38 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
+                ztd = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
                 {
                     classRealType ?? (classRealType = loadClass("visad.RealType")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodDerivative39 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[3]
+                zte = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[3]
                 {
                     classRealType ?? (classRealType = loadClass("visad.RealType")),
                     classMathType ?? (classMathType = loadClass("visad.MathType")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodDerivative40 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
+                ztf = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
                 {
                     classMathTypeArray ?? (classMathTypeArray = loadClass("[Lvisad.MathType;")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodDivide41 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[1]
+                ztg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodDivide42 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[3]
+                zth = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodDomainEnumeration43 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainEnumeration", new Class[0], getCallerId());
-                methodDomainFactor44 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainFactor", new Class[1]
+                zti = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainEnumeration", new Class[0], getCallerId());
+                ztj = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainFactor", new Class[1]
                 {
                     classRealType ?? (classRealType = loadClass("visad.RealType"))
                 }, getCallerId());
-                methodDomainMultiply45 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[0], getCallerId());
-                methodDomainMultiply46 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[1]
+                ztk = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[0], getCallerId());
+                ztl = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodEvaluate47 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
+                ztm = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
                 {
                     classReal ?? (classReal = loadClass("visad.Real"))
                 }, getCallerId());
-                methodEvaluate48 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
+                ztn = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
                 {
                     classReal ?? (classReal = loadClass("visad.Real")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodEvaluate49 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
+                zto = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple"))
                 }, getCallerId());
-                methodEvaluate50 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
+                ztp = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodExp51 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[0], getCallerId());
-                methodExp52 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[2]
+                ztq = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[0], getCallerId());
+                ztr = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodExtract53 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("extract", new Class[1]
+                zts = (classField ?? (classField = loadClass("visad.Field"))).getMethod("extract", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodFloor54 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[0], getCallerId());
-                methodFloor55 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[2]
+                ztt = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[0], getCallerId());
+                ztu = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodGetClusterData56 = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new Class[1]
+                ztv = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new Class[1]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple"))
                 }, getCallerId());
-                methodGetDefaultRangeUnits57 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDefaultRangeUnits", new Class[0], getCallerId());
-                methodGetDomainCoordinateSystem58 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainCoordinateSystem", new Class[0], getCallerId());
-                methodGetDomainDimension59 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainDimension", new Class[0], getCallerId());
-                methodGetDomainSet60 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDomainSet", new Class[0], getCallerId());
-                methodGetDomainUnits61 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainUnits", new Class[0], getCallerId());
-                methodGetFloats62 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[0], getCallerId());
-                methodGetFloats63 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[1]
+                ztw = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDefaultRangeUnits", new Class[0], getCallerId());
+                ztx = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainCoordinateSystem", new Class[0], getCallerId());
+                zty = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainDimension", new Class[0], getCallerId());
+                ztz = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDomainSet", new Class[0], getCallerId());
+                zua = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainUnits", new Class[0], getCallerId());
+                zub = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[0], getCallerId());
+                zuc = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[1]
                 {
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                methodGetLength64 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getLength", new Class[0], getCallerId());
-                methodGetRangeCoordinateSystem65 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[0], getCallerId());
-                methodGetRangeCoordinateSystem66 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[1]
+                zud = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getLength", new Class[0], getCallerId());
+                zue = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[0], getCallerId());
+                zuf = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodGetRangeUnits67 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeUnits", new Class[0], getCallerId());
-                methodGetSample68 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getSample", new Class[1]
+                zug = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeUnits", new Class[0], getCallerId());
+                zuh = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getSample", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodGetStringValues69 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getStringValues", new Class[0], getCallerId());
+                zui = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getStringValues", new Class[0], getCallerId());
                 // getTick and incTick are declared on visad.RemoteThing, not on visad.Data, so
                 // they are resolved against that class.
-                methodGetTick70 = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("getTick", new Class[0], getCallerId());
-                methodGetType71 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("getType", new Class[0], getCallerId());
-                methodGetValues72 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[0], getCallerId());
-                methodGetValues73 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[1]
+                zuj = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("getTick", new Class[0], getCallerId());
+                zuk = (classData ?? (classData = loadClass("visad.Data"))).getMethod("getType", new Class[0], getCallerId());
+                zul = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[0], getCallerId());
+                zum = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[1]
                 {
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                methodIncTick74 = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("incTick", new Class[0], getCallerId());
-                methodIsFlatField75 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("isFlatField", new Class[0], getCallerId());
-                methodIsMissing76 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("isMissing", new Class[0], getCallerId());
-                methodLocal77 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("local", new Class[0], getCallerId());
-                methodLog78 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[0], getCallerId());
-                methodLog79 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[2]
+                zun = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("incTick", new Class[0], getCallerId());
+                zuo = (classField ?? (classField = loadClass("visad.Field"))).getMethod("isFlatField", new Class[0], getCallerId());
+                zup = (classData ?? (classData = loadClass("visad.Data"))).getMethod("isMissing", new Class[0], getCallerId());
+                zuq = (classData ?? (classData = loadClass("visad.Data"))).getMethod("local", new Class[0], getCallerId());
+                zur = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[0], getCallerId());
+                zus = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodLongString80 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[0], getCallerId());
-                methodLongString81 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[1]
+                zut = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[0], getCallerId());
+                zuu = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[1]
                 {
                     classString ?? (classString = loadClass("java.lang.String"))
                 }, getCallerId());
-                methodMax82 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[1]
+                zuv = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodMax83 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[3]
+                zuw = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodMin84 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[1]
+                zux = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodMin85 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[3]
+                zuy = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodMultiply86 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[1]
+                zuz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodMultiply87 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[3]
+                zva = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodNegate88 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[0], getCallerId());
-                methodNegate89 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[2]
+                zvb = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[0], getCallerId());
+                zvc = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodPow90 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[1]
+                zvd = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodPow91 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[3]
+                zve = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodRemainder92 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[1]
+                zvf = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodRemainder93 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[3]
+                zvg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodRemoveReference94 = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("removeReference", new Class[1]
+                zvh = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("removeReference", new Class[1]
                 {
                     classThingReference ?? (classThingReference = loadClass("visad.ThingReference"))
                 }, getCallerId());
-                methodResample95 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[1]
+                zvi = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[1]
                 {
                     classSet ?? (classSet = loadClass("visad.Set"))
                 }, getCallerId());
-                methodResample96 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[3]
+                zvj = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[3]
                 {
                     classSet ?? (classSet = loadClass("visad.Set")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodRint97 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[0], getCallerId());
-                methodRint98 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[2]
+                zvk = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[0], getCallerId());
+                zvl = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodRound99 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[0], getCallerId());
-                methodRound100 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[2]
+                zvn = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[0], getCallerId());
+                zvm = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodSendAgent101 = (classRemoteNodeData ?? (classRemoteNodeData = loadClass("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new Class[1]
+                zvo = (classRemoteNodeData ?? (classRemoteNodeData = loadClass("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new Class[1]
                 {
                     classNodeAgent ?? (classNodeAgent = loadClass("visad.cluster.NodeAgent"))
                 }, getCallerId());
-                methodSetSample102 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
+                zvp = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodSetSample103 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
+                zvq = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
                 {
                     java.lang.Integer.TYPE,
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                methodSetSample104 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
+                zvr = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodSetSample105 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
+                zvs = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                methodSetSamples106 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[2]
+                zvt = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[2]
                 {
                     classDataArray ?? (classDataArray = loadClass("[Lvisad.Data;")),
                     java.lang.Boolean.TYPE
                 }, getCallerId());
                 // "[[D" and "[[F" are the JVM names for double[][] and float[][]. These two
                 // lookups tell the setSamples overloads at indices 107 and 108 apart.
-                methodSetSamples107 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
+                zvu = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
                 {
                     classDoubleArray2D ?? (classDoubleArray2D = loadClass("[[D"))
                 }, getCallerId());
-                methodSetSamples108 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
+                zvv = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
                 {
                     classFloatArray2D ?? (classFloatArray2D = loadClass("[[F"))
                 }, getCallerId());
-                methodSetupClusterData109 = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new Class[2]
+                zvw = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new Class[2]
                 {
                     classSet ?? (classSet = loadClass("visad.Set")),
                     classRemoteClusterDataArray ?? (classRemoteClusterDataArray = loadClass("[Lvisad.cluster.RemoteClusterData;"))
                 }, getCallerId());
-                methodSin110 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[0], getCallerId());
-                methodSin111 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[2]
+                zvz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[0], getCallerId());
+                zwa = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodSinDegrees112 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[0], getCallerId());
-                methodSinDegrees113 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[2]
+                zvx = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[0], getCallerId());
+                zvy = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodSqrt114 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[0], getCallerId());
-                methodSqrt115 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[2]
+                zwb = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[0], getCallerId());
+                zwc = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodSubtract116 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[1]
+                zwd = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                methodSubtract117 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[3]
+                zwe = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodTan118 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[0], getCallerId());
-                methodTan119 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[2]
+                zwh = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[0], getCallerId());
+                zwi = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodTanDegrees120 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[0], getCallerId());
-                methodTanDegrees121 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[2]
+                zwf = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[0], getCallerId());
+                zwg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodUnary122 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("unary", new Class[3]
+                zwj = (classData ?? (classData = loadClass("visad.Data"))).getMethod("unary", new Class[3]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE,
@@ -651,5 +648,173 @@ namespace visad.cluster
                 useNewInvoke = false;
             }
         }
-    }
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method methodAtanDegrees21;
+		private static java.lang.reflect.Method methodCosDegrees34;
+		private static java.lang.reflect.Method methodUnary123;
+		private static java.lang.reflect.Method zrr;
+		private static java.lang.reflect.Method zrs;
+		private static java.lang.reflect.Method zrt;
+		private static java.lang.reflect.Method zru;
+		private static java.lang.reflect.Method zrv;
+		private static java.lang.reflect.Method zrw;
+		private static java.lang.reflect.Method zrx;
+		private static java.lang.reflect.Method zry;
+		private static java.lang.reflect.Method zrz;
+		private static java.lang.reflect.Method zsa;
+		private static java.lang.reflect.Method zsb;
+		private static java.lang.reflect.Method zsc;
+		private static java.lang.reflect.Method zsd;
+		private static java.lang.reflect.Method zse;
+		private static java.lang.reflect.Method zsf;
+		private static java.lang.reflect.Method zsg;
+		private static java.lang.reflect.Method zsh;
+		private static java.lang.reflect.Method zsi;
+		private static java.lang.reflect.Method zsj;
+		private static java.lang.reflect.Method zsk;
+		private static java.lang.reflect.Method zsl;
+		private static java.lang.reflect.Method zsm;
+		private static java.lang.reflect.Method zsn;
+		private static java.lang.reflect.Method zso;
+		private static java.lang.reflect.Method zsp;
+		private static java.lang.reflect.Method zsq;
+		private static java.lang.reflect.Method zsr;
+		private static java.lang.reflect.Method zss;
+		private static java.lang.reflect.Method zst;
+		private static java.lang.reflect.Method zsu;
+		private static java.lang.reflect.Method zsv;
+		private static java.lang.reflect.Method zsw;
+		private static java.lang.reflect.Method zsx;
+		private static java.lang.reflect.Method zsy;
+		private static java.lang.reflect.Method zsz;
+		private static java.lang.reflect.Method zta;
+		private static java.lang.reflect.Method ztb;
+		private static java.lang.reflect.Method ztc;
+		private static java.lang.reflect.Method zte;
+		private static java.lang.reflect.Method ztf;
+		private static java.lang.reflect.Method ztg;
+		private static java.lang.reflect.Method zth;
+		private static java.lang.reflect.Method zti;
+		private static java.lang.reflect.Method ztj;
+		private static java.lang.reflect.Method ztk;
+		private static java.lang.reflect.Method ztl;
+		private static java.lang.reflect.Method ztm;
+		private static java.lang.reflect.Method ztn;
+		private static java.lang.reflect.Method zto;
+		private static java.lang.reflect.Method ztp;
+		private static java.lang.reflect.Method ztq;
+		private static java.lang.reflect.Method ztr;
+		private static java.lang.reflect.Method zts;
+		private static java.lang.reflect.Method ztt;
+		private static java.lang.reflect.Method ztu;
+		private static java.lang.reflect.Method ztv;
+		private static java.lang.reflect.Method ztw;
+		private static java.lang.reflect.Method ztx;
+		private static java.lang.reflect.Method zty;
+		private static java.lang.reflect.Method ztz;
+		private static java.lang.reflect.Method zua;
+		private static java.lang.reflect.Method zub;
+		private static java.lang.reflect.Method zuc;
+		private static java.lang.reflect.Method zud;
+		private static java.lang.reflect.Method zue;
+		private static java.lang.reflect.Method zuf;
+		private static java.lang.reflect.Method zug;
+		private static java.lang.reflect.Method zuh;
+		private static java.lang.reflect.Method zui;
+		private static java.lang.reflect.Method zuj;
+		private static java.lang.reflect.Method zuk;
+		private static java.lang.reflect.Method zul;
+		private static java.lang.reflect.Method zum;
+		private static java.lang.reflect.Method zun;
+		private static java.lang.reflect.Method zuo;
+		private static java.lang.reflect.Method zup;
+		private static java.lang.reflect.Method zuq;
+		private static java.lang.reflect.Method zur;
+		private static java.lang.reflect.Method zus;
+		private static java.lang.reflect.Method zut;
+		private static java.lang.reflect.Method zuu;
+		private static java.lang.reflect.Method zuv;
+		private static java.lang.reflect.Method zuw;
+		private static java.lang.reflect.Method zux;
+		private static java.lang.reflect.Method zuy;
+		private static java.lang.reflect.Method zuz;
+		private static java.lang.reflect.Method zva;
+		private static java.lang.reflect.Method zvb;
+		private static java.lang.reflect.Method zvc;
+		private static java.lang.reflect.Method zvd;
+		private static java.lang.reflect.Method zve;
+		private static java.lang.reflect.Method zvf;
+		private static java.lang.reflect.Method zvg;
+		private static java.lang.reflect.Method zvh;
+		private static java.lang.reflect.Method zvi;
+		private static java.lang.reflect.Method zvj;
+		private static java.lang.reflect.Method zvk;
+		private static java.lang.reflect.Method zvl;
+		private static java.lang.reflect.Method zvm;
+		private static java.lang.reflect.Method zvn;
+		private static java.lang.reflect.Method zvo;
+		private static java.lang.reflect.Method zvt;
+		private static java.lang.reflect.Method zvu;
+		private static java.lang.reflect.Method zvv;
+		private static java.lang.reflect.Method zvw;
+		private static java.lang.reflect.Method zvx;
+		private static java.lang.reflect.Method zvy;
+		private static java.lang.reflect.Method zvz;
+		private static java.lang.reflect.Method zwa;
+		private static java.lang.reflect.Method zwb;
+		private static java.lang.reflect.Method zwc;
+		private static java.lang.reflect.Method zwd;
+		private static java.lang.reflect.Method zwe;
+		private static java.lang.reflect.Method zwf;
+		private static java.lang.reflect.Method zwg;
+		private static java.lang.reflect.Method zwh;
+		private static java.lang.reflect.Method zwi;
+		private static java.lang.reflect.Method zwj;
+		private static java.lang.Class classData;
+		private static java.lang.Class classDataArray;
+		private static java.lang.Class classDataShadow;
+		private static java.lang.Class classDoubleArray2D;
+		private static java.lang.Class classField;
+		private static java.lang.Class classFloatArray2D;
+		private static java.lang.Class classFunction;
+		private static java.lang.Class classMathType;
+		private static java.lang.Class classMathTypeArray;
+		private static java.lang.Class classMethod;
+		private static java.lang.Class classNodeAgent;
+		private static java.lang.Class classObjectArray;
+		private static java.lang.Class classReal;
+		private static java.lang.Class classRealTuple;
+		private static java.lang.Class classRealType;
+		private static java.lang.Class classRealTypeArray;
+		private static java.lang.Class classRemote;
+		private static java.lang.Class classRemoteClusterData;
+		private static java.lang.Class classRemoteClusterDataArray;
+		private static java.lang.Class classRemoteNodeData;
+		private static java.lang.Class classRemoteRef;
+		private static java.lang.Class classRemoteThing;
+		private static java.lang.Class classSet;
+		private static java.lang.Class classShadowType;
+		private static java.lang.Class classString;
+		private static java.lang.Class classThing;
+		private static java.lang.Class classThingReference;
+
+		private static ikvm.@internal.CallerID getCallerId()
+		{
+			return ikvm.@internal.CallerID.create();
+		}
+
+		// The class of a Java name; a missing class is an error, as in a class initializer.
+		private static java.lang.Class loadClass(string className)
+		{
+			try
+			{
+				return java.lang.Class.forName(className, getCallerId());
+			}
+			catch (java.lang.ClassNotFoundException ex)
+			{
+				throw new java.lang.NoClassDefFoundError(ex.getMessage());
+			}
+		}
+	}
 }

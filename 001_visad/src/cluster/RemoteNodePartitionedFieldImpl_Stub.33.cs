@@ -6,7 +6,6 @@ using System.Runtime.CompilerServices;
 using IKVM.Attributes;
 using IKVM.Runtime;
 using ikvm.@internal;
-using ikvm.lang;
 using java.rmi.server;
 using cli = System;
 using Console = System.Console;

@@ -5,7 +5,7 @@ using Object = java.lang.Object;
 
 namespace visad.cluster
 {
-	public sealed partial class RemoteNodePartitionedFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, visad.Field, visad.RemoteThing, visad.RemoteData, visad.cluster.RemoteField, visad.cluster.RemoteClusterData, visad.cluster.RemoteNodeData, visad.cluster.RemoteNodePartitionedField
+	public sealed partial class RemoteNodePartitionedFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, visad.Field, visad.RemoteThing, visad.RemoteData, visad.RemoteField, visad.cluster.RemoteClusterData, visad.cluster.RemoteNodeData, visad.cluster.RemoteNodePartitionedField
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new string[] {

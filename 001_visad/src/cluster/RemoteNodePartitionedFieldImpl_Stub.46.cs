@@ -5,7 +5,7 @@ using IKVM.Runtime;
 
 namespace visad.cluster
 {
-	public sealed partial class RemoteNodePartitionedFieldImpl_Stub : java.rmi.server.RemoteStub, RemoteNodePartitionedField, global::visad.Thing, global::visad.Data, RemoteNodeData, java.rmi.Remote, global::visad.Function, global::visad.Field, global::visad.RemoteThing, global::visad.RemoteData, global::visad.RemoteField, global::visad.RemoteClusterData
+	public sealed partial class RemoteNodePartitionedFieldImpl_Stub : java.rmi.server.RemoteStub, RemoteNodePartitionedField, global::visad.Thing, global::visad.Data, RemoteNodeData, java.rmi.Remote, global::visad.Function, global::visad.Field, global::visad.RemoteThing, global::visad.RemoteData, global::visad.RemoteField, global::visad.cluster.RemoteClusterData
 	{
 		/// <summary>
 		/// Asks the remote field to advance its change counter and returns the new value; each call

@@ -29,7 +29,7 @@ namespace visad.cluster
 						new java.lang.Integer(i2)
 					}, 6144308206904813926L);
 				}
-				java.rmi.server.RemoteCall remoteCall = ((java.rmi.server.RemoteObject)this).@ref.newCall(this, RemoteNodePartitionedFieldImpl_Stub.operations, 91, RemoteNodePartitionedFieldImpl_Stub.interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteNodePartitionedFieldImpl_Stub.operations, 91, RemoteNodePartitionedFieldImpl_Stub.interfaceHash);
 				try
 				{
 					java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

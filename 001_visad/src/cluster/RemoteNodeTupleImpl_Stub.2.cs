@@ -172,5 +172,131 @@ namespace visad.cluster
                 useNewInvoke = false;
             }
         }
-    }
+
+		// The fields and helpers the pieces of this class read.
+		private static java.lang.reflect.Method aaed;
+		private static java.lang.reflect.Method aaey;
+		private static java.lang.reflect.Method aafn;
+		private static java.lang.reflect.Method aafo;
+		private static java.lang.reflect.Method aafp;
+		private static java.lang.reflect.Method aafq;
+		private static java.lang.reflect.Method aafr;
+		private static java.lang.reflect.Method aaft;
+		private static java.lang.reflect.Method aagm;
+		private static java.lang.reflect.Method aagr;
+		private static java.lang.reflect.Method aags;
+		private static java.lang.reflect.Method aadz;
+		private static java.lang.reflect.Method aaea;
+		private static java.lang.reflect.Method aaeb;
+		private static java.lang.reflect.Method aaec;
+		private static java.lang.reflect.Method aaee;
+		private static java.lang.reflect.Method aaef;
+		private static java.lang.reflect.Method aaeg;
+		private static java.lang.reflect.Method aaeh;
+		private static java.lang.reflect.Method aaei;
+		private static java.lang.reflect.Method aaej;
+		private static java.lang.reflect.Method aaek;
+		private static java.lang.reflect.Method aael;
+		private static java.lang.reflect.Method aaem;
+		private static java.lang.reflect.Method aaen;
+		private static java.lang.reflect.Method aaeo;
+		private static java.lang.reflect.Method aaep;
+		private static java.lang.reflect.Method aaeq;
+		private static java.lang.reflect.Method aaer;
+		private static java.lang.reflect.Method aaes;
+		private static java.lang.reflect.Method aaet;
+		private static java.lang.reflect.Method aaeu;
+		private static java.lang.reflect.Method aaev;
+		private static java.lang.reflect.Method aaew;
+		private static java.lang.reflect.Method aaex;
+		private static java.lang.reflect.Method aaez;
+		private static java.lang.reflect.Method aafa;
+		private static java.lang.reflect.Method aafb;
+		private static java.lang.reflect.Method aafc;
+		private static java.lang.reflect.Method aafd;
+		private static java.lang.reflect.Method aafe;
+		private static java.lang.reflect.Method aaff;
+		private static java.lang.reflect.Method aafg;
+		private static java.lang.reflect.Method aafh;
+		private static java.lang.reflect.Method aafi;
+		private static java.lang.reflect.Method aafj;
+		private static java.lang.reflect.Method aafk;
+		private static java.lang.reflect.Method aafl;
+		private static java.lang.reflect.Method aafm;
+		private static java.lang.reflect.Method aafs;
+		private static java.lang.reflect.Method aafu;
+		private static java.lang.reflect.Method aafv;
+		private static java.lang.reflect.Method aafw;
+		private static java.lang.reflect.Method aafx;
+		private static java.lang.reflect.Method aafy;
+		private static java.lang.reflect.Method aafz;
+		private static java.lang.reflect.Method aaga;
+		private static java.lang.reflect.Method aagb;
+		private static java.lang.reflect.Method aagc;
+		private static java.lang.reflect.Method aagd;
+		private static java.lang.reflect.Method aage;
+		private static java.lang.reflect.Method aagf;
+		private static java.lang.reflect.Method aagg;
+		private static java.lang.reflect.Method aagh;
+		private static java.lang.reflect.Method aagi;
+		private static java.lang.reflect.Method aagj;
+		private static java.lang.reflect.Method aagk;
+		private static java.lang.reflect.Method aagl;
+		private static java.lang.reflect.Method aagn;
+		private static java.lang.reflect.Method aago;
+		private static java.lang.reflect.Method aagp;
+		private static java.lang.reflect.Method aagq;
+		private static java.lang.reflect.Method aagt;
+		private static java.lang.reflect.Method aagu;
+		private static java.lang.reflect.Method aagv;
+		private static java.lang.reflect.Method aagw;
+		private static java.lang.reflect.Method aagx;
+		private static java.lang.reflect.Method aagy;
+		private static java.lang.reflect.Method aagz;
+		private static java.lang.reflect.Method aaha;
+		private static java.lang.reflect.Method aahb;
+		private static java.lang.reflect.Method aahc;
+		private static java.lang.reflect.Method aahd;
+		private static java.lang.reflect.Method aahe;
+		private static java.lang.reflect.Method aahf;
+		private static java.lang.reflect.Method aahg;
+		private static java.lang.Class aahh;
+		private static java.lang.Class aahi;
+		private static java.lang.Class aahj;
+		private static java.lang.Class aahk;
+		private static java.lang.Class aahl;
+		private static java.lang.Class aahm;
+		private static java.lang.Class aahn;
+		private static java.lang.Class aaho;
+		private static java.lang.Class aahp;
+		private static java.lang.Class aahq;
+		private static java.lang.Class aahr;
+		private static java.lang.Class aahs;
+		private static java.lang.Class aaht;
+		private static java.lang.Class aahu;
+		private static java.lang.Class aahv;
+		private static java.lang.Class aahw;
+		private static java.lang.Class aahx;
+		private static java.lang.Class aahy;
+		private static java.lang.Class aahz;
+		private static java.lang.Class aaia;
+
+		// The class of a Java name; a missing class is an error, as in a class initializer.
+		private static java.lang.Class aaid(string className)
+		{
+			try
+			{
+				return java.lang.Class.forName(className, aaie());
+			}
+			catch (java.lang.ClassNotFoundException ex)
+			{
+				throw new java.lang.NoClassDefFoundError(ex.getMessage());
+			}
+		}
+
+		private static ikvm.@internal.CallerID aaie()
+		{
+			return callerId ?? (callerId = ikvm.@internal.CallerID.create());
+		}
+	}
 }

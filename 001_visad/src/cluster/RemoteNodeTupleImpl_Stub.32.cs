@@ -20,13 +20,13 @@ namespace visad.cluster
 				{
 					// The long constant identifies this method to the remote side in the newer
 					// invocation path; it must match the server's value for the same method.
-					object obj = ((global::java.rmi.server.RemoteObject)this).@ref.invoke(this, aafv, (object[])null, -735790164615723135L);
+					object obj = this.@ref.invoke(this, aafv, (object[])null, -735790164615723135L);
 					return (DataImpl)obj;
 				}
 				// Operation number 50 and the interface hash select the method in the older call
 				// path; changing either calls a different or no method.
-				global::java.rmi.server.RemoteCall remoteCall = ((global::java.rmi.server.RemoteObject)this).@ref.newCall(this, operations, 50, interfaceHash);
-				((global::java.rmi.server.RemoteObject)this).@ref.invoke(remoteCall);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, operations, 50, interfaceHash);
+				this.@ref.invoke(remoteCall);
 				DataImpl result;
 				try
 				{
@@ -48,7 +48,7 @@ namespace visad.cluster
 				}
 				finally
 				{
-					((global::java.rmi.server.RemoteObject)this).@ref.done(remoteCall);
+					this.@ref.done(remoteCall);
 				}
 				return result;
 			}
@@ -80,13 +80,13 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = ((global::java.rmi.server.RemoteObject)this).@ref.invoke(this, aafw, (object[])null, -2373990751544381448L);
+					object obj = this.@ref.invoke(this, aafw, (object[])null, -2373990751544381448L);
 					return (Data)obj;
 				}
 				// Operation number 51 is the log slot in the older path, paired with the same
 				// interface hash as local.
-				global::java.rmi.server.RemoteCall remoteCall = ((global::java.rmi.server.RemoteObject)this).@ref.newCall(this, operations, 51, interfaceHash);
-				((global::java.rmi.server.RemoteObject)this).@ref.invoke(remoteCall);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, operations, 51, interfaceHash);
+				this.@ref.invoke(remoteCall);
 				Data result;
 				try
 				{
@@ -103,7 +103,7 @@ namespace visad.cluster
 				}
 				finally
 				{
-					((global::java.rmi.server.RemoteObject)this).@ref.done(remoteCall);
+					this.@ref.done(remoteCall);
 				}
 				return result;
 			}

@@ -6,7 +6,6 @@ using java.io;
 using java.lang;
 using java.rmi;
 using java.rmi.server;
-using java.security;
 
 namespace visad.cluster {
     public sealed partial class RemoteNodeTupleImpl_Stub : RemoteStub, Thing, Data, Remote, RemoteThing, RemoteData, TupleIface, RemoteTupleIface, RemoteClusterData, RemoteNodeData, RemoteNodeTuple {

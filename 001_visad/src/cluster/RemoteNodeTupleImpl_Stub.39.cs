@@ -9,8 +9,6 @@ using IKVM.Runtime;
 
 namespace visad.cluster
 {
-	[Implements(new string[] { "visad.cluster.RemoteNodeTuple", "visad.cluster.RemoteNodeData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote" })]
-	[Serializable]
 	public sealed partial class RemoteNodeTupleImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, TupleIface, RemoteTupleIface, RemoteClusterData, RemoteNodeData, RemoteNodeTuple
 	{
 		// Proxy call to a remote node's multiply: ships d to the server and returns its result;

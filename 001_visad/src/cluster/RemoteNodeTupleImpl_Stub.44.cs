@@ -5,8 +5,6 @@ namespace visad.cluster
 	
 	using Data = visad.Data;
 	using RemoteData = visad.RemoteData;
-	using RemoteNodeData = visad.cluster.RemoteNodeData;
-	using RemoteNodeTuple = visad.cluster.RemoteNodeTuple;
 	using RemoteTupleIface = visad.RemoteTupleIface;
 	using RemoteThing = visad.RemoteThing;
 	using Thing = visad.Thing;

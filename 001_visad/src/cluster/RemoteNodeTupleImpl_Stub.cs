@@ -2,10 +2,6 @@ using System;
 
 namespace visad.cluster
 {
-	[global::System.Serializable]
-	[global::IKVM.Attributes.SourceFileAttribute(null)]
-	[global::IKVM.Attributes.ImplementsAttribute(new global::System.String[] {@"visad.cluster.RemoteNodeTuple", @"visad.cluster.RemoteNodeData", @"visad.cluster.RemoteClusterData", @"visad.RemoteData", @"visad.RemoteThing", @"java.rmi.Remote"
-})]
 	public sealed partial class RemoteNodeTupleImpl_Stub : global::java.rmi.server.RemoteStub, Thing, Data, global::java.rmi.Remote, RemoteThing, RemoteData, TupleIface, RemoteTupleIface, RemoteClusterData, RemoteNodeData, RemoteNodeTuple
 	{
 		// One slot per remote method. Each slot is filled once and then shared by every instance,
@@ -120,19 +116,7 @@ namespace visad.cluster
 		internal static global::java.lang.Class class17;
 		internal static global::java.lang.Class class18;
 		internal static global::java.lang.Class class19;
-		// Entries in this table line up by index with the remote operations, so their order must
-		// stay as it is.
-		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::java.rmi.server.Operation[] operations;
 		
-		// Chooses between the two calling styles this stub holds: the reflective Method slots or
-		// the operations table together with interfaceHash. It is static, so the choice is shared
-		// by every instance of the stub.
-		private static bool useNewInvoke;
-		// Java RMI stubs send this constant with old-style calls so the remote side can check that
-		// both ends agree on the interface. It must not be edited by hand: a changed value makes
-		// every call using it fail against servers expecting the old one.
-		private const long interfaceHash = 6013695222034069292L;
 		// Part of the serialized form of this stub. Changing it makes stubs written by other
 		// builds unreadable by this one.
 		private const long serialVersionUID = 2L;

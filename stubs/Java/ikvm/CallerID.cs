@@ -8,9 +8,18 @@ namespace ikvm.@internal
 		{
 		}
 
+		public static CallerID create()
+		{
+			return new Created();
+		}
+
 		public java.lang.ClassLoader getCallerClassLoader()
 		{
 			return java.lang.ClassLoader.system;
+		}
+
+		private sealed class Created : CallerID
+		{
 		}
 	}
 }

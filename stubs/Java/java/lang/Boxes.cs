@@ -2,7 +2,7 @@
 // Class. TYPE is the Class of the primitive type.
 namespace java.lang
 {
-	public sealed class Integer : Object
+	public sealed class Integer : Object, java.io.Serializable
 	{
 		public static readonly Class TYPE = Class.of(typeof(int));
 		private readonly int value;
@@ -14,7 +14,7 @@ namespace java.lang
 		public int intValue() { return value; }
 	}
 
-	public sealed class Long : Object
+	public sealed class Long : Object, java.io.Serializable
 	{
 		public static readonly Class TYPE = Class.of(typeof(long));
 		private readonly long value;
@@ -24,7 +24,7 @@ namespace java.lang
 		public long longValue() { return value; }
 	}
 
-	public sealed class Boolean : Object
+	public sealed class Boolean : Object, java.io.Serializable
 	{
 		public static readonly Class TYPE = Class.of(typeof(bool));
 		public static readonly Boolean TRUE = new Boolean(true);

@@ -67,7 +67,9 @@ namespace java.lang
 			return getMethod(name, parameterTypes);
 		}
 
-		private static Type find(string name)
+		// The .NET type of a Java class name, or null; assemblies that the loaded ones reference are
+		// loaded when the name is not found in those already loaded.
+		internal static Type find(string name)
 		{
 			if (name.StartsWith("["))
 			{
@@ -84,7 +86,20 @@ namespace java.lang
 			{
 				return typeof(string);
 			}
-			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+			Type type = search(name, AppDomain.CurrentDomain.GetAssemblies());
+			if (type == null)
+			{
+				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+				{
+					type = type ?? search(name, Array.ConvertAll(assembly.GetReferencedAssemblies(), Assembly.Load));
+				}
+			}
+			return type;
+		}
+
+		private static Type search(string name, Assembly[] assemblies)
+		{
+			foreach (Assembly assembly in assemblies)
 			{
 				Type type = assembly.GetType(name);
 				if (type != null)

@@ -1,0 +1,231 @@
+// The operations of the table that the pieces of RemoteFieldImpl_Stub lack, written like the others:
+// the newer protocol passes the Method of the operation and its method hash, the older one the
+// operation number and the interface hash.
+using System;
+using System.Runtime.CompilerServices;
+using IKVM.Attributes;
+
+namespace visad
+{
+	public sealed partial class RemoteFieldImpl_Stub
+	{
+		[Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Data unary(int i1, MathType mt, int i2, int i3)
+		{
+			try
+			{
+				if (useNewInvoke)
+				{
+					return (Data)@ref.invoke(this, method_unary_119, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
+				}
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 119, interfaceHash);
+				try
+				{
+					java.io.ObjectOutput output = call.getOutputStream();
+					output.writeInt(i1);
+					output.writeObject(mt);
+					output.writeInt(i2);
+					output.writeInt(i3);
+				}
+				catch (java.io.IOException e)
+				{
+					throw new java.rmi.MarshalException("error marshalling arguments", e);
+				}
+				@ref.invoke(call);
+				try
+				{
+					java.io.ObjectInput input = call.getInputStream();
+					return (Data)input.readObject();
+				}
+				catch (java.io.IOException e)
+				{
+					throw new java.rmi.UnmarshalException("error unmarshalling return", e);
+				}
+				catch (java.lang.ClassNotFoundException e)
+				{
+					throw new java.rmi.UnmarshalException("error unmarshalling return", e);
+				}
+				finally
+				{
+					@ref.done(call);
+				}
+			}
+			catch (java.lang.RuntimeException)
+			{
+				throw;
+			}
+			catch (java.rmi.RemoteException)
+			{
+				throw;
+			}
+			catch (VisADException)
+			{
+				throw;
+			}
+			catch (java.lang.Exception e)
+			{
+				throw new java.rmi.UnexpectedException("undeclared checked exception", e);
+			}
+		}
+
+		[Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public void removeReference(ThingReference r)
+		{
+			try
+			{
+				if (useNewInvoke)
+				{
+					@ref.invoke(this, method_removeReference_92, new object[] { r }, -6013628563625396145L);
+					return;
+				}
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 92, interfaceHash);
+				try
+				{
+					java.io.ObjectOutput output = call.getOutputStream();
+					output.writeObject(r);
+				}
+				catch (java.io.IOException e)
+				{
+					throw new java.rmi.MarshalException("error marshalling arguments", e);
+				}
+				@ref.invoke(call);
+				@ref.done(call);
+			}
+			catch (java.lang.RuntimeException)
+			{
+				throw;
+			}
+			catch (java.rmi.RemoteException)
+			{
+				throw;
+			}
+			catch (VisADException)
+			{
+				throw;
+			}
+			catch (java.lang.Exception e)
+			{
+				throw new java.rmi.UnexpectedException("undeclared checked exception", e);
+			}
+		}
+
+		[Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Data remainder(Data d, int i1, int i2)
+		{
+			try
+			{
+				if (useNewInvoke)
+				{
+					return (Data)@ref.invoke(this, method_remainder_91, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 938781944621815841L);
+				}
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 91, interfaceHash);
+				try
+				{
+					java.io.ObjectOutput output = call.getOutputStream();
+					output.writeObject(d);
+					output.writeInt(i1);
+					output.writeInt(i2);
+				}
+				catch (java.io.IOException e)
+				{
+					throw new java.rmi.MarshalException("error marshalling arguments", e);
+				}
+				@ref.invoke(call);
+				try
+				{
+					java.io.ObjectInput input = call.getInputStream();
+					return (Data)input.readObject();
+				}
+				catch (java.io.IOException e)
+				{
+					throw new java.rmi.UnmarshalException("error unmarshalling return", e);
+				}
+				catch (java.lang.ClassNotFoundException e)
+				{
+					throw new java.rmi.UnmarshalException("error unmarshalling return", e);
+				}
+				finally
+				{
+					@ref.done(call);
+				}
+			}
+			catch (java.lang.RuntimeException)
+			{
+				throw;
+			}
+			catch (java.rmi.RemoteException)
+			{
+				throw;
+			}
+			catch (VisADException)
+			{
+				throw;
+			}
+			catch (java.lang.Exception e)
+			{
+				throw new java.rmi.UnexpectedException("undeclared checked exception", e);
+			}
+		}
+
+		[Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public Data derivative(MathType[] mts, int i)
+		{
+			try
+			{
+				if (useNewInvoke)
+				{
+					return (Data)@ref.invoke(this, method_derivative_39, new object[] { mts, new java.lang.Integer(i) }, -8043924366018795671L);
+				}
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 39, interfaceHash);
+				try
+				{
+					java.io.ObjectOutput output = call.getOutputStream();
+					output.writeObject(mts);
+					output.writeInt(i);
+				}
+				catch (java.io.IOException e)
+				{
+					throw new java.rmi.MarshalException("error marshalling arguments", e);
+				}
+				@ref.invoke(call);
+				try
+				{
+					java.io.ObjectInput input = call.getInputStream();
+					return (Data)input.readObject();
+				}
+				catch (java.io.IOException e)
+				{
+					throw new java.rmi.UnmarshalException("error unmarshalling return", e);
+				}
+				catch (java.lang.ClassNotFoundException e)
+				{
+					throw new java.rmi.UnmarshalException("error unmarshalling return", e);
+				}
+				finally
+				{
+					@ref.done(call);
+				}
+			}
+			catch (java.lang.RuntimeException)
+			{
+				throw;
+			}
+			catch (java.rmi.RemoteException)
+			{
+				throw;
+			}
+			catch (VisADException)
+			{
+				throw;
+			}
+			catch (java.lang.Exception e)
+			{
+				throw new java.rmi.UnexpectedException("undeclared checked exception", e);
+			}
+		}
+	}
+}
