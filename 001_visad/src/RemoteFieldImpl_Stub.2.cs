@@ -243,7 +243,7 @@ namespace visad {
                 xar = functionClass.getMethod("derivative", new java.lang.Class[] { realTupleClass, realTypeArrayClass, mathTypeArrayClass, intType });
                 xas = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, intType });
                 xat = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, mathTypeClass, intType });
-                method_derivative_39 = functionClass.getMethod("derivative", new java.lang.Class[] { mathTypeArrayClass, intType });
+                xau = functionClass.getMethod("derivative", new java.lang.Class[] { mathTypeArrayClass, intType });
                 xav = dataClass.getMethod("divide", new java.lang.Class[] { dataClass });
                 xaw = dataClass.getMethod("divide", new java.lang.Class[] { dataClass, intType, intType });
                 // From here on, several lookups use Field. These are the domain and sample access
@@ -267,8 +267,8 @@ namespace visad {
                 xbl = fieldClass.getMethod("getDefaultRangeUnits", new java.lang.Class[0]);
                 // getDomainCoordinateSystem, getDomainDimension and getDomainUnits are looked up
                 // on Function. The range-side accessors just below are looked up on Field.
-                method_getDomainCoordinateSystem_56 = functionClass.getMethod("getDomainCoordinateSystem", new java.lang.Class[0]);
-                method_getDomainDimension_57 = functionClass.getMethod("getDomainDimension", new java.lang.Class[0]);
+                xbm = functionClass.getMethod("getDomainCoordinateSystem", new java.lang.Class[0]);
+                xbn = functionClass.getMethod("getDomainDimension", new java.lang.Class[0]);
                 xbo = fieldClass.getMethod("getDomainSet", new java.lang.Class[0]);
                 xbp = functionClass.getMethod("getDomainUnits", new java.lang.Class[0]);
                 // getFloats and getValues each take either no argument or a single boolean. The
@@ -288,8 +288,8 @@ namespace visad {
                 // long.
                 xby = remoteThingClass.getMethod("getTick", new java.lang.Class[0]);
                 xbz = dataClass.getMethod("getType", new java.lang.Class[0]);
-                method_getValues_70 = fieldClass.getMethod("getValues", new java.lang.Class[0]);
-                method_getValues_71 = fieldClass.getMethod("getValues", new java.lang.Class[] { booleanType });
+                xca = fieldClass.getMethod("getValues", new java.lang.Class[0]);
+                xcb = fieldClass.getMethod("getValues", new java.lang.Class[] { booleanType });
                 xcc = remoteThingClass.getMethod("incTick", new java.lang.Class[0]);
                 xcd = fieldClass.getMethod("isFlatField", new java.lang.Class[0]);
                 xce = dataClass.getMethod("isMissing", new java.lang.Class[0]);
@@ -309,8 +309,8 @@ namespace visad {
                 xcu = dataClass.getMethod("pow", new java.lang.Class[] { dataClass });
                 xcv = dataClass.getMethod("pow", new java.lang.Class[] { dataClass, intType, intType });
                 xcw = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass });
-                method_remainder_91 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType });
-                method_removeReference_92 = thingClass.getMethod("removeReference", new java.lang.Class[] { thingReferenceClass });
+                xcx = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType });
+                xcy = thingClass.getMethod("removeReference", new java.lang.Class[] { thingReferenceClass });
                 // resample is looked up on Function, not Field, but the operations table declares
                 // it as returning visad.Field.
                 xcz = functionClass.getMethod("resample", new java.lang.Class[] { setClass });
@@ -345,7 +345,7 @@ namespace visad {
                 // unary mirrors binary without the Data operand: (int, int, int) and (int,
                 // MathType, int, int).
                 xdz = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType });
-                method_unary_119 = dataClass.getMethod("unary", new java.lang.Class[] { intType, mathTypeClass, intType, intType });
+                xea = dataClass.getMethod("unary", new java.lang.Class[] { intType, mathTypeClass, intType, intType });
             }
             catch (java.lang.NoSuchMethodException) {
                 // This is reached when the invoke probe fails or when any single interface lookup
@@ -356,14 +356,6 @@ namespace visad {
         }
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method method_derivative_39;
-		private static java.lang.reflect.Method method_getDomainCoordinateSystem_56;
-		private static java.lang.reflect.Method method_getDomainDimension_57;
-		private static java.lang.reflect.Method method_getValues_70;
-		private static java.lang.reflect.Method method_getValues_71;
-		private static java.lang.reflect.Method method_remainder_91;
-		private static java.lang.reflect.Method method_removeReference_92;
-		private static java.lang.reflect.Method method_unary_119;
 
 		private static ikvm.@internal.CallerID xfc()
 		{

@@ -72,7 +72,7 @@ namespace visad
 					zog = data.getMethod("binary", new java.lang.Class[]{ data, intType, intType, intType }, getCallerID());
 					zoh = data.getMethod("binary", new java.lang.Class[]{ data, intType, classMathType ?? (classMathType = lookupClass("visad.MathType")), intType, intType }, getCallerID());
 					zoi = data.getMethod("ceil", new java.lang.Class[0], getCallerID());
-					methodCeil25 = data.getMethod("ceil", new java.lang.Class[]{ intType, intType }, getCallerID());
+					zoj = data.getMethod("ceil", new java.lang.Class[]{ intType, intType }, getCallerID());
 					zok = data.getMethod("changeMathType", new java.lang.Class[]{ classMathType ?? (classMathType = lookupClass("visad.MathType")) }, getCallerID());
 					// clusterDataEquals, getClusterData and setupClusterData are declared on
 					// RemoteClusterData, so they are looked up there rather than on visad.Data.
@@ -185,7 +185,6 @@ namespace visad
 		private static java.lang.Class classString;
 		private static java.lang.Class classThing;
 		private static java.lang.Class classThingReference;
-		private static java.lang.reflect.Method methodCeil25;
 		private static java.lang.reflect.Method methodUnary84;
 		private static java.lang.reflect.Method znk;
 		private static java.lang.reflect.Method znl;

@@ -210,7 +210,7 @@ namespace visad.cluster
                 yui = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 yuf = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {});
                 yug = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                method_dataClone_35 = ClassOf<visad.Data>().getMethod("dataClone", new java.lang.Class[] {});
+                yuj = ClassOf<visad.Data>().getMethod("dataClone", new java.lang.Class[] {});
                 // All five derivative overloads are looked up on Function. Their order here
                 // follows the operation table, not the order of their parameter lists.
                 yuk = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {java.lang.Integer.TYPE});
@@ -223,7 +223,7 @@ namespace visad.cluster
                 yur = ClassOf<visad.Field>().getMethod("domainEnumeration", new java.lang.Class[] {});
                 yus = ClassOf<visad.Field>().getMethod("domainFactor", new java.lang.Class[] {ClassOf<visad.RealType>()});
                 yut = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {});
-                method_domainMultiply_46 = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {java.lang.Integer.TYPE});
+                yuu = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {java.lang.Integer.TYPE});
                 yuv = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>()});
                 yuw = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 yux = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
@@ -232,7 +232,7 @@ namespace visad.cluster
                 yva = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 yvb = ClassOf<visad.Field>().getMethod("extract", new java.lang.Class[] {java.lang.Integer.TYPE});
                 yvc = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {});
-                method_floor_55 = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                yvd = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 yve = ClassOf<visad.cluster.RemoteClusterData>().getMethod("getClusterData", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
                 yvf = ClassOf<visad.Field>().getMethod("getDefaultRangeUnits", new java.lang.Class[] {});
                 yvg = ClassOf<visad.Function>().getMethod("getDomainCoordinateSystem", new java.lang.Class[] {});
@@ -263,10 +263,10 @@ namespace visad.cluster
                 // ClassOf<string> resolves to java.lang.String under IKVM, so this finds
                 // longString(String).
                 ywd = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {ClassOf<string>()});
-                method = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>()});
+                ywe = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>()});
                 ywf = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 ywg = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>()});
-                method_min_85 = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                ywh = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 ywi = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>()});
                 ywj = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 ywk = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {});
@@ -328,11 +328,6 @@ namespace visad.cluster
         }
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method method;
-		private static java.lang.reflect.Method method_dataClone_35;
-		private static java.lang.reflect.Method method_domainMultiply_46;
-		private static java.lang.reflect.Method method_floor_55;
-		private static java.lang.reflect.Method method_min_85;
 		private static java.lang.reflect.Method method_unary_122;
 
 		private static ikvm.@internal.CallerID yyy()

@@ -61,7 +61,7 @@ namespace visad.cluster
                 // Integer.TYPE is the primitive int class, not java.lang.Integer. getMethod
                 // matches parameter types exactly, so using the wrapper class would fail and
                 // switch the stub to the older style.
-                methodAbs1 = cachedClass(ref classData, "visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+                yzc = cachedClass(ref classData, "visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
                 yzf = cachedClass(ref classData, "visad.Data").getMethod("acos", new java.lang.Class[0], getCallerId());
                 yzg = cachedClass(ref classData, "visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
                 yzd = cachedClass(ref classData, "visad.Data").getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
@@ -96,7 +96,7 @@ namespace visad.cluster
                 // core Data hierarchy.
                 zac = cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData").getMethod("clusterDataEquals", new java.lang.Class[] { cachedClass(ref classRemoteClusterData, "visad.cluster.RemoteClusterData") }, getCallerId());
                 zad = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classShadowType, "visad.ShadowType"), java.lang.Integer.TYPE }, getCallerId());
-                methodComputeRanges1 = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classShadowType, "visad.ShadowType"), cachedClass(ref classDataShadow, "visad.DataShadow") }, getCallerId());
+                zae = cachedClass(ref classData, "visad.Data").getMethod("computeRanges", new java.lang.Class[] { cachedClass(ref classShadowType, "visad.ShadowType"), cachedClass(ref classDataShadow, "visad.DataShadow") }, getCallerId());
                 // Array parameter types use JVM descriptor names: "[Lvisad.RealType;" is
                 // RealType[]. Three overloads of computeRanges exist, and this one matches the
                 // operations entry that returns double[][].
@@ -223,7 +223,6 @@ namespace visad.cluster
 
 		// The fields and helpers the pieces of this class read.
 		private static java.lang.reflect.Method methodAbs1;
-		private static java.lang.reflect.Method methodComputeRanges1;
 		private static java.lang.reflect.Method methodUnary1;
 		private static java.lang.reflect.Method yzb;
 		private static java.lang.reflect.Method yzc;

@@ -180,7 +180,7 @@ namespace visad.cluster
                 {
             classThingReference ?? (classThingReference = classForName("visad.ThingReference"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.methodAdjustSamplingError9 = (classData ?? (classData = classForName("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
+                RemoteClusterDataImpl_Stub.zjr = (classData ?? (classData = classForName("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE
@@ -331,9 +331,9 @@ namespace visad.cluster
                 // getTick and incTick come from visad.RemoteThing, matching their declaring
                 // interface, unlike the arithmetic operations that come from visad.Data.
                 RemoteClusterDataImpl_Stub.zkz = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("getTick", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.methodGetType44 = (classData ?? (classData = classForName("visad.Data"))).getMethod("getType", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.methodIncTick45 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("incTick", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.methodIsMissing46 = (classData ?? (classData = classForName("visad.Data"))).getMethod("isMissing", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.zla = (classData ?? (classData = classForName("visad.Data"))).getMethod("getType", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.zlb = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("incTick", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.zlc = (classData ?? (classData = classForName("visad.Data"))).getMethod("isMissing", new Class[0], callerId());
                 RemoteClusterDataImpl_Stub.zld = (classData ?? (classData = classForName("visad.Data"))).getMethod("local", new Class[0], callerId());
                 RemoteClusterDataImpl_Stub.zle = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new Class[0], callerId());
                 RemoteClusterDataImpl_Stub.zlf = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new Class[2]
@@ -394,7 +394,7 @@ namespace visad.cluster
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.methodRemainder62 = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new Class[1]
+                RemoteClusterDataImpl_Stub.zls = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
@@ -498,11 +498,6 @@ namespace visad.cluster
         }
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method methodAdjustSamplingError9;
-		private static java.lang.reflect.Method methodGetType44;
-		private static java.lang.reflect.Method methodIncTick45;
-		private static java.lang.reflect.Method methodIsMissing46;
-		private static java.lang.reflect.Method methodRemainder62;
 		private static java.lang.reflect.Method methodUnary83;
 		private static java.lang.reflect.Method zji;
 		private static java.lang.reflect.Method zjj;

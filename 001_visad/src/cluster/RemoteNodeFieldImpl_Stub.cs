@@ -259,7 +259,7 @@ namespace visad.cluster
                     java.lang.Integer.TYPE
                 }, getCallerId());
                 zsj = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[0], getCallerId());
-                methodAtanDegrees21 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[2]
+                zsk = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
@@ -317,7 +317,7 @@ namespace visad.cluster
                     java.lang.Integer.TYPE
                 }, getCallerId());
                 zsw = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[0], getCallerId());
-                methodCosDegrees34 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[2]
+                zsx = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
@@ -650,8 +650,6 @@ namespace visad.cluster
         }
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method methodAtanDegrees21;
-		private static java.lang.reflect.Method methodCosDegrees34;
 		private static java.lang.reflect.Method methodUnary123;
 		private static java.lang.reflect.Method zrr;
 		private static java.lang.reflect.Method zrs;

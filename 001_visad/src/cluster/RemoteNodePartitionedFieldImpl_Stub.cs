@@ -43,7 +43,7 @@ namespace visad.cluster
  zxu = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("abs", new java.lang.Class[0], getCallerId());
  // Integer.TYPE is the primitive int class, not the boxed Integer. The remote signature takes
  // primitive ints, so a boxed type would not match.
- method_abs_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ zxv = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  zxy = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acos", new java.lang.Class[0], getCallerId());
  zxz = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  zxw = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
@@ -97,7 +97,7 @@ namespace visad.cluster
  zzf = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")), classMathTypeArray ?? (classMathTypeArray = lookupClass("[Lvisad.MathType;")), java.lang.Integer.TYPE }, getCallerId());
  zzg = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")), java.lang.Integer.TYPE }, getCallerId());
  zzh = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")), classMathType ?? (classMathType = lookupClass("visad.MathType")), java.lang.Integer.TYPE }, getCallerId());
- method_derivative_40 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classMathTypeArray ?? (classMathTypeArray = lookupClass("[Lvisad.MathType;")), java.lang.Integer.TYPE }, getCallerId());
+ zzi = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classMathTypeArray ?? (classMathTypeArray = lookupClass("[Lvisad.MathType;")), java.lang.Integer.TYPE }, getCallerId());
  zzj = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("divide", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
  zzk = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("divide", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  zzl = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainEnumeration", new java.lang.Class[0], getCallerId());
@@ -115,7 +115,7 @@ namespace visad.cluster
  zzu = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  zzv = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("extract", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
  zzw = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("floor", new java.lang.Class[0], getCallerId());
- method_floor_55 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ zzx = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  // getClusterData is declared on RemoteClusterData and takes a RealTuple. Its return type in the
  // table is RemoteClusterData.
  zzy = (classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")) }, getCallerId());
@@ -130,8 +130,8 @@ namespace visad.cluster
  aaaf = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getFloats", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
  aaag = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getLength", new java.lang.Class[0], getCallerId());
  aaah = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[0], getCallerId());
- method_getRangeCoordinateSystem_66 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
- method_getRangeUnits_67 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
+ aaai = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+ aaaj = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
  aaak = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getSample", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
  aaal = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getStringValues", new java.lang.Class[0], getCallerId());
  // getTick and incTick come from visad.RemoteThing. Both return a primitive long, per entries 70
@@ -194,7 +194,7 @@ namespace visad.cluster
  aacc = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sin", new java.lang.Class[0], getCallerId());
  aacd = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  aaca = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
- method_sinDegrees_113 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ aacb = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  aace = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sqrt", new java.lang.Class[0], getCallerId());
  aacf = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  aacg = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("subtract", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
@@ -285,11 +285,6 @@ namespace visad.cluster
 		private static java.lang.reflect.Method aacl;
 		private static java.lang.reflect.Method aacm;
 		private static java.lang.reflect.Method method_abs_1;
-		private static java.lang.reflect.Method method_derivative_40;
-		private static java.lang.reflect.Method method_floor_55;
-		private static java.lang.reflect.Method method_getRangeCoordinateSystem_66;
-		private static java.lang.reflect.Method method_getRangeUnits_67;
-		private static java.lang.reflect.Method method_sinDegrees_113;
 		private static java.lang.reflect.Method method_unary_123;
 		private static java.lang.reflect.Method zxu;
 		private static java.lang.reflect.Method zxv;

@@ -2,6 +2,7 @@
 // class name (also the descriptor forms "[Lvisad.Data;" and "[[D") finds the .NET type of that name.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 
 namespace java.lang
@@ -67,8 +68,8 @@ namespace java.lang
 			return getMethod(name, parameterTypes);
 		}
 
-		// The .NET type of a Java class name, or null; assemblies that the loaded ones reference are
-		// loaded when the name is not found in those already loaded.
+		// The .NET type of a Java class name, or null. The assemblies of the application's folder are the
+		// class path: those not loaded yet are loaded when the name is not found in the loaded ones.
 		internal static Type find(string name)
 		{
 			if (name.StartsWith("["))
@@ -89,9 +90,15 @@ namespace java.lang
 			Type type = search(name, AppDomain.CurrentDomain.GetAssemblies());
 			if (type == null)
 			{
-				foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+				foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
 				{
-					type = type ?? search(name, Array.ConvertAll(assembly.GetReferencedAssemblies(), Assembly.Load));
+					try
+					{
+						type = type ?? Assembly.LoadFrom(file).GetType(name);
+					}
+					catch (BadImageFormatException)
+					{
+					}
 				}
 			}
 			return type;
