@@ -92,7 +92,7 @@ namespace visad
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				// addReference is overloaded. The parameter types chosen here select the
-				// DataReference and ConstantMap[] form, while addThingReferenceMethod selects the
+				// DataReference and ConstantMap[] form, while the lookup of wxl selects the
 				// ThingReference form declared on visad.Action.
 				addDataReferenceMethod = display.getMethod("addReference", new global::java.lang.Class[]
 				{

@@ -10,10 +10,9 @@ namespace visad {
             // One descriptor per remote method, written in Java form. Array return types put their
             // brackets after the parameter list, for example "double
             // computeRanges(visad.RealType[])[][]" returns double[][]. There are 120 entries, and
-            // the numeric suffix of each method_* field below is that method's position here:
-            // method_abs_0 is the first entry and method_unary_119 the last. Inserting or
-            // reordering an entry shifts every later suffix, so this list and the lookups must
-            // change together.
+            // the lookups below assign the handle fields in this order. Inserting or reordering an
+            // entry shifts every later position, so this list and the lookups must change
+            // together.
             operations = new Operation[] {
                 new Operation("visad.Data abs()"),
                 new Operation("visad.Data abs(int, int)"),

@@ -40,10 +40,9 @@ namespace visad
 					// lookups reuse the same Class object instead of loading it again.
 					java.lang.Class data = classData ?? (classData = lookupClass("visad.Data"));
 
-					// The numeric suffix on each handle field matches the index of the same
-					// signature in the operations table, for example methodAbs0 is entry 0 "abs()"
-					// and methodUnary84 is entry 84, the last one. Keep both lists aligned when
-					// adding a method.
+					// The handles are looked up in the order of the operations table, from entry 0
+					// "abs()" to entry 84, the last one. Keep both lists aligned when adding a
+					// method.
 					znk = data.getMethod("abs", new java.lang.Class[0], getCallerID());
 					znl = data.getMethod("abs", new java.lang.Class[]{ intType, intType }, getCallerID());
 					zno = data.getMethod("acos", new java.lang.Class[0], getCallerID());

@@ -17,8 +17,7 @@ namespace visad.cluster
             // A return type written after the parameter list is an array; for example, "double
             // computeRanges(visad.RealType[])[][]" returns double[][]. Entries are sorted by name
             // and then by parameter list. The older invocation style names a call by its position
-            // in this table, so the trailing number on each method_ field must equal that method's
-            // index here, from method_abs_0 to method_unary_122 (123 entries). Inserting or
+            // in this table, and the handle lookups below follow it (123 entries). Inserting or
             // reordering an entry shifts every later index and sends calls to the wrong remote
             // operation.
             operations = new java.rmi.server.Operation[] {

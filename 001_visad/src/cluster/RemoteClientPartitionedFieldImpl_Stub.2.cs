@@ -54,9 +54,8 @@ namespace visad.cluster
                 useNewInvoke = true;
 
                 // Each handle is looked up on the interface that declares the method (Data,
-                // Function, Field, Thing, RemoteThing or RemoteClusterData), not on this stub. The
-                // trailing digit counts overloads in the same order as the operations array. Here
-                // methodAbs0 is abs() and methodAbs1 is abs(int, int).
+                // Function, Field, Thing, RemoteThing or RemoteClusterData), not on this stub.
+                // Overloads come in the same order as in the operations array.
                 yzb = cachedClass(ref classData, "visad.Data").getMethod("abs", new java.lang.Class[0], getCallerId());
                 // Integer.TYPE is the primitive int class, not java.lang.Integer. getMethod
                 // matches parameter types exactly, so using the wrapper class would fail and
@@ -78,8 +77,6 @@ namespace visad.cluster
                 yzm = cachedClass(ref classData, "visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
                 yzv = cachedClass(ref classData, "visad.Data").getMethod("atan", new java.lang.Class[0], getCallerId());
                 yzw = cachedClass(ref classData, "visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
-                // Names with a digit, such as atan2, take an underscore before the overload index
-                // to keep the field names distinct, giving methodAtan2_0 and methodAtan2_1.
                 yzr = cachedClass(ref classData, "visad.Data").getMethod("atan2", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());
                 yzs = cachedClass(ref classData, "visad.Data").getMethod("atan2", new java.lang.Class[] { cachedClass(ref classData, "visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
                 yzp = cachedClass(ref classData, "visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { cachedClass(ref classData, "visad.Data") }, getCallerId());

@@ -21,8 +21,7 @@ namespace visad.cluster
         {
             // In the older call style an operation is identified by its position in this array, so
             // the order is part of the wire protocol and must match the order on the receiving
-            // side. Each method field's numeric suffix equals its entry's index here: methodAbs0
-            // is entry 0 and methodUnary83 is entry 83, 84 entries in all. Inserting, removing or
+            // side. The handle lookups below follow this order, 84 entries in all. Inserting, removing or
             // reordering an entry shifts every later index and sends calls to the wrong remote
             // operation.
             RemoteClusterDataImpl_Stub.operations = new global::java.rmi.server.Operation[]

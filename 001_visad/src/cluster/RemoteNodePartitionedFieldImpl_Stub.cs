@@ -82,7 +82,7 @@ namespace visad.cluster
  zyw = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), java.lang.Integer.TYPE }, getCallerId());
  zyx = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), classDataShadow ?? (classDataShadow = lookupClass("visad.DataShadow")) }, getCallerId());
  // "[Lvisad.RealType;" is the JVM binary name for RealType[]. The same cached array class is
- // reused by the derivative lookup at method_derivative_37.
+ // reused by the derivative lookup that takes RealType[].
  zyy = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")) }, getCallerId());
  zzb = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cos", new java.lang.Class[0], getCallerId());
  zzc = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
