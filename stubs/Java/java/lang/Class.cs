@@ -2,6 +2,7 @@
 // class name (also the descriptor forms "[Lvisad.Data;" and "[[D") finds the .NET type of that name.
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Reflection;
 
 namespace java.lang
@@ -67,7 +68,9 @@ namespace java.lang
 			return getMethod(name, parameterTypes);
 		}
 
-		private static Type find(string name)
+		// The .NET type of a Java class name, or null. The assemblies of the application's folder are the
+		// class path: those not loaded yet are loaded when the name is not found in the loaded ones.
+		internal static Type find(string name)
 		{
 			if (name.StartsWith("["))
 			{
@@ -84,7 +87,26 @@ namespace java.lang
 			{
 				return typeof(string);
 			}
-			foreach (Assembly assembly in AppDomain.CurrentDomain.GetAssemblies())
+			Type type = search(name, AppDomain.CurrentDomain.GetAssemblies());
+			if (type == null)
+			{
+				foreach (string file in Directory.GetFiles(AppDomain.CurrentDomain.BaseDirectory, "*.dll"))
+				{
+					try
+					{
+						type = type ?? Assembly.LoadFrom(file).GetType(name);
+					}
+					catch (BadImageFormatException)
+					{
+					}
+				}
+			}
+			return type;
+		}
+
+		private static Type search(string name, Assembly[] assemblies)
+		{
+			foreach (Assembly assembly in assemblies)
 			{
 				Type type = assembly.GetType(name);
 				if (type != null)
