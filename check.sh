@@ -16,5 +16,4 @@ for project in tests/*/*.csproj; do
 done
 echo "---- summary ----"
 grep -E "^(Passed!|Failed!)|error" /tmp/ed-test.log | grep -E "^(Passed!|Failed!)|\.csproj"
-[ $rc = 0 ] && echo "All test projects passed." || echo "Some test projects FAILED."
 exit $rc
