@@ -59,7 +59,11 @@ namespace ed {
             CountryBorders = 256,
             Weather = 512,
             SeaNode = 1024,
-            CityDiagrams = 2048
+            CityDiagrams = 2048,
+            MudTribe = 4096,
+            WinterTribe = 8192,
+            ActWeather = 16384,
+            RenderCityDiagrams = 32768
         }
 
         private IntPtr renderHandle = IntPtr.Zero;

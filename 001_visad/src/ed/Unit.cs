@@ -12,7 +12,17 @@ namespace ed
         public string Name;
         public bool Mulberry;
 
-        public int ID;
+        public long ID;
+
+        /// <summary>
+        /// Land units only: the shore bombardment effect column, the one fractional value.
+        /// </summary>
+        public double ShoreBombEffect;
+
+        /// <summary>
+        /// Air units only: the commander ID column, -1 for none.
+        /// </summary>
+        public int commander = -1;
 
         /// <summary>
         /// Land units use the first 27 slots, air units the first 10.
