@@ -405,7 +405,7 @@ namespace ed
 		/// </summary>
 		private void saveMapToFile(string filename)
 		{
-			Stream outputStream = new FileStream(filename, FileMode.OpenOrCreate);
+			Stream outputStream = new FileStream(filename, FileMode.Create);
 
 			using (BinaryWriter bw = new BinaryWriter(outputStream))
 			{
@@ -747,7 +747,7 @@ namespace ed
 							{
 								if (i == 10)
 								{
-									unit.ShoreBombEffect = double.Parse(s[i + 7].Replace('.', ','));
+									unit.ShoreBombEffect = double.Parse(s[i + 7].Replace('.', ','), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," });
 								}
 								else
 								{
@@ -1289,7 +1289,7 @@ namespace ed
 				sw.WriteLine("SizeX = " + info.SizeX.ToString());
 				sw.WriteLine("SizeY = " + info.SizeY.ToString());
 				sw.WriteLine("SmallUnitsSize = " + info.SmallUnitSize.ToString());
-				sw.WriteLine("LargeUnitSize = " + info.LargeUnitSize.ToString());
+				sw.WriteLine("LargeUnitsSize = " + info.LargeUnitSize.ToString());
 
 				sw.WriteLine();
 
@@ -1392,11 +1392,11 @@ namespace ed
 				    c.cols[24] = c.STPsPoints.ToString();
 				    c.cols[25] = c.AIPsPoints.ToString();
 				    c.cols[29] = c.ArtilleryInvestments.ToString();
-				    c.cols[30] = c.SubsTechnologyInvestments.ToString();
-				    c.cols[32] = c.AircraftTechnologyInvestments.ToString();
-				    c.cols[33] = c.SubsTechnologyInvestments.ToString();
-				    c.cols[34] = c.NavyTechnologyInvestments.ToString();
-				    c.cols[35] = c.NukesTechnologyInvestments.ToString();
+				    c.cols[30] = c.TanksTechnologyInvestments.ToString();
+				    c.cols[31] = c.AircraftTechnologyInvestments.ToString();
+				    c.cols[32] = c.SubsTechnologyInvestments.ToString();
+				    c.cols[33] = c.NavyTechnologyInvestments.ToString();
+				    c.cols[34] = c.NukesTechnologyInvestments.ToString();
 				    c.cols[47] = c.SocialUnrest.ToString();
 				    c.cols[48] = c.WarEconomy.ToString();
 				    c.cols[49] = c.Power.ToString();
@@ -1414,9 +1414,9 @@ namespace ed
 				    c.cols[63] = c.UpkeepCostModifier.ToString(".0");
 				    c.cols[64] = c.WinterBattle.ToString();
 				    c.cols[65] = c.WinterMove.ToString();
-				    c.cols[65] = c.MudBattle.ToString();
-				    c.cols[65] = c.MudMove.ToString();
-				    c.cols[65] = c.CountryTypeSpecialFlags.ToString();
+				    c.cols[66] = c.MudBattle.ToString();
+				    c.cols[67] = c.MudMove.ToString();
+				    c.cols[68] = c.CountryTypeSpecialFlags.ToString();
 
 				    //write
 				    string temp = "";

@@ -747,7 +747,7 @@ namespace ed
                         Editor.Instance.info.LargeUnitSize = Int32.Parse(line.Remove(0, line.IndexOf(" = ") + 3));
                     if (line.Contains("Author"))
                         Editor.Instance.info.Author = line.Remove(0, line.IndexOf(" = ") + 3);
-                    if (line.Contains("Version"))
+                    if (line.Contains("Version") && !line.Contains("GameVersion"))
                         Editor.Instance.info.Version = line.Remove(0, line.IndexOf(" = ") + 3);
                     if (line.Contains("Impulse"))
                         Editor.Instance.info.Impulse = Int32.Parse(line.Remove(0, line.IndexOf(" = ") + 3));
@@ -777,16 +777,14 @@ namespace ed
                     line = line.Trim();
                     if (line.Length > 0 && line[0] != '#')
                     {
-                        // Every '.' becomes ',' before splitting, so decimal cells parse only
-                        // under a culture that uses ',' as its decimal separator. Under a '.'
-                        // culture, "1,5" would be read as 15 because ',' is a group separator
-                        // there.
+                        // Every '.' becomes ',' before splitting, so decimal cells are read with
+                        // ',' as the decimal separator whatever the machine's culture.
                         line = line.Replace('.', ',');
                         string[] cols = line.Split(new char[] { ';' });
 
                         Country temp = new Country();
-                        // The raw column array is kept on the country. A line needs at least 66
-                        // ';'-separated cells, because column 65 is read. A shorter line or a
+                        // The raw column array is kept on the country. A line needs at least 69
+                        // ';'-separated cells, because column 68 is read. A shorter line or a
                         // non-integer cell throws, and the rest of the file is not read.
                         temp.cols = cols;
                         temp.Id = Int32.Parse(cols[0]);
@@ -834,12 +832,12 @@ namespace ed
                         temp.Lev3 = Int32.Parse(cols[56]);
                         temp.Lev4 = Int32.Parse(cols[57]);
                         temp.Lev5 = Int32.Parse(cols[58]);
-                        temp.UpkeepCostModifier = float.Parse(cols[63].Replace('.', ','));
+                        temp.UpkeepCostModifier = float.Parse(cols[63].Replace('.', ','), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," });
                         temp.WinterBattle = Int32.Parse(cols[64]);
                         temp.WinterMove = Int32.Parse(cols[65]);
-                        temp.MudBattle = Int32.Parse(cols[65]);
-                        temp.MudMove = Int32.Parse(cols[65]);
-                        temp.CountryTypeSpecialFlags = Int32.Parse(cols[65]);
+                        temp.MudBattle = Int32.Parse(cols[66]);
+                        temp.MudMove = Int32.Parse(cols[67]);
+                        temp.CountryTypeSpecialFlags = Int32.Parse(cols[68]);
 
                         Editor.Instance.countries.Add(temp);
                     }
