@@ -622,9 +622,9 @@ namespace ed
 					{
 						var SelectedUnit = Editor.Instance.Hexes[Hextor.X, Hextor.Y].Unit;
 						selectedUnit = SelectedUnit;
-						// Unit Type and Level are one-based, while the combo indexes are
-						// zero-based.
-						unitTypeCombo.SelectedIndex = SelectedUnit.Type - 1;
+						// The type combo's items carry the type code in parentheses; Level is
+						// one-based, while the combo indexes are zero-based.
+						unitTypeCombo.SelectedIndex = unitTypeCombo.Items.Cast<string>().ToList().FindIndex(n => n.EndsWith("(" + SelectedUnit.Type + ")"));
 						unitNameEdit.Text = SelectedUnit.Name;
 						unitLevelCombo.SelectedIndex = SelectedUnit.Level - 1;
 						unitOwnerCombo.SelectedIndex = SelectedUnit.Owner;

@@ -101,10 +101,26 @@ namespace Visad.Tests.MapEditor
         /// <summary>The next window the editor opens gets this answer; it returns false to wait.</summary>
         public void Answer(Func<Form, bool> answer) { answers.Enqueue(answer); }
 
+        /// <summary>Lets the message loop run until every queued answer has been given.</summary>
+        public void WaitForAnswers()
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (answers.Count > 0)
+            {
+                Assert.True(DateTime.Now < end, "no window opened for the queued answer");
+                Pump();
+            }
+        }
+
         public static void Press(Control parent, string buttonText)
         {
             Control b = All(parent).First(c => c is Button && c.Text.Replace("&", "") == buttonText);
             ((Button)b).PerformClick();
+        }
+
+        public static T Find<T>(Control parent, string name) where T : Control
+        {
+            return (T)All(parent).First(c => c.Name == name);
         }
 
         public static IEnumerable<Control> All(Control parent)
