@@ -641,6 +641,14 @@ namespace ed
             NUDProgressNavy.Value = country.NavyProgress;
             NUDProgressNuke.Value = country.NukesProgress;
 
+            NUDSocialUnrest.Value = country.SocialUnrest;
+            NUDWarEconomy.Value = country.WarEconomy;
+            NUDLev1.Value = country.Lev1;
+            NUDLev2.Value = country.Lev2;
+            NUDLev3.Value = country.Lev3;
+            NUDLev4.Value = country.Lev4;
+            NUDLev5.Value = country.Lev5;
+
             NUDPPs.Value = country.PPsPoints;
             NUDDPs.Value = country.DPsPoints;
             NUDSMPs.Value = country.SMPsPoints;

@@ -287,13 +287,13 @@ namespace ed
         {
             long id = ++Editor.Instance.maxNavalId;
 
-            // Layout used here: [0] hit points, [1] max hit points, [5] availability turn. The
-            // rest stay 0.
-            int[] stat = new int[6] { 0, 0, 0, 0, 0, 0 };
+            // The 9 columns of naval_units.csv: [0] hit points, [1] max hit points, [6]
+            // availability turn. The rest stay 0 ([2], the commander, is kept apart).
+            int[] stat = new int[9];
 
             stat[0] = int.Parse(NavalHitPoints.Text);
             stat[1] = int.Parse(NavalMaxHitPoints.Text);
-            stat[5] = int.Parse(NavalAvibilityTurn.Text);
+            stat[6] = int.Parse(NavalAvibilityTurn.Text);
 
             int beginPosition = ((string)unitTypeCombo.SelectedItem).IndexOf('(') + 1;
             int endPosition = ((string)unitTypeCombo.SelectedItem).IndexOf(')');
@@ -453,14 +453,14 @@ namespace ed
         {
             long id = ++Editor.Instance.maxNavalId;
 
-            int[] stat = new int[6] { 0, 0, 0, 0, 0, 0 };
+            int[] stat = new int[9];
 
 
             stat[0] = int.Parse(NavalHitPoints.Text);
             stat[1] = int.Parse(NavalMaxHitPoints.Text);
-            // Only this handler sets stat[2] to 1. button6_Click leaves it at 0.
-            stat[2] = 1;
-            stat[5] = int.Parse(NavalAvibilityTurn.Text);
+            // Only this handler sets stat[3] ("In Reserve?") to 1. button6_Click leaves it at 0.
+            stat[3] = 1;
+            stat[6] = int.Parse(NavalAvibilityTurn.Text);
 
             int beginPosition = ((string)unitTypeCombo.SelectedItem).IndexOf('(') + 1;
             int endPosition = ((string)unitTypeCombo.SelectedItem).IndexOf(')');
@@ -553,7 +553,7 @@ namespace ed
             saver_country.Lev4 = (int)NUDLev4.Value;
             saver_country.Lev5 = (int)NUDLev5.Value;
 
-            saver_country.UpkeepCostModifier = (int)NUDUnkeep.Value;
+            saver_country.UpkeepCostModifier = (float)NUDUnkeep.Value;
             saver_country.WinterBattle = (int)NUDWinterBattle.Value;
             saver_country.WinterMove = (int)NUDWinterMove.Value;
             saver_country.MudBattle = (int)NUDMudBattle.Value;
@@ -777,9 +777,9 @@ namespace ed
             {
                 for (int j = 0; j < Editor.Instance.MapHeight; j++)
                 {
-                    // Hexes is indexed [row, column], that is [y, x]. Next's upper bound is
-                    // exclusive, so Random is 0 to 5.
-                    Editor.Instance.Hexes[j, i].Random = (byte)rand.Next(0, 6);
+                    // Hexes is indexed [x, y]. Next's upper bound is exclusive, so Random is 0
+                    // to 5.
+                    Editor.Instance.Hexes[i, j].Random = (byte)rand.Next(0, 6);
                 }
             }
             MessageBox.Show("Operation finish");

@@ -43,6 +43,20 @@ namespace Visad.Tests.MapEditor
             });
         }
 
+        [Fact]
+        public void RandomizeAllGivesEveryHexOfANonSquareMapAValue()
+        {
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(0);
+                d.Answer(f => { EditorDriver.Press(f, "OK"); return true; });   // "Operation finish"
+                d.Do("button17_Click");
+                Assert.All(Editor.Instance.HexesArray, h => Assert.InRange(h.Random, 0, 5));
+                Assert.True(Editor.Instance.HexesArray.Select(h => h.Random).Distinct().Count() > 1);
+            });
+        }
+
         /// <summary>A click next to an edge toggles the river there and on the neighbour's matching edge,
         /// for even and odd columns.</summary>
         [Fact]

@@ -1,0 +1,159 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ed;
+using Xunit;
+
+namespace Visad.Tests.MapEditor
+{
+    /// <summary>The tabs that edit the scenario's tables rather than the map.</summary>
+    [Collection("MapEditor")]
+    public class TableTests
+    {
+        [Fact]
+        public void FleetsAndNavalUnitsAreAddedFilteredSavedAndRemoved()
+        {
+            string dir = EditorDriver.TempDir();
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(8);
+                d.Get<TextBox>("fleetNameEdit").Text = "Second Fleet";
+                d.Get<ComboBox>("fleetOwnerCombo").SelectedIndex = 1;
+                d.Get<ComboBox>("fleetLocationCombo").SelectedIndex = 1;
+                d.Get<ComboBox>("fleetFormationCombo").SelectedIndex = 1;
+                d.Do("button7_Click");
+                Fleet fleet = Editor.Instance.fleets.Last();
+                Assert.Equal(new object[] { 2L, (byte)1, 2, 1 }, new object[] { fleet.ID, fleet.Owner, fleet.Location, fleet.Formation });
+
+                d.Get<TextBox>("navalUnitNameEdit").Text = "Carrier One";
+                d.Get<ComboBox>("navalUnitTypeCombo").SelectedIndex = 0;
+                Assert.Equal("100", d.Get<TextBox>("NavalHitPoints").Text);     // consts.csv, first naval type
+                d.Get<ComboBox>("navalUnitOwnerCombo").SelectedIndex = 1;
+                d.Get<ComboBox>("navalUnitFleetCombo").SelectedIndex = 1;
+                d.Get<TextBox>("NavalAvibilityTurn").Text = "3";
+                d.Get<ComboBox>("unitTypeCombo").SelectedItem = "Headquarters(6)";
+                d.Answer(f =>                                     // type 6: pick the land units it carries
+                {
+                    CheckedListBox units = EditorDriver.Find<CheckedListBox>(f, "LBUnits");
+                    units.SetItemChecked(units.Items.IndexOf("1: 1st Infantry"), true);
+                    EditorDriver.Press(f, "OK");
+                    return true;
+                });
+                d.Do("button13_Click");
+                Assert.Equal(3, Editor.Instance.units.First(u => u.ID == 1 && u.Type < 7).statistic[7]);
+
+                d.Get<ListBox>("LBFleets").SelectedIndex = 2;
+                Assert.Equal(new object[] { "3: Carrier One" }, d.Get<ListBox>("LBNavalUnits").Items.Cast<object>());
+                d.Save(dir);
+                Assert.Contains("3;Carrier One;1;6;2;100;100;-1;1;0;0;3;0;0", File.ReadAllLines(Path.Combine(dir, "naval_units.csv")));
+
+                d.Get<ListBox>("LBNavalUnits").SelectedIndex = 0;
+                d.Do("button8_Click");
+                d.Get<ListBox>("LBFleets").SelectedIndex = 2;
+                d.Do("button9_Click");
+                Assert.Equal(new[] { "Resolute", "Swift" }, Editor.Instance.navalUnits.Select(n => n.Name));
+                Assert.Single(Editor.Instance.fleets);
+            });
+        }
+
+        [Fact]
+        public void SeaEdgesAreAddedBothWaysAndRemovedOneWay()
+        {
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(9);
+                d.Get<ListBox>("LBNodesA").SelectedIndex = 0;    // North Sea (1)
+                d.Get<ListBox>("LBNodesB").SelectedIndex = 2;    // Open Ocean (3)
+                d.Get<TextBox>("EdgesX").Text = "5";
+                d.Get<TextBox>("EdgesY").Text = "6";
+                d.Do("button10_Click");
+                ListBox edges = d.Get<ListBox>("LBEdges");
+                Assert.Equal(new object[] { "1 => 2", "2 => 1", "1 => 3", "3 => 1" }, edges.Items.Cast<object>());
+                edges.SelectedIndex = 2;
+                d.Do("button11_Click");
+                Assert.Equal(new object[] { "1 => 2", "2 => 1", "3 => 1" }, edges.Items.Cast<object>());
+                Assert.Equal(new[] { 5, 6 }, new[] { Editor.Instance.edges[2].X, Editor.Instance.edges[2].Y });
+            });
+        }
+
+        /// <summary>A country shown, changed and written back keeps the values it did not change.</summary>
+        [Fact]
+        public void CountryIsEditedAndSaved()
+        {
+            string dir = EditorDriver.TempDir();
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(10);
+                d.Get<ListBox>("LBCountries").SelectedIndex = 1;
+                Assert.Equal("Westland", d.Get<TextBox>("TBCountryName").Text);
+                Assert.Equal(120, d.Get<NumericUpDown>("NUDPPs").Value);
+                d.Get<NumericUpDown>("NUDPPs").Value = 200;
+                d.Do("button15_Click");
+                d.Save(dir);
+            });
+            string[] row = File.ReadAllLines(Path.Combine(dir, "countries.csv")).First(l => l.StartsWith("1;")).Split(';');
+            Assert.Equal(new[] { "200", "1.5", "6", "5", "50" }, new[] { row[21], row[63], row[54], row[47], row[48] });
+        }
+
+        [Fact]
+        public void CommandersAreListedEditedAndAdded()
+        {
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(11);
+                d.Get<ComboBox>("CBComandersCountry").SelectedIndex = 1;
+                ListBox list = d.Get<ListBox>("LBComanders");
+                Assert.Equal(new object[] { "1: Ashdown", "2: Birch" }, list.Items.Cast<object>());
+                list.SelectedIndex = 1;
+                Assert.Equal(2, d.Get<NumericUpDown>("NUDCommandersSkill").Value);
+                d.Get<TextBox>("TBCommName").Text = "Birchall";
+                d.Get<NumericUpDown>("NUDCommandersSkill").Value = 5;
+                Commander birch = Editor.Instance.commanders[1];
+                Assert.Equal(new object[] { "Birchall", 5 }, new object[] { birch.Name, birch.Skill });
+                d.Do("button2_Click");
+                Assert.Equal("4: New4", list.SelectedItem);
+                Assert.Equal(1, Editor.Instance.commanders.Last().Country);
+            });
+        }
+
+        [Fact]
+        public void CityDiagramLinkIsAddedAndRemoved()
+        {
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(12);
+                d.Get<RadioButton>("RBSea").Checked = true;
+                d.Click(4, 3);                                   // Northport
+                d.Click(14, 8);                                  // Eastburg
+                Assert.Equal("Eastburg", d.Get<TextBox>("TBCity2").Text);
+                d.Do("button3_Click");
+                ListBox links = d.Get<ListBox>("LBCityGraf");
+                Assert.Equal(new object[] { "(4,3) Northport>(14,8) Eastburg", "(14,8) Eastburg>(4,3) Northport" }, links.Items.Cast<object>());
+                links.SelectedIndex = 0;
+                d.Do("button16_Click");
+                Assert.Empty(links.Items);
+                Assert.Equal(4, Editor.Instance.cityDiagrams.Count);
+            });
+        }
+
+        [Fact]
+        public void InfoFieldsWriteToTheScenario()
+        {
+            EditorDriver.Run(d =>
+            {
+                d.Do("newToolStripMenuItem_Click");
+                d.Get<TextBox>("TBInfoName").Text = "Channel 1940";
+                d.Get<TextBox>("TBStartDat").Text = "10.5.1940";
+                d.Get<NumericUpDown>("NUDTurns").Value = 30;
+                d.Get<ComboBox>("CBLargeUnits").SelectedIndex = 1;
+                Info info = Editor.Instance.info;
+                Assert.Equal(new object[] { "Channel 1940", "10.5.1940", 30, 2 }, new object[] { info.Name, info.StartDate, info.Turns, info.LargeUnitSize });
+            });
+        }
+    }
+}
