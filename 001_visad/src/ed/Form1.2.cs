@@ -680,8 +680,9 @@ namespace ed
         private void LoadCitiesDiagram(string file_path)
         {
             // Each non-blank line not starting with '#' holds City1X;City1Y;City2X;City2Y;type as
-            // integers. Links are appended without clearing, so loading twice duplicates them. A
+            // integers. The list is refilled, so loading twice does not duplicate links. A
             // bad cell throws after the earlier lines have already been added.
+            Editor.Instance.cityDiagrams.Clear();
             using (StreamReader sr = new StreamReader(file_path))
             {
                 while (!sr.EndOfStream)
@@ -770,8 +771,8 @@ namespace ed
 
         private void LoadCountry(string file_path)
         {
-            // Entries are appended to Editor.Instance.countries without clearing it first. Loading
-            // a second file adds another "None" and repeats the countries.
+            // The list is refilled, so loading a second file replaces the countries.
+            Editor.Instance.countries.Clear();
             using (StreamReader sr = new StreamReader(file_path))
             {                
                 //index for neutral        

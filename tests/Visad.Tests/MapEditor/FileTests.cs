@@ -28,8 +28,12 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
+                d.Do("newToolStripMenuItem_Click");
                 d.OpenSample();
+                d.OpenSample();                    // what a second load reads replaces the first
                 Assert.Equal(20, Editor.Instance.MapWidth);
+                Assert.Equal(4, Editor.Instance.countries.Count);
+                Assert.Equal(4, Editor.Instance.cityDiagrams.Count);
                 Assert.Equal("Northport", EditorDriver.Hex(4, 3).City.Name);
                 Assert.Equal(5, Editor.Instance.units.Count);
                 Assert.Equal("Sample scenario", d.Get<TextBox>("TBInfoName").Text);
