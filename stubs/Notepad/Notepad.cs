@@ -27,6 +27,7 @@ namespace Notepad
                 text.Text = File.ReadAllText(path).Replace("\r\n", "\n").Replace("\n", Environment.NewLine);
                 form.Text = Path.GetFileName(path) + " - Notepad";
             }
+            form.Shown += (sender, e) => text.Select(0, 0);
             Application.Run(form);
         }
     }

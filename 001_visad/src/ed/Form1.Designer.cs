@@ -580,7 +580,7 @@ namespace ed
             this.toolPanel.Multiline = true;
             this.toolPanel.Name = "toolPanel";
             this.toolPanel.SelectedIndex = 0;
-            this.toolPanel.Size = new System.Drawing.Size(330, 670);
+            this.toolPanel.Size = new System.Drawing.Size(380, 670);
             this.toolPanel.TabIndex = 1;
             this.toolPanel.SelectedIndexChanged += new System.EventHandler(this.toolPanels_SelectedIndexChanged);
             // 
@@ -601,7 +601,7 @@ namespace ed
             this.tabPage2.Text = "Terrain";
             this.tabPage2.UseVisualStyleBackColor = true;
             this.tabPage2.Location = new System.Drawing.Point(4, 40);
-            this.tabPage2.Size = new System.Drawing.Size(322, 626);
+            this.tabPage2.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage3
             // 
@@ -612,7 +612,7 @@ namespace ed
             this.tabPage3.Text = "Rivers";
             this.tabPage3.UseVisualStyleBackColor = true;
             this.tabPage3.Location = new System.Drawing.Point(4, 40);
-            this.tabPage3.Size = new System.Drawing.Size(322, 626);
+            this.tabPage3.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage4
             // 
@@ -626,7 +626,7 @@ namespace ed
             this.tabPage4.Text = "Coast";
             this.tabPage4.UseVisualStyleBackColor = true;
             this.tabPage4.Location = new System.Drawing.Point(4, 40);
-            this.tabPage4.Size = new System.Drawing.Size(322, 626);
+            this.tabPage4.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage5
             // 
@@ -642,7 +642,7 @@ namespace ed
             this.tabPage5.Text = "Ownership";
             this.tabPage5.UseVisualStyleBackColor = true;
             this.tabPage5.Location = new System.Drawing.Point(4, 40);
-            this.tabPage5.Size = new System.Drawing.Size(322, 626);
+            this.tabPage5.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage6
             // 
@@ -654,7 +654,7 @@ namespace ed
             this.tabPage6.Text = "Forts";
             this.tabPage6.UseVisualStyleBackColor = true;
             this.tabPage6.Location = new System.Drawing.Point(4, 40);
-            this.tabPage6.Size = new System.Drawing.Size(322, 626);
+            this.tabPage6.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage31
             // 
@@ -676,7 +676,7 @@ namespace ed
             this.tabPage31.Text = "Cities";
             this.tabPage31.UseVisualStyleBackColor = true;
             this.tabPage31.Location = new System.Drawing.Point(4, 40);
-            this.tabPage31.Size = new System.Drawing.Size(322, 626);
+            this.tabPage31.Size = new System.Drawing.Size(372, 626);
             this.tabPage31.Enter += new System.EventHandler(this.tabPage31_Enter);
             // 
             // tabPage7
@@ -703,7 +703,7 @@ namespace ed
             this.tabPage7.Text = "Units";
             this.tabPage7.UseVisualStyleBackColor = true;
             this.tabPage7.Location = new System.Drawing.Point(4, 40);
-            this.tabPage7.Size = new System.Drawing.Size(322, 626);
+            this.tabPage7.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage8
             // 
@@ -747,7 +747,7 @@ namespace ed
             this.tabPage8.Text = "Weather";
             this.tabPage8.UseVisualStyleBackColor = true;
             this.tabPage8.Location = new System.Drawing.Point(4, 40);
-            this.tabPage8.Size = new System.Drawing.Size(322, 626);
+            this.tabPage8.Size = new System.Drawing.Size(372, 626);
             this.tabPage8.Enter += new System.EventHandler(this.tabPage8_Enter);
             // 
             // tabPage26
@@ -759,7 +759,7 @@ namespace ed
             this.tabPage26.Text = "Sea nodes";
             this.tabPage26.UseVisualStyleBackColor = true;
             this.tabPage26.Location = new System.Drawing.Point(4, 40);
-            this.tabPage26.Size = new System.Drawing.Size(322, 626);
+            this.tabPage26.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage9
             // 
@@ -770,7 +770,7 @@ namespace ed
             this.tabPage9.Text = "Fleets";
             this.tabPage9.UseVisualStyleBackColor = true;
             this.tabPage9.Location = new System.Drawing.Point(4, 40);
-            this.tabPage9.Size = new System.Drawing.Size(322, 626);
+            this.tabPage9.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage10
             // 
@@ -781,7 +781,7 @@ namespace ed
             this.tabPage10.Text = "Sea edges";
             this.tabPage10.UseVisualStyleBackColor = true;
             this.tabPage10.Location = new System.Drawing.Point(4, 40);
-            this.tabPage10.Size = new System.Drawing.Size(322, 626);
+            this.tabPage10.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage11
             // 
@@ -792,7 +792,7 @@ namespace ed
             this.tabPage11.Text = "Countries";
             this.tabPage11.UseVisualStyleBackColor = true;
             this.tabPage11.Location = new System.Drawing.Point(4, 40);
-            this.tabPage11.Size = new System.Drawing.Size(322, 626);
+            this.tabPage11.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage12
             // 
@@ -818,7 +818,7 @@ namespace ed
             this.tabPage12.Text = "Commanders";
             this.tabPage12.UseVisualStyleBackColor = true;
             this.tabPage12.Location = new System.Drawing.Point(4, 40);
-            this.tabPage12.Size = new System.Drawing.Size(322, 626);
+            this.tabPage12.Size = new System.Drawing.Size(372, 626);
             // 
             // tabPage16
             // 
@@ -837,7 +837,7 @@ namespace ed
             this.tabPage16.Text = "City diagrams";
             this.tabPage16.UseVisualStyleBackColor = true;
             this.tabPage16.Location = new System.Drawing.Point(4, 40);
-            this.tabPage16.Size = new System.Drawing.Size(322, 626);
+            this.tabPage16.Size = new System.Drawing.Size(372, 626);
             this.tabPage16.Enter += new System.EventHandler(this.tabPage16_Enter);
             // 
             // tabPageInfo
@@ -849,7 +849,7 @@ namespace ed
             this.tabPageInfo.Text = "Info";
             this.tabPageInfo.UseVisualStyleBackColor = true;
             this.tabPageInfo.Location = new System.Drawing.Point(4, 40);
-            this.tabPageInfo.Size = new System.Drawing.Size(322, 626);
+            this.tabPageInfo.Size = new System.Drawing.Size(372, 626);
             this.tabPageInfo.Enter += new System.EventHandler(this.tabPage1_Enter);
             // 
             // label1
@@ -2246,9 +2246,9 @@ namespace ed
             // 
             // renderPanel
             // 
-            this.renderPanel.Location = new System.Drawing.Point(333, 27);
+            this.renderPanel.Location = new System.Drawing.Point(383, 27);
             this.renderPanel.Name = "renderPanel";
-            this.renderPanel.Size = new System.Drawing.Size(767, 670);
+            this.renderPanel.Size = new System.Drawing.Size(717, 670);
             this.renderPanel.TabIndex = 0;
             this.renderPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.renderPanel.MouseDown += new System.Windows.Forms.MouseEventHandler(this.renderPanel_MouseDown);
@@ -2259,9 +2259,9 @@ namespace ed
             // 
             this.TextPanel.Controls.Add(this.FleetsPanel);
             this.TextPanel.Controls.Add(this.EdgesPanel);
-            this.TextPanel.Location = new System.Drawing.Point(333, 27);
+            this.TextPanel.Location = new System.Drawing.Point(383, 27);
             this.TextPanel.Name = "TextPanel";
-            this.TextPanel.Size = new System.Drawing.Size(767, 670);
+            this.TextPanel.Size = new System.Drawing.Size(717, 670);
             this.TextPanel.TabIndex = 1;
             this.TextPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.TextPanel.Visible = false;
@@ -2793,9 +2793,9 @@ namespace ed
             this.countryPanel.Controls.Add(this.label113);
             this.countryPanel.Controls.Add(this.NUDFlags);
             this.countryPanel.Controls.Add(this.button15);
-            this.countryPanel.Location = new System.Drawing.Point(333, 27);
+            this.countryPanel.Location = new System.Drawing.Point(383, 27);
             this.countryPanel.Name = "countryPanel";
-            this.countryPanel.Size = new System.Drawing.Size(767, 670);
+            this.countryPanel.Size = new System.Drawing.Size(717, 670);
             this.countryPanel.TabIndex = 2;
             this.countryPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.countryPanel.AutoScroll = true;
@@ -3726,9 +3726,9 @@ namespace ed
             this.infoPanel.Controls.Add(this.TBInfoDes);
             this.infoPanel.Controls.Add(this.label128);
             this.infoPanel.Controls.Add(this.TBObject);
-            this.infoPanel.Location = new System.Drawing.Point(333, 27);
+            this.infoPanel.Location = new System.Drawing.Point(383, 27);
             this.infoPanel.Name = "infoPanel";
-            this.infoPanel.Size = new System.Drawing.Size(767, 670);
+            this.infoPanel.Size = new System.Drawing.Size(717, 670);
             this.infoPanel.TabIndex = 3;
             this.infoPanel.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.infoPanel.Visible = false;
