@@ -641,6 +641,14 @@ namespace ed
             NUDProgressNavy.Value = country.NavyProgress;
             NUDProgressNuke.Value = country.NukesProgress;
 
+            NUDSocialUnrest.Value = country.SocialUnrest;
+            NUDWarEconomy.Value = country.WarEconomy;
+            NUDLev1.Value = country.Lev1;
+            NUDLev2.Value = country.Lev2;
+            NUDLev3.Value = country.Lev3;
+            NUDLev4.Value = country.Lev4;
+            NUDLev5.Value = country.Lev5;
+
             NUDPPs.Value = country.PPsPoints;
             NUDDPs.Value = country.DPsPoints;
             NUDSMPs.Value = country.SMPsPoints;
@@ -672,8 +680,9 @@ namespace ed
         private void LoadCitiesDiagram(string file_path)
         {
             // Each non-blank line not starting with '#' holds City1X;City1Y;City2X;City2Y;type as
-            // integers. Links are appended without clearing, so loading twice duplicates them. A
+            // integers. The list is refilled, so loading twice does not duplicate links. A
             // bad cell throws after the earlier lines have already been added.
+            Editor.Instance.cityDiagrams.Clear();
             using (StreamReader sr = new StreamReader(file_path))
             {
                 while (!sr.EndOfStream)
@@ -747,7 +756,7 @@ namespace ed
                         Editor.Instance.info.LargeUnitSize = Int32.Parse(line.Remove(0, line.IndexOf(" = ") + 3));
                     if (line.Contains("Author"))
                         Editor.Instance.info.Author = line.Remove(0, line.IndexOf(" = ") + 3);
-                    if (line.Contains("Version"))
+                    if (line.Contains("Version") && !line.Contains("GameVersion"))
                         Editor.Instance.info.Version = line.Remove(0, line.IndexOf(" = ") + 3);
                     if (line.Contains("Impulse"))
                         Editor.Instance.info.Impulse = Int32.Parse(line.Remove(0, line.IndexOf(" = ") + 3));
@@ -762,8 +771,8 @@ namespace ed
 
         private void LoadCountry(string file_path)
         {
-            // Entries are appended to Editor.Instance.countries without clearing it first. Loading
-            // a second file adds another "None" and repeats the countries.
+            // The list is refilled, so loading a second file replaces the countries.
+            Editor.Instance.countries.Clear();
             using (StreamReader sr = new StreamReader(file_path))
             {                
                 //index for neutral        
@@ -777,16 +786,14 @@ namespace ed
                     line = line.Trim();
                     if (line.Length > 0 && line[0] != '#')
                     {
-                        // Every '.' becomes ',' before splitting, so decimal cells parse only
-                        // under a culture that uses ',' as its decimal separator. Under a '.'
-                        // culture, "1,5" would be read as 15 because ',' is a group separator
-                        // there.
+                        // Every '.' becomes ',' before splitting, so decimal cells are read with
+                        // ',' as the decimal separator whatever the machine's culture.
                         line = line.Replace('.', ',');
                         string[] cols = line.Split(new char[] { ';' });
 
                         Country temp = new Country();
-                        // The raw column array is kept on the country. A line needs at least 66
-                        // ';'-separated cells, because column 65 is read. A shorter line or a
+                        // The raw column array is kept on the country. A line needs at least 69
+                        // ';'-separated cells, because column 68 is read. A shorter line or a
                         // non-integer cell throws, and the rest of the file is not read.
                         temp.cols = cols;
                         temp.Id = Int32.Parse(cols[0]);
@@ -834,12 +841,12 @@ namespace ed
                         temp.Lev3 = Int32.Parse(cols[56]);
                         temp.Lev4 = Int32.Parse(cols[57]);
                         temp.Lev5 = Int32.Parse(cols[58]);
-                        temp.UpkeepCostModifier = float.Parse(cols[63].Replace('.', ','));
+                        temp.UpkeepCostModifier = float.Parse(cols[63].Replace('.', ','), new System.Globalization.NumberFormatInfo { NumberDecimalSeparator = "," });
                         temp.WinterBattle = Int32.Parse(cols[64]);
                         temp.WinterMove = Int32.Parse(cols[65]);
-                        temp.MudBattle = Int32.Parse(cols[65]);
-                        temp.MudMove = Int32.Parse(cols[65]);
-                        temp.CountryTypeSpecialFlags = Int32.Parse(cols[65]);
+                        temp.MudBattle = Int32.Parse(cols[66]);
+                        temp.MudMove = Int32.Parse(cols[67]);
+                        temp.CountryTypeSpecialFlags = Int32.Parse(cols[68]);
 
                         Editor.Instance.countries.Add(temp);
                     }
