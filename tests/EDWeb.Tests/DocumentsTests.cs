@@ -104,6 +104,7 @@ namespace EDWeb.Tests
             Assert.Equal("False", Doc("IsDocumentExistById", new { ticket = _site.Ticket, folderId = folder, documentName = "Plan" })["isExist"]);
             int id = NewDocument("Plan", folder, "plan text");
             Assert.Equal("True", Doc("IsDocumentExistById", new { ticket = _site.Ticket, folderId = folder, documentName = "plan" })["isExist"]);
+            Assert.Equal("901", Doc("IsDocumentExistById", new { ticket = "unknown", folderId = folder, documentName = "plan" })["errorCode"]);
 
             Dictionary<string, string> reply = Doc("GetDocument", new { ticket = _site.Ticket, documentId = id });
             Assert.Equal("true", reply["canEdit"]);
@@ -111,6 +112,7 @@ namespace EDWeb.Tests
             Assert.Equal("1.0.0", document["LatestVersionStr"]);
             Assert.Equal(9, (int)document["DocumentSize"]);
             Assert.Equal("plan text", File.ReadAllText(Directory.GetFiles(Path.Combine(_site.RunFolder, "storage", id.ToString())).Single()));
+            Assert.Equal("950", Doc("GetDocument", new { ticket = _site.UserTicket, documentId = id })["errorCode"]);
 
             Assert.Equal("true", Save(id, "Plan 2", folder, "")["success"]);
             Assert.Equal("Plan 2", Document(id)["Name"]);
@@ -123,6 +125,7 @@ namespace EDWeb.Tests
         {
             byte[] first = Encoding.ASCII.GetBytes("abc"), second = Encoding.ASCII.GetBytes("def");
             string fileDelegate = Doc("CreateFileUploadDelegate", new { ticket = _site.Ticket, delegateSize = 6 })["delegate"];
+            Assert.Equal("902", Doc("CreateFileUploadDelegate", new { ticket = _site.Ticket, delegateSize = -1 })["errorCode"]);
             Func<byte[], int, bool, Dictionary<string, string>> part = (bytes, crc, last) =>
                 Doc("UploadFile", new { ticket = _site.Ticket, fileDelegate, filePart = bytes, fileCRC = crc, isLastPart = last });
 
@@ -169,6 +172,7 @@ namespace EDWeb.Tests
             Assert.Equal(new[] { "1.0.0", "1.1.0", "1.1.1" }, versions.Select(v => (string)v["VersionNumberStr"]));
             Assert.Equal((int)versions[2]["Id"], (int)Document(id)["LatestVersionId"]);
             Assert.Equal((int)IndexStatus.WAIT_FOR_INDEXING, (int)versions[2]["IndexStatus"]);
+            Assert.Equal("906", Doc("GetVersions", new { ticket = _site.Ticket, documentId = 999999 })["errorCode"]);
         }
 
         [Fact]
@@ -234,10 +238,14 @@ namespace EDWeb.Tests
 
             Assert.Equal("true", Doc("UpdateDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = typeId, IsRestriction = true, libraryList = restricted[0] + "," })["success"]);
             Assert.Equal(new[] { restricted[0] }, List(Doc("GetDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = typeId })["list"]).Select(r => (int)r["LibraryId"]));
+            Assert.Equal("906", Doc("UpdateDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = 999999, IsRestriction = true, libraryList = "" })["errorCode"]);
+            Assert.Equal("906", Doc("GetDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = 999999 })["errorCode"]);
             Func<int, IEnumerable<int>> typesOf = libraryId => List(Doc("GetDocumentTypesForLibrary", new { ticket = _site.Ticket, libraryId })["list"]).Select(t => (int)t["Id"]);
             Assert.Contains(typeId, typesOf(restricted[0]));
             Assert.DoesNotContain(typeId, typesOf(open[0]));
             Assert.Contains(typeId, List(Doc("GetDocumentTypes", new { ticket = _site.Ticket })["list"]).Select(t => (int)t["Id"]));
+            Assert.Equal("901", Doc("GetDocumentTypes", new { ticket = "unknown" })["errorCode"]);
+            Assert.Equal("901", Doc("GetDocumentTypesForLibrary", new { ticket = "unknown", libraryId = open[0] })["errorCode"]);
 
             Assert.Equal("902", Doc("SetDocumentTypeToDocument", new { ticket = _site.Ticket, docTypeId = typeId, documentId })["errorCode"]);
             Doc("UpdateDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = typeId, IsRestriction = false, libraryList = "" });
@@ -251,6 +259,7 @@ namespace EDWeb.Tests
             Assert.Equal("true", Doc("DeleteDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["success"]);
             Assert.Equal(0, (int)Document(documentId)["DocumentTypeId"]);
             Assert.Equal("906", Doc("GetDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["errorCode"]);
+            Assert.Equal("906", Doc("DeleteDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["errorCode"]);
         }
 
         [Fact]

@@ -79,6 +79,8 @@ namespace EDWeb.Tests
             Dictionary<string, string> all = Folder("GetAllLibraryMembers", new { ticket = _site.Ticket, libraryId = ids[0] });
             Assert.Equal("user", List(all["users"]).Single()["Name"]);
             Assert.Equal("Readers", List(all["groups"]).Single()["Name"]);
+            foreach (string method in new[] { "GetLibraryUserMembers", "GetLibraryGroupMembers", "GetAllLibraryMembers" })
+                Assert.Equal("901", Folder(method, new { ticket = "unknown", libraryId = ids[0] })["errorCode"]);
             // a member reads the library: the user's own libraries list its root folder
             Assert.Contains(ids[1], List(Folder("GetFolders", new { ticket = _site.UserTicket, id = 0, secDefId = 0, libraryId = 0 })["list"]).Select(f => (int)f["Id"]));
         }
@@ -91,10 +93,12 @@ namespace EDWeb.Tests
             Dictionary<string, string> exists = Folder("IsFolderExist", new { ticket = _site.Ticket, folderName = "alpha", parentFolderId = ids[1] });
             Assert.Equal(new[] { "True", folderId.ToString() }, new[] { exists["isExist"], exists["id"] });
             Assert.Equal("False", Folder("IsFolderExist", new { ticket = _site.Ticket, folderName = "Beta", parentFolderId = ids[1] })["isExist"]);
+            Assert.Equal("901", Folder("IsFolderExist", new { ticket = "unknown", folderName = "Alpha", parentFolderId = ids[1] })["errorCode"]);
 
             Assert.Equal(new[] { "Alpha" }, List(Folder("GetFolders", new { ticket = _site.Ticket, id = ids[1], secDefId = ids[2], libraryId = ids[0] })["list"]).Select(f => (string)f["Name"]));
             Dictionary<string, object> folder = (Dictionary<string, object>)SiteFixture.Parse(Folder("GetFolder", new { ticket = _site.Ticket, folderId })["folder"]);
             Assert.Equal(new object[] { "Alpha", ids[0], ids[2] }, new[] { folder["Name"], folder["LibraryID"], folder["SecDefID"] });
+            Assert.Equal("906", Folder("GetFolder", new { ticket = _site.Ticket, folderId = 999999 })["errorCode"]);
 
             Assert.Equal("true", Folder("SaveOrUpdateFolder", new { ticket = _site.Ticket, id = folderId, name = "Alpha 2", description = "renamed", ownerID = 0, parentID = ids[1], overrideSecDefSub = false })["success"]);
             Assert.Equal("Alpha 2", (string)_site.Scalar("SELECT FOLDERNAME FROM NFOLDER WHERE FOLDERID = @ID", "@ID", folderId));
@@ -107,6 +111,7 @@ namespace EDWeb.Tests
             int[] ids = Library("Archive");
             int a = NewFolder("A", ids[1]), b = NewFolder("B", a), c = NewFolder("C", b);
             Assert.Equal("Archive/A/B/C", Folder("GetFolderPath", new { ticket = _site.Ticket, folderId = c })["path"]);
+            Assert.Equal("906", Folder("GetFolderPath", new { ticket = _site.Ticket, folderId = 999999 })["errorCode"]);
             Assert.Equal(3L, _site.Scalar("SELECT COUNT(*) FROM NFOLDERPATH WHERE FOLDERID = @C AND ((PARENTID = @B AND DEEP = 1) OR (PARENTID = @A AND DEEP = 2) OR (PARENTID = @R AND DEEP = 3))",
                 "@C", c, "@B", b, "@A", a, "@R", ids[1]));
         }
@@ -145,6 +150,7 @@ namespace EDWeb.Tests
             Document("two", sub, 0, 50);
             Dictionary<string, string> statistics = Folder("GetFolderStatistics", new { ticket = _site.Ticket, folderIdList = new[] { folder } });
             Assert.Equal(new[] { "2", "150" }, new[] { statistics["documentCount"], statistics["documentSize"] });
+            Assert.Equal("906", Folder("GetFolderStatistics", new { ticket = _site.Ticket, folderIdList = new[] { folder, 999999 } })["errorCode"]);
 
             Assert.Equal("true", Folder("UpdateFolderAllowDocumentExtensions", new { ticket = _site.Ticket, folderId = folder, libraryId = ids[0], secDefId = ids[2],
                 allowDocumentExtensions = true, documentExtensions = ".pdf;.docx", overrideSubFolders = true })["success"]);
@@ -173,8 +179,10 @@ namespace EDWeb.Tests
             Assert.NotEqual(ids[2].ToString(), saved["id"]);
             Assert.Equal(new[] { "True", "False" }, new[] { hasRight(20), hasRight(50) });
             Assert.Equal(20, (int)List(Folder("GetFolderSecurityDefinitions", new { ticket = _site.Ticket, folderId = folder })["list"]).Single()["RightType"]);
+            Assert.Equal("906", Folder("GetFolderSecurityDefinitions", new { ticket = _site.Ticket, folderId = 999999 })["errorCode"]);
             Dictionary<string, string> documentRights = Folder("GetDocumentSecurityDefinitions", new { ticket = _site.UserTicket, folderId = document });
             Assert.Equal(new[] { saved["id"], "false" }, new[] { documentRights["secDefID"], documentRights["canEdit"] });
+            Assert.Equal("906", Folder("GetDocumentSecurityDefinitions", new { ticket = _site.Ticket, folderId = 999999 })["errorCode"]);
 
             int groupId = Convert.ToInt32(_site.Scalar("INSERT INTO NGROUP (GROUPNAME) VALUES ('Editors') RETURNING GROUPID"));
             _site.Scalar("INSERT INTO NGROUPMEMBERS (GROUPID, USERID) VALUES (@G, @U)", "@G", groupId, "@U", _site.UserId);

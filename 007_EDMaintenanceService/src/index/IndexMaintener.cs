@@ -108,7 +108,7 @@ namespace ED.Maintenance.Service.index
 
                                 try
                                 {
-                                    // Marked Creating and flushed before extraction, so another
+                                    // Marked PROCESSING and flushed before extraction, so another
                                     // reader sees the version as taken; volver records that this
                                     // succeeded.
                                     v.IndexStatus = IndexStatus.PROCESSING;
@@ -143,7 +143,7 @@ namespace ED.Maintenance.Service.index
                                     }
 
                                     // Unsupported extensions leave the text empty and end up as
-                                    // Error, like an extraction that found nothing.
+                                    // COULDNT_INDEXED, like an extraction that found nothing.
                                     if (!string.IsNullOrEmpty(extractedText))
                                     {
                                         // The excerpt is capped at 400 characters, e.g. a
@@ -170,8 +170,8 @@ namespace ED.Maintenance.Service.index
                                 }
                                 finally
                                 {
-                                    // Indexed wins over Error; Error needs the Creating flush to
-                                    // have succeeded. Otherwise nothing is saved.
+                                    // INDEXED wins over COULDNT_INDEXED; COULDNT_INDEXED needs the
+                                    // PROCESSING flush to have succeeded. Otherwise nothing is saved.
                                     IndexStatus st = IndexStatus.NONE;
                                     if (nok && volver)
                                         st = IndexStatus.COULDNT_INDEXED;
