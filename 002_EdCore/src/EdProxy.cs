@@ -208,7 +208,7 @@ public class EdProxy
 
     public async Task<(string[] matches, int startLineNumber, int startColumn, int endLineNumber, int endColumn)> FindNextMatchAsync(string searchTerm, bool isRegex, bool matchCase)
     {
-        FindMatchInfo? match = await ExecGet<FindMatchInfo>($"ed.FindNextMatch({J(searchTerm)}, {J(isRegex)}, {J(matchCase)})");
+        FindMatchInfo? match = await ExecGet<FindMatchInfo?>($"ed.FindNextMatch({J(searchTerm)}, {J(isRegex)}, {J(matchCase)})");
 
         if (match is not null)
         {
@@ -221,7 +221,7 @@ public class EdProxy
 
     public async Task<(string[] matches, int startLineNumber, int startColumn, int endLineNumber, int endColumn)> FindPrevMatchAsync(string searchTerm, bool isRegex, bool matchCase)
     {
-        FindMatchInfo? match = await ExecGet<FindMatchInfo>($"ed.FindPreviousMatch({J(searchTerm)}, {J(isRegex)}, {J(matchCase)})");
+        FindMatchInfo? match = await ExecGet<FindMatchInfo?>($"ed.FindPreviousMatch({J(searchTerm)}, {J(isRegex)}, {J(matchCase)})");
 
         if (match is not null)
         {

@@ -58,7 +58,9 @@ namespace EdCore.Tests
         public async Task DiffEditorShowsOldAndNewTextAndMovesBetweenChanges()
         {
             await using var ed = await m_chromium.OpenCodeEditorAsync();
+            await ed.Proxy.SetReadOnlyAsync(true);
             await ed.Proxy.CreateDiffEditor();
+            Assert.False(await ed.Proxy.GetReadOnlyAsync());
             await ed.Proxy.SetOldTextAsync("a\nb\nc\n");
             await ed.Proxy.SetNewTextAsync("a\nB\nc\nd\n");
 
@@ -153,6 +155,7 @@ namespace EdCore.Tests
             Assert.Equal("Z1 b A22\nZ3", await proxy.GetTextAsync());
             await proxy.ClearFindMatchesAsync();
             await ed.Page.WaitForFunctionAsync("() => !document.querySelector('.ed-find')");
+            Assert.Empty((await proxy.FindNextMatchAsync("absent", false, true)).matches);
         }
 
         [Fact]
@@ -218,6 +221,10 @@ namespace EdCore.Tests
 
             await TypeAtAsync(ed, 1, 1, "typed");
             await TypeAtAsync(ed, 3, 2, "yz");
+            await proxy.SetAndRevealCursorPositionAsync(3, 1);
+            await ed.Page.Keyboard.PressAsync("Backspace");
+            await proxy.SetAndRevealCursorPositionAsync(3, 4);
+            await ed.Page.Keyboard.PressAsync("Delete");
             Assert.Equal(new[] { "ro:// generated|// do not edit", "rw:xyz", "ro:end" },
                 (await proxy.GetReadOnlySectionsAsync()).Select(s => (s.readOnly ? "ro:" : "rw:") + string.Join("|", s.lines)));
         }

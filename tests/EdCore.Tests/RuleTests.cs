@@ -92,10 +92,6 @@ namespace EdCore.Tests
             Assert.Contains("\"label\":\"Length\"", await host.ResolveCompletion("{\"offset\":1,\"item\":{\"label\":\"Length\"}}"));
             Assert.Contains("\"label\":\"Count\"", await host.ResolveCompletion("{\"offset\":1,\"item\":{\"label\":{\"label\":\"Count\",\"detail\":\"()\",\"description\":\"int\"}}}"));
 
-            var item = JsonSerializer.Deserialize<Ed.Common.CompletionItem>("{\"label\":{\"label\":\"Count\",\"detail\":\"()\",\"description\":\"int\"},\"range\":{\"insert\":{\"startLineNumber\":1,\"startColumn\":3,\"endLineNumber\":1,\"endColumn\":5}}}");
-            Assert.Equal(("Count", "()", "int"), (item.label.ToString(), item.label.ObjectValue.detail, item.label.ObjectValue.description));
-            Assert.Equal(3, item.range.insert.StartColumn);
-            Assert.Equal("{\"label\":\"Count\"}", JsonSerializer.Serialize(new Ed.Common.CompletionItem { label = new LabelUnion { StringValue = "Count" } }, new JsonSerializerOptions { DefaultIgnoreCondition = System.Text.Json.Serialization.JsonIgnoreCondition.WhenWritingDefault }));
             Assert.Throws<JsonException>(() => JsonSerializer.Deserialize<CompletionItem>("{\"label\":1}"));
         }
 

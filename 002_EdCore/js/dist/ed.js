@@ -39,10 +39,19 @@ require(['vs/editor/editor.main'], function () {
   }
 
   // Read-only lines: the editor turns read-only while a selection touches one of them.
+  const touchesReadOnly = (s, above, below) => lines(readOnlyIds).some(l => l >= s.startLineNumber - above && l <= s.endLineNumber + below);
   function applyReadOnly() {
-    const ro = lines(readOnlyIds);
-    const touches = current().getSelections().some(s => ro.some(l => l >= s.startLineNumber && l <= s.endLineNumber));
-    current().updateOptions({ readOnly: readOnly || touches });
+    current().updateOptions({ readOnly: readOnly || current().getSelections().some(s => touchesReadOnly(s, 0, 0)) });
+  }
+
+  // Backspace at a line's start joins it to the line above, Delete at its end the line below: refused when that line is read-only.
+  function refuseJoins(e) {
+    const back = e.keyCode === monaco.KeyCode.Backspace, del = e.keyCode === monaco.KeyCode.Delete;
+    if (current().getSelections().some(s => s.isEmpty() && (back && s.startColumn === 1 && touchesReadOnly(s, 1, 0)
+        || del && s.endColumn === model().getLineMaxColumn(s.endLineNumber) && touchesReadOnly(s, 0, 1)))) {
+      e.preventDefault();
+      e.stopPropagation();
+    }
   }
 
   function create(view) {
@@ -58,9 +67,10 @@ require(['vs/editor/editor.main'], function () {
       texts.modified.dispose();
     }
     container.innerHTML = '';
-    breakpointIds = new Map(); breakIds = []; errorIds = []; errorZone = errorWidget = null; readOnlyIds = []; findIds = []; find = null;
+    breakpointIds = new Map(); breakIds = []; errorIds = []; errorZone = errorWidget = null; readOnly = false; readOnlyIds = []; findIds = []; find = null;
     view(container);
     current().onDidChangeCursorSelection(applyReadOnly);
+    current().onKeyDown(refuseJoins);
     current().onMouseDown(e => {
       if (breakpointSupport && e.target.type === monaco.editor.MouseTargetType.GUTTER_GLYPH_MARGIN)
         ed.ToggleLineBreakpoint(e.target.position.lineNumber);

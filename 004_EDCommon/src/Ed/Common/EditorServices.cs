@@ -15,7 +15,7 @@ namespace Ed.Common
 
     /// <summary>
     /// A completion item as the editor sends it back: the label in either of its forms, the
-    /// range as one range or as insert/replace ranges.
+    /// range as insert/replace ranges.
     /// </summary>
     public class CompletionItem
     {
