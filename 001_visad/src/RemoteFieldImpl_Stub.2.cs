@@ -138,7 +138,7 @@ namespace visad {
             // Probe for the four-argument RemoteRef.invoke(Remote, Method, Object[], long). If it
             // is absent, getMethod throws NoSuchMethodException and the catch below clears
             // useNewInvoke. In that case none of the lookups after this point run, and the
-            // method_* fields are not assigned here.
+            // Method handle fields are not assigned here.
             try {
                 java.lang.Class remoteRefClass = java.lang.Class.forName("java.rmi.server.RemoteRef");
                 remoteRefClass.getMethod("invoke", new java.lang.Class[] {

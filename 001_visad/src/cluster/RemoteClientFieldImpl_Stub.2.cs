@@ -160,7 +160,7 @@ namespace visad.cluster
                                                       });
                 // The flag is set before the lookups below, not after them. If any one of those
                 // lookups throws NoSuchMethodException, the catch resets the flag to false. Any
-                // method_ fields already assigned before that point keep their values.
+                // Method handle fields already assigned before that point keep their values.
                 useNewInvoke = true;
 
                 // Each method is looked up on the interface that declares it: Data, Thing,

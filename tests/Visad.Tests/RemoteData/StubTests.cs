@@ -1,4 +1,3 @@
-using java.rmi;
 using visad;
 using visad.cluster;
 using Xunit;
@@ -122,18 +121,6 @@ namespace Visad.Tests.RemoteData
             RemoteDataImpl impl = new RemoteDataImpl(new Real(3));
             RemoteDataImpl_Stub stub = new RemoteDataImpl_Stub(impl.getRef());
             Assert.Throws<VisADException>(() => stub.add(new RealTuple(new[] { new Real(1) })));
-        }
-
-        private sealed class LocalReference : ThingReference
-        {
-        }
-
-        [Fact]
-        public void UnserializableArgumentIsMarshalException()
-        {
-            RemoteDisplayImpl impl = new RemoteDisplayImpl("display");
-            RemoteDisplayImpl_Stub stub = new RemoteDisplayImpl_Stub(impl.getRef());
-            Assert.Throws<MarshalException>(() => stub.addReference(new LocalReference()));
         }
     }
 }

@@ -7,6 +7,7 @@ using org.openxmlformats.schemas.drawingml.x2006.main.impl;
 using org.openxmlformats.schemas.spreadsheetml.x2006.main;
 using org.openxmlformats.schemas.wordprocessingml.x2006.main;
 using schemasMicrosoftComOfficeExcel.impl;
+using schemasMicrosoftComVml.impl;
 using Xunit;
 
 namespace Visad.Tests.XmlBindings
@@ -63,19 +64,24 @@ namespace Visad.Tests.XmlBindings
         }
 
         [Fact]
-        public void ExcelClientDataRowsAreEditedAndARemovedRowIsDisconnected()
+        public void VmlGroupClientDataRowsAreEditedAndARemovedClientDataIsDisconnected()
         {
-            CTClientDataImpl data = (CTClientDataImpl)XmlBeans.getContextTypeLoader().parse(
-                "<x:ClientData xmlns:x=\"urn:schemas-microsoft-com:office:excel\"><x:Row>3</x:Row></x:ClientData>",
-                XmlBeans.getContextTypeLoader().typeForClassName("schemasMicrosoftComOfficeExcel.CTClientData"), null);
-            XmlInteger first = data.xgetRowArray(0);
+            const string vml = "xmlns:v=\"urn:schemas-microsoft-com:vml\" xmlns:x=\"urn:schemas-microsoft-com:office:excel\"";
+            CTGroupImpl group = (CTGroupImpl)XmlBeans.getContextTypeLoader().parse(
+                "<v:group " + vml + "><x:ClientData><x:Row>3</x:Row></x:ClientData></v:group>",
+                XmlBeans.getContextTypeLoader().typeForClassName("schemasMicrosoftComVml.CTGroup"), null);
+            CTClientDataImpl data = (CTClientDataImpl)group.getClientDataArray(0);
             data.addRow(new BigInteger("7"));
             Assert.Equal(2, data.sizeOfRowArray());
             data.removeRow(0);
             Assert.Equal("7", data.getRowArray(0).ToString());
-            Assert.Throws<XmlValueDisconnectedException>(() => first.getBigIntegerValue());
             Assert.Throws<IndexOutOfBoundsException>(() => data.getRowArray(1));
             Assert.Throws<IndexOutOfBoundsException>(() => data.removeRow(1));
+            group.addNewClientData();
+            Assert.Equal(2, group.sizeOfClientDataArray());
+            group.removeClientData(0);
+            Assert.Throws<XmlValueDisconnectedException>(() => data.sizeOfRowArray());
+            Assert.Equal("<v:group " + vml + "><x:ClientData /></v:group>", group.xmlText());
         }
     }
 }

@@ -160,9 +160,31 @@ namespace schemasMicrosoftComVml.impl
 
 		private static global::javax.xml.@namespace.QName suu;
 
+		// The names of the child elements the accessors below read; the namespace of each is that of
+		// its element type (CTBorder Word, CTClientData Excel, CTRel PowerPoint, the rest VML). The other
+		// fields are read by no accessor here and stay unassigned.
+		static CTGroupImpl()
+		{
+			squ = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "path");
+			sqv = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "formulas");
+			sqx = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "handles");
+			sqy = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "fill");
+			sqz = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "stroke");
+			sra = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shadow");
+			srb = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textbox");
+			srd = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textpath");
+			sre = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "imagedata");
+			srr = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "borderright");
+			srs = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "ClientData");
+			sru = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:powerpoint", "textdata");
+			srv = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "group");
+			srw = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shape");
+			srx = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shapetype");
+		}
+
 		// The schema type is passed to the base class unchanged. Children are looked up by the
 		// static QName fields; as the shown code uses them, squ is path, sqv formulas, sqx handles
-		// and sy fill.
+		// and sqy fill.
 		public CTGroupImpl(global::org.apache.xmlbeans.SchemaType st)
 			: base(st)
 		{

@@ -1,12 +1,10 @@
 // Stand-in for org.apache.xmlbeans.impl.values.JavaStringHolderEx (XML binding runtime): the base of the
 // generated classes of string simple types, and the object of simple content of no known type. kks is
 // the class-initialization hook the generated classes call.
-using System;
 using System.Runtime.Serialization;
 
 namespace org.apache.xmlbeans.impl.values
 {
-	[Serializable]
 	public class JavaStringHolderEx : XmlObjectBase
 	{
 		// complex tells whether the type also has attributes; the text is held the same way either way.

@@ -1,12 +1,10 @@
 // Stand-in for org.apache.xmlbeans.impl.values.XmlComplexContentImpl (XML binding runtime): the base of
 // the generated classes of element types with attributes or child elements, and the object of content
 // of no known type. ipf and __Init are the class-initialization hooks the generated classes call.
-using System;
 using System.Runtime.Serialization;
 
 namespace org.apache.xmlbeans.impl.values
 {
-	[Serializable]
 	public class XmlComplexContentImpl : XmlObjectBase
 	{
 		public XmlComplexContentImpl(SchemaType type) : base(type)

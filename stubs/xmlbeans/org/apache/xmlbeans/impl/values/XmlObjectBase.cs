@@ -12,8 +12,7 @@ using javax.xml.@namespace;
 
 namespace org.apache.xmlbeans.impl.values
 {
-	[Serializable]
-	public abstract class XmlObjectBase : java.lang.Object, TypeStoreUser, XmlObject, SimpleValue, ISerializable
+	public abstract class XmlObjectBase : java.lang.Object, TypeStoreUser, XmlObject, SimpleValue
 	{
 		private readonly SchemaType type;
 		private TypeStore store;
@@ -23,18 +22,10 @@ namespace org.apache.xmlbeans.impl.values
 			this.type = type;
 		}
 
-		// Restores the object from its XML, as GetObjectData wrote it.
+		// The base constructor of the generated classes' deserializing constructors; nothing serializes
+		// these objects here.
 		protected XmlObjectBase(SerializationInfo info, StreamingContext context)
 		{
-			type = XmlBeans.getContextTypeLoader().typeForClassName(info.GetString("type")) ?? SchemaType.anyType;
-			attach_store(new TypeStore(XDocument.Parse(info.GetString("xml")).Root));
-		}
-
-		public void GetObjectData(SerializationInfo info, StreamingContext context)
-		{
-			info.AddValue("type", type.ToString());
-			XElement copy = snapshot() as XElement ?? new XElement("xml-fragment", getStringValue());
-			info.AddValue("xml", copy.ToString(SaveOptions.DisableFormatting));
 		}
 
 		internal void attach_store(TypeStore store)
