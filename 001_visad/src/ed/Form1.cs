@@ -295,6 +295,7 @@ namespace ed
 						throw new Exception("Could not find countries file");
 
                     //fleets update:
+                    navalUnitFleetCombo.Items.Clear();
                     foreach (Fleet fl in Editor.Instance.fleets)
                     {
                         navalUnitFleetCombo.Items.Add(fl.Name);

@@ -13,7 +13,7 @@ namespace Visad.Tests.MapEditor
 {
     /// <summary>
     /// Runs the map editor as Program.Main does (a new Form1, shown) in the folder it ships in, and
-    /// drives it as a user does: menu and button handlers, mouse events on the render panel at the
+    /// drives it as a user does: its menu items and buttons clicked, mouse events on the render panel at the
     /// pixels where a hex is drawn, keys, and the controls of the dialogs it opens.
     /// </summary>
     public sealed class EditorDriver : IDisposable
@@ -89,11 +89,22 @@ namespace Visad.Tests.MapEditor
             return (T)typeof(Form1).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).GetValue(Form);
         }
 
-        /// <summary>Calls a handler of Form1 as its control would (menu item, button, list...).</summary>
-        public void Do(string handler, EventArgs args = null)
+        /// <summary>Clicks Form1's menu item or button of this name, as a user does.</summary>
+        public void Press(string name)
         {
-            MethodInfo m = typeof(Form1).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic);
-            try { m.Invoke(Form, new object[] { null, args ?? EventArgs.Empty }); }
+            object control = Get<object>(name);
+            if (control is ToolStripItem item)
+                item.PerformClick();
+            else
+                ((Button)control).PerformClick();
+            Pump();
+        }
+
+        /// <summary>Raises a control's event (MouseDown, KeyDown, Enter...) as Windows does, through its On... method.</summary>
+        public void Raise(Control control, string name, EventArgs args = null)
+        {
+            MethodInfo m = control.GetType().GetMethod("On" + name, BindingFlags.Instance | BindingFlags.NonPublic);
+            try { m.Invoke(control, new object[] { args ?? EventArgs.Empty }); }
             catch (TargetInvocationException e) { throw e.InnerException; }
             Pump();
         }
@@ -165,7 +176,7 @@ namespace Visad.Tests.MapEditor
 
         public void Mouse(string what, Point p, MouseButtons button = MouseButtons.Left)
         {
-            Do("renderPanel_Mouse" + what, new MouseEventArgs(button, 1, p.X, p.Y, 0));
+            Raise(Get<Panel>("renderPanel"), "Mouse" + what, new MouseEventArgs(button, 1, p.X, p.Y, 0));
         }
 
         /// <summary>A click (down and up) at the centre of hex (x, y).</summary>
@@ -182,13 +193,13 @@ namespace Visad.Tests.MapEditor
         public void Open(string dir)
         {
             Folder("openScenarioDirDlg", dir);
-            Do("openToolStripMenuItem_Click");
+            Press("openToolStripMenuItem");
         }
 
         public void Save(string dir)
         {
             Folder("saveScenarioDirDlg", dir);
-            Do("saveToolStripMenuItem_Click");
+            Press("saveToolStripMenuItem");
         }
 
         /// <summary>consts.csv is read but never written: a user copies it into a saved scenario by hand.</summary>
@@ -197,11 +208,32 @@ namespace Visad.Tests.MapEditor
             File.Copy(Path.Combine(Sample, "consts.csv"), Path.Combine(dir, "consts.csv"), true);
         }
 
+        internal static readonly List<string> TempDirs = new List<string>();
+
+        /// <summary>A new folder under /tmp, deleted when the MapEditor tests end.</summary>
         public static string TempDir()
         {
             string dir = Path.Combine(Path.GetTempPath(), "mapeditor-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(dir);
+            TempDirs.Add(dir);
             return dir;
+        }
+
+        /// <summary>The renderer's private state, such as the highlighted country or sea zone.</summary>
+        public static T Drawn<T>(string field)
+        {
+            return (T)typeof(Renderer).GetField(field, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(Renderer.Instance);
+        }
+    }
+
+    /// <summary>The MapEditor collection runs one editor at a time; at its end the folders TempDir made go.</summary>
+    [CollectionDefinition("MapEditor")]
+    public sealed class MapEditorCollection : ICollectionFixture<MapEditorCollection>, IDisposable
+    {
+        public void Dispose()
+        {
+            foreach (string dir in EditorDriver.TempDirs)
+                Directory.Delete(dir, true);
         }
     }
 }

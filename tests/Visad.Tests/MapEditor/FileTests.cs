@@ -14,7 +14,7 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 Assert.Equal(100, Editor.Instance.MapWidth);
                 Assert.Equal(100, Editor.Instance.MapHeight);
                 Assert.Equal(new[] { "None", "Westland", "Eastland", "Southland" }, Editor.Instance.countries.Select(c => c.Name));
@@ -28,12 +28,13 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.OpenSample();
                 d.OpenSample();                    // what a second load reads replaces the first
                 Assert.Equal(20, Editor.Instance.MapWidth);
                 Assert.Equal(4, Editor.Instance.countries.Count);
                 Assert.Equal(4, Editor.Instance.cityDiagrams.Count);
+                Assert.Equal(new object[] { "Home Fleet" }, d.Get<ComboBox>("navalUnitFleetCombo").Items.Cast<object>());
                 Assert.Equal("Northport", EditorDriver.Hex(4, 3).City.Name);
                 Assert.Equal(5, Editor.Instance.units.Count);
                 Assert.Equal("Sample scenario", d.Get<TextBox>("TBInfoName").Text);
@@ -46,7 +47,7 @@ namespace Visad.Tests.MapEditor
             string dir = EditorDriver.TempDir();
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Get<TextBox>("TBStartDat").Text = "1.1.1940";
                 d.Save(dir);                       // a 100 x 100 map first, then the smaller sample over it
                 d.OpenSample();

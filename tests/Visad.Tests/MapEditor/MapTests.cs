@@ -12,34 +12,45 @@ namespace Visad.Tests.MapEditor
     {
         private static Hex H(int x, int y) { return EditorDriver.Hex(x, y); }
 
-        /// <summary>Set, drag, a flood fill that covers only the touching hexes of the clicked type and its undo, then a box.</summary>
+        /// <summary>Set (with Random and invasion), drag, a flood fill that covers only the touching hexes of the clicked
+        /// type and its undo (reading Random back), then a box of type 8 cleared to 1.</summary>
         [Fact]
         public void TerrainSetDragFillAndUndo()
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(0);
                 d.Get<ComboBox>("terrainTypeCmb").SelectedIndex = 1;
+                d.Get<CheckBox>("CBAllowInvasion").Checked = true;
+                d.Get<CheckBox>("CBShowInvasion").Checked = true;
+                Assert.True(Renderer.Instance.ShowInvasion);
+                d.Get<RadioButton>("RBSetRand").Checked = true;
+                d.Get<NumericUpDown>("NUDRand").Value = 4;        // shown one higher than stored
                 d.Mouse("Down", d.HexPoint(50, 30));
                 d.Mouse("Move", d.HexPoint(51, 30));
                 d.Mouse("Up", d.HexPoint(51, 30));
                 Assert.Equal(new byte[] { 1, 1, 0 }, new[] { H(50, 30).Type, H(51, 30).Type, H(52, 30).Type });
+                Assert.Equal(new object[] { (byte)3, true, false }, new object[] { H(50, 30).Random, H(50, 30).AllowInvasion, H(51, 30).AllowInvasion });
 
+                d.Get<RadioButton>("RBGetRand").Checked = true;
+                d.Get<NumericUpDown>("NUDRand").Value = 1;
                 d.Get<RadioButton>("fillTerrainRbtn").Checked = true;
                 d.Get<ComboBox>("terrainTypeCmb").SelectedIndex = 2;
                 d.Click(50, 30);
                 Assert.Equal(new byte[] { 2, 2, 0 }, new[] { H(50, 30).Type, H(51, 30).Type, H(52, 30).Type });
-                d.Do("undoTerrainFillBtn_Click");
+                Assert.Equal(4, d.Get<NumericUpDown>("NUDRand").Value);
+                d.Press("undoTerrainFillBtn");
                 Assert.Equal(new byte[] { 1, 1 }, new[] { H(50, 30).Type, H(51, 30).Type });
 
                 d.Get<RadioButton>("setTerrainRbtn").Checked = true;
                 d.Get<RadioButton>("RBBox").Checked = true;       // box mode: the dragged rectangle
-                d.Get<ComboBox>("terrainTypeCmb").SelectedIndex = 5;
+                d.Get<ComboBox>("terrainTypeCmb").SelectedIndex = 8;
                 d.Mouse("Down", d.HexPoint(60, 20));
                 d.Mouse("Move", d.HexPoint(62, 22));
                 d.Mouse("Up", d.HexPoint(62, 22));
-                Assert.Equal(new byte[] { 5, 5, 5, 0, 0 }, new[] { H(60, 20).Type, H(61, 21).Type, H(62, 22).Type, H(63, 22).Type, H(60, 23).Type });
+                d.Press("button14");                              // "Type 8 to clear"
+                Assert.Equal(new byte[] { 1, 1, 1, 0, 0 }, new[] { H(60, 20).Type, H(61, 21).Type, H(62, 22).Type, H(63, 22).Type, H(60, 23).Type });
             });
         }
 
@@ -51,7 +62,7 @@ namespace Visad.Tests.MapEditor
                 d.OpenSample();
                 d.Tab(0);
                 d.Answer(f => { EditorDriver.Press(f, "OK"); return true; });   // "Operation finish"
-                d.Do("button17_Click");
+                d.Press("button17");
                 Assert.All(Editor.Instance.HexesArray, h => Assert.InRange(h.Random, 0, 5));
                 Assert.True(Editor.Instance.HexesArray.Select(h => h.Random).Distinct().Count() > 1);
             });
@@ -64,7 +75,7 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(1);
                 Click(d, d.HexPoint(50, 30, 0, -0.65f));        // south edge
                 Click(d, d.HexPoint(50, 30, 0.6f, -0.35f));     // south-east edge of an even column
@@ -88,16 +99,17 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(2);
                 d.Get<ComboBox>("seaZoneCombo").SelectedIndex = 1;   // North Sea(1)
                 d.Click(50, 30);
                 Assert.Equal(1, H(50, 30).Coast);
                 d.Get<RadioButton>("fillHexCoastRbtn").Checked = true;
                 d.Get<ComboBox>("seaZoneCombo").SelectedIndex = 2;   // South Sea(2)
+                Assert.Equal(2, EditorDriver.Drawn<int>("SelCoast"));
                 d.Click(10, 30);
                 Assert.Equal(new short[] { 1, 2, 2 }, new[] { H(50, 30).Coast, H(51, 30).Coast, H(0, 0).Coast });
-                d.Do("button12_Click");
+                d.Press("button12");
                 Assert.Equal(new short[] { 1, 0 }, new[] { H(50, 30).Coast, H(0, 0).Coast });
             });
         }
@@ -107,7 +119,7 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(3);
                 d.Get<ComboBox>("countryCombo").SelectedIndex = 2;
                 d.Get<RadioButton>("insertOwnerRbtn").Checked = true;
@@ -119,9 +131,10 @@ namespace Visad.Tests.MapEditor
                 d.Get<RadioButton>("fillHexOwnRbtn").Checked = true;
                 d.Get<RadioButton>("insertControllerRbtn").Checked = true;
                 d.Get<ComboBox>("countryCombo").SelectedIndex = 1;
+                Assert.Equal(1, EditorDriver.Drawn<int>("SelIndex"));
                 d.Click(10, 10);
                 Assert.Equal(new byte[] { 1, 1, 2 }, new[] { H(0, 0).Controller, H(99, 99).Controller, H(50, 30).Owner });
-                d.Do("undoHexOwnFillBtn_Click");
+                d.Press("undoHexOwnFillBtn");
                 Assert.Equal(0, H(0, 0).Controller);
 
                 d.Get<RadioButton>("showOwnerRbtn").Checked = true;
@@ -135,7 +148,7 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(4);
                 d.Get<ComboBox>("fortCombo").SelectedIndex = 3;
                 d.Click(50, 30);
@@ -148,7 +161,7 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(5);
                 d.Get<TextBox>("cityNameEdit").Text = "Newtown";
                 d.Get<ComboBox>("cityTypeCombo").SelectedIndex = 3;
@@ -162,7 +175,7 @@ namespace Visad.Tests.MapEditor
                 d.Get<TextBox>("cityNameEdit").Text = "";
                 d.Click(50, 30);
                 Assert.Equal("Newtown", d.Get<TextBox>("cityNameEdit").Text);
-                d.Do("deleteCityBtn_Click");
+                d.Press("deleteCityBtn");
                 Assert.Null(H(50, 30).City);
                 Assert.Empty(Editor.Instance.cities);
             });
@@ -187,35 +200,38 @@ namespace Visad.Tests.MapEditor
                 d.Click(13, 9);                                   // 2nd Armour, type 2
                 Assert.Equal("Armour(2)", type.SelectedItem);
                 Assert.Equal("2nd Armour", d.Get<TextBox>("unitNameEdit").Text);
-                d.Do("deleteUnitBtn_Click");
+                d.Press("deleteUnitBtn");
                 Assert.Null(H(13, 9).Unit);
 
-                d.Do("button4_Click");                            // a reserve unit of the selected type
+                d.Press("button4");                               // a reserve unit of the selected type
                 ListBox reserve = d.Get<ListBox>("LBReserved");
                 Assert.Equal(new object[] { "5: 2nd Armour" }, reserve.Items.Cast<object>());
                 reserve.SelectedIndex = 0;
-                d.Do("button5_Click");
+                d.Press("button5");
                 Assert.Empty(reserve.Items);
             });
         }
 
-        /// <summary>Modify mode writes the weather and the month values into the clicked group of hexes; view
-        /// mode reads them back.</summary>
+        /// <summary>Modify mode writes the weather and the month values (mud, then winter) into the clicked group of
+        /// hexes; view mode reads them back.</summary>
         [Fact]
         public void WeatherGroupIsWrittenAndReadBack()
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(7);
-                d.Do("tabPage8_Enter");
+                Assert.Equal(0, d.Get<ComboBox>("CBType").SelectedIndex);   // entering the tab picks mud
+                d.Get<NumericUpDown>("NUDWidth").Value = 4;
+                d.Get<NumericUpDown>("NUDHeight").Value = 5;
+                Assert.Equal(new[] { 4, 5 }, new[] { EditorDriver.Drawn<int>("Width"), EditorDriver.Drawn<int>("Height") });
                 d.Get<NumericUpDown>("NUDActual").Value = 3;
                 d.Get<NumericUpDown>("NUP0").Value = 40;
                 d.Get<NumericUpDown>("NUP11").Value = 7;
-                d.Click(51, 31);                                  // group of 2 x 2 from (50, 30)
-                foreach (Hex h in new[] { H(50, 30), H(51, 30), H(50, 31), H(51, 31) })
+                d.Click(51, 31);                                  // group of 4 x 5 from (48, 30)
+                foreach (Hex h in new[] { H(48, 30), H(51, 30), H(48, 34), H(51, 34) })
                     Assert.Equal(new[] { 3, 40, 7 }, new int[] { h.Weather, h.MudProbability[0], h.MudProbability[11] });
-                Assert.Equal(0, H(52, 30).Weather);
+                Assert.Equal(new[] { 0, 0 }, new int[] { H(52, 30).Weather, H(48, 35).Weather });
 
                 d.Get<RadioButton>("RBView").Checked = true;
                 d.Get<NumericUpDown>("NUDActual").Value = 0;
@@ -223,6 +239,14 @@ namespace Visad.Tests.MapEditor
                 d.Click(50, 30);
                 Assert.Equal(3, d.Get<NumericUpDown>("NUDActual").Value);
                 Assert.Equal(40, d.Get<NumericUpDown>("NUP0").Value);
+
+                d.Get<RadioButton>("RBModify").Checked = true;
+                d.Get<ComboBox>("CBType").SelectedIndex = 1;      // winter
+                d.Get<NumericUpDown>("NUP0").Value = 9;
+                d.Click(50, 40);
+                Assert.Equal(9, H(51, 44).WinterProbability[0]);
+                Assert.Null(H(51, 44).MudProbability);            // a new map's hexes have no month values yet
+                Assert.False(Renderer.Instance.mudType);
             });
         }
 
@@ -231,21 +255,21 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Tab(0);
-                d.Do("Form1_MouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
+                d.Raise(d.Form, "MouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, -120));
                 Assert.Equal(90, Renderer.Instance.Zoom);
 
                 d.Mouse("Move", new Point(300, 200), MouseButtons.None);
-                d.Do("Form1_KeyDown", new KeyEventArgs(Keys.ControlKey | Keys.Control));
+                d.Raise(d.Form, "KeyDown", new KeyEventArgs(Keys.ControlKey | Keys.Control));
                 d.Mouse("Move", new Point(200, 200), MouseButtons.None);
-                d.Do("Form1_KeyUp", new KeyEventArgs(Keys.ControlKey));
+                d.Raise(d.Form, "KeyUp", new KeyEventArgs(Keys.ControlKey));
                 Assert.Equal(50 + 100 * (200 - 90) / 800f, Renderer.Instance.CameraPos.X, 3);
 
                 d.Mouse("Move", d.HexPoint(60, 25), MouseButtons.None);
                 Assert.Equal("(60, 25)", d.Get<ToolStripStatusLabel>("lblPointedHex").Text);
 
-                d.Do("Form1_KeyDown", new KeyEventArgs(Keys.F1));
+                d.Raise(d.Form, "KeyDown", new KeyEventArgs(Keys.F1));
                 Assert.Equal(Renderer.RenderMode.None, Renderer.Instance.EdRenderMode & Renderer.RenderMode.Borders);
             });
         }

@@ -26,7 +26,7 @@ namespace Visad.Tests.MapEditor
                     EditorDriver.Press(f, "OK");
                     return true;
                 });
-                d.Do("mapSettingsToolStripMenuItem_Click");
+                d.Press("mapSettingsToolStripMenuItem");
                 d.WaitForAnswers();
                 Assert.Equal(new[] { 30, 12 }, new[] { Editor.Instance.MapWidth, Editor.Instance.MapHeight });
                 Assert.Equal("Northport", EditorDriver.Hex(4, 3).City.Name);
@@ -48,7 +48,7 @@ namespace Visad.Tests.MapEditor
                     EditorDriver.Press(f, "OK");
                     return true;
                 });
-                d.Do("cropToolStripMenuItem_Click");
+                d.Press("cropToolStripMenuItem");
                 d.WaitForAnswers();
                 Assert.Equal(new[] { 14, 10 }, new[] { Editor.Instance.MapWidth, Editor.Instance.MapHeight });
                 Assert.Equal(new[] { "Northport", "Hillton", "Eastburg" }, Editor.Instance.cities.Select(c => c.Name));
@@ -68,7 +68,7 @@ namespace Visad.Tests.MapEditor
             Environment.SetEnvironmentVariable("PATH", bin + ":" + path);
             try
             {
-                EditorDriver.Run(d => d.Do("manualToolStripMenuItem_Click"));
+                EditorDriver.Run(d => d.Press("manualToolStripMenuItem"));
                 for (int i = 0; i < 100 && !File.Exists(record); i++) Thread.Sleep(50);
                 Assert.Equal(EditorDriver.Home.TrimEnd('/') + " manual.txt", File.ReadAllText(record).Trim());
             }
@@ -83,7 +83,7 @@ namespace Visad.Tests.MapEditor
                 for (int i = 0; i < 2; i++)
                 {
                     d.Answer(f => { Assert.Equal("About WW2 Editor", f.Text); EditorDriver.Press(f, "OK"); return true; });
-                    d.Do("aboutWW2EditorToolStripMenuItem_Click");
+                    d.Press("aboutWW2EditorToolStripMenuItem");
                     d.WaitForAnswers();
                 }
             });

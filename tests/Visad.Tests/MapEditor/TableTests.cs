@@ -22,7 +22,7 @@ namespace Visad.Tests.MapEditor
                 d.Get<ComboBox>("fleetOwnerCombo").SelectedIndex = 1;
                 d.Get<ComboBox>("fleetLocationCombo").SelectedIndex = 1;
                 d.Get<ComboBox>("fleetFormationCombo").SelectedIndex = 1;
-                d.Do("button7_Click");
+                d.Press("button7");
                 Fleet fleet = Editor.Instance.fleets.Last();
                 Assert.Equal(new object[] { 2L, (byte)1, 2, 1 }, new object[] { fleet.ID, fleet.Owner, fleet.Location, fleet.Formation });
 
@@ -30,7 +30,7 @@ namespace Visad.Tests.MapEditor
                 d.Get<ComboBox>("navalUnitTypeCombo").SelectedIndex = 0;
                 Assert.Equal("100", d.Get<TextBox>("NavalHitPoints").Text);     // consts.csv, first naval type
                 d.Get<ComboBox>("navalUnitOwnerCombo").SelectedIndex = 1;
-                d.Get<ComboBox>("navalUnitFleetCombo").SelectedIndex = 1;
+                d.Get<ComboBox>("navalUnitFleetCombo").SelectedItem = "Second Fleet";
                 d.Get<TextBox>("NavalAvibilityTurn").Text = "3";
                 d.Get<ComboBox>("unitTypeCombo").SelectedItem = "Headquarters(6)";
                 d.Answer(f =>                                     // type 6: pick the land units it carries
@@ -40,19 +40,24 @@ namespace Visad.Tests.MapEditor
                     EditorDriver.Press(f, "OK");
                     return true;
                 });
-                d.Do("button13_Click");
+                d.Press("button13");
                 Assert.Equal(3, Editor.Instance.units.First(u => u.ID == 1 && u.Type < 7).statistic[7]);
+                d.Get<TextBox>("navalUnitNameEdit").Text = "Escort";
+                d.Get<ComboBox>("unitTypeCombo").SelectedItem = "Mechanized(1)";
+                d.Press("button6");                               // not in reserve, no dialog
 
                 d.Get<ListBox>("LBFleets").SelectedIndex = 2;
-                Assert.Equal(new object[] { "3: Carrier One" }, d.Get<ListBox>("LBNavalUnits").Items.Cast<object>());
+                Assert.Equal(new object[] { "3: Carrier One", "4: Escort" }, d.Get<ListBox>("LBNavalUnits").Items.Cast<object>());
                 d.Save(dir);
-                Assert.Contains("3;Carrier One;1;6;2;100;100;-1;1;0;0;3;0;0", File.ReadAllLines(Path.Combine(dir, "naval_units.csv")));
+                string[] saved = File.ReadAllLines(Path.Combine(dir, "naval_units.csv"));
+                Assert.Contains("3;Carrier One;1;6;2;100;100;-1;1;0;0;3;0;0", saved);
+                Assert.Contains("4;Escort;1;1;2;100;100;-1;0;0;0;3;0;0", saved);
 
                 d.Get<ListBox>("LBNavalUnits").SelectedIndex = 0;
-                d.Do("button8_Click");
+                d.Press("button8");
                 d.Get<ListBox>("LBFleets").SelectedIndex = 2;
-                d.Do("button9_Click");
-                Assert.Equal(new[] { "Resolute", "Swift" }, Editor.Instance.navalUnits.Select(n => n.Name));
+                d.Press("button9");
+                Assert.Equal(new[] { "Resolute", "Swift", "Escort" }, Editor.Instance.navalUnits.Select(n => n.Name));
                 Assert.Single(Editor.Instance.fleets);
             });
         }
@@ -68,11 +73,11 @@ namespace Visad.Tests.MapEditor
                 d.Get<ListBox>("LBNodesB").SelectedIndex = 2;    // Open Ocean (3)
                 d.Get<TextBox>("EdgesX").Text = "5";
                 d.Get<TextBox>("EdgesY").Text = "6";
-                d.Do("button10_Click");
+                d.Press("button10");
                 ListBox edges = d.Get<ListBox>("LBEdges");
                 Assert.Equal(new object[] { "1 => 2", "2 => 1", "1 => 3", "3 => 1" }, edges.Items.Cast<object>());
                 edges.SelectedIndex = 2;
-                d.Do("button11_Click");
+                d.Press("button11");
                 Assert.Equal(new object[] { "1 => 2", "2 => 1", "3 => 1" }, edges.Items.Cast<object>());
                 Assert.Equal(new[] { 5, 6 }, new[] { Editor.Instance.edges[2].X, Editor.Instance.edges[2].Y });
             });
@@ -91,7 +96,7 @@ namespace Visad.Tests.MapEditor
                 Assert.Equal("Westland", d.Get<TextBox>("TBCountryName").Text);
                 Assert.Equal(120, d.Get<NumericUpDown>("NUDPPs").Value);
                 d.Get<NumericUpDown>("NUDPPs").Value = 200;
-                d.Do("button15_Click");
+                d.Press("button15");
                 d.Save(dir);
             });
             string[] row = File.ReadAllLines(Path.Combine(dir, "countries.csv")).First(l => l.StartsWith("1;")).Split(';');
@@ -114,7 +119,7 @@ namespace Visad.Tests.MapEditor
                 d.Get<NumericUpDown>("NUDCommandersSkill").Value = 5;
                 Commander birch = Editor.Instance.commanders[1];
                 Assert.Equal(new object[] { "Birchall", 5 }, new object[] { birch.Name, birch.Skill });
-                d.Do("button2_Click");
+                d.Press("button2");
                 Assert.Equal("4: New4", list.SelectedItem);
                 Assert.Equal(1, Editor.Instance.commanders.Last().Country);
             });
@@ -131,11 +136,11 @@ namespace Visad.Tests.MapEditor
                 d.Click(4, 3);                                   // Northport
                 d.Click(14, 8);                                  // Eastburg
                 Assert.Equal("Eastburg", d.Get<TextBox>("TBCity2").Text);
-                d.Do("button3_Click");
+                d.Press("button3");
                 ListBox links = d.Get<ListBox>("LBCityGraf");
                 Assert.Equal(new object[] { "(4,3) Northport>(14,8) Eastburg", "(14,8) Eastburg>(4,3) Northport" }, links.Items.Cast<object>());
                 links.SelectedIndex = 0;
-                d.Do("button16_Click");
+                d.Press("button16");
                 Assert.Empty(links.Items);
                 Assert.Equal(4, Editor.Instance.cityDiagrams.Count);
             });
@@ -146,7 +151,7 @@ namespace Visad.Tests.MapEditor
         {
             EditorDriver.Run(d =>
             {
-                d.Do("newToolStripMenuItem_Click");
+                d.Press("newToolStripMenuItem");
                 d.Get<TextBox>("TBInfoName").Text = "Channel 1940";
                 d.Get<TextBox>("TBStartDat").Text = "10.5.1940";
                 d.Get<NumericUpDown>("NUDTurns").Value = 30;
