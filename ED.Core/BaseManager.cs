@@ -240,6 +240,16 @@ namespace ED.Core
             if (HasUserRight(session, right, _user.Id, secDefId) == 0)
                 throw new EDAccessDeniedException(string.Format("The right {0} is needed.", right));
         }
+
+        /// <summary>
+        /// The user needs the right on the document, which no other user has checked out.
+        /// </summary>
+        protected void CheckEditable(NDocument document, Rights right)
+        {
+            CheckUserRight(Session, right, document.SecDefID);
+            if (document.CheckedOutBy != 0 && document.CheckedOutBy != CurrentUser.Id)
+                throw new EDException(ErrorCode.DocumentCheckedOutByAnotherUser, "The document is checked out by " + document.CheckedOutByName + ".");
+        }
         #endregion
 
         #region items and documents

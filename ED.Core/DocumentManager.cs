@@ -455,16 +455,6 @@ namespace ED.Core
             document.CreatedDateTime = DateTime.Now;
             return document;
         }
-
-        /// <summary>
-        /// The user needs the right on the document, which no other user has checked out.
-        /// </summary>
-        private void CheckEditable(NDocument document, Rights right)
-        {
-            CheckUserRight(Session, right, document.SecDefID);
-            if (document.CheckedOutBy != 0 && document.CheckedOutBy != CurrentUser.Id)
-                throw new EDException(ErrorCode.DocumentCheckedOutByAnotherUser, "The document is checked out by " + document.CheckedOutByName + ".");
-        }
         #endregion
     }
 }

@@ -236,9 +236,8 @@ namespace ED.Core
         private NDocument GetDocumentForForms(int documentId, Rights right)
         {
             NDocument document = GetItem<NDocument>(documentId);
-            CheckUserRight(Session, right, document.SecDefID);
-            if (right != Rights.READ && document.CheckedOutBy != 0 && document.CheckedOutBy != CurrentUser.Id)
-                throw new EDException(ErrorCode.DocumentCheckedOutByAnotherUser, "The document is checked out by another user.");
+            if (right == Rights.READ) CheckUserRight(Session, right, document.SecDefID);
+            else CheckEditable(document, right);
             return document;
         }
 
