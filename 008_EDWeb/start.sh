@@ -6,11 +6,12 @@
 # Build first: dotnet build 008_EDWeb/ED.Web.csproj
 #   008_EDWeb/start.sh [run folder]        starts everything afresh (a new database), returns when the site answers
 #   008_EDWeb/start.sh stop [run folder]   stops what it started
+#   008_EDWeb/start.sh db [run folder]     starts only PostgreSQL afresh (for the maintenance service's tests)
 # The run folder (default: .run/edweb in the repository) holds the site copy, config/, the
 # database cluster and the logs; the install (InstallResult.aspx) writes config/ there.
 set -e
 HERE="$(cd "$(dirname "$0")" && pwd)"
-if [ "$1" = "stop" ]; then STOP=1; shift; fi
+if [ "$1" = "stop" ]; then STOP=1; shift; elif [ "$1" = "db" ]; then DBONLY=1; shift; fi
 RUN="$(mkdir -p "${1:-$HERE/../.run/edweb}" && cd "${1:-$HERE/../.run/edweb}" && pwd)"
 PGBIN="$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)"
 PORT=8880; FCGI=9880; ISSUES=8889
@@ -25,8 +26,9 @@ stop_all() {
 stop_all
 [ -n "$STOP" ] && exit 0
 
-rm -rf "$RUN/pg" "$RUN/WebSite" "$RUN/config" "$RUN/storage" "$RUN/log" "$RUN"/*.log
-mkdir -p "$RUN/pg" "$RUN/nginx"
+rm -rf "$RUN/pg"
+[ -n "$DBONLY" ] || rm -rf "$RUN/WebSite" "$RUN/config" "$RUN/storage" "$RUN/log" "$RUN"/*.log
+mkdir -p "$RUN/pg"
 [ "$(id -u)" = 0 ] && chown postgres "$RUN/pg"
 echo '<DB_PASSWORD>' > "$RUN/pg.pw"; chmod 644 "$RUN/pg.pw"
 as_pg "$PGBIN/initdb" -D "$RUN/pg" -U root --pwfile="$RUN/pg.pw" --auth=scram-sha-256 -E UTF8 >"$RUN/initdb.log"
@@ -34,6 +36,9 @@ rm -f "$RUN/pg.pw"
 as_pg "$PGBIN/pg_ctl" -D "$RUN/pg" -l "$RUN/pg/postgresql.log" -w \
     -o "-p 3307 -c listen_addresses=localhost -c unix_socket_directories='' -c fsync=off" start >/dev/null
 PGPASSWORD='<DB_PASSWORD>' "$PGBIN/createdb" -h 127.0.0.1 -p 3307 -U root zendocument
+[ -n "$DBONLY" ] && exit 0
+
+mkdir -p "$RUN/nginx"
 
 cp -r "$HERE/WebSite" "$RUN/WebSite"
 MONO_IOMAP=all nohup fastcgi-mono-server4 /applications=/:"$RUN/WebSite/" /socket=tcp:127.0.0.1:$FCGI \

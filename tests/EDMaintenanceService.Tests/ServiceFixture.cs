@@ -21,8 +21,8 @@ namespace EDMaintenanceService.Tests
 
     /// <summary>
     /// Once per test run, in the test's application root (two levels above its assemblies, where
-    /// the install writes config/): a PostgreSQL cluster of its own on port 3307 (as
-    /// 008_EDWeb/start.sh starts one), the install through ED.Core's InitializeManager
+    /// the install writes config/): a PostgreSQL cluster of its own on port 3307 (started
+    /// by 008_EDWeb/start.sh db), the install through ED.Core's InitializeManager
     /// (configuration.xml, config.ini, the tables), and the service started with
     /// 007_EDMaintenanceService/start.sh, its registry values in a registry folder of the test's own.
     /// </summary>
@@ -31,6 +31,7 @@ namespace EDMaintenanceService.Tests
         private const string DatabasePassword = "<DB_PASSWORD>";
         private readonly InitializeManager _install;
         private readonly string _startScript;
+        private readonly string _siteScript;
 
         public ServiceFixture()
         {
@@ -39,6 +40,7 @@ namespace EDMaintenanceService.Tests
             string dir = Root;
             while (!File.Exists(Path.Combine(dir, "007_EDMaintenanceService", "start.sh"))) dir = Path.GetDirectoryName(dir);
             _startScript = Path.Combine(dir, "007_EDMaintenanceService", "start.sh");
+            _siteScript = Path.Combine(dir, "008_EDWeb", "start.sh");
             Dispose();
             foreach (string folder in new[] { "pg", "config", "registry", "files" })
                 if (Directory.Exists(Path.Combine(Root, folder))) Directory.Delete(Path.Combine(Root, folder), true);
@@ -46,11 +48,7 @@ namespace EDMaintenanceService.Tests
 
             try
             {
-                Bash("PGBIN=\"$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)\"; as_pg() { if [ \"$(id -u)\" = 0 ]; then runuser -u postgres -- \"$@\"; else \"$@\"; fi; }\n" +
-                     "mkdir -p pg && { [ \"$(id -u)\" != 0 ] || chown postgres pg; } && echo '" + DatabasePassword + "' > pg.pw && chmod 644 pg.pw\n" +
-                     "as_pg \"$PGBIN/initdb\" -D \"$PWD/pg\" -U root --pwfile=pg.pw --auth=scram-sha-256 -E UTF8 >/dev/null && rm pg.pw\n" +
-                     "as_pg \"$PGBIN/pg_ctl\" -D \"$PWD/pg\" -l \"$PWD/pg/postgresql.log\" -w -o \"-p 3307 -c listen_addresses=localhost -c unix_socket_directories='' -c fsync=off\" start >/dev/null\n" +
-                     "PGPASSWORD='" + DatabasePassword + "' \"$PGBIN/createdb\" -h 127.0.0.1 -p 3307 -U root zendocument");
+                Bash("\"" + _siteScript + "\" db \"$PWD\"");
 
                 _install = new InitializeManager();
                 _install.AdvancedInstaller("localhost", "zendocument", "root", DatabasePassword, BaseManager.PostgreSQLDatabaseType, "3307", "admin", "admin@example.invalid");
@@ -73,8 +71,7 @@ namespace EDMaintenanceService.Tests
         public void Dispose()
         {
             if (_install != null) _install.Dispose();
-            Bash("\"" + _startScript + "\" stop \"$PWD\"; [ -f pg/postmaster.pid ] || exit 0; PGBIN=\"$(ls -d /usr/lib/postgresql/*/bin | sort -V | tail -1)\"; " +
-                 "if [ \"$(id -u)\" = 0 ]; then runuser -u postgres -- \"$PGBIN/pg_ctl\" -D \"$PWD/pg\" -m fast -w stop; else \"$PGBIN/pg_ctl\" -D \"$PWD/pg\" -m fast -w stop; fi >/dev/null");
+            Bash("\"" + _startScript + "\" stop \"$PWD\"; \"" + _siteScript + "\" stop \"$PWD\"");
         }
 
         /// <summary>Runs a bash script in Root, Mono's registry kept in Root/registry.</summary>
