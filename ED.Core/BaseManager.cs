@@ -19,7 +19,7 @@ namespace ED.Core
     /// NHibernate session factory built from configuration.xml, the query class of the database
     /// type, and the caller's ticket. A ticket is an NTICKET row; an unknown or passive one, or one
     /// whose user is gone, fails with ErrorCode.TicketIsNotValid. A null ticket (server checks,
-    /// the install) checks nothing.
+    /// the install) checks nothing, and gets no session: only the install opens one without a ticket.
     /// </summary>
     public class BaseManager : IDisposable
     {
@@ -145,7 +145,11 @@ namespace ED.Core
         {
             get
             {
-                if (_session == null) _session = GetSession();
+                if (_session == null)
+                {
+                    CheckTicket();
+                    _session = GetSession();
+                }
                 return _session;
             }
         }
@@ -169,6 +173,12 @@ namespace ED.Core
         #endregion
 
         #region ticket and user
+        /// <summary>Whether the manager's session needs a valid ticket (all but the install).</summary>
+        protected virtual bool NeedsTicket
+        {
+            get { return true; }
+        }
+
         /// <summary>The caller's NTICKET row (null for a manager made without a ticket).</summary>
         public NTicket TicketHelper
         {
@@ -178,7 +188,11 @@ namespace ED.Core
         /// <summary>The NUSER row of the ticket's user.</summary>
         public NUser CurrentUser
         {
-            get { return _user; }
+            get
+            {
+                CheckTicket();
+                return _user;
+            }
         }
 
         public bool IsAdmin
@@ -186,8 +200,15 @@ namespace ED.Core
             get { return _user != null && _user.UserType == UserType.Admin; }
         }
 
+        private void CheckTicket()
+        {
+            if (_ticket == null && NeedsTicket)
+                throw new EDException(ErrorCode.TicketIsNotValid, "Ticket is not valid.");
+        }
+
         private void ValidateTicket(string ticket)
         {
+            _session = GetSession();
             NTicket row = string.IsNullOrEmpty(ticket) ? null : Session.Get<NTicket>(ticket);
             NUser user = row == null || row.TicketStatus != TicketStatus.ACTIVE ? null : Session.Get<NUser>(row.UserId);
             if (user == null || user.UserType == UserType.Deleted)

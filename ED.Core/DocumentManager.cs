@@ -26,7 +26,7 @@ namespace ED.Core
         /// <summary>The first version of a new document: 1.0.0.</summary>
         public const int FirstVersionNumber = 10000;
 
-        public DocumentManager(string ticket) : base(ticket)
+        public DocumentManager(string ticket) : base(ticket ?? "")
         {
         }
 
@@ -119,6 +119,8 @@ namespace ED.Core
         public void CheckOutInDocument(int documentId, CheckOutInStatus status, bool checkRight)
         {
             NDocument document = GetItem<NDocument>(documentId);
+            // the maintenance service may have indexed a version into the row since this session read it
+            Session.Refresh(document);
             if (checkRight) CheckUserRight(Session, Rights.CHANGE, document.SecDefID);
             NFolder folder = Session.Get<NFolder>(document.FolderId);
             using (ITransaction transaction = Session.BeginTransaction())

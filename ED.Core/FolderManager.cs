@@ -32,7 +32,10 @@ namespace ED.Core
         public string[] CheckServer(bool withDatabase)
         {
             if (withDatabase)
-                ExecuteQuery(null, Query.Test(), Parameter("@TEST", 0));
+            {
+                using (ISession session = GetSession())
+                    ExecuteQuery(session, Query.Test(), Parameter("@TEST", 0));
+            }
             return new string[] { Configuration.Title, Configuration.EDJsVersion ?? "", Configuration.TestMode.ToString() };
         }
 
@@ -238,7 +241,7 @@ namespace ED.Core
             List<NFolder> visible = new List<NFolder>();
             foreach (NFolder folder in folders)
             {
-                if (HasUserRight(Session, Rights.LIST, CurrentUser.Id, folder.SecDefID) != 0) visible.Add(folder);
+                if (id == 0 || HasUserRight(Session, Rights.LIST, CurrentUser.Id, folder.SecDefID) != 0) visible.Add(folder);
             }
             return visible;
         }

@@ -20,7 +20,7 @@ namespace ED.Core
     /// </summary>
     public partial class FormManager : BaseManager
     {
-        public FormManager(string ticket) : base(ticket)
+        public FormManager(string ticket) : base(ticket ?? "")
         {
         }
 

@@ -28,6 +28,11 @@ namespace ED.Core
                 int.TryParse(Configuration.GetValue("databasetype"), out _databaseType);
         }
 
+        protected override bool NeedsTicket
+        {
+            get { return false; }
+        }
+
         private static string ConfigDirectory
         {
             get { return Path.Combine(ApplicationRoot, "config"); }

@@ -60,6 +60,8 @@ namespace EDWeb.Tests
             Dictionary<string, object> library = (Dictionary<string, object>)SiteFixture.Parse(Folder("GetLibrary", new { ticket = _site.Ticket, libraryId = ids[0] })["library"]);
             Assert.Equal("Contracts 2", library["Name"]);
             Assert.Equal(true, library["AllowAnonymous"]);
+            // a library open to anyone is listed for a user who is no member of it
+            Assert.Contains(ids[1], List(Folder("GetFolders", new { ticket = _site.UserTicket, id = 0, secDefId = 0, libraryId = 0 })["list"]).Select(f => (int)f["Id"]));
 
             Assert.Equal("900", Folder("SaveOrUpdateLibrary", new { ticket = _site.Ticket, id = 0, name = "", allowAnonymous = false, isArchive = false, isHidden = false })["errorCode"]);
             Assert.Equal("906", Folder("GetLibrary", new { ticket = _site.Ticket, libraryId = 999999 })["errorCode"]);

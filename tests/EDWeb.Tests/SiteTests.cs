@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net;
+using System.Text.RegularExpressions;
 using System.Threading;
 using ED.Common.Enum;
 using ED.Common.Helper;
@@ -71,13 +72,18 @@ namespace EDWeb.Tests
         public void FailureIsLoggedAndReported()
         {
             string reply;
-            HttpStatusCode status = _site.Post("InstallResult.aspx/Step2", "{\"companyAddress\":\"not encrypted\",\"adminPass\":\"\",\"emailAddress\":\"\"}",
-                "application/json; charset=utf-8", out reply);
-            Assert.Equal(HttpStatusCode.InternalServerError, status);
-
             string reports = Path.Combine(_site.RunFolder, "issuereport.log");
-            for (int i = 0; i < 50 && !(File.Exists(reports) && File.ReadAllText(reports).Contains("POST /content/issuereport.php")); i++) Thread.Sleep(200);
-            Assert.Contains("POST /content/issuereport.php", File.ReadAllText(reports));
+            Func<int> sent = () => File.Exists(reports) ? Regex.Matches(File.ReadAllText(reports), "POST /content/issuereport.php").Count : 0;
+            int before = sent();
+            // each failure is reported, not only the first ones
+            for (int n = 0; n < 3; n++)
+            {
+                HttpStatusCode status = _site.Post("InstallResult.aspx/Step2", "{\"companyAddress\":\"not encrypted\",\"adminPass\":\"\",\"emailAddress\":\"\"}",
+                    "application/json; charset=utf-8", out reply);
+                Assert.Equal(HttpStatusCode.InternalServerError, status);
+            }
+            for (int i = 0; i < 100 && sent() < before + 3; i++) Thread.Sleep(200);
+            Assert.True(sent() >= before + 3);
             Assert.Contains(Directory.GetFiles(Path.Combine(_site.RunFolder, "log"), "error.*.txt"), f => File.ReadAllText(f).Contains("InstallResult.Step2"));
         }
 
@@ -85,7 +91,7 @@ namespace EDWeb.Tests
         public void OnlyAnActiveTicketOfAUserIsValid()
         {
             Assert.Equal("true", _site.Call("Folder.asmx", "GetFolders", new { ticket = _site.Ticket, id = 0, secDefId = 0, libraryId = 0 })["success"]);
-            foreach (string ticket in new[] { "unknown", "", _site.CreateTicket(_site.AdminId, TicketStatus.PASSIVE), _site.CreateTicket(-1, TicketStatus.ACTIVE) })
+            foreach (string ticket in new[] { null, "unknown", "", _site.CreateTicket(_site.AdminId, TicketStatus.PASSIVE), _site.CreateTicket(-1, TicketStatus.ACTIVE) })
             {
                 Dictionary<string, string> reply = _site.Call("Folder.asmx", "GetFolders", new { ticket, id = 0, secDefId = 0, libraryId = 0 });
                 Assert.Equal("false", reply["success"]);

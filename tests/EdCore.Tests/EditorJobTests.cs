@@ -181,6 +181,9 @@ namespace EdCore.Tests
             await ed.Page.Mouse.ClickAsync(margin.X + margin.Width / 2, margin.Y + top + 5);
             Assert.Equal("1:True,2:True,3:False", await reported.Task.WaitAsync(Timeout));
             Assert.Equal(new[] { 1, 2, 3 }, await proxy.GetBreakpointLineNumbersAsync());
+            // deleting the line between two breakpoints leaves one on their shared line
+            Assert.True(await Js<bool>(ed, $"{Editor}.executeEdits('t', [{{ range: new monaco.Range(2, 1, 3, 1), text: '' }}])"));
+            Assert.Equal(new[] { 1, 2 }, await proxy.GetBreakpointLineNumbersAsync());
 
             await proxy.ClearBreakpointAsync(2);
             await proxy.ClearAllBreakpointsAsync();
@@ -254,6 +257,17 @@ namespace EdCore.Tests
             await ed.Page.WaitForFunctionAsync("() => document.querySelector('.suggest-widget.visible')?.textContent.includes('resolved at 2')");
             await ed.Page.Keyboard.PressAsync("Enter");
             Assert.Equal("s.Length()", await proxy.GetTextAsync());
+
+            // a word typed asks on its own; only Ctrl+Space asks explicitly
+            asked = new TaskCompletionSource<(int, bool)>(TaskCreationOptions.RunContinuationsAsynchronously);
+            await ed.Page.Keyboard.TypeAsync(" x");
+            Assert.Equal((12, false), await asked.Task.WaitAsync(Timeout));
+            await ed.Page.Keyboard.PressAsync("Escape");
+            asked = new TaskCompletionSource<(int, bool)>(TaskCreationOptions.RunContinuationsAsynchronously);
+            await ed.Page.Keyboard.DownAsync("Control");
+            await ed.Page.Keyboard.PressAsync("Space");
+            await ed.Page.Keyboard.UpAsync("Control");
+            Assert.Equal((12, true), await asked.Task.WaitAsync(Timeout));
         }
 
         [Fact]

@@ -89,7 +89,7 @@ namespace visad.cluster
 					throw;
 				}
 			}
-			catch (java.lang.Exception ex4)
+			catch (java.lang.Exception ex4) when (!(ex4 is java.lang.RuntimeException || ex4 is java.rmi.RemoteException || ex4 is VisADException))
 			{
 				throw new java.rmi.UnexpectedException("undeclared checked exception", ex4);
 			}
@@ -150,7 +150,7 @@ namespace visad.cluster
 					throw;
 				}
 			}
-			catch (java.lang.Exception ex3)
+			catch (java.lang.Exception ex3) when (!(ex3 is java.lang.RuntimeException || ex3 is java.rmi.RemoteException || ex3 is VisADException))
 			{
 				throw new java.rmi.UnexpectedException("undeclared checked exception", ex3);
 			}

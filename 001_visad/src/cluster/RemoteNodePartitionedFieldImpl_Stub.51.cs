@@ -76,7 +76,7 @@ namespace visad.cluster
 			{
 				throw;
 			}
-			catch (global::java.lang.Exception val)
+			catch (global::java.lang.Exception val) when (!(val is global::java.lang.RuntimeException || val is global::java.rmi.RemoteException))
 			{
 				throw new global::java.rmi.UnexpectedException("undeclared checked exception", val);
 			}

@@ -4210,8 +4210,10 @@ namespace ed
             ((System.ComponentModel.ISupportInitialize)(this.NUDImpulse)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
-            // The renderer exists only once the constructor has made it, so Resize is wired after the size is set.
+            // The renderer exists only once the constructor has made it, so Resize is wired after the size is set;
+            // the panel is laid out after the form's Resize, so its own Resize tells the renderer too.
             this.Resize += new System.EventHandler(this.Form1_Resize);
+            this.renderPanel.Resize += new System.EventHandler(this.Form1_Resize);
 
         }
 

@@ -12,6 +12,7 @@ require(['vs/editor/editor.main'], function () {
   let find = null, findIds = [], breakpointIds = new Map(), breakIds = [], errorIds = [], errorZone = null, errorWidget = null, readOnlyIds = [];
   let contentSub = null, contextSub = null, completionSub = null, signatureSub = null, hoverSub = null;
   let completionMode = null, completionTriggers = [], signatureMode = null, resolveCompletions = false, strictFilter = false, popups = null;
+  let invoked = false;
 
   const send = (name, payload) => window.edHost
     ? window.edHost(name, payload === undefined ? '' : typeof payload === 'string' ? payload : JSON.stringify(payload))
@@ -71,6 +72,8 @@ require(['vs/editor/editor.main'], function () {
     view(container);
     current().onDidChangeCursorSelection(applyReadOnly);
     current().onKeyDown(refuseJoins);
+    // only the user's own Ctrl+Space is an explicit request: monaco gives typing the same trigger kind
+    current().onKeyDown(e => { if (e.keyCode === monaco.KeyCode.Space && (e.ctrlKey || e.metaKey)) invoked = true; });
     current().onMouseDown(e => {
       if (breakpointSupport && e.target.type === monaco.editor.MouseTargetType.GUTTER_GLYPH_MARGIN)
         ed.ToggleLineBreakpoint(e.target.position.lineNumber);
@@ -92,7 +95,8 @@ require(['vs/editor/editor.main'], function () {
     .map(([id, enabled]) => ({ range: model().getDecorationRange(id), enabled: enabled }))
     .filter(b => b.range)
     .map(b => ({ lineNumber: b.range.startLineNumber, enabled: b.enabled }))
-    .sort((a, b) => a.lineNumber - b.lineNumber);
+    .sort((a, b) => a.lineNumber - b.lineNumber)
+    .filter((b, i, all) => i === 0 || all[i - 1].lineNumber !== b.lineNumber);
 
   function setBreakpoint(line, enabled) {
     const remove = [...breakpointIds.keys()].filter(id => { const r = model().getDecorationRange(id); return !r || r.startLineNumber === line; });
@@ -185,7 +189,8 @@ require(['vs/editor/editor.main'], function () {
       triggerCharacters: triggers,
       provideCompletionItems: async (m, pos, context) => {
         offset = m.getOffsetAt(pos);
-        const isExplicit = context.triggerKind === monaco.languages.CompletionTriggerKind.Invoke;
+        const isExplicit = invoked && context.triggerKind === monaco.languages.CompletionTriggerKind.Invoke;
+        invoked = false;
         return { suggestions: await completions(m, pos, isExplicit, context.triggerCharacter) };
       },
       resolveCompletionItem: item => resolve(offset, item)
@@ -317,7 +322,7 @@ require(['vs/editor/editor.main'], function () {
     NormalizeIndentation: () => current().getAction(model().getOptions().insertSpaces ? 'editor.action.indentationToSpaces' : 'editor.action.indentationToTabs').run(),
     PrevDiff: () => diffed().then(() => diff.goToDiff('previous')),
     NextDiff: () => diffed().then(() => diff.goToDiff('next')),
-    TriggerAction: id => { const a = current().getAction(id); return a ? a.run() : current().trigger('ed', id, null); },
+    TriggerAction: id => { invoked = id === 'editor.action.triggerSuggest'; const a = current().getAction(id); return a ? a.run() : current().trigger('ed', id, null); },
 
     SetDiagnostics: list => monaco.editor.setModelMarkers(model(), 'ed', list),
     ClearDiagnostics: () => monaco.editor.setModelMarkers(model(), 'ed', []),

@@ -42,6 +42,7 @@ namespace ED.Common.Helper
 
                 theResponse = (System.Net.HttpWebResponse)theRequest.GetResponse();
                 System.IO.StreamReader sr = new System.IO.StreamReader(theResponse.GetResponseStream());
+                theResponse.Close();
             }
             catch { }
         }

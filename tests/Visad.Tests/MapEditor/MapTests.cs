@@ -153,6 +153,11 @@ namespace Visad.Tests.MapEditor
                 d.Get<ComboBox>("fortCombo").SelectedIndex = 3;
                 d.Click(50, 30);
                 Assert.Equal(3, H(50, 30).Fort);
+                // after the window is resized a click still lands on the hex under the pointer
+                d.Form.ClientSize = new Size(1200, 800);
+                EditorDriver.Pump();
+                d.Click(40, 20);
+                Assert.Equal(3, H(40, 20).Fort);
             });
         }
 

@@ -121,6 +121,19 @@ namespace Visad.Tests.RemoteData
             RemoteDataImpl impl = new RemoteDataImpl(new Real(3));
             RemoteDataImpl_Stub stub = new RemoteDataImpl_Stub(impl.getRef());
             Assert.Throws<VisADException>(() => stub.add(new RealTuple(new[] { new Real(1) })));
+            // also where the stub's catches stand in nested tries
+            RemoteClientDataImpl client = new RemoteClientDataImpl(new FailingReal());
+            Assert.Throws<VisADException>(() => new RemoteClientDataImpl_Stub(client.getRef()).log(0, 0));
+        }
+
+        private class FailingReal : Real
+        {
+            public FailingReal() : base(1) { }
+
+            public override Data unary(int op, MathType new_type, int sampling_mode, int error_mode)
+            {
+                throw new VisADException("unary failed");
+            }
         }
     }
 }

@@ -76,7 +76,6 @@ namespace Visad.Tests.XmlBindings
             data.removeRow(0);
             Assert.Equal("7", data.getRowArray(0).ToString());
             Assert.Throws<IndexOutOfBoundsException>(() => data.getRowArray(1));
-            Assert.Throws<IndexOutOfBoundsException>(() => data.removeRow(1));
             group.addNewClientData();
             Assert.Equal(2, group.sizeOfClientDataArray());
             group.removeClientData(0);

@@ -23,11 +23,6 @@ namespace java.util
 			elements.Clear();
 		}
 
-		public object elementAt(int index)
-		{
-			return elements[index];
-		}
-
 		public int size()
 		{
 			return elements.Count;
