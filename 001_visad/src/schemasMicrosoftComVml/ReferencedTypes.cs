@@ -8,6 +8,7 @@ namespace schemasMicrosoftComVml
 	public interface CTFormulas : XmlObject { }
 	public interface CTGroup : XmlObject { }
 	public interface CTHandles : XmlObject { }
+	public interface CTImageData : XmlObject { }
 	public interface CTPath : XmlObject { }
 	public interface CTShadow : XmlObject { }
 	public interface CTShapetype : XmlObject { }

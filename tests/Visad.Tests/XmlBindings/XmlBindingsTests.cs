@@ -51,6 +51,27 @@ namespace Visad.Tests.XmlBindings
         }
 
         [Fact]
+        public void ChildrenOfTypesNamedOnlyByJavaNameAreAddedInsertedAndGot()
+        {
+            const string w = "xmlns:w=\"http://schemas.openxmlformats.org/wordprocessingml/2006/main\"";
+            CTNum num = CTNum.Factory.parse("<w:num " + w + "/>");
+            object added = num.addNewLvlOverride();
+            Assert.Same(num.insertNewLvlOverride(0), num.getLvlOverrideArray(0));
+            Assert.Same(added, num.getLvlOverrideArray(1));
+            Assert.Equal(2, num.sizeOfLvlOverrideArray());
+            Assert.Equal("<w:num " + w + "><w:lvlOverride /><w:lvlOverride /></w:num>", num.xmlText());
+
+            CTLatentStyles styles = CTLatentStyles.Factory.parse("<w:latentStyles " + w + "/>");
+            Assert.Same(styles.addNewLsdException(), styles.getLsdExceptionArray(0));
+            Assert.Equal("<w:latentStyles " + w + "><w:lsdException /></w:latentStyles>", styles.xmlText());
+
+            const string a = "xmlns:a=\"http://schemas.openxmlformats.org/drawingml/2006/main\"";
+            CTOfficeStyleSheet sheet = CTOfficeStyleSheet.Factory.parse("<a:theme " + a + "/>");
+            Assert.Same(sheet.addNewExtLst(), sheet.getExtLst());
+            Assert.Equal("<a:theme " + a + "><a:extLst /></a:theme>", sheet.xmlText());
+        }
+
+        [Fact]
         public void DrawingStyleSheetIsBuiltFromNew()
         {
             CTOfficeStyleSheet sheet = CTOfficeStyleSheet.Factory.newInstance();

@@ -7,11 +7,19 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main
 	public interface CTBaseStyles : XmlObject { }
 	public interface CTColor : XmlObject { }
 	public interface CTColorScheme : XmlObject { }
+	public interface CTColorSchemeList : XmlObject { }
+	public interface CTCustomColorList : XmlObject { }
+	public interface CTFontScheme : XmlObject { }
 	public interface CTGraphicalObject : XmlObject { }
 	public interface CTNonVisualDrawingProps : XmlObject { }
+	public interface CTNonVisualGraphicFrameProperties : XmlObject { }
+	public interface CTObjectStyleDefaults : XmlObject { }
+	public interface CTOfficeArtExtensionList : XmlObject { }
 	public interface CTPictureLocking : XmlObject { }
 	public interface CTPositiveSize2D : XmlObject { }
+	public interface CTStyleMatrix : XmlObject { }
 	public interface CTTableCell : XmlObject { }
+	public interface CTTableCellProperties : XmlObject { }
 	public interface CTTextBody : XmlObject { }
 
 	public interface STBlipCompression : XmlAnySimpleType

@@ -4,5 +4,7 @@ using org.apache.xmlbeans;
 
 namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing
 {
+	public interface CTEffectExtent : XmlObject { }
 	public interface CTInline : XmlObject { }
+	public interface STWrapDistance : XmlAnySimpleType { }
 }

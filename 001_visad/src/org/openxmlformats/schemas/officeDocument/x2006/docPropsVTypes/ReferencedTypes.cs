@@ -6,4 +6,6 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes
 {
 	public interface CTVector : XmlObject { }
 	public interface STClsid : XmlAnySimpleType { }
+	public interface STCy : XmlAnySimpleType { }
+	public interface STError : XmlAnySimpleType { }
 }

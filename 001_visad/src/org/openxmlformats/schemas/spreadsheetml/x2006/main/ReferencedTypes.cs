@@ -8,11 +8,14 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	public interface CTBooleanProperty : XmlObject { }
 	public interface CTColor : XmlObject { }
 	public interface CTDataValidation : XmlObject { }
+	public interface CTExtensionList : XmlObject { }
+	public interface CTFilterColumn : XmlObject { }
 	public interface CTFontName : XmlObject { }
 	public interface CTFontScheme : XmlObject { }
 	public interface CTFontSize : XmlObject { }
 	public interface CTIntProperty : XmlObject { }
 	public interface CTRow : XmlObject { }
+	public interface CTSortState : XmlObject { }
 	public interface CTTable : XmlObject { }
 	public interface CTUnderlineProperty : XmlObject { }
 	public interface CTVerticalAlignFontProperty : XmlObject { }
@@ -48,6 +51,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		}
 	}
 
+	public interface STDataValidationImeMode : XmlAnySimpleType { }
 	public interface STFontId : XmlAnySimpleType { }
 	public interface STFormula : XmlAnySimpleType { }
 
@@ -59,6 +63,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		}
 	}
 
+	public interface STPhoneticAlignment : XmlAnySimpleType { }
+	public interface STPhoneticType : XmlAnySimpleType { }
 	public interface STRef : XmlAnySimpleType { }
 
 	public interface STSheetState : XmlAnySimpleType

@@ -5,6 +5,7 @@ using org.apache.xmlbeans;
 namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 {
 	public interface CTBookmark : XmlObject { }
+	public interface CTCellMergeTrackChange : XmlObject { }
 	public interface CTCnf : XmlObject { }
 	public interface CTDecimalNumber : XmlObject { }
 	public interface CTDocDefaults : XmlObject { }
@@ -14,8 +15,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	public interface CTHyperlink : XmlObject { }
 	public interface CTJc : XmlObject { }
 	public interface CTLongHexNumber : XmlObject { }
+	public interface CTLsdException : XmlObject { }
 	public interface CTMarkup : XmlObject { }
 	public interface CTMarkupRange : XmlObject { }
+	public interface CTNumLvl : XmlObject { }
 	public interface CTOnOff : XmlObject { }
 	public interface CTP : XmlObject { }
 	public interface CTPPr : XmlObject { }
