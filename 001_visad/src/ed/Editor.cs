@@ -1397,6 +1397,11 @@ namespace ed
 				    c.cols[32] = c.SubsTechnologyInvestments.ToString();
 				    c.cols[33] = c.NavyTechnologyInvestments.ToString();
 				    c.cols[34] = c.NukesTechnologyInvestments.ToString();
+				    c.cols[35] = c.ArtilleryProgress.ToString();
+				    c.cols[37] = c.AircraftProgress.ToString();
+				    c.cols[38] = c.SubsProgress.ToString();
+				    c.cols[39] = c.NavyProgress.ToString();
+				    c.cols[40] = c.NukesProgress.ToString();
 				    c.cols[47] = c.SocialUnrest.ToString();
 				    c.cols[48] = c.WarEconomy.ToString();
 				    c.cols[49] = c.Power.ToString();

@@ -711,6 +711,8 @@ namespace ed
         private void LoadInfo(string file_path)
         {
             bool eng = false; //read english language
+            Editor.Instance.info.Description = "";
+            Editor.Instance.info.Objectives = "";
             // Lines have the form "Key = Value", and the value is everything after the first " =
             // ". For example, "Turns = 52" gives 52. Keys are matched by substring, so one line
             // can set more than one field.

@@ -23,6 +23,7 @@ namespace ed
             seaZoneCombo.Items.Clear();
             LBNodesA.Items.Clear();
             LBNodesB.Items.Clear();
+            fleetLocationCombo.Items.Clear();
             using (StreamReader reader = new StreamReader(file_path))
             {
                 try
@@ -193,7 +194,7 @@ namespace ed
         {
             LBNavalUnits.Items.Clear();
 
-            if (LBFleets.SelectedItem == null)
+            if (LBFleets.SelectedIndex <= 0)
             {
                 foreach (NavalUnit unit in Editor.Instance.navalUnits)
                 {
@@ -202,8 +203,8 @@ namespace ed
             }
             else
             {
-                // Only fleet rows are valid here, and their text is "ID: Name". The "Show all" row
-                // at index 0 has no ':'.
+                // Only fleet rows come here, and their text is "ID: Name". The "Show all" row at
+                // index 0 lists every unit, as no selection does.
                 int fleet = int.Parse(((string)LBFleets.SelectedItem).Substring(0, ((string)LBFleets.SelectedItem).IndexOf(':')));
                 foreach (NavalUnit unit in Editor.Instance.navalUnits)
                 {

@@ -63,6 +63,32 @@ namespace Visad.Tests.MapEditor
         }
 
         [Fact]
+        public void ShowAllListsEveryNavalUnitAndALaterOpenLoads()
+        {
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(8);
+                d.Get<ListBox>("LBFleets").SelectedIndex = 0;     // "Show all"
+                Assert.Equal(new object[] { "1: Resolute", "2: Swift" }, d.Get<ListBox>("LBNavalUnits").Items.Cast<object>());
+                d.OpenSample();
+                Assert.Equal(new object[] { "Show all", "1: Home Fleet" }, d.Get<ListBox>("LBFleets").Items.Cast<object>());
+            });
+        }
+
+        [Fact]
+        public void FleetLocationsHoldEachSeaOnceAfterSeveralOpens()
+        {
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.OpenSample();
+                d.OpenSample();
+                Assert.Equal(new object[] { "North Sea", "South Sea", "Open Ocean" }, d.Get<ComboBox>("fleetLocationCombo").Items.Cast<object>());
+            });
+        }
+
+        [Fact]
         public void SeaEdgesAreAddedBothWaysAndRemovedOneWay()
         {
             EditorDriver.Run(d =>
@@ -101,6 +127,29 @@ namespace Visad.Tests.MapEditor
             });
             string[] row = File.ReadAllLines(Path.Combine(dir, "countries.csv")).First(l => l.StartsWith("1;")).Split(';');
             Assert.Equal(new[] { "200", "1.5", "6", "5", "50" }, new[] { row[21], row[63], row[54], row[47], row[48] });
+        }
+
+        [Fact]
+        public void ResearchProgressIsSavedAndOpensAgain()
+        {
+            string dir = EditorDriver.TempDir();
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.Tab(10);
+                d.Get<ListBox>("LBCountries").SelectedIndex = 1;
+                d.Get<NumericUpDown>("NUDProgressNavy").Value = 77;
+                d.Press("button15");
+                d.Save(dir);
+            });
+            EditorDriver.CopyConsts(dir);
+            EditorDriver.Run(d =>
+            {
+                d.Open(dir);
+                d.Tab(10);
+                d.Get<ListBox>("LBCountries").SelectedIndex = 1;
+                Assert.Equal(77, d.Get<NumericUpDown>("NUDProgressNavy").Value);
+            });
         }
 
         [Fact]
@@ -159,6 +208,21 @@ namespace Visad.Tests.MapEditor
                 Info info = Editor.Instance.info;
                 Assert.Equal(new object[] { "Channel 1940", "10.5.1940", 30, 2 }, new object[] { info.Name, info.StartDate, info.Turns, info.LargeUnitSize });
             });
+        }
+
+        [Fact]
+        public void SecondOpenShowsAndSavesTheInfoOnce()
+        {
+            string dir = EditorDriver.TempDir();
+            EditorDriver.Run(d =>
+            {
+                d.OpenSample();
+                d.OpenSample();
+                d.Tab(14);
+                Assert.Equal("Hold Eastburg.\r\n", d.Get<TextBox>("TBObject").Text);
+                d.Save(dir);
+            });
+            Assert.Equal(2, File.ReadAllLines(Path.Combine(dir, "Info.ini")).Count(l => l.StartsWith("DescriptionLine")));
         }
     }
 }
