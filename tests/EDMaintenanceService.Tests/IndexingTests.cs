@@ -4,6 +4,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using System.Threading.Tasks;
 using ED.Common.Enum;
 using ED.Data;
 using ED.TextExtract;
@@ -46,6 +47,26 @@ namespace EDMaintenanceService.Tests
             NDocument document = _service.Get<NDocument>(version.DocumentId);
             Assert.Equal(IndexStatus.INDEXED, _service.Get<NVersion>(version.Id).IndexStatus);
             Assert.Equal(ContentReadyStatus.ContentIsReady, document.ContentReadyStatus);
+            Assert.Equal(text.Substring(0, 400), document.Content);
+        }
+
+        [Fact]
+        public async Task ACheckOutMadeWhileTheFileIsReadStaysAfterIndexing()
+        {
+            // a long PDF line: the service reads it for some seconds
+            string text = string.Join(" ", Enumerable.Range(1, 40000).Select(i => "word" + i));
+            NVersion version = _service.AddVersion(TestFiles.Write(_service.Files, ".pdf", text), IndexStatus.WAIT_FOR_INDEXING);
+            Task indexing = Task.Run(() => _service.NewVersionSaved());
+            while (_service.Get<NVersion>(version.Id).IndexStatus == IndexStatus.WAIT_FOR_INDEXING && !indexing.IsCompleted)
+                Thread.Sleep(50);
+
+            _service.CheckOut(version.DocumentId);
+            // still being read: the check-out came before the service's write
+            Assert.Equal(IndexStatus.PROCESSING, _service.Get<NVersion>(version.Id).IndexStatus);
+            await indexing;
+
+            NDocument document = _service.Get<NDocument>(version.DocumentId);
+            Assert.NotEqual(0, document.CheckedOutBy);
             Assert.Equal(text.Substring(0, 400), document.Content);
         }
 

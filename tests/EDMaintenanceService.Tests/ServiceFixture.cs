@@ -139,6 +139,23 @@ namespace EDMaintenanceService.Tests
             }
         }
 
+        /// <summary>
+        /// Checks the document out as Document.asmx's CheckOutInDocument does: ED.Core's
+        /// DocumentManager with the ticket of a user, its NUSER and NTICKET rows written as a sign-in would.
+        /// </summary>
+        public void CheckOut(int documentId)
+        {
+            string ticket = Guid.NewGuid().ToString("N");
+            using (ISession session = _install.GetSession())
+            {
+                NUser user = new NUser { Name = "user", UserName = "user", UserType = UserType.User, Status = 1, CreatedDateTime = DateTime.Now };
+                session.Save(user);
+                session.Save(new NTicket { TicketString = ticket, UserId = user.Id, UserType = UserType.User, TicketStatus = TicketStatus.ACTIVE, CreatedDateTime = DateTime.Now });
+                session.Flush();
+            }
+            using (DocumentManager documents = new DocumentManager(ticket)) documents.CheckOutInDocument(documentId, CheckOutInStatus.CheckOut, false);
+        }
+
         public T Get<T>(int id)
         {
             using (ISession session = _install.GetSession()) return session.Get<T>(id);
