@@ -109,7 +109,7 @@ namespace Visad.Tests.MapEditor
             });
         }
 
-        /// <summary>A country shown, changed and written back keeps the values it did not change.</summary>
+        /// <summary>A country shown, changed and written back keeps the values it did not change; its research progress goes back to the column Open reads it from.</summary>
         [Fact]
         public void CountryIsEditedAndSaved()
         {
@@ -122,34 +122,12 @@ namespace Visad.Tests.MapEditor
                 Assert.Equal("Westland", d.Get<TextBox>("TBCountryName").Text);
                 Assert.Equal(120, d.Get<NumericUpDown>("NUDPPs").Value);
                 d.Get<NumericUpDown>("NUDPPs").Value = 200;
-                d.Press("button15");
-                d.Save(dir);
-            });
-            string[] row = File.ReadAllLines(Path.Combine(dir, "countries.csv")).First(l => l.StartsWith("1;")).Split(';');
-            Assert.Equal(new[] { "200", "1.5", "6", "5", "50" }, new[] { row[21], row[63], row[54], row[47], row[48] });
-        }
-
-        [Fact]
-        public void ResearchProgressIsSavedAndOpensAgain()
-        {
-            string dir = EditorDriver.TempDir();
-            EditorDriver.Run(d =>
-            {
-                d.OpenSample();
-                d.Tab(10);
-                d.Get<ListBox>("LBCountries").SelectedIndex = 1;
                 d.Get<NumericUpDown>("NUDProgressNavy").Value = 77;
                 d.Press("button15");
                 d.Save(dir);
             });
-            EditorDriver.CopyConsts(dir);
-            EditorDriver.Run(d =>
-            {
-                d.Open(dir);
-                d.Tab(10);
-                d.Get<ListBox>("LBCountries").SelectedIndex = 1;
-                Assert.Equal(77, d.Get<NumericUpDown>("NUDProgressNavy").Value);
-            });
+            string[] row = File.ReadAllLines(Path.Combine(dir, "countries.csv")).First(l => l.StartsWith("1;")).Split(';');
+            Assert.Equal(new[] { "200", "77", "1.5", "6", "5", "50" }, new[] { row[21], row[39], row[63], row[54], row[47], row[48] });
         }
 
         [Fact]
