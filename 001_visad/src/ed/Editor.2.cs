@@ -324,6 +324,9 @@ namespace ed
                     0, 128, true, out ch, out b, out d);
                 writer.Write(descAsciiBytes);
                 descAsciiBytes = new byte[4000];
+                if (description2 != null)
+                    Encoding.ASCII.GetEncoder().Convert(description2.ToCharArray(), 0, description2.Length, descAsciiBytes,
+                        0, 4000, true, out ch, out b, out d);
                 writer.Write(descAsciiBytes);
                 writer.Write(hmfArchiveVersion);
                 writer.Write(sizeX);
@@ -456,7 +459,7 @@ namespace ed
                 while (!sr.EndOfStream)
                 {
                     string line = sr.ReadLine();
-                    line.Trim();
+                    line = line.Trim();
                     if (line.Length == 0 || line[0] == '#')
                         continue;
                     string[] elements = line.Split(';');
