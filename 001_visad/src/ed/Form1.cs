@@ -149,6 +149,8 @@ namespace ed
                         Point Hextor;
                         int edge;
                         Renderer.Instance.HexEdgeHitTest(e.Location, out Hextor, out edge);
+                        if (Hextor.X == -1 || Hextor.Y == -1)
+                            return;
                         // Integer division snaps the hit hex to its group, and the multiplication
                         // below turns it back into the group's top-left hex. With a 4x4 group, hex
                         // (13,9) becomes group (3,2) and then corner (12,8).
@@ -535,7 +537,9 @@ namespace ed
 						else
 						{
                             //check if actually anything changes
-                            if (Editor.Instance.Hexes[Hextor.X, Hextor.Y].Controller != (byte)countryCombo.SelectedIndex)
+                            if ((insertControllerRbtn.Checked && Editor.Instance.Hexes[Hextor.X, Hextor.Y].Controller != (byte)countryCombo.SelectedIndex)
+                                || (insertOwnerRbtn.Checked && Editor.Instance.Hexes[Hextor.X, Hextor.Y].Owner != (byte)countryCombo.SelectedIndex)
+                                || (insertOrigOwnerRbtn.Checked && Editor.Instance.Hexes[Hextor.X, Hextor.Y].OriginalOwner != (byte)countryCombo.SelectedIndex))
                             { 
                                 // fill hexes
                                 byte startCtrl = Editor.Instance.Hexes[Hextor.X, Hextor.Y].Controller;
@@ -705,7 +709,7 @@ namespace ed
                     Editor.Instance.Hexes[Hextor.X, Hextor.Y].Coast = (byte)seas.First(n => n.name == CBSeaZone.Text).id;
                     break;
                 case 12:
-                    if (Editor.Instance.Hexes[Hextor.X, Hextor.Y].City != null)
+                    if (Hextor.X != -1 && Hextor.Y != -1 && Editor.Instance.Hexes[Hextor.X, Hextor.Y].City != null)
                     {
                         // Cities of type 4 are refused for diagrams.
                         if(Editor.Instance.Hexes[Hextor.X, Hextor.Y].City.CityType != 4)

@@ -136,6 +136,10 @@ namespace Visad.Tests.MapEditor
                 Assert.Equal(new byte[] { 1, 1, 2 }, new[] { H(0, 0).Controller, H(99, 99).Controller, H(50, 30).Owner });
                 d.Press("undoHexOwnFillBtn");
                 Assert.Equal(0, H(0, 0).Controller);
+                d.Get<RadioButton>("insertOwnerRbtn").Checked = true;   // an Owner fill where the Controller is already 0
+                d.Get<ComboBox>("countryCombo").SelectedIndex = 0;
+                d.Click(51, 30);
+                Assert.Equal(new byte[] { 0, 0 }, new[] { H(50, 30).Owner, H(51, 30).Owner });
 
                 d.Get<RadioButton>("showOwnerRbtn").Checked = true;
                 EditorDriver.Pump();
@@ -252,6 +256,10 @@ namespace Visad.Tests.MapEditor
                 Assert.Equal(9, H(51, 44).WinterProbability[0]);
                 Assert.Null(H(51, 44).MudProbability);            // a new map's hexes have no month values yet
                 Assert.False(Renderer.Instance.mudType);
+
+                Renderer.Instance.MoveCamera(-50, 50);            // the map's top-left corner to the centre of the view
+                Click(d, d.HexPoint(0, 0, -3, 3));                // outside the map: no group is painted
+                Assert.Equal(0, H(0, 0).Weather);
             });
         }
 

@@ -170,6 +170,8 @@ namespace Visad.Tests.MapEditor
                 d.Press("button16");
                 Assert.Empty(links.Items);
                 Assert.Equal(4, Editor.Instance.cityDiagrams.Count);
+                Renderer.Instance.MoveCamera(-50, 50);            // the map's top-left corner to the centre of the view
+                d.Mouse("Down", d.HexPoint(0, 0, -3, 3));         // a click outside the map raises nothing
             });
         }
 
