@@ -700,7 +700,7 @@ namespace ed
 				device.SetTexture(0, SelCountryText);
 				device.DrawPrimitives(PrimitiveType.TriangleFan, 0, 4);
 			}
-			int countryInd;
+			int countryInd = hex.Owner;
 			switch (ownershipMode)
 			{
 				case OwnershipShowMode.Controller:
@@ -724,11 +724,11 @@ namespace ed
 
 			// The "unknown" flag is the fallback texture and must exist in media\Flags, or Find
 			// returns null and .text throws. It is replaced by the flag whose file name matches
-			// the owner's name in countryNamesList. hex.Owner must be a valid index into that
+			// the selected country's name in countryNamesList. countryInd must be a valid index into that
 			// list.
 			device.SetTexture(0, countryList.Find(delegate(CountryTexture n){ return n.name == "unknown";}).text);
 			foreach (CountryTexture ct in countryList)
-			  if (ct.name == countryNamesList[hex.Owner])
+			  if (ct.name == countryNamesList[countryInd])
 			  {
 			     device.SetTexture(0, ct.text);
 			     break;
