@@ -493,7 +493,7 @@ namespace ed {
             // all vertex positions z-components are 0.0f, so we can just ignore them
 
             hexVertBuf = new VertexBuffer(typeof(CustomVertex.PositionTextured), 8, device, Usage.None, CustomVertex.PositionTextured.Format, Pool.Managed);
-            hexVertBuf.SetData(vertex, 0, LockFlags.None);
+            hexVertBuf.SetData(new CustomVertex.PositionTextured[] { vertex[1], vertex[2], vertex[6], vertex[3], vertex[5], vertex[4], vertex[4], vertex[4] }, 0, LockFlags.None);
 
             hexBorderVertBuf = new VertexBuffer(typeof(CustomVertex.PositionTextured), 7, device, Usage.None, CustomVertex.PositionTextured.Format, Pool.Managed);
             hexBorderVertBuf.SetData(vertex2, 0, LockFlags.None);
@@ -541,9 +541,9 @@ namespace ed {
             device.BeginScene();                                // begin dx scene
             this.sprite.Begin(SpriteFlags.AlphaBlend | SpriteFlags.SortTexture);       // begin rendering a sprite
 
-            // Every DrawPrimitives call in the hex layers reads this 7-vertex buffer: the six
-            // corners plus the first corner again. hexVertBuf is filled but never bound here.
-            device.SetStreamSource(0, this.hexBorderVertBuf, 0);        // set the border vertex buffer
+            // The filled hex layers read hexVertBuf, whose first six corners form a zigzag strip
+            // covering the whole hex. drawHexBorder binds the 7-vertex outline buffer itself.
+            device.SetStreamSource(0, this.hexVertBuf, 0);        // set the fill vertex buffer
             device.VertexFormat = CustomVertex.PositionTextured.Format;     // we always render vertices with format XYZ (position) and Tex1 (texture coordinate 1)
 
             // first draw all hex types
@@ -601,7 +601,7 @@ namespace ed {
                             // DrawUserPrimitives in drawOwnership replaces stream source 0, so the
                             // hex buffer must be bound again before the layers after it draw from
                             // the stream.
-                            device.SetStreamSource(0, this.hexBorderVertBuf, 0);
+                            device.SetStreamSource(0, this.hexVertBuf, 0);
                         }
                         if ((renderMode & RenderMode.Weather) == RenderMode.Weather) {
                             this.drawWeather(x, y);
@@ -630,10 +630,10 @@ namespace ed {
 
                 Vector3[] DiagLines = new Vector3[2];
                 // крайние точки одной линии
-                DiagLines[0] = new Vector3(x1, y1, 0);
-                DiagLines[1] = new Vector3(x2, y2, 0);
+                DiagLines[0] = new Vector3(hexWidth * 0.5f, -hexHeight * 0.5f, 0);
+                DiagLines[1] = new Vector3((x2 - x1) * hexWidth * 0.75f + hexWidth * 0.5f, (y2 - y1) * -hexHeight + (x2 % 2 - x1 % 2) * oddColumnsOffset - hexHeight * 0.5f, 0);
                 // сам рисунок
-                line.DrawTransform(DiagLines, matrixStack.Top, System.Drawing.Color.Red);
+                line.DrawTransform(DiagLines, matrixStack.Top * viewMatrix * projMatrix, System.Drawing.Color.Red);
                 matrixStack.Pop();
             }
             line.End();
@@ -850,7 +850,9 @@ namespace ed {
             device.SetTexture(0, null);
             // 6 line segments over the 7 outline vertices close the hex outline. A null texture
             // draws it untextured.
+            device.SetStreamSource(0, this.hexBorderVertBuf, 0);
             device.DrawPrimitives(PrimitiveType.LineStrip, 0, 6);
+            device.SetStreamSource(0, this.hexVertBuf, 0);
         }
 
         private void drawCityDiagrams() {
