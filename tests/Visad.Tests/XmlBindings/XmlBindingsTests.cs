@@ -69,6 +69,9 @@ namespace Visad.Tests.XmlBindings
             CTOfficeStyleSheet sheet = CTOfficeStyleSheet.Factory.parse("<a:theme " + a + "/>");
             Assert.Same(sheet.addNewExtLst(), sheet.getExtLst());
             Assert.Equal("<a:theme " + a + "><a:extLst /></a:theme>", sheet.xmlText());
+            CTOfficeStyleSheet other = CTOfficeStyleSheet.Factory.parse("<a:theme " + a + "><a:extLst><a:ext uri=\"x\"/></a:extLst></a:theme>");
+            sheet.setExtLst(other.getExtLst());
+            Assert.Equal("<a:theme " + a + "><a:extLst><a:ext uri=\"x\" /></a:extLst></a:theme>", sheet.xmlText());
         }
 
         [Fact]

@@ -144,7 +144,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(objectDefaultsName), typeof(CTOfficeStyleSheetImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTObjectStyleDefaults");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTObjectStyleDefaults");
+				((XmlObject)obj2).set((XmlObject)ctosd);
 			}
 		}
 
@@ -213,7 +213,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(extraClrSchemeLstName), typeof(CTOfficeStyleSheetImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTColorSchemeList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTColorSchemeList");
+				((XmlObject)obj2).set((XmlObject)ctcsl);
 			}
 		}
 
@@ -280,7 +280,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(custClrLstName), typeof(CTOfficeStyleSheetImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTCustomColorList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTCustomColorList");
+				((XmlObject)obj2).set((XmlObject)ctccl);
 			}
 		}
 
@@ -347,7 +347,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(extLstName), typeof(CTOfficeStyleSheetImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+				((XmlObject)obj2).set((XmlObject)ctoael);
 			}
 		}
 
