@@ -148,9 +148,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(TcPrQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTTableCellImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTableCellProperties");
                 }
-                // The child element is looked up or created before this line, so a call on a cell
-                // with no tcPr leaves a new tcPr element in the store when the error is raised.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTableCellProperties");
+                // The child element is looked up or created before this line, and the content of
+                // the argument is copied into it.
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)cttcp);
             }
         }
         
@@ -223,10 +223,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTTableCellImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
                 }
-                // The child element is looked up or created before this line, so a call on a cell
-                // with no extLst leaves a new extLst element in the store when the error is
-                // raised.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+                // The child element is looked up or created before this line, and the content of
+                // the argument is copied into it.
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctoael);
             }
         }
         
