@@ -231,7 +231,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 {
                     ctcmtc2 = ByteCodeHelper.DynamicCast((object)get_store().add_element_user(cellMergeQName), typeof(CTTcPrInnerImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCellMergeTrackChange");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCellMergeTrackChange");
+                ((XmlObject)ctcmtc2).set((XmlObject)ctcmtc);
             }
         }
 
