@@ -254,7 +254,8 @@ namespace Ed.Core.api.Workspace {
 
             // The line numbers are taken from the prefixed text before the prefix is removed, so
             // they refer to the same lines the editor will show.
-            return this.SetTextAndReadOnlyLineNumbersAsync(text.Replace(prefixToAddToReadOnlyLines, ""), lineNums,
+            return this.SetTextAndReadOnlyLineNumbersAsync(
+                Regex.Replace(text, @"(?<![^\r\n])" + Regex.Escape(prefixToAddToReadOnlyLines), ""), lineNums,
                 styleWholeLine);
         }
 
