@@ -26,6 +26,10 @@ namespace ED.Common.Helper
                 _cpuCounter.CategoryName = "Processor";
                 _cpuCounter.CounterName = "% Processor Time";
                 _cpuCounter.InstanceName = "_Total";
+
+                _ramCounter = new PerformanceCounter();
+                _ramCounter.CategoryName = "Memory";
+                _ramCounter.CounterName = "Available MBytes";
             }
             catch (Exception exc)
             {
