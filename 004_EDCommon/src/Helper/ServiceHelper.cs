@@ -79,7 +79,10 @@ namespace ED.Common.Helper
             string value = "";
             if (_responsesList != null)
             {
-                value = _responsesList[key];
+                if (_responsesList.ContainsKey(key))
+                {
+                    value = _responsesList[key];
+                }
             }
             return value;
         }
