@@ -75,7 +75,7 @@ namespace ED.Common.Query
                     vMetaTypeString = "INT";
                     break;
                 case Common.Enum.FieldType.TextArea:
-                    vMetaTypeString = "NVARCHAR(6500)";
+                    vMetaTypeString = "NVARCHAR(MAX)";
                     break;
             }
 
