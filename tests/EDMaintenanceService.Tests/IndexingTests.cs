@@ -71,14 +71,19 @@ namespace EDMaintenanceService.Tests
         }
 
         [Fact]
-        public void AFileThatCantBeReadMarksItsVersionFailed()
+        public void AFileThatCantBeReadOrADocumentThatIsGoneMarksItsVersionFailed()
         {
             string path = Path.Combine(_service.Files, "broken.pdf");
             File.WriteAllText(path, "no PDF");
+            NVersion gone = _service.AddVersion(path, IndexStatus.WAIT_FOR_INDEXING);
+            _service.DeleteDocument(gone.DocumentId);
             NVersion broken = _service.AddVersion(path, IndexStatus.WAIT_FOR_INDEXING);
+            NVersion kept = _service.AddVersion(TestFiles.Write(_service.Files, ".docx", "Kept"), IndexStatus.WAIT_FOR_INDEXING);
 
             _service.NewVersionSaved();
 
+            Assert.Equal(IndexStatus.COULDNT_INDEXED, _service.Get<NVersion>(gone.Id).IndexStatus);
+            Assert.Equal(IndexStatus.INDEXED, _service.Get<NVersion>(kept.Id).IndexStatus);
             Assert.Equal(IndexStatus.COULDNT_INDEXED, _service.Get<NVersion>(broken.Id).IndexStatus);
             Assert.Equal(ContentReadyStatus.ContentIsNotReady, _service.Get<NDocument>(broken.DocumentId).ContentReadyStatus);
         }

@@ -116,6 +116,13 @@ namespace EDMaintenanceService.Tests
             }
         }
 
+        /// <summary>Deletes the document's row, its versions left.</summary>
+        public void DeleteDocument(int documentId)
+        {
+            using (ISession session = _install.GetSession())
+                session.CreateQuery("delete from NDocument where Id = :id").SetInt32("id", documentId).ExecuteUpdate();
+        }
+
         /// <summary>A document with one version of the file, as a save leaves them; returns the version.</summary>
         public NVersion AddVersion(string filePath, IndexStatus status)
         {

@@ -96,6 +96,12 @@ namespace ED.Maintenance.Service.index
                             {
                                 string fullpath = v.FilePath;
                                 NDocument d = session.Get<NDocument>(v.DocumentId);
+                                if (d == null)
+                                {
+                                    v.IndexStatus = IndexStatus.COULDNT_INDEXED;
+                                    session.SaveOrUpdate(v);
+                                    continue;
+                                }
                                 System.Diagnostics.Debug.WriteLine(
                                     string.Format("IndexMaintener : process is starting Document : {0} and id {1}",
                                                                             d.Name,
