@@ -144,7 +144,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(fontSchemeName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTBaseStylesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTFontScheme");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTFontScheme");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctfs);
             }
         }
         
@@ -195,7 +195,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(fmtSchemeName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTBaseStylesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTStyleMatrix");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTStyleMatrix");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctsm);
             }
         }
         
@@ -258,7 +258,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(extLstName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTBaseStylesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctoael);
             }
         }
         
