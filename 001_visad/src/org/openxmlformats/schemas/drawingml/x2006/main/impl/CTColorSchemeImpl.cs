@@ -623,7 +623,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 						add_element_user(
 						extLstQName), typeof(CTColorSchemeImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
 				}
-				throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+				((global::org.apache.xmlbeans.XmlObject)ctOfficeArtExtensionList).set((global::org.apache.xmlbeans.XmlObject)ctoael);
 			}
 		}
 
