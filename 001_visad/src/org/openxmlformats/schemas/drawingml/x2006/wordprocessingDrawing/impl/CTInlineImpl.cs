@@ -183,7 +183,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(effectExtentQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTInlineImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTEffectExtent");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTEffectExtent");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctee);
 			}
 			finally
 			{
@@ -343,7 +343,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(cNvGraphicFramePrQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTInlineImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTNonVisualGraphicFrameProperties");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTNonVisualGraphicFrameProperties");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctnvgfp);
 			}
 			finally
 			{
