@@ -255,7 +255,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
                 if (target == null) {
                     target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTAutoFilterImpl.sortStateQName), typeof(CTAutoFilterImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSortState");
                 }
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTSortState");
+                ((XmlObject)target).set((XmlObject)ctss);
             }
             finally {
                 Monitor.Exit(this.monitor());
@@ -335,7 +335,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
                 if (target == null) {
                     target = ByteCodeHelper.DynamicCast(this.get_store().add_element_user(CTAutoFilterImpl.extLstQName), typeof(CTAutoFilterImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
                 }
-                throw new NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.CTExtensionList");
+                ((XmlObject)target).set((XmlObject)ctel);
             }
             finally {
                 Monitor.Exit(this.monitor());
