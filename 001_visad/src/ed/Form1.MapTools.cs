@@ -413,8 +413,8 @@ namespace ed
             hex.Y *= (int) NUDHeight.Value;
 
             // The array returned is the hex's own array, so writing into it changes the hex.
-            // mudTribe chooses between the mud table and the winter table.
-            if (this.mudTribe)
+            // mudType chooses between the mud table and the winter table.
+            if (this.mudType)
                 return Editor.Instance.Hexes[hex.X, hex.Y].MudProbability;
             else
                 return Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability;
@@ -435,7 +435,7 @@ namespace ed
 
         void Load_NUP(Point hex)
         {            
-            if (mudTribe)
+            if (mudType)
             {
                 // When the hex has no table, the spinners are left unchanged and keep the values
                 // of the previously loaded hex. The table must be long enough for every index read

@@ -570,12 +570,12 @@ namespace ed
             // step.
             if (CBType.SelectedIndex == 0)
             {
-                mudTribe = true;
+                mudType = true;
                 Renderer.instance.mudType = true;
             }
             else
             {
-                mudTribe = false;
+                mudType = false;
                 Renderer.instance.mudType = false;
             }
         }

@@ -54,7 +54,7 @@ namespace ed
                 toolPanel.TabPages.Remove(tabPage26);
             }
 
-            bool mudTribe = true;
+            bool mudType = true;
 
             Random rand = new Random();
 
@@ -647,7 +647,7 @@ namespace ed
                         else
                             Editor.Instance.Hexes[Hextor.X, Hextor.Y].manual_entered = false;
                         Editor.Instance.Hexes[Hextor.X, Hextor.Y].Weather = (byte)NUDActual.Value;
-                        if (mudTribe)
+                        if (mudType)
                         {
                             // A new array replaces the previous probabilities on every paint, so
                             // values from the other source never survive. Its length is
