@@ -5,13 +5,9 @@ namespace ed
     public partial class Form1
     {
         /// <summary>
-        /// Column indices shared by several tables: countries.csv keeps the alliance entry in column
-        /// 10 and the political strength in 11, a land unit its freeze time in statistic slot 11, and
-        /// the weather tables hold 12 months (10 and 11 being the last two).
+        /// A hex's mud and winter tables hold one probability a month (spinners NUP0..NUP11).
         /// </summary>
-        private const int countriesIdx = 10;
-        private const int commanderIdx = 11;
-        private const int cityDiagramIdx = 12;
+        private const int monthCount = 12;
 
         private About aboutWindow;
         private MapSettings mapSettingsWindow;

@@ -390,7 +390,7 @@ namespace ed
         void interpolation(int size, int[] start, int[] end, int num)
         {
             
-            for (int i = 0; i < cityDiagramIdx; ++i)
+            for (int i = 0; i < monthCount; ++i)
             {
                 // The step per unit is rounded before it is multiplied, so the error grows with
                 // num. For example, start 10, end 40 and size 4 give a step of 7.5, which rounds
@@ -452,8 +452,8 @@ namespace ed
                     NUP7.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[7];
                     NUP8.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[8];
                     NUP9.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[9];
-                    NUP10.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[countriesIdx];
-                    NUP11.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[commanderIdx];
+                    NUP10.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[10];
+                    NUP11.Value = Editor.Instance.Hexes[hex.X, hex.Y].MudProbability[11];
                 }
             }
             else
@@ -470,8 +470,8 @@ namespace ed
                     NUP7.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[7];
                     NUP8.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[8];
                     NUP9.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[9];
-                    NUP10.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[countriesIdx];
-                    NUP11.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[commanderIdx];
+                    NUP10.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[10];
+                    NUP11.Value = Editor.Instance.Hexes[hex.X, hex.Y].WinterProbability[11];
                 }
             }
         }
@@ -804,8 +804,8 @@ namespace ed
                         temp.Orientation = Int32.Parse(cols[8]);
                         temp.ZoneOfInfluence = Int32.Parse(cols[9]);
 
-                        temp.AlianceEntry = Int32.Parse(cols[countriesIdx]);
-                        temp.PoliticalStrenght = Int32.Parse(cols[commanderIdx]);
+                        temp.AlianceEntry = Int32.Parse(cols[10]);
+                        temp.PoliticalStrenght = Int32.Parse(cols[11]);
 
                         temp.ArtilleryTechnology = Int32.Parse(cols[14]);
                         temp.TanksTechnology = Int32.Parse(cols[15]);

@@ -651,9 +651,8 @@ namespace ed
                         {
                             // A new array replaces the previous probabilities on every paint, so
                             // values from the other source never survive. Its length is
-                            // cityDiagramIdx, and slots 10 and 11 are written through countriesIdx
-                            // and commanderIdx.
-                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability = new byte[cityDiagramIdx];
+                            // monthCount, one slot a month.
+                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability = new byte[monthCount];
                             if (Edge != -1)
                             {
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[0] = (byte)NUP0.Value;
@@ -666,16 +665,16 @@ namespace ed
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[7] = (byte)NUP7.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[8] = (byte)NUP8.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[9] = (byte)NUP9.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[countriesIdx] = (byte)NUP10.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[commanderIdx] = (byte)NUP11.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[10] = (byte)NUP10.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[11] = (byte)NUP11.Value;
                             }
                             else
-                                for (int i = 0; i < cityDiagramIdx; ++i)
+                                for (int i = 0; i < monthCount; ++i)
                                     Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[i] = (byte)interpol_parametrs[i];
                         }
                         else
                         {
-                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability = new byte[cityDiagramIdx];
+                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability = new byte[monthCount];
                             if (Edge != -1)
                             {
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[0] = (byte)NUP0.Value;
@@ -688,11 +687,11 @@ namespace ed
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[7] = (byte)NUP7.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[8] = (byte)NUP8.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[9] = (byte)NUP9.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[countriesIdx] = (byte)NUP10.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[commanderIdx] = (byte)NUP11.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[10] = (byte)NUP10.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[11] = (byte)NUP11.Value;
                             }
                             else
-                                for(int i = 0; i<cityDiagramIdx; ++i)
+                                for(int i = 0; i<monthCount; ++i)
                                     Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[i] = (byte)interpol_parametrs[i];
                         }
                     }
@@ -830,7 +829,7 @@ namespace ed
                             { 
                                 u.statistic[7] = -1;
                                 u.statistic[0] = Int32.Parse(UnitCurrentStrenght.Text);
-                                u.statistic[commanderIdx] = Int32.Parse(UnitFreezeTime.Text);
+                                u.statistic[11] = Int32.Parse(UnitFreezeTime.Text);
                             }
                             else
                             {
