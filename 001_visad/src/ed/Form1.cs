@@ -60,7 +60,7 @@ namespace ed
 
             Point[] Last = new Point[4];
 
-            int[] interpol_parametrs = new int[12];
+            int[] interpol_parametrs = new int[monthCount];
 
             bool weather_mod = true;
 
