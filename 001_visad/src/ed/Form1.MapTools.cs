@@ -100,7 +100,7 @@ namespace ed
             {
                 select_box = false;
             }
-            switch (((TabControl)toolPanel).SelectedIndex)
+            switch (toolPanel.SelectedIndex)
             {
                 case 0:
                     // Each map tab clears every overlay flag except the one it shows, so at most
