@@ -35,7 +35,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// The new justification element is appended empty and returned, so the caller sets
 				// its value on the returned object while the lock is no longer held.
-				STTrueFalseBlank obj3 = (STTrueFalseBlank)get_store().add_element_user(sli);
+				STTrueFalseBlank obj3 = (STTrueFalseBlank)get_store().add_element_user(justLastXQName);
 				Monitor.Exit(obj);
 				obj2 = obj3;
 				flag = true;
@@ -63,7 +63,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// Index i counts only the elements of this kind, not all children of the client
 				// data. An index the store cannot find is left for the store to report.
-				get_store().remove_element(sli, i);
+				get_store().remove_element(justLastXQName, i);
 				Monitor.Exit(obj);
 				flag = true;
 			}
@@ -110,7 +110,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				// The store fills this Java list with the matching elements in document order. An
 				// empty result gives a zero-length array, never null.
 				ArrayList arrayList = new ArrayList();
-				get_store().find_all_element_users(slj, arrayList);
+				get_store().find_all_element_users(secretEditQName, arrayList);
 				// The size is read once and the array is built to match, so each element's enum
 				// value lands at the same position, for example three stored flags become an array
 				// of length three.
@@ -154,7 +154,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// The store answers a missing index with null rather than an exception, so the
 				// null check turns that into an out-of-range error before any cast use.
-				SimpleValue val = (SimpleValue)get_store().find_element_user(slj, i);
+				SimpleValue val = (SimpleValue)get_store().find_element_user(secretEditQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -206,7 +206,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				get_store().find_all_element_users(slj, arrayList);
+				get_store().find_all_element_users(secretEditQName, arrayList);
 				// The array is sized to the list first so toArray fills it in place and the typed
 				// array itself is returned.
 				STTrueFalseBlank[] array = new STTrueFalseBlank[((List)arrayList).size()];
@@ -238,7 +238,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// Unlike the enum getter, this returns the live element object, so changes made
 				// through it alter the document directly.
-				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(slj, i);
+				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(secretEditQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -270,7 +270,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// The count is taken under the same lock as the other accessors, but it can be
 				// stale as soon as the lock is released if another thread edits the same store.
-				int num = get_store().count_elements(slj);
+				int num = get_store().count_elements(secretEditQName);
 				Monitor.Exit(obj);
 				result = num;
 				flag = true;
@@ -296,7 +296,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// The whole sequence of these elements is replaced to match the given array, so
 				// the array's length becomes the new count and its order the new document order.
-				arraySetterHelper((StringEnumAbstractBase[])sttfbearr, slj);
+				arraySetterHelper((StringEnumAbstractBase[])sttfbearr, secretEditQName);
 				Monitor.Exit(obj);
 				flag = true;
 			}
@@ -320,7 +320,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// Setting by index only changes an existing element and never appends one. An
 				// index at or past the count throws instead of growing the sequence.
-				SimpleValue val = (SimpleValue)get_store().find_element_user(slj, i);
+				SimpleValue val = (SimpleValue)get_store().find_element_user(secretEditQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -349,7 +349,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// This overload copies from typed elements rather than enum values, replacing the
 				// sequence in the same way as the enum form.
-				arraySetterHelper((XmlObject[])sttfbarr, slj);
+				arraySetterHelper((XmlObject[])sttfbarr, secretEditQName);
 				Monitor.Exit(obj);
 				flag = true;
 			}
@@ -371,7 +371,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(slj, i);
+				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(secretEditQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -401,7 +401,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				// The new element is created at position i and the later ones shift up by one. Its
 				// value is set only after insertion, so a failing conversion can leave an inserted
 				// element without that value.
-				SimpleValue val = (SimpleValue)get_store().insert_element_user(slj, i);
+				SimpleValue val = (SimpleValue)get_store().insert_element_user(secretEditQName, i);
 				val.setEnumValue(sttfbe);
 				Monitor.Exit(obj);
 				flag = true;
@@ -425,7 +425,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				// Appends after the last existing element of this kind, then sets its value.
-				SimpleValue val = (SimpleValue)get_store().add_element_user(slj);
+				SimpleValue val = (SimpleValue)get_store().add_element_user(secretEditQName);
 				val.setEnumValue(sttfbe);
 				Monitor.Exit(obj);
 				flag = true;
@@ -450,7 +450,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				// Inserts an empty element at i and returns it for the caller to fill in.
-				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().insert_element_user(slj, i);
+				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().insert_element_user(secretEditQName, i);
 				Monitor.Exit(obj);
 				result = obj2;
 				flag = true;
@@ -476,7 +476,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				// Appends an empty element and returns it unfilled.
-				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().add_element_user(slj);
+				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().add_element_user(secretEditQName);
 				Monitor.Exit(obj);
 				result = obj2;
 				flag = true;
@@ -502,7 +502,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// Later elements of this kind shift down by one, so removing in a loop by
 				// ascending index skips every second element.
-				get_store().remove_element(slj, i);
+				get_store().remove_element(secretEditQName, i);
 				Monitor.Exit(obj);
 				flag = true;
 			}
@@ -548,7 +548,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
 				// Same pattern as the secret-edit accessors, but over the default flag's elements.
-				get_store().find_all_element_users(slk, arrayList);
+				get_store().find_all_element_users(defaultQName, arrayList);
 				STTrueFalseBlank.Enum[] array = new STTrueFalseBlank.Enum[((List)arrayList).size()];
 				int num = 0;
 				int num2 = ((List)arrayList).size();
@@ -587,7 +587,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// A missing index yields null from the store and is turned into an out-of-range
 				// error here.
-				SimpleValue val = (SimpleValue)get_store().find_element_user(slk, i);
+				SimpleValue val = (SimpleValue)get_store().find_element_user(defaultQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -639,7 +639,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				get_store().find_all_element_users(slk, arrayList);
+				get_store().find_all_element_users(defaultQName, arrayList);
 				STTrueFalseBlank[] array = new STTrueFalseBlank[((List)arrayList).size()];
 				((List)arrayList).toArray(array);
 				STTrueFalseBlank[] array2 = array;
@@ -667,7 +667,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(slk, i);
+				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(defaultQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -697,7 +697,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				int num = get_store().count_elements(slk);
+				int num = get_store().count_elements(defaultQName);
 				Monitor.Exit(obj);
 				result = num;
 				flag = true;
@@ -722,7 +722,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				// Replaces the whole default sequence with the given values in the given order.
-				arraySetterHelper((StringEnumAbstractBase[])sttfbearr, slk);
+				arraySetterHelper((StringEnumAbstractBase[])sttfbearr, defaultQName);
 				Monitor.Exit(obj);
 				flag = true;
 			}
@@ -744,7 +744,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				SimpleValue val = (SimpleValue)get_store().find_element_user(slk, i);
+				SimpleValue val = (SimpleValue)get_store().find_element_user(defaultQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -771,7 +771,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				arraySetterHelper((XmlObject[])sttfbarr, slk);
+				arraySetterHelper((XmlObject[])sttfbarr, defaultQName);
 				Monitor.Exit(obj);
 				flag = true;
 			}
@@ -793,7 +793,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(slk, i);
+				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(defaultQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -821,7 +821,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				// Elements from position i onward shift up by one to make room.
-				SimpleValue val = (SimpleValue)get_store().insert_element_user(slk, i);
+				SimpleValue val = (SimpleValue)get_store().insert_element_user(defaultQName, i);
 				val.setEnumValue(sttfbe);
 				Monitor.Exit(obj);
 				flag = true;
@@ -844,7 +844,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				SimpleValue val = (SimpleValue)get_store().add_element_user(slk);
+				SimpleValue val = (SimpleValue)get_store().add_element_user(defaultQName);
 				val.setEnumValue(sttfbe);
 				Monitor.Exit(obj);
 				flag = true;
@@ -868,7 +868,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().insert_element_user(slk, i);
+				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().insert_element_user(defaultQName, i);
 				Monitor.Exit(obj);
 				result = obj2;
 				flag = true;
@@ -893,7 +893,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().add_element_user(slk);
+				STTrueFalseBlank obj2 = (STTrueFalseBlank)get_store().add_element_user(defaultQName);
 				Monitor.Exit(obj);
 				result = obj2;
 				flag = true;
@@ -918,7 +918,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				// Later default elements shift down by one after the removal.
-				get_store().remove_element(slk, i);
+				get_store().remove_element(defaultQName, i);
 				Monitor.Exit(obj);
 				flag = true;
 			}
@@ -964,7 +964,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
 				// Same pattern again, over the help flag's elements.
-				get_store().find_all_element_users(sll, arrayList);
+				get_store().find_all_element_users(helpQName, arrayList);
 				STTrueFalseBlank.Enum[] array = new STTrueFalseBlank.Enum[((List)arrayList).size()];
 				int num = 0;
 				int num2 = ((List)arrayList).size();
@@ -1003,7 +1003,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// A missing help element at i is reported as out of range rather than returned as
 				// null.
-				SimpleValue val = (SimpleValue)get_store().find_element_user(sll, i);
+				SimpleValue val = (SimpleValue)get_store().find_element_user(helpQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -1055,7 +1055,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				base.check_orphaned();
 				ArrayList arrayList = new ArrayList();
-				get_store().find_all_element_users(sll, arrayList);
+				get_store().find_all_element_users(helpQName, arrayList);
 				STTrueFalseBlank[] array = new STTrueFalseBlank[((List)arrayList).size()];
 				((List)arrayList).toArray(array);
 				STTrueFalseBlank[] array2 = array;
@@ -1083,7 +1083,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(sll, i);
+				STTrueFalseBlank val = (STTrueFalseBlank)get_store().find_element_user(helpQName, i);
 				if (val == null)
 				{
 					throw new IndexOutOfBoundsException();
@@ -1113,7 +1113,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			try
 			{
 				base.check_orphaned();
-				int num = get_store().count_elements(sll);
+				int num = get_store().count_elements(helpQName);
 				Monitor.Exit(obj);
 				result = num;
 				flag = true;
@@ -1139,7 +1139,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				base.check_orphaned();
 				// Replaces the whole help sequence with the given values, so the new count equals
 				// the array length.
-				arraySetterHelper((StringEnumAbstractBase[])sttfbearr, sll);
+				arraySetterHelper((StringEnumAbstractBase[])sttfbearr, helpQName);
 				Monitor.Exit(obj);
 				flag = true;
 			}

@@ -24,7 +24,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // The store returns null rather than throwing when fewer than i+1 elements exist, so that
         // case is turned into an index exception below.
-        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.slo, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.accelQName, i);
         if (simpleValue == null)
         {
           throw new IndexOutOfBoundsException();
@@ -58,7 +58,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         ArrayList arrayList = new ArrayList();
         // Fills the list with the live element objects in document order, so the returned array
         // holds references to the stored elements and not detached copies.
-        get_store().find_all_element_users(CTClientDataImpl.slo, (List)arrayList);
+        get_store().find_all_element_users(CTClientDataImpl.accelQName, (List)arrayList);
         // Sized from the list so the array is never over-allocated; with no elements the result is
         // an empty array, not null.
         XmlInteger[] xmlIntegerArray = new XmlInteger[((List)arrayList).size()];
@@ -76,7 +76,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // The cast assumes every element stored under this name is typed as XmlInteger.
-        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.slo, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.accelQName, i);
         if (xmlInteger == null)
         {
           throw new IndexOutOfBoundsException();
@@ -95,7 +95,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // Counts only elements under this one name; the Accel2 and Row values are counted
         // separately.
-        return get_store().count_elements(CTClientDataImpl.slo);
+        return get_store().count_elements(CTClientDataImpl.accelQName);
       }
     }
 
@@ -109,7 +109,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // Replaces the whole sequence, so after the call the element count equals biarr.Length and
         // any extra old elements are gone.
-        arraySetterHelper(biarr, CTClientDataImpl.slo);
+        arraySetterHelper(biarr, CTClientDataImpl.accelQName);
       }
     }
 
@@ -123,7 +123,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // The element must already exist; this setter never appends, so growing the sequence needs
         // insertAccel or addAccel.
-        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.slo, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.accelQName, i);
         if (simpleValue == null)
         {
           throw new IndexOutOfBoundsException();
@@ -142,7 +142,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // Works like the numeric array setter but copies whole XML values, keeping their XML form
         // rather than only the number.
-        arraySetterHelper((XmlObject[])xiarr, CTClientDataImpl.slo);
+        arraySetterHelper((XmlObject[])xiarr, CTClientDataImpl.accelQName);
       }
     }
 
@@ -154,7 +154,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       lock (monitor())
       {
         check_orphaned();
-        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.slo, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.accelQName, i);
         if (xmlInteger == null)
         {
           throw new IndexOutOfBoundsException();
@@ -175,7 +175,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // Elements at i and after shift up by one. Unlike the lookups there is no null check here;
         // an out-of-range index is left to the store.
-        SimpleValue simpleValue = (SimpleValue)get_store().insert_element_user(CTClientDataImpl.slo, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().insert_element_user(CTClientDataImpl.accelQName, i);
         // The element is created first and then given its value, so both steps must stay inside
         // one lock to keep other threads from seeing it empty.
         simpleValue.setBigIntegerValue(bi);
@@ -191,7 +191,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Always appends after the last element under this name, so it never fails on index.
-        SimpleValue simpleValue = (SimpleValue)get_store().add_element_user(CTClientDataImpl.slo);
+        SimpleValue simpleValue = (SimpleValue)get_store().add_element_user(CTClientDataImpl.accelQName);
         simpleValue.setBigIntegerValue(bi);
       }
     }
@@ -205,7 +205,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // The new element has no value until the caller sets one through the returned reference.
-        XmlInteger xmlInteger = (XmlInteger)get_store().insert_element_user(CTClientDataImpl.slo, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().insert_element_user(CTClientDataImpl.accelQName, i);
         return xmlInteger;
       }
     }
@@ -218,7 +218,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       lock (monitor())
       {
         check_orphaned();
-        XmlInteger xmlInteger = (XmlInteger)get_store().add_element_user(CTClientDataImpl.slo);
+        XmlInteger xmlInteger = (XmlInteger)get_store().add_element_user(CTClientDataImpl.accelQName);
         return xmlInteger;
       }
     }
@@ -233,7 +233,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // Later elements shift down by one, so a loop removing several indices should go from
         // highest to lowest.
-        get_store().remove_element(CTClientDataImpl.slo, i);
+        get_store().remove_element(CTClientDataImpl.accelQName, i);
       }
     }
 
@@ -259,7 +259,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         ArrayList arrayList = new ArrayList();
         // Collects the values stored under the Accel2 name, in document order.
-        get_store().find_all_element_users(CTClientDataImpl.slp, (List)arrayList);
+        get_store().find_all_element_users(CTClientDataImpl.accel2QName, (List)arrayList);
         BigInteger[] bigIntegerArray = new BigInteger[((List)arrayList).size()];
         // Each value is read once into the array, so the result is a snapshot; later changes to
         // the document do not show in it.
@@ -280,7 +280,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Same pattern as the Accel lookups: a null from the store means i is past the end.
-        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.slp, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.accel2QName, i);
         if (simpleValue == null)
         {
           throw new IndexOutOfBoundsException();
@@ -310,7 +310,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         ArrayList arrayList = new ArrayList();
-        get_store().find_all_element_users(CTClientDataImpl.slp, (List)arrayList);
+        get_store().find_all_element_users(CTClientDataImpl.accel2QName, (List)arrayList);
         XmlInteger[] xmlIntegerArray = new XmlInteger[((List)arrayList).size()];
         ((List)arrayList).toArray((object[])xmlIntegerArray);
         return xmlIntegerArray;
@@ -325,7 +325,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       lock (monitor())
       {
         check_orphaned();
-        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.slp, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.accel2QName, i);
         if (xmlInteger == null)
         {
           throw new IndexOutOfBoundsException();
@@ -343,7 +343,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Counts only Accel2 elements.
-        return get_store().count_elements(CTClientDataImpl.slp);
+        return get_store().count_elements(CTClientDataImpl.accel2QName);
       }
     }
 
@@ -356,7 +356,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Replaces all Accel2 elements with biarr in order.
-        arraySetterHelper(biarr, CTClientDataImpl.slp);
+        arraySetterHelper(biarr, CTClientDataImpl.accel2QName);
       }
     }
 
@@ -369,7 +369,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Only an existing Accel2 element can be set; a missing one gives an index exception.
-        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.slp, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.accel2QName, i);
         if (simpleValue == null)
         {
           throw new IndexOutOfBoundsException();
@@ -386,7 +386,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       lock (monitor())
       {
         check_orphaned();
-        arraySetterHelper((XmlObject[])xiarr, CTClientDataImpl.slp);
+        arraySetterHelper((XmlObject[])xiarr, CTClientDataImpl.accel2QName);
       }
     }
 
@@ -399,7 +399,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Updates the stored Accel2 element in place, so earlier references to it remain valid.
-        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.slp, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.accel2QName, i);
         if (xmlInteger == null)
         {
           throw new IndexOutOfBoundsException();
@@ -417,7 +417,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Inserted elements push later Accel2 elements up by one index.
-        SimpleValue simpleValue = (SimpleValue)get_store().insert_element_user(CTClientDataImpl.slp, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().insert_element_user(CTClientDataImpl.accel2QName, i);
         simpleValue.setBigIntegerValue(bi);
       }
     }
@@ -431,7 +431,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Appends after the last Accel2 element.
-        SimpleValue simpleValue = (SimpleValue)get_store().add_element_user(CTClientDataImpl.slp);
+        SimpleValue simpleValue = (SimpleValue)get_store().add_element_user(CTClientDataImpl.accel2QName);
         simpleValue.setBigIntegerValue(bi);
       }
     }
@@ -445,7 +445,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Returns the empty element so the caller can fill it.
-        XmlInteger xmlInteger = (XmlInteger)get_store().insert_element_user(CTClientDataImpl.slp, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().insert_element_user(CTClientDataImpl.accel2QName, i);
         return xmlInteger;
       }
     }
@@ -459,7 +459,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Returns the new last Accel2 element, still without a value.
-        XmlInteger xmlInteger = (XmlInteger)get_store().add_element_user(CTClientDataImpl.slp);
+        XmlInteger xmlInteger = (XmlInteger)get_store().add_element_user(CTClientDataImpl.accel2QName);
         return xmlInteger;
       }
     }
@@ -473,7 +473,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Shifts later Accel2 elements down by one.
-        get_store().remove_element(CTClientDataImpl.slp, i);
+        get_store().remove_element(CTClientDataImpl.accel2QName, i);
       }
     }
 
@@ -499,7 +499,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         ArrayList arrayList = new ArrayList();
         // Reads the values stored under the Row name, in document order.
-        get_store().find_all_element_users(CTClientDataImpl.slq, (List)arrayList);
+        get_store().find_all_element_users(CTClientDataImpl.rowQName, (List)arrayList);
         BigInteger[] bigIntegerArray = new BigInteger[((List)arrayList).size()];
         // An empty result gives a zero-length array rather than null.
         for (int i = 0; i < ((List)arrayList).size(); i++)
@@ -519,7 +519,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // A null here means there are fewer than i+1 Row elements.
-        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.slq, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.rowQName, i);
         if (simpleValue == null)
         {
           throw new IndexOutOfBoundsException();
@@ -550,7 +550,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         ArrayList arrayList = new ArrayList();
         // The returned array holds the live Row elements, so setting one changes the document.
-        get_store().find_all_element_users(CTClientDataImpl.slq, (List)arrayList);
+        get_store().find_all_element_users(CTClientDataImpl.rowQName, (List)arrayList);
         XmlInteger[] xmlIntegerArray = new XmlInteger[((List)arrayList).size()];
         ((List)arrayList).toArray((object[])xmlIntegerArray);
         return xmlIntegerArray;
@@ -565,7 +565,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       lock (monitor())
       {
         check_orphaned();
-        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.slq, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.rowQName, i);
         if (xmlInteger == null)
         {
           throw new IndexOutOfBoundsException();
@@ -583,7 +583,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Counts only Row elements.
-        return get_store().count_elements(CTClientDataImpl.slq);
+        return get_store().count_elements(CTClientDataImpl.rowQName);
       }
     }
 
@@ -596,7 +596,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // After this call the number of Row elements equals biarr.Length.
-        arraySetterHelper(biarr, CTClientDataImpl.slq);
+        arraySetterHelper(biarr, CTClientDataImpl.rowQName);
       }
     }
 
@@ -609,7 +609,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Setting needs an existing Row element; use insertRow to add one.
-        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.slq, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().find_element_user(CTClientDataImpl.rowQName, i);
         if (simpleValue == null)
         {
           throw new IndexOutOfBoundsException();
@@ -627,7 +627,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       {
         check_orphaned();
         // Replaces all Row elements with copies of the given XML values.
-        arraySetterHelper((XmlObject[])xiarr, CTClientDataImpl.slq);
+        arraySetterHelper((XmlObject[])xiarr, CTClientDataImpl.rowQName);
       }
     }
 
@@ -639,7 +639,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
       lock (monitor())
       {
         check_orphaned();
-        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.slq, i);
+        XmlInteger xmlInteger = (XmlInteger)get_store().find_element_user(CTClientDataImpl.rowQName, i);
         if (xmlInteger == null)
         {
           throw new IndexOutOfBoundsException();
@@ -659,7 +659,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
         check_orphaned();
         // Row elements at i and after shift up by one, and the value is set while the lock is
         // still held.
-        SimpleValue simpleValue = (SimpleValue)get_store().insert_element_user(CTClientDataImpl.slq, i);
+        SimpleValue simpleValue = (SimpleValue)get_store().insert_element_user(CTClientDataImpl.rowQName, i);
         simpleValue.setBigIntegerValue(bi);
       }
     }

@@ -23,7 +23,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				this.check_orphaned();
 				// The new entry is appended after every existing entry under the same name, then
 				// given its value. The value is set on the node the store returned, not on a copy.
-				org.apache.xmlbeans.SimpleValue value_Renamed = (org.apache.xmlbeans.SimpleValue) this.get_store().add_element_user(CTClientDataImpl.slq);
+				org.apache.xmlbeans.SimpleValue value_Renamed = (org.apache.xmlbeans.SimpleValue) this.get_store().add_element_user(CTClientDataImpl.rowQName);
 				value_Renamed.setBigIntegerValue(bi);
 			}
 		}
@@ -37,7 +37,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				this.check_orphaned();
 				// The returned node is live. Setting a value on it changes the document directly,
 				// and it stays empty until the caller does so.
-				return (org.apache.xmlbeans.XmlInteger) this.get_store().insert_element_user(CTClientDataImpl.slq, i);
+				return (org.apache.xmlbeans.XmlInteger) this.get_store().insert_element_user(CTClientDataImpl.rowQName, i);
 			}
 		}
 		
@@ -48,7 +48,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				return (org.apache.xmlbeans.XmlInteger) this.get_store().add_element_user(CTClientDataImpl.slq);
+				return (org.apache.xmlbeans.XmlInteger) this.get_store().add_element_user(CTClientDataImpl.rowQName);
 			}
 		}
 		
@@ -61,7 +61,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				this.check_orphaned();
 				// Removing entry i shifts every later entry down by one. A caller that removes
 				// several entries by index should go from the highest index to the lowest.
-				this.get_store().remove_element(CTClientDataImpl.slq, i);
+				this.get_store().remove_element(CTClientDataImpl.rowQName, i);
 			}
 		}
 		
@@ -87,7 +87,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				java.util.ArrayList targetList = new java.util.ArrayList();
 				// Entries come back in document order, so result[0] is the first column entry in
 				// the XML. With no entries the result is an empty array, not null.
-				this.get_store().find_all_element_users(CTClientDataImpl.slr, targetList);
+				this.get_store().find_all_element_users(CTClientDataImpl.columnQName, targetList);
 				java.math.BigInteger[] result = new java.math.BigInteger[targetList.size()];
 				for (int i = 0, len = targetList.size(); i < len; i++)
 					result[i] = ((org.apache.xmlbeans.SimpleValue) targetList.get(i)).getBigIntegerValue();
@@ -106,7 +106,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				// find_element_user returns null instead of throwing when no entry sits at
 				// position i, so the check below is the only thing that turns a negative or
 				// too-large index into an IndexOutOfBoundsException.
-				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.slr, i);
+				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.columnQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -137,7 +137,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				java.util.ArrayList targetList = new java.util.ArrayList();
-				this.get_store().find_all_element_users(CTClientDataImpl.slr, targetList);
+				this.get_store().find_all_element_users(CTClientDataImpl.columnQName, targetList);
 				org.apache.xmlbeans.XmlInteger[] result = new org.apache.xmlbeans.XmlInteger[targetList.size()];
 				// toArray fills the presized array in place, so its length already equals the
 				// count found and no trailing slots are left null. If the store held a node that
@@ -156,7 +156,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				org.apache.xmlbeans.XmlInteger target = null;
-				target = (org.apache.xmlbeans.XmlInteger) this.get_store().find_element_user(CTClientDataImpl.slr, i);
+				target = (org.apache.xmlbeans.XmlInteger) this.get_store().find_element_user(CTClientDataImpl.columnQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -174,7 +174,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				this.check_orphaned();
 				// Counts only entries under the column name. Valid indexes for the indexed members
 				// run from 0 to this count minus one.
-				return this.get_store().count_elements(CTClientDataImpl.slr);
+				return this.get_store().count_elements(CTClientDataImpl.columnQName);
 			}
 		}
 		
@@ -188,7 +188,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				// arraySetterHelper replaces the whole run of column entries with the given
 				// values. Entries past the new array's length are dropped, and entries keyed by
 				// the other names are left alone.
-				this.arraySetterHelper(biarr, CTClientDataImpl.slr);
+				this.arraySetterHelper(biarr, CTClientDataImpl.columnQName);
 			}
 		}
 		
@@ -203,7 +203,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				// The target must already exist. This setter overwrites the value at position i
 				// and never appends, so with three column entries, setColumnArray(3, x) throws
 				// instead of adding a fourth.
-				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.slr, i);
+				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.columnQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -221,7 +221,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				this.arraySetterHelper(xiarr, CTClientDataImpl.slr);
+				this.arraySetterHelper(xiarr, CTClientDataImpl.columnQName);
 			}
 		}
 		
@@ -233,7 +233,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				org.apache.xmlbeans.XmlInteger target = null;
-				target = (org.apache.xmlbeans.XmlInteger) this.get_store().find_element_user(CTClientDataImpl.slr, i);
+				target = (org.apache.xmlbeans.XmlInteger) this.get_store().find_element_user(CTClientDataImpl.columnQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -254,7 +254,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				// insert_element_user creates an empty node at position i and shifts later entries
 				// up by one. The value is written only afterwards, so the node exists briefly
 				// without content while the lock is held.
-				org.apache.xmlbeans.SimpleValue value_Renamed = (org.apache.xmlbeans.SimpleValue) this.get_store().insert_element_user(CTClientDataImpl.slr, i);
+				org.apache.xmlbeans.SimpleValue value_Renamed = (org.apache.xmlbeans.SimpleValue) this.get_store().insert_element_user(CTClientDataImpl.columnQName, i);
 				value_Renamed.setBigIntegerValue(bi);
 			}
 		}
@@ -266,7 +266,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				org.apache.xmlbeans.SimpleValue value_Renamed = (org.apache.xmlbeans.SimpleValue) this.get_store().add_element_user(CTClientDataImpl.slr);
+				org.apache.xmlbeans.SimpleValue value_Renamed = (org.apache.xmlbeans.SimpleValue) this.get_store().add_element_user(CTClientDataImpl.columnQName);
 				value_Renamed.setBigIntegerValue(bi);
 			}
 		}
@@ -278,7 +278,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				return (org.apache.xmlbeans.XmlInteger) this.get_store().insert_element_user(CTClientDataImpl.slr, i);
+				return (org.apache.xmlbeans.XmlInteger) this.get_store().insert_element_user(CTClientDataImpl.columnQName, i);
 			}
 		}
 		
@@ -289,7 +289,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				return (org.apache.xmlbeans.XmlInteger) this.get_store().add_element_user(CTClientDataImpl.slr);
+				return (org.apache.xmlbeans.XmlInteger) this.get_store().add_element_user(CTClientDataImpl.columnQName);
 			}
 		}
 		
@@ -300,7 +300,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(CTClientDataImpl.slr, i);
+				this.get_store().remove_element(CTClientDataImpl.columnQName, i);
 			}
 		}
 		
@@ -324,7 +324,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				java.util.ArrayList targetList = new java.util.ArrayList();
-				this.get_store().find_all_element_users(CTClientDataImpl.sls, targetList);
+				this.get_store().find_all_element_users(CTClientDataImpl.visibleQName, targetList);
 				STTrueFalseBlank.Enum[] result = new STTrueFalseBlank.Enum[targetList.size()];
 				for (int i = 0, len = targetList.size(); i < len; i++)
 					result[i] = (STTrueFalseBlank.Enum) ((org.apache.xmlbeans.SimpleValue) targetList.get(i)).getEnumValue();
@@ -340,7 +340,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				org.apache.xmlbeans.SimpleValue target = null;
-				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.sls, i);
+				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.visibleQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -371,7 +371,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				java.util.ArrayList targetList = new java.util.ArrayList();
-				this.get_store().find_all_element_users(CTClientDataImpl.sls, targetList);
+				this.get_store().find_all_element_users(CTClientDataImpl.visibleQName, targetList);
 				STTrueFalseBlank[] result = new STTrueFalseBlank[targetList.size()];
 				// The result holds live nodes, not snapshots. Editing one changes the document,
 				// but adding or removing entries does not resize the array.
@@ -388,7 +388,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				STTrueFalseBlank target = null;
-				target = (STTrueFalseBlank) this.get_store().find_element_user(CTClientDataImpl.sls, i);
+				target = (STTrueFalseBlank) this.get_store().find_element_user(CTClientDataImpl.visibleQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -404,7 +404,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				return this.get_store().count_elements(CTClientDataImpl.sls);
+				return this.get_store().count_elements(CTClientDataImpl.visibleQName);
 			}
 		}
 		
@@ -416,7 +416,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				// Replaces all visible entries in one pass. An empty array removes them all.
-				this.arraySetterHelper(sttfbearr, CTClientDataImpl.sls);
+				this.arraySetterHelper(sttfbearr, CTClientDataImpl.visibleQName);
 			}
 		}
 		
@@ -428,7 +428,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				org.apache.xmlbeans.SimpleValue target = null;
-				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.sls, i);
+				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.visibleQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -447,7 +447,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				this.check_orphaned();
 				// This is the typed-node form of setVisibleArray and goes through the same helper,
 				// so the same replace-all rule holds.
-				this.arraySetterHelper(sttfbarr, CTClientDataImpl.sls);
+				this.arraySetterHelper(sttfbarr, CTClientDataImpl.visibleQName);
 			}
 		}
 		
@@ -459,7 +459,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				STTrueFalseBlank target = null;
-				target = (STTrueFalseBlank) this.get_store().find_element_user(CTClientDataImpl.sls, i);
+				target = (STTrueFalseBlank) this.get_store().find_element_user(CTClientDataImpl.visibleQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -480,7 +480,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				org.apache.xmlbeans.SimpleValue target = null;
 				// Unlike insertNewVisible, this fills in the value before returning, so callers
 				// never see the empty node.
-				target = (org.apache.xmlbeans.SimpleValue) this.get_store().insert_element_user(CTClientDataImpl.sls, i);
+				target = (org.apache.xmlbeans.SimpleValue) this.get_store().insert_element_user(CTClientDataImpl.visibleQName, i);
 				target.setEnumValue(sttfbe);
 			}
 		}
@@ -495,7 +495,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				org.apache.xmlbeans.SimpleValue target = null;
 				// Appends after the last visible entry. Entries kept under other names are not
 				// reordered.
-				target = (org.apache.xmlbeans.SimpleValue) this.get_store().add_element_user(CTClientDataImpl.sls);
+				target = (org.apache.xmlbeans.SimpleValue) this.get_store().add_element_user(CTClientDataImpl.visibleQName);
 				target.setEnumValue(sttfbe);
 			}
 		}
@@ -509,7 +509,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				this.check_orphaned();
 				// An index equal to the current count appends at the end. Other out-of-range
 				// handling is left to insert_element_user.
-				return (STTrueFalseBlank) this.get_store().insert_element_user(CTClientDataImpl.sls, i);
+				return (STTrueFalseBlank) this.get_store().insert_element_user(CTClientDataImpl.visibleQName, i);
 			}
 		}
 		
@@ -520,7 +520,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			lock (obj)
 			{
 				this.check_orphaned();
-				return (STTrueFalseBlank) this.get_store().add_element_user(CTClientDataImpl.sls);
+				return (STTrueFalseBlank) this.get_store().add_element_user(CTClientDataImpl.visibleQName);
 			}
 		}
 		
@@ -532,7 +532,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				// Like removeRow, later visible entries move down one position.
-				this.get_store().remove_element(CTClientDataImpl.sls, i);
+				this.get_store().remove_element(CTClientDataImpl.visibleQName, i);
 			}
 		}
 		
@@ -558,7 +558,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				java.util.ArrayList targetList = new java.util.ArrayList();
 				// Hidden-row entries are kept under their own name, separate from the visible
 				// entries, even though both hold STTrueFalseBlank values.
-				this.get_store().find_all_element_users(CTClientDataImpl.slt, targetList);
+				this.get_store().find_all_element_users(CTClientDataImpl.rowHiddenQName, targetList);
 				STTrueFalseBlank.Enum[] result = new STTrueFalseBlank.Enum[targetList.size()];
 				for (int i = 0, len = targetList.size(); i < len; i++)
 					result[i] = (STTrueFalseBlank.Enum) ((org.apache.xmlbeans.SimpleValue) targetList.get(i)).getEnumValue();
@@ -576,7 +576,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 				org.apache.xmlbeans.SimpleValue target = null;
 				// A missing entry at i throws instead of returning a default, so a blank or absent
 				// value can never be confused with an index out of range.
-				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.slt, i);
+				target = (org.apache.xmlbeans.SimpleValue) this.get_store().find_element_user(CTClientDataImpl.rowHiddenQName, i);
 				if (target == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -605,7 +605,7 @@ namespace schemasMicrosoftComOfficeExcel.impl
 			{
 				this.check_orphaned();
 				java.util.ArrayList targetList = new java.util.ArrayList();
-				this.get_store().find_all_element_users(CTClientDataImpl.slt, targetList);
+				this.get_store().find_all_element_users(CTClientDataImpl.rowHiddenQName, targetList);
 				STTrueFalseBlank[] result = new STTrueFalseBlank[targetList.size()];
 				// Array of live STTrueFalseBlank nodes in document order. It is empty, not null,
 				// when there are none.

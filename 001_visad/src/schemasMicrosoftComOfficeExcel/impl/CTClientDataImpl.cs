@@ -4,24 +4,24 @@ namespace schemasMicrosoftComOfficeExcel.impl{/// <summary>An XML ClientData(@ur
 /// </summary>
 public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, org.apache.xmlbeans.XmlTokenSource, org.apache.xmlbeans.XmlObject, schemasMicrosoftComOfficeExcel.CTClientData {
     // The names of the child elements the accessors in the four parts of this class read and write.
-    private static global::javax.xml.@namespace.QName sld, sle, slf, slg, sli, slj, slk, sll, slo, slp, slq, slr, sls, slt;
+    private static global::javax.xml.@namespace.QName autoPictQName, fmlaMacroQName, textHAlignQName, textVAlignQName, justLastXQName, secretEditQName, defaultQName, helpQName, accelQName, accel2QName, rowQName, columnQName, visibleQName, rowHiddenQName;
 
     static CTClientDataImpl()
     {
-        sld = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "AutoPict");
-        sle = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "FmlaMacro");
-        slf = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "TextHAlign");
-        slg = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "TextVAlign");
-        sli = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "JustLastX");
-        slj = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "SecretEdit");
-        slk = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Default");
-        sll = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Help");
-        slo = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Accel");
-        slp = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Accel2");
-        slq = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Row");
-        slr = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Column");
-        sls = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Visible");
-        slt = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "RowHidden");
+        autoPictQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "AutoPict");
+        fmlaMacroQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "FmlaMacro");
+        textHAlignQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "TextHAlign");
+        textVAlignQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "TextVAlign");
+        justLastXQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "JustLastX");
+        secretEditQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "SecretEdit");
+        defaultQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Default");
+        helpQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Help");
+        accelQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Accel");
+        accel2QName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Accel2");
+        rowQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Row");
+        columnQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Column");
+        visibleQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "Visible");
+        rowHiddenQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "RowHidden");
     }
 
     public CTClientDataImpl(org.apache.xmlbeans.SchemaType sType) : base(sType)
@@ -40,7 +40,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // The whole run of auto-picture elements is replaced by the array: surplus elements
             // are removed, missing ones are appended, and an empty array leaves none.
-            arraySetterHelper(sttfbarr, sld);
+            arraySetterHelper(sttfbarr, autoPictQName);
         }
     }
     
@@ -50,9 +50,9 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         lock (this.monitor())
         {
             check_orphaned();
-            // The index selects the i-th element named by sld in document order; for negative or
+            // The index selects the i-th element named by autoPictQName in document order; for negative or
             // too-large values find_element_user yields null, not an exception.
-            schemasMicrosoftComOfficeExcel.STTrueFalseBlank target = (schemasMicrosoftComOfficeExcel.STTrueFalseBlank)this.get_store().find_element_user(sld, i);
+            schemasMicrosoftComOfficeExcel.STTrueFalseBlank target = (schemasMicrosoftComOfficeExcel.STTrueFalseBlank)this.get_store().find_element_user(autoPictQName, i);
             // A null lookup becomes IndexOutOfBoundsException, so a set never quietly creates an
             // element that was absent.
             if (target == (org.apache.xmlbeans.XmlObject)null)
@@ -73,7 +73,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // The new element is placed at position i among its siblings of the same name, and
             // later ones shift up by one; with i equal to the current count it is appended.
-            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().insert_element_user(sld, i);
+            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().insert_element_user(autoPictQName, i);
             // The enum value is written only after the element exists, so a failure in the insert
             // leaves no half-set entry.
             target.setEnumValue(sttfbe);
@@ -88,7 +88,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // add_element_user appends after the last existing auto-picture element, so the new
             // entry becomes index count minus one.
-            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().add_element_user(sld);
+            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().add_element_user(autoPictQName);
             target.setEnumValue(sttfbe);
         }
     }
@@ -102,7 +102,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             schemasMicrosoftComOfficeExcel.STTrueFalseBlank target = null;
             // The returned element is empty and already in the document; its value stays unset
             // until the caller sets it.
-            target = (schemasMicrosoftComOfficeExcel.STTrueFalseBlank)this.get_store().insert_element_user(sld, i);
+            target = (schemasMicrosoftComOfficeExcel.STTrueFalseBlank)this.get_store().insert_element_user(autoPictQName, i);
             return target;
         }
     }
@@ -115,7 +115,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             schemasMicrosoftComOfficeExcel.STTrueFalseBlank target = null;
             // Same as insertNewAutoPict, but the empty element goes at the end of the run.
-            target = (schemasMicrosoftComOfficeExcel.STTrueFalseBlank)this.get_store().add_element_user(sld);
+            target = (schemasMicrosoftComOfficeExcel.STTrueFalseBlank)this.get_store().add_element_user(autoPictQName);
             return target;
         }
     }
@@ -128,7 +128,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // Removing index i shifts every later auto-picture entry down by one, so indexes taken
             // before this call no longer match afterwards.
-            this.get_store().remove_element(sld, i);
+            this.get_store().remove_element(autoPictQName, i);
         }
     }
     
@@ -155,7 +155,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             // The list is filled in document order, so result[k] matches index k in
             // getFmlaMacroArray(int) and setFmlaMacroArray(int, string).
             global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-            this.get_store().find_all_element_users(sle, targetList);
+            this.get_store().find_all_element_users(fmlaMacroQName, targetList);
             // With no macro elements the size is zero and an empty array is returned, never null.
             string[] result = new string[targetList.size()];
             // len is read once; the lock keeps the store from changing size while the loop runs.
@@ -172,9 +172,9 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             org.apache.xmlbeans.SimpleValue target = null;
-            // The index counts only elements named by sle; a missing element comes back as null
+            // The index counts only elements named by fmlaMacroQName; a missing element comes back as null
             // and is turned into IndexOutOfBoundsException below.
-            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(sle, i);
+            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(fmlaMacroQName, i);
             if (target == (org.apache.xmlbeans.SimpleValue)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -205,7 +205,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             global::java.util.ArrayList targetList = new global::java.util.ArrayList();
             // Unlike getFmlaMacroArray, this hands back the live XmlString objects, so writing to
             // one changes the document directly.
-            this.get_store().find_all_element_users(sle, targetList);
+            this.get_store().find_all_element_users(fmlaMacroQName, targetList);
             org.apache.xmlbeans.XmlString[] result = new org.apache.xmlbeans.XmlString[targetList.size()];
             // The array is sized to the list first, so toArray fills it in place and adds no
             // trailing null.
@@ -221,7 +221,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             org.apache.xmlbeans.XmlString target = null;
-            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(sle, i);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(fmlaMacroQName, i);
             if (target == (org.apache.xmlbeans.XmlString)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -236,9 +236,9 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         lock (this.monitor())
         {
             check_orphaned();
-            // The count covers only elements named by sle, so it is the valid upper bound,
+            // The count covers only elements named by fmlaMacroQName, so it is the valid upper bound,
             // exclusive, for the indexed macro accessors.
-            return this.get_store().count_elements(sle);
+            return this.get_store().count_elements(fmlaMacroQName);
         }
     }
     
@@ -250,7 +250,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // The document ends up with exactly strarr.Length macro elements, holding those
             // strings in order.
-            arraySetterHelper(strarr, sle);
+            arraySetterHelper(strarr, fmlaMacroQName);
         }
     }
     
@@ -263,7 +263,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             org.apache.xmlbeans.SimpleValue target = null;
             // Only an existing element is overwritten; to grow the run use insertFmlaMacro or
             // addFmlaMacro.
-            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(sle, i);
+            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(fmlaMacroQName, i);
             if (target == (org.apache.xmlbeans.SimpleValue)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -282,7 +282,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // As setFmlaMacroArray, but each element receives a copy of the given XmlString value
             // instead of a plain string.
-            arraySetterHelper(xsarr, sle);
+            arraySetterHelper(xsarr, fmlaMacroQName);
         }
     }
     
@@ -293,7 +293,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             org.apache.xmlbeans.XmlString target = null;
-            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(sle, i);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(fmlaMacroQName, i);
             if (target == (org.apache.xmlbeans.XmlString)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -312,7 +312,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // Index i follows the same rule as insertAutoPict: 0 inserts first and the current
             // count appends.
-            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().insert_element_user(sle, i);
+            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().insert_element_user(fmlaMacroQName, i);
             target.setStringValue(str);
         }
     }
@@ -324,7 +324,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             // The new macro element goes after the last existing one.
-            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().add_element_user(sle);
+            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().add_element_user(fmlaMacroQName);
             target.setStringValue(str);
         }
     }
@@ -338,7 +338,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             org.apache.xmlbeans.XmlString target = null;
             // The empty XmlString is already linked into the document, so a caller who never sets
             // it still leaves an element with no text.
-            target = (org.apache.xmlbeans.XmlString)this.get_store().insert_element_user(sle, i);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().insert_element_user(fmlaMacroQName, i);
             return target;
         }
     }
@@ -350,7 +350,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             org.apache.xmlbeans.XmlString target = null;
-            target = (org.apache.xmlbeans.XmlString)this.get_store().add_element_user(sle);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().add_element_user(fmlaMacroQName);
             return target;
         }
     }
@@ -362,7 +362,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             // Later macro entries shift down by one after the removal.
-            this.get_store().remove_element(sle, i);
+            this.get_store().remove_element(fmlaMacroQName, i);
         }
     }
     
@@ -386,9 +386,9 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-            // The horizontal alignment entries use slf; the get, set, insert and remove methods
+            // The horizontal alignment entries use textHAlignQName; the get, set, insert and remove methods
             // for them must all use the same name so that their indexes agree.
-            this.get_store().find_all_element_users(slf, targetList);
+            this.get_store().find_all_element_users(textHAlignQName, targetList);
             // With no entries the result is an empty array, never null.
             string[] result = new string[targetList.size()];
             for (int i = 0, len = targetList.size(); i < len; i++)
@@ -405,7 +405,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             org.apache.xmlbeans.SimpleValue target = null;
             // An out-of-range index yields null here and is turned into IndexOutOfBoundsException.
-            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(slf, i);
+            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(textHAlignQName, i);
             if (target == (org.apache.xmlbeans.SimpleValue)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -434,7 +434,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-            this.get_store().find_all_element_users(slf, targetList);
+            this.get_store().find_all_element_users(textHAlignQName, targetList);
             // The live XmlString objects are returned, so edits to them write through to the
             // document.
             org.apache.xmlbeans.XmlString[] result = new org.apache.xmlbeans.XmlString[targetList.size()];
@@ -450,7 +450,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             org.apache.xmlbeans.XmlString target = null;
-            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(slf, i);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(textHAlignQName, i);
             if (target == (org.apache.xmlbeans.XmlString)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -467,7 +467,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // This count is the exclusive upper bound for the indexed horizontal alignment
             // accessors.
-            return this.get_store().count_elements(slf);
+            return this.get_store().count_elements(textHAlignQName);
         }
     }
     
@@ -479,7 +479,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             // The run of horizontal alignment elements is made to match strarr exactly in length
             // and order.
-            arraySetterHelper(strarr, slf);
+            arraySetterHelper(strarr, textHAlignQName);
         }
     }
     
@@ -491,7 +491,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             org.apache.xmlbeans.SimpleValue target = null;
             // Only an existing entry is overwritten; a missing index throws instead of adding one.
-            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(slf, i);
+            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(textHAlignQName, i);
             if (target == (org.apache.xmlbeans.SimpleValue)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -507,7 +507,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             // Each element receives a copy of the corresponding XmlString value.
-            arraySetterHelper(xsarr, slf);
+            arraySetterHelper(xsarr, textHAlignQName);
         }
     }
     
@@ -518,7 +518,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             org.apache.xmlbeans.XmlString target = null;
-            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(slf, i);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().find_element_user(textHAlignQName, i);
             if (target == (org.apache.xmlbeans.XmlString)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();
@@ -535,7 +535,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             // The new entry takes index i, and the entries after it shift up by one.
-            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().insert_element_user(slf, i);
+            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().insert_element_user(textHAlignQName, i);
             target.setStringValue(str);
         }
     }
@@ -547,7 +547,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             // This appends after the last horizontal alignment entry.
-            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().add_element_user(slf);
+            org.apache.xmlbeans.SimpleValue target = (org.apache.xmlbeans.SimpleValue)this.get_store().add_element_user(textHAlignQName);
             target.setStringValue(str);
         }
     }
@@ -560,7 +560,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             check_orphaned();
             org.apache.xmlbeans.XmlString target = null;
             // This returns an empty element already in the document, with its value unset.
-            target = (org.apache.xmlbeans.XmlString)this.get_store().insert_element_user(slf, i);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().insert_element_user(textHAlignQName, i);
             return target;
         }
     }
@@ -572,7 +572,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             org.apache.xmlbeans.XmlString target = null;
-            target = (org.apache.xmlbeans.XmlString)this.get_store().add_element_user(slf);
+            target = (org.apache.xmlbeans.XmlString)this.get_store().add_element_user(textHAlignQName);
             return target;
         }
     }
@@ -584,7 +584,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             // Later horizontal alignment entries shift down by one.
-            this.get_store().remove_element(slf, i);
+            this.get_store().remove_element(textHAlignQName, i);
         }
     }
     
@@ -608,9 +608,9 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
         {
             check_orphaned();
             global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-            // The vertical alignment entries use slg, so indexes here are separate from those of
+            // The vertical alignment entries use textVAlignQName, so indexes here are separate from those of
             // the horizontal run.
-            this.get_store().find_all_element_users(slg, targetList);
+            this.get_store().find_all_element_users(textVAlignQName, targetList);
             // With no entries the result is an empty array, never null.
             string[] result = new string[targetList.size()];
             for (int i = 0, len = targetList.size(); i < len; i++)
@@ -628,7 +628,7 @@ public partial class CTClientDataImpl : org.apache.xmlbeans.impl.values.XmlCompl
             org.apache.xmlbeans.SimpleValue target = null;
             // An out-of-range index comes back as null and is turned into
             // IndexOutOfBoundsException.
-            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(slg, i);
+            target = (org.apache.xmlbeans.SimpleValue)this.get_store().find_element_user(textVAlignQName, i);
             if (target == (org.apache.xmlbeans.SimpleValue)null)
             {
                 throw new global::java.lang.IndexOutOfBoundsException();

@@ -32,7 +32,7 @@ namespace schemasMicrosoftComVml.impl
                 // Runs first in each accessor, so a detached object fails before any store read or
                 // write.
                 this.check_orphaned();
-                int i1 = this.get_store().count_elements(sqy);
+                int i1 = this.get_store().count_elements(fillQName);
                 return i1;
             }
             finally { Monitor.Exit(obj1); }
@@ -52,7 +52,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                this.arraySetterHelper(ctfarr, sqy);
+                this.arraySetterHelper(ctfarr, fillQName);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -73,7 +73,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // A null result means no "fill" child exists at index i; it is turned into an
                 // out-of-range error rather than returned.
-                CTFill ctf1 = (CTFill)this.get_store().find_element_user(sqy, i);
+                CTFill ctf1 = (CTFill)this.get_store().find_element_user(fillQName, i);
                 if (ctf1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -105,7 +105,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // Index i is the position the new child takes; with three fills, inserting at 3
                 // places it last, the same as addNewFill.
-                CTFill ctf1 = (CTFill)this.get_store().insert_element_user(sqy, i);
+                CTFill ctf1 = (CTFill)this.get_store().insert_element_user(fillQName, i);
                 CTFill result = ctf1;
                 return result;
             }
@@ -128,7 +128,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // The returned child is live in the store, so writes to it change this group
                 // without a further set call.
-                CTFill ctf1 = (CTFill)this.get_store().add_element_user(sqy);
+                CTFill ctf1 = (CTFill)this.get_store().add_element_user(fillQName);
                 CTFill result = ctf1;
                 return result;
             }
@@ -151,7 +151,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // Later "fill" children shift down by one, so an index held from before the
                 // removal may point at a different child.
-                this.get_store().remove_element(sqy, i);
+                this.get_store().remove_element(fillQName, i);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -195,7 +195,7 @@ namespace schemasMicrosoftComVml.impl
                 global::java.util.ArrayList arrayList1 = new global::java.util.ArrayList();
                 // The lookup fills the list in document order; an empty result gives a zero-length
                 // array, never null.
-                this.get_store().find_all_element_users(sqz, (global::java.util.List)(object)arrayList1);
+                this.get_store().find_all_element_users(strokeQName, (global::java.util.List)(object)arrayList1);
                 // The array is sized from the list so toArray fills it exactly, for example two
                 // strokes give a two-slot array.
                 CTStroke[] ctsarr1 = new CTStroke[((global::java.util.List)(object)arrayList1).size()];
@@ -222,7 +222,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // A null lookup is the only signal that i is outside the stroke children; it
                 // becomes an out-of-range error.
-                CTStroke cts1 = (CTStroke)this.get_store().find_element_user(sqz, i);
+                CTStroke cts1 = (CTStroke)this.get_store().find_element_user(strokeQName, i);
                 if (cts1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -250,7 +250,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                int i1 = this.get_store().count_elements(sqz);
+                int i1 = this.get_store().count_elements(strokeQName);
                 return i1;
             }
             finally { Monitor.Exit(obj1); }
@@ -272,7 +272,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // Replaces the whole set of "stroke" children with the given array, so a shorter
                 // array removes the surplus children.
-                this.arraySetterHelper(ctsarr, sqz);
+                this.arraySetterHelper(ctsarr, strokeQName);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -291,7 +291,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTStroke cts1 = (CTStroke)this.get_store().find_element_user(sqz, i);
+                CTStroke cts1 = (CTStroke)this.get_store().find_element_user(strokeQName, i);
                 if (cts1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -320,7 +320,7 @@ namespace schemasMicrosoftComVml.impl
             {
                 this.check_orphaned();
                 // Insert at index i pushes the child now at i and all after it one place later.
-                CTStroke cts1 = (CTStroke)this.get_store().insert_element_user(sqz, i);
+                CTStroke cts1 = (CTStroke)this.get_store().insert_element_user(strokeQName, i);
                 CTStroke result = cts1;
                 return result;
             }
@@ -341,7 +341,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTStroke cts1 = (CTStroke)this.get_store().add_element_user(sqz);
+                CTStroke cts1 = (CTStroke)this.get_store().add_element_user(strokeQName);
                 CTStroke result = cts1;
                 return result;
             }
@@ -362,7 +362,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                this.get_store().remove_element(sqz, i);
+                this.get_store().remove_element(strokeQName, i);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -404,7 +404,7 @@ namespace schemasMicrosoftComVml.impl
             {
                 this.check_orphaned();
                 global::java.util.ArrayList arrayList1 = new global::java.util.ArrayList();
-                this.get_store().find_all_element_users(sra, (global::java.util.List)(object)arrayList1);
+                this.get_store().find_all_element_users(shadowQName, (global::java.util.List)(object)arrayList1);
                 CTShadow[] ctsarr1 = new CTShadow[((global::java.util.List)(object)arrayList1).size()];
                 ((global::java.util.List)(object)arrayList1).toArray((object[])(object)ctsarr1);
                 CTShadow[] result = ctsarr1;
@@ -429,7 +429,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // A null lookup means i is outside the shadow children and is reported as out of
                 // range.
-                CTShadow cts1 = (CTShadow)this.get_store().find_element_user(sra, i);
+                CTShadow cts1 = (CTShadow)this.get_store().find_element_user(shadowQName, i);
                 if (cts1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -457,7 +457,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                int i1 = this.get_store().count_elements(sra);
+                int i1 = this.get_store().count_elements(shadowQName);
                 return i1;
             }
             finally { Monitor.Exit(obj1); }
@@ -478,7 +478,7 @@ namespace schemasMicrosoftComVml.impl
             {
                 this.check_orphaned();
                 // Replaces every "shadow" child with the given array; an empty array leaves none.
-                this.arraySetterHelper(ctsarr, sra);
+                this.arraySetterHelper(ctsarr, shadowQName);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -497,7 +497,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTShadow cts1 = (CTShadow)this.get_store().find_element_user(sra, i);
+                CTShadow cts1 = (CTShadow)this.get_store().find_element_user(shadowQName, i);
                 if (cts1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -525,7 +525,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTShadow cts1 = (CTShadow)this.get_store().insert_element_user(sra, i);
+                CTShadow cts1 = (CTShadow)this.get_store().insert_element_user(shadowQName, i);
                 CTShadow result = cts1;
                 return result;
             }
@@ -546,7 +546,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTShadow cts1 = (CTShadow)this.get_store().add_element_user(sra);
+                CTShadow cts1 = (CTShadow)this.get_store().add_element_user(shadowQName);
                 CTShadow result = cts1;
                 return result;
             }
@@ -567,7 +567,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                this.get_store().remove_element(sra, i);
+                this.get_store().remove_element(shadowQName, i);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -609,7 +609,7 @@ namespace schemasMicrosoftComVml.impl
             {
                 this.check_orphaned();
                 global::java.util.ArrayList arrayList1 = new global::java.util.ArrayList();
-                this.get_store().find_all_element_users(srb, (global::java.util.List)(object)arrayList1);
+                this.get_store().find_all_element_users(textboxQName, (global::java.util.List)(object)arrayList1);
                 CTTextbox[] cttarr1 = new CTTextbox[((global::java.util.List)(object)arrayList1).size()];
                 ((global::java.util.List)(object)arrayList1).toArray((object[])(object)cttarr1);
                 CTTextbox[] result = cttarr1;
@@ -634,7 +634,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // A null lookup means i is outside the textbox children and is reported as out of
                 // range.
-                CTTextbox ctt1 = (CTTextbox)this.get_store().find_element_user(srb, i);
+                CTTextbox ctt1 = (CTTextbox)this.get_store().find_element_user(textboxQName, i);
                 if (ctt1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -662,7 +662,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                int i1 = this.get_store().count_elements(srb);
+                int i1 = this.get_store().count_elements(textboxQName);
                 return i1;
             }
             finally { Monitor.Exit(obj1); }
@@ -683,7 +683,7 @@ namespace schemasMicrosoftComVml.impl
             {
                 this.check_orphaned();
                 // Replaces every "textbox" child with the given array; an empty array leaves none.
-                this.arraySetterHelper(cttarr, srb);
+                this.arraySetterHelper(cttarr, textboxQName);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -702,7 +702,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTTextbox ctt1 = (CTTextbox)this.get_store().find_element_user(srb, i);
+                CTTextbox ctt1 = (CTTextbox)this.get_store().find_element_user(textboxQName, i);
                 if (ctt1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -730,7 +730,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTTextbox ctt1 = (CTTextbox)this.get_store().insert_element_user(srb, i);
+                CTTextbox ctt1 = (CTTextbox)this.get_store().insert_element_user(textboxQName, i);
                 CTTextbox result = ctt1;
                 return result;
             }
@@ -751,7 +751,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTTextbox ctt1 = (CTTextbox)this.get_store().add_element_user(srb);
+                CTTextbox ctt1 = (CTTextbox)this.get_store().add_element_user(textboxQName);
                 CTTextbox result = ctt1;
                 return result;
             }
@@ -772,7 +772,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                this.get_store().remove_element(srb, i);
+                this.get_store().remove_element(textboxQName, i);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -814,7 +814,7 @@ namespace schemasMicrosoftComVml.impl
             {
                 this.check_orphaned();
                 global::java.util.ArrayList arrayList1 = new global::java.util.ArrayList();
-                this.get_store().find_all_element_users(srd, (global::java.util.List)(object)arrayList1);
+                this.get_store().find_all_element_users(textpathQName, (global::java.util.List)(object)arrayList1);
                 CTTextPath[] cttparr1 = new CTTextPath[((global::java.util.List)(object)arrayList1).size()];
                 ((global::java.util.List)(object)arrayList1).toArray((object[])(object)cttparr1);
                 CTTextPath[] result = cttparr1;
@@ -839,7 +839,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // A null lookup means i is outside the textpath children and is reported as out of
                 // range.
-                CTTextPath cttp1 = (CTTextPath)this.get_store().find_element_user(srd, i);
+                CTTextPath cttp1 = (CTTextPath)this.get_store().find_element_user(textpathQName, i);
                 if (cttp1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -867,7 +867,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                int i1 = this.get_store().count_elements(srd);
+                int i1 = this.get_store().count_elements(textpathQName);
                 return i1;
             }
             finally { Monitor.Exit(obj1); }
@@ -889,7 +889,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // Replaces every "textpath" child with the given array; an empty array leaves
                 // none.
-                this.arraySetterHelper(cttparr, srd);
+                this.arraySetterHelper(cttparr, textpathQName);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -908,7 +908,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTTextPath cttp1 = (CTTextPath)this.get_store().find_element_user(srd, i);
+                CTTextPath cttp1 = (CTTextPath)this.get_store().find_element_user(textpathQName, i);
                 if (cttp1 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -936,7 +936,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTTextPath cttp1 = (CTTextPath)this.get_store().insert_element_user(srd, i);
+                CTTextPath cttp1 = (CTTextPath)this.get_store().insert_element_user(textpathQName, i);
                 CTTextPath result = cttp1;
                 return result;
             }
@@ -957,7 +957,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                CTTextPath cttp1 = (CTTextPath)this.get_store().add_element_user(srd);
+                CTTextPath cttp1 = (CTTextPath)this.get_store().add_element_user(textpathQName);
                 CTTextPath result = cttp1;
                 return result;
             }
@@ -978,7 +978,7 @@ namespace schemasMicrosoftComVml.impl
             try
             {
                 this.check_orphaned();
-                this.get_store().remove_element(srd, i);
+                this.get_store().remove_element(textpathQName, i);
             }
             finally { Monitor.Exit(obj1); }
 
@@ -1021,7 +1021,7 @@ namespace schemasMicrosoftComVml.impl
             {
                 this.check_orphaned();
                 global::java.util.ArrayList arrayList1 = new global::java.util.ArrayList();
-                this.get_store().find_all_element_users(sre, (global::java.util.List)(object)arrayList1);
+                this.get_store().find_all_element_users(imagedataQName, (global::java.util.List)(object)arrayList1);
                 ((global::java.util.List)(object)arrayList1).size();
                 // Every call ends here, even when no image data exists; the store lookup above
                 // still runs first, so an orphan check or store fault is raised before this error.
@@ -1048,7 +1048,7 @@ namespace schemasMicrosoftComVml.impl
                 // The cast names a type that may not load; if the lookup finds an element, the
                 // cast can fail before the null check, so an index miss and a load failure both
                 // surface from this one call.
-                object obj2 = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(sre, i), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComVml.CTImageData");
+                object obj2 = ByteCodeHelper.DynamicCast(this.get_store().find_element_user(imagedataQName, i), typeof(CTGroupImpl).TypeHandle, "schemasMicrosoftComVml.CTImageData");
                 if (obj2 == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -1078,7 +1078,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 // Counting still works for image data, unlike reading the array, so callers can
                 // test for presence without a throw.
-                int i1 = this.get_store().count_elements(sre);
+                int i1 = this.get_store().count_elements(imagedataQName);
                 return i1;
             }
             finally { Monitor.Exit(obj1); }
@@ -1104,7 +1104,7 @@ namespace schemasMicrosoftComVml.impl
                 this.check_orphaned();
                 CTGroupImpl cTGroupImpl1 = this;
                 object ctidarr1 = ctidarr;
-                global::javax.xml.@namespace.QName qName1 = sre;
+                global::javax.xml.@namespace.QName qName1 = imagedataQName;
                 // The cast to an XmlObject array must succeed for arraySetterHelper to replace
                 // every "imagedata" child; a null or mistyped argument fails here under the lock
                 // and leaves the lock released by the finally block.

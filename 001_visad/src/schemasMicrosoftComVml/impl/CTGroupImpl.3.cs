@@ -15,7 +15,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The new right border is created at position i among the existing right
 					// borders. Those already at i and beyond move up by one.
-					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(srr, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(borderrightQName, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				} finally {
 				}
 			}
@@ -29,7 +29,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This appends a right border after any existing ones and returns the new
 					// element for the caller to fill in.
-					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(srr), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(borderrightQName), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				} finally {
 				}
 			}
@@ -42,7 +42,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This removes the right border at index i. Later right borders shift down, so
 					// indexes the caller held beyond i now point one place further along.
-					this.get_store().remove_element(srr, i);
+					this.get_store().remove_element(borderrightQName, i);
 				} finally {
 				}
 			}
@@ -68,7 +68,7 @@ namespace schemasMicrosoftComVml.impl
 					// The matches are collected into a list first, because the typed array can
 					// only be sized once the count is known.
 					global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
-					this.get_store().find_all_element_users(srs, (global::java.util.List)arraylist);
+					this.get_store().find_all_element_users(clientDataQName, (global::java.util.List)arraylist);
 					// The array length equals the number of client data children found, so a group
 					// with none yields a zero-length array, not null.
 					global::schemasMicrosoftComOfficeExcel.CTClientData[] ctclientdataarray = new global::schemasMicrosoftComOfficeExcel.CTClientData[((global::java.util.List)arraylist).size()];
@@ -88,7 +88,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The store returns null when no client data child exists at index i. That
 					// covers negative indexes and indexes at or past the count.
-					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().find_element_user(srs, i);
+					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().find_element_user(clientDataQName, i);
 					// A missing child becomes an IndexOutOfBoundsException, so callers never
 					// receive null from an indexed getter.
 					if (ctclientdata == null) {
@@ -108,7 +108,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This counts only client data children, not all children of the group. Valid
 					// indexes for the indexed members run from zero to this value minus one.
-					return this.get_store().count_elements(srs);
+					return this.get_store().count_elements(clientDataQName);
 				} finally {
 				}
 			}
@@ -121,7 +121,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This replaces every client data child with the contents of the array, in
 					// array order. Children of other kinds are left where they are.
-					this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctcdarr, srs);
+					this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctcdarr, clientDataQName);
 				} finally {
 				}
 			}
@@ -134,7 +134,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The element already at index i is looked up first. The new value is then
 					// copied into it, so the node keeps its place among its siblings.
-					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().find_element_user(srs, i);
+					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().find_element_user(clientDataQName, i);
 					// An index with no existing child fails here, before anything is written, so
 					// this setter never appends.
 					if (ctclientdata == null) {
@@ -156,7 +156,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// Inserting at index i pushes the child that was at i, and every one after it,
 					// one place later.
-					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().insert_element_user(srs, i);
+					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().insert_element_user(clientDataQName, i);
 					return ctclientdata;
 				} finally {
 				}
@@ -170,7 +170,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The new client data child is appended after the existing ones. It is
 					// returned so the caller can populate it.
-					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().add_element_user(srs);
+					global::schemasMicrosoftComOfficeExcel.CTClientData ctclientdata = (global::schemasMicrosoftComOfficeExcel.CTClientData)(object)this.get_store().add_element_user(clientDataQName);
 					return ctclientdata;
 				} finally {
 				}
@@ -183,7 +183,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// Removing at i renumbers every later client data child down by one.
-					this.get_store().remove_element(srs, i);
+					this.get_store().remove_element(clientDataQName, i);
 				} finally {
 				}
 			}
@@ -210,7 +210,7 @@ namespace schemasMicrosoftComVml.impl
 					global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
 					// Text data children are gathered with their own name, so the count covers
 					// only those children.
-					this.get_store().find_all_element_users(sru, (global::java.util.List)arraylist);
+					this.get_store().find_all_element_users(textdataQName, (global::java.util.List)arraylist);
 					int i = ((global::java.util.List)arraylist).size();
 					throw new java.lang.NoClassDefFoundError("schemasMicrosoftComOfficePowerpoint.CTRel");
 				} finally {
@@ -226,7 +226,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The indexed text data lookup uses the same null-means-out-of-range rule as
 					// the other indexed getters.
-					object ctrel = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sru, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
+					object ctrel = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(textdataQName, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
 					// No child at index i surfaces as IndexOutOfBoundsException.
 					if (ctrel == null) {
 						throw new global::java.lang.IndexOutOfBoundsException();
@@ -245,7 +245,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This is the number of text data children only, and it sets the valid index
 					// range for the text data members.
-					return this.get_store().count_elements(sru);
+					return this.get_store().count_elements(textdataQName);
 				} finally {
 				}
 			}
@@ -266,7 +266,7 @@ namespace schemasMicrosoftComVml.impl
 						throw new global::java.lang.IncompatibleClassChangeError();
 					}
 					// This replaces all text data children with the given elements, in order.
-					this.arraySetterHelper(xmlobjectarray, sru);
+					this.arraySetterHelper(xmlobjectarray, textdataQName);
 				} finally {
 				}
 			}
@@ -281,7 +281,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The slot at i is located first, so a bad index fails before anything else
 					// happens.
-					object ctrel = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sru, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
+					object ctrel = global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(textdataQName, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
 					if (ctrel == null) {
 						throw new global::java.lang.IndexOutOfBoundsException();
 					} else {
@@ -300,7 +300,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The new text data child goes in at index i, and later text data children
 					// shift up by one.
-					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(sru, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
+					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(textdataQName, i), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
 				} finally {
 				}
 			}
@@ -313,7 +313,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This appends a text data child at the end of the existing ones.
-					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(sru), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
+					return global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(textdataQName), typeof(global::schemasMicrosoftComVml.impl.CTGroupImpl).TypeHandle, "schemasMicrosoftComOfficePowerpoint.CTRel");
 				} finally {
 				}
 			}
@@ -325,7 +325,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This removes the text data child at index i. Later ones shift down.
-					this.get_store().remove_element(sru, i);
+					this.get_store().remove_element(textdataQName, i);
 				} finally {
 				}
 			}
@@ -351,7 +351,7 @@ namespace schemasMicrosoftComVml.impl
 					global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
 					// Nested groups are matched by their own element name, so only direct group
 					// children are collected, not shapes or deeper descendants.
-					this.get_store().find_all_element_users(srv, (global::java.util.List)arraylist);
+					this.get_store().find_all_element_users(groupQName, (global::java.util.List)arraylist);
 					// The array length matches the number of nested groups found, which is zero
 					// when there are none.
 					global::schemasMicrosoftComVml.CTGroup[] ctgarray = new global::schemasMicrosoftComVml.CTGroup[((global::java.util.List)arraylist).size()];
@@ -368,7 +368,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// A null from the store means there is no nested group at i.
-					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().find_element_user(srv, i);
+					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().find_element_user(groupQName, i);
 					if (ctgroup == null) {
 						throw new global::java.lang.IndexOutOfBoundsException();
 					} else {
@@ -385,7 +385,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This counts only direct nested groups, not groups further down the tree.
-					return this.get_store().count_elements(srv);
+					return this.get_store().count_elements(groupQName);
 				} finally {
 				}
 			}
@@ -398,7 +398,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This replaces the full set of nested groups with the array contents, in
 					// array order.
-					this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctgarr, srv);
+					this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctgarr, groupQName);
 				} finally {
 				}
 			}
@@ -411,7 +411,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The existing nested group at i is looked up, and its contents are
 					// overwritten in place.
-					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().find_element_user(srv, i);
+					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().find_element_user(groupQName, i);
 					if (ctgroup == null) {
 						throw new global::java.lang.IndexOutOfBoundsException();
 					} else {
@@ -431,7 +431,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This inserts an empty nested group at index i, shifting later groups up by
 					// one.
-					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().insert_element_user(srv, i);
+					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().insert_element_user(groupQName, i);
 					return ctgroup;
 				} finally {
 				}
@@ -444,7 +444,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This appends an empty nested group after the existing ones.
-					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().add_element_user(srv);
+					global::schemasMicrosoftComVml.CTGroup ctgroup = (global::schemasMicrosoftComVml.CTGroup)(object)this.get_store().add_element_user(groupQName);
 					return ctgroup;
 				} finally {
 				}
@@ -458,7 +458,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This removes the nested group at i together with everything it contains.
 					// Later groups shift down.
-					this.get_store().remove_element(srv, i);
+					this.get_store().remove_element(groupQName, i);
 				} finally {
 				}
 			}
@@ -484,7 +484,7 @@ namespace schemasMicrosoftComVml.impl
 					global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
 					// Shape children are matched by their own name. Shape types are kept
 					// separately and are not included here.
-					this.get_store().find_all_element_users(srw, (global::java.util.List)arraylist);
+					this.get_store().find_all_element_users(shapeQName, (global::java.util.List)arraylist);
 					// The array is sized from the match count, so a group with no shapes returns
 					// an empty array.
 					global::schemasMicrosoftComVml.CTShape[] ctshapearray = new global::schemasMicrosoftComVml.CTShape[((global::java.util.List)arraylist).size()];
@@ -502,7 +502,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// A null result means the index lies outside the range from zero to the shape
 					// count minus one.
-					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().find_element_user(srw, i);
+					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().find_element_user(shapeQName, i);
 					if (ctshape == null) {
 						throw new global::java.lang.IndexOutOfBoundsException();
 					} else {
@@ -519,7 +519,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This is the number of shape children only.
-					return this.get_store().count_elements(srw);
+					return this.get_store().count_elements(shapeQName);
 				} finally {
 				}
 			}
@@ -531,7 +531,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This replaces all shape children with the array's elements, in order.
-					this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctsarr, srw);
+					this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctsarr, shapeQName);
 				} finally {
 				}
 			}
@@ -544,7 +544,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// The existing shape at i must exist. The setter overwrites it and never
 					// appends.
-					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().find_element_user(srw, i);
+					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().find_element_user(shapeQName, i);
 					if (ctshape == null) {
 						throw new global::java.lang.IndexOutOfBoundsException();
 					} else {
@@ -563,7 +563,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// The new shape is placed at index i among shapes, and later shapes shift up.
-					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().insert_element_user(srw, i);
+					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().insert_element_user(shapeQName, i);
 					return ctshape;
 				} finally {
 				}
@@ -576,7 +576,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This appends a new shape after the existing ones.
-					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().add_element_user(srw);
+					global::schemasMicrosoftComVml.CTShape ctshape = (global::schemasMicrosoftComVml.CTShape)(object)this.get_store().add_element_user(shapeQName);
 					return ctshape;
 				} finally {
 				}
@@ -589,7 +589,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// This removes the shape at i. Indexes of later shapes drop by one.
-					this.get_store().remove_element(srw, i);
+					this.get_store().remove_element(shapeQName, i);
 				} finally {
 				}
 			}
@@ -614,7 +614,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					global::java.util.ArrayList arraylist = new global::java.util.ArrayList();
 					// Shape types are gathered under their own name, apart from shapes.
-					this.get_store().find_all_element_users(srx, (global::java.util.List)arraylist);
+					this.get_store().find_all_element_users(shapetypeQName, (global::java.util.List)arraylist);
 					// The array is sized to the number of shape types found, and is zero-length if
 					// there are none.
 					global::schemasMicrosoftComVml.CTShapetype[] ctshapetypearray = new global::schemasMicrosoftComVml.CTShapetype[((global::java.util.List)arraylist).size()];
@@ -631,7 +631,7 @@ namespace schemasMicrosoftComVml.impl
 				try {
 					this.check_orphaned();
 					// A null from the store here means there is no shape type at index i.
-					global::schemasMicrosoftComVml.CTShapetype ctshapetype = (global::schemasMicrosoftComVml.CTShapetype)(object)this.get_store().find_element_user(srx, i);
+					global::schemasMicrosoftComVml.CTShapetype ctshapetype = (global::schemasMicrosoftComVml.CTShapetype)(object)this.get_store().find_element_user(shapetypeQName, i);
 					if (ctshapetype == null) {
 						throw new global::java.lang.IndexOutOfBoundsException();
 					} else {
@@ -649,7 +649,7 @@ namespace schemasMicrosoftComVml.impl
 					this.check_orphaned();
 					// This counts shape type children only, and it bounds the valid indexes for
 					// the indexed getter.
-					return this.get_store().count_elements(srx);
+					return this.get_store().count_elements(shapetypeQName);
 				} finally {
 				}
 			}

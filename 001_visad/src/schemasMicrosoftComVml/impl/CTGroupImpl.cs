@@ -12,23 +12,23 @@ namespace schemasMicrosoftComVml.impl
 	[SourceFile(null)]
 	public partial class CTGroupImpl : org.apache.xmlbeans.impl.values.XmlComplexContentImpl, global::schemasMicrosoftComVml.CTGroup
 	{
-		private static global::javax.xml.@namespace.QName squ;
+		private static global::javax.xml.@namespace.QName pathQName;
 
-		private static global::javax.xml.@namespace.QName sqv;
+		private static global::javax.xml.@namespace.QName formulasQName;
 
-		private static global::javax.xml.@namespace.QName sqx;
+		private static global::javax.xml.@namespace.QName handlesQName;
 
-		private static global::javax.xml.@namespace.QName sqy;
+		private static global::javax.xml.@namespace.QName fillQName;
 
-		private static global::javax.xml.@namespace.QName sqz;
+		private static global::javax.xml.@namespace.QName strokeQName;
 
-		private static global::javax.xml.@namespace.QName sra;
+		private static global::javax.xml.@namespace.QName shadowQName;
 
-		private static global::javax.xml.@namespace.QName srb;
+		private static global::javax.xml.@namespace.QName textboxQName;
 
-		private static global::javax.xml.@namespace.QName srd;
+		private static global::javax.xml.@namespace.QName textpathQName;
 
-		private static global::javax.xml.@namespace.QName sre;
+		private static global::javax.xml.@namespace.QName imagedataQName;
 
 		private static global::javax.xml.@namespace.QName srf;
 
@@ -52,17 +52,17 @@ namespace schemasMicrosoftComVml.impl
 
 		private static global::javax.xml.@namespace.QName srq;
 
-		private static global::javax.xml.@namespace.QName srr;
+		private static global::javax.xml.@namespace.QName borderrightQName;
 
-		private static global::javax.xml.@namespace.QName srs;
+		private static global::javax.xml.@namespace.QName clientDataQName;
 
-		private static global::javax.xml.@namespace.QName sru;
+		private static global::javax.xml.@namespace.QName textdataQName;
 
-		private static global::javax.xml.@namespace.QName srv;
+		private static global::javax.xml.@namespace.QName groupQName;
 
-		private static global::javax.xml.@namespace.QName srw;
+		private static global::javax.xml.@namespace.QName shapeQName;
 
-		private static global::javax.xml.@namespace.QName srx;
+		private static global::javax.xml.@namespace.QName shapetypeQName;
 
 		private static global::javax.xml.@namespace.QName sry;
 
@@ -165,26 +165,25 @@ namespace schemasMicrosoftComVml.impl
 		// fields are read by no accessor here and stay unassigned.
 		static CTGroupImpl()
 		{
-			squ = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "path");
-			sqv = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "formulas");
-			sqx = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "handles");
-			sqy = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "fill");
-			sqz = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "stroke");
-			sra = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shadow");
-			srb = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textbox");
-			srd = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textpath");
-			sre = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "imagedata");
-			srr = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "borderright");
-			srs = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "ClientData");
-			sru = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:powerpoint", "textdata");
-			srv = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "group");
-			srw = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shape");
-			srx = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shapetype");
+			pathQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "path");
+			formulasQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "formulas");
+			handlesQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "handles");
+			fillQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "fill");
+			strokeQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "stroke");
+			shadowQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shadow");
+			textboxQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textbox");
+			textpathQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "textpath");
+			imagedataQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "imagedata");
+			borderrightQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:word", "borderright");
+			clientDataQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:excel", "ClientData");
+			textdataQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:office:powerpoint", "textdata");
+			groupQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "group");
+			shapeQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shape");
+			shapetypeQName = new global::javax.xml.@namespace.QName("urn:schemas-microsoft-com:vml", "shapetype");
 		}
 
 		// The schema type is passed to the base class unchanged. Children are looked up by the
-		// static QName fields; as the shown code uses them, squ is path, sqv formulas, sqx handles
-		// and sqy fill.
+		// static QName fields.
 		public CTGroupImpl(global::org.apache.xmlbeans.SchemaType st)
 			: base(st)
 		{
@@ -217,7 +216,7 @@ namespace schemasMicrosoftComVml.impl
 				// The store collects every path child in document order into the list, and the
 				// copy below becomes a fresh array of that exact size. An element with no paths
 				// gives an empty array, not null.
-				get_store().find_all_element_users(squ, arrayList);
+				get_store().find_all_element_users(pathQName, arrayList);
 				global::schemasMicrosoftComVml.CTPath[] array = new global::schemasMicrosoftComVml.CTPath[arrayList.size()];
 				arrayList.toArray(array);
 				CTPath[] obj2 = array;
@@ -233,7 +232,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().find_element_user(squ, i);
+				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().find_element_user(pathQName, i);
 				// find_element_user gives null when no path child exists at index i, and that null
 				// is turned into IndexOutOfBoundsException. With 2 paths, index 2 throws here
 				// rather than returning null.
@@ -258,7 +257,7 @@ namespace schemasMicrosoftComVml.impl
 				// The count reflects the store at the moment of the call. Another thread can
 				// change it before a later indexed call, unless the caller holds the same monitor
 				// across both calls.
-				int obj2 = get_store().count_elements(squ);
+				int obj2 = get_store().count_elements(pathQName);
 				result = obj2;
 			}
 			return result;
@@ -272,7 +271,7 @@ namespace schemasMicrosoftComVml.impl
 				check_orphaned();
 				// All path children are replaced by the given array in one step under the lock,
 				// and other child kinds keep their places.
-				arraySetterHelper(ctparr, squ);
+				arraySetterHelper(ctparr, pathQName);
 			}
 		}
 
@@ -282,7 +281,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().find_element_user(squ, i);
+				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().find_element_user(pathQName, i);
 				// An index with no existing path child throws before the store is changed, so this
 				// setter never appends. Use addNewPath or insertNewPath to grow the list.
 				if (cTPath == null)
@@ -306,7 +305,7 @@ namespace schemasMicrosoftComVml.impl
 				check_orphaned();
 				// The new empty path is placed at position i and later paths shift up by one. It
 				// is returned so the caller can fill it in.
-				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().insert_element_user(squ, i);
+				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().insert_element_user(pathQName, i);
 				global::schemasMicrosoftComVml.CTPath obj2 = cTPath;
 				result = obj2;
 			}
@@ -322,7 +321,7 @@ namespace schemasMicrosoftComVml.impl
 				check_orphaned();
 				// The new empty path is appended after any existing path children and returned for
 				// the caller to fill in.
-				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().add_element_user(squ);
+				global::schemasMicrosoftComVml.CTPath cTPath = (global::schemasMicrosoftComVml.CTPath)get_store().add_element_user(pathQName);
 				global::schemasMicrosoftComVml.CTPath obj2 = cTPath;
 				result = obj2;
 			}
@@ -337,7 +336,7 @@ namespace schemasMicrosoftComVml.impl
 				check_orphaned();
 				// Later path children shift down by one after the removal, so removing by
 				// ascending index inside a loop skips elements.
-				get_store().remove_element(squ, i);
+				get_store().remove_element(pathQName, i);
 			}
 		}
 
@@ -363,7 +362,7 @@ namespace schemasMicrosoftComVml.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// The result is a fresh array in document order, and it is empty rather than null
 				// when there are no formulas.
-				get_store().find_all_element_users(sqv, arrayList);
+				get_store().find_all_element_users(formulasQName, arrayList);
 				global::schemasMicrosoftComVml.CTFormulas[] array = new global::schemasMicrosoftComVml.CTFormulas[arrayList.size()];
 				arrayList.toArray(array);
 				CTFormulas[] obj2 = array;
@@ -379,7 +378,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().find_element_user(sqv, i);
+				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().find_element_user(formulasQName, i);
 				// A null result means no formulas child exists at index i, and it is reported as
 				// IndexOutOfBoundsException.
 				if (cTFormulas == null)
@@ -400,7 +399,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				int obj2 = get_store().count_elements(sqv);
+				int obj2 = get_store().count_elements(formulasQName);
 				result = obj2;
 			}
 			return result;
@@ -413,7 +412,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				check_orphaned();
 				// All formulas children are replaced by the array in one step.
-				arraySetterHelper(ctfarr, sqv);
+				arraySetterHelper(ctfarr, formulasQName);
 			}
 		}
 
@@ -423,7 +422,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().find_element_user(sqv, i);
+				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().find_element_user(formulasQName, i);
 				if (cTFormulas == null)
 				{
 					global::java.lang.IndexOutOfBoundsException ex = new global::java.lang.IndexOutOfBoundsException();
@@ -443,7 +442,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				check_orphaned();
 				// The new formulas element goes in at position i and later ones shift up.
-				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().insert_element_user(sqv, i);
+				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().insert_element_user(formulasQName, i);
 				global::schemasMicrosoftComVml.CTFormulas obj2 = cTFormulas;
 				result = obj2;
 			}
@@ -457,7 +456,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().add_element_user(sqv);
+				global::schemasMicrosoftComVml.CTFormulas cTFormulas = (global::schemasMicrosoftComVml.CTFormulas)get_store().add_element_user(formulasQName);
 				global::schemasMicrosoftComVml.CTFormulas obj2 = cTFormulas;
 				result = obj2;
 			}
@@ -471,7 +470,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				check_orphaned();
 				// Later formulas children shift down by one after the removal.
-				get_store().remove_element(sqv, i);
+				get_store().remove_element(formulasQName, i);
 			}
 		}
 
@@ -497,7 +496,7 @@ namespace schemasMicrosoftComVml.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// The result is a fresh array in document order, and it is empty rather than null
 				// when there are no handles.
-				get_store().find_all_element_users(sqx, arrayList);
+				get_store().find_all_element_users(handlesQName, arrayList);
 				global::schemasMicrosoftComVml.CTHandles[] array = new global::schemasMicrosoftComVml.CTHandles[arrayList.size()];
 				arrayList.toArray(array);
 				CTHandles[] obj2 = array;
@@ -513,7 +512,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().find_element_user(sqx, i);
+				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().find_element_user(handlesQName, i);
 				// A missing handles child at index i becomes IndexOutOfBoundsException instead of
 				// a null return.
 				if (cTHandles == null)
@@ -534,7 +533,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				int obj2 = get_store().count_elements(sqx);
+				int obj2 = get_store().count_elements(handlesQName);
 				result = obj2;
 			}
 			return result;
@@ -547,7 +546,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				check_orphaned();
 				// All handles children are replaced by the array in one step.
-				arraySetterHelper(ctharr, sqx);
+				arraySetterHelper(ctharr, handlesQName);
 			}
 		}
 
@@ -557,7 +556,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().find_element_user(sqx, i);
+				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().find_element_user(handlesQName, i);
 				if (cTHandles == null)
 				{
 					global::java.lang.IndexOutOfBoundsException ex = new global::java.lang.IndexOutOfBoundsException();
@@ -577,7 +576,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				check_orphaned();
 				// The new handles element goes in at position i and later ones shift up.
-				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().insert_element_user(sqx, i);
+				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().insert_element_user(handlesQName, i);
 				global::schemasMicrosoftComVml.CTHandles obj2 = cTHandles;
 				result = obj2;
 			}
@@ -591,7 +590,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().add_element_user(sqx);
+				global::schemasMicrosoftComVml.CTHandles cTHandles = (global::schemasMicrosoftComVml.CTHandles)get_store().add_element_user(handlesQName);
 				global::schemasMicrosoftComVml.CTHandles obj2 = cTHandles;
 				result = obj2;
 			}
@@ -605,7 +604,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				check_orphaned();
 				// Later handles children shift down by one after the removal.
-				get_store().remove_element(sqx, i);
+				get_store().remove_element(handlesQName, i);
 			}
 		}
 
@@ -631,7 +630,7 @@ namespace schemasMicrosoftComVml.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// The result is a fresh array in document order, and it is empty rather than null
 				// when there are no fills.
-				get_store().find_all_element_users(sqy, arrayList);
+				get_store().find_all_element_users(fillQName, arrayList);
 				global::schemasMicrosoftComVml.CTFill[] array = new global::schemasMicrosoftComVml.CTFill[arrayList.size()];
 				arrayList.toArray(array);
 				CTFill[] obj2 = array;
@@ -647,7 +646,7 @@ namespace schemasMicrosoftComVml.impl
 			lock ((obj = monitor()))
 			{
 				check_orphaned();
-				global::schemasMicrosoftComVml.CTFill cTFill = (global::schemasMicrosoftComVml.CTFill)get_store().find_element_user(sqy, i);
+				global::schemasMicrosoftComVml.CTFill cTFill = (global::schemasMicrosoftComVml.CTFill)get_store().find_element_user(fillQName, i);
 				// A missing fill child at index i becomes IndexOutOfBoundsException instead of a
 				// null return.
 				if (cTFill == null)

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// Replaces every bstr entry with the array's contents, in array order. An array
 				// shorter than the current list removes the extra entries.
-				arraySetterHelper(strarr, ovi);
+				arraySetterHelper(strarr, bstrQName);
 			}
 		}
 		
@@ -27,7 +27,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				// The store returns null, not an exception, when fewer than i + 1 bstr entries
 				// exist. The check below turns that into the same out-of-range error a Java list
 				// gives.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(ovi, i);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(bstrQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -46,7 +46,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// Same whole-list replacement as setBstrArray, but takes typed XML values, so
 				// their lexical form is kept rather than rebuilt from a plain string.
-				arraySetterHelper(xsarr, ovi);
+				arraySetterHelper(xsarr, bstrQName);
 			}
 		}
 		
@@ -57,7 +57,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// A null result means index i is past the last bstr entry.
-				global::org.apache.xmlbeans.XmlString target = (global::org.apache.xmlbeans.XmlString) get_store().find_element_user(ovi, i);
+				global::org.apache.xmlbeans.XmlString target = (global::org.apache.xmlbeans.XmlString) get_store().find_element_user(bstrQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -78,7 +78,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The new element exists before its value is set. If setStringValue throws, an
 				// empty entry stays at position i.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().insert_element_user(ovi, i);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().insert_element_user(bstrQName, i);
 				target.setStringValue(str);
 			}
 		}
@@ -91,7 +91,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// Appends after the last bstr entry. Entries of the other kinds in the vector do
 				// not change its position.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().add_element_user(ovi);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().add_element_user(bstrQName);
 				target.setStringValue(str);
 			}
 		}
@@ -109,7 +109,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				global::org.apache.xmlbeans.XmlString target = null;
 				// The cast holds because the store creates elements with the schema type of this
 				// element name.
-				target = (global::org.apache.xmlbeans.XmlString) get_store().insert_element_user(ovi, i);
+				target = (global::org.apache.xmlbeans.XmlString) get_store().insert_element_user(bstrQName, i);
 				return target;
 			}
 		}
@@ -121,7 +121,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.XmlString target = null;
-				target = (global::org.apache.xmlbeans.XmlString) get_store().add_element_user(ovi);
+				target = (global::org.apache.xmlbeans.XmlString) get_store().add_element_user(bstrQName);
 				return target;
 			}
 		}
@@ -136,7 +136,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(ovi, i);
+				get_store().remove_element(bstrQName, i);
 			}
 		}
 		
@@ -162,7 +162,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(ovj, (global::java.util.List)targetList);
+				get_store().find_all_element_users(dateQName, (global::java.util.List)targetList);
 				// Sized from the list gathered under the lock, so the count cannot change before
 				// the loop finishes.
 				global::java.util.Calendar[] result = new global::java.util.Calendar[((global::java.util.List)targetList).size()];
@@ -182,7 +182,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(ovj, i);
+				target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(dateQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -215,7 +215,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(ovj, (global::java.util.List)targetList);
+				get_store().find_all_element_users(dateQName, (global::java.util.List)targetList);
 				// The array is presized to the exact count, so toArray fills it in place and the
 				// returned array is this same instance.
 				global::org.apache.xmlbeans.XmlDateTime[] result = new global::org.apache.xmlbeans.XmlDateTime[((global::java.util.List)targetList).size()];
@@ -231,7 +231,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.XmlDateTime target = null;
-				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(ovj, i);
+				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(dateQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -250,7 +250,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(ovj);
+				return get_store().count_elements(dateQName);
 			}
 		}
 		
@@ -261,7 +261,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// Replaces all date entries with the calendars given, in array order.
-				arraySetterHelper(carr, ovj);
+				arraySetterHelper(carr, dateQName);
 			}
 		}
 		
@@ -272,7 +272,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// An index at or past sizeOfDateArray() yields null here.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(ovj, i);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(dateQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -291,7 +291,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// Whole-list replacement taking raw XML date-time values, which keeps their
 				// lexical form, time-zone suffix included.
-				arraySetterHelper(xdtarr, ovj);
+				arraySetterHelper(xdtarr, dateQName);
 			}
 		}
 		
@@ -302,7 +302,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// A null result means index i is out of range for the date entries.
-				global::org.apache.xmlbeans.XmlDateTime target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(ovj, i);
+				global::org.apache.xmlbeans.XmlDateTime target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(dateQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -322,7 +322,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The element is created before its value is set. A failing setCalendarValue
 				// leaves an empty date entry at i.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().insert_element_user(ovj, i);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().insert_element_user(dateQName, i);
 				target.setCalendarValue(c);
 			}
 		}
@@ -334,7 +334,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// Appends after the last date entry.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().add_element_user(ovj);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().add_element_user(dateQName);
 				target.setCalendarValue(c);
 			}
 		}
@@ -350,7 +350,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.XmlDateTime target = null;
-				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().insert_element_user(ovj, i);
+				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().insert_element_user(dateQName, i);
 				return target;
 			}
 		}
@@ -362,7 +362,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.XmlDateTime target = null;
-				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().add_element_user(ovj);
+				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().add_element_user(dateQName);
 				return target;
 			}
 		}
@@ -376,7 +376,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(ovj, i);
+				get_store().remove_element(dateQName, i);
 			}
 		}
 		
@@ -402,7 +402,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(ovk, (global::java.util.List)targetList);
+				get_store().find_all_element_users(filetimeQName, (global::java.util.List)targetList);
 				global::java.util.Calendar[] result = new global::java.util.Calendar[((global::java.util.List)targetList).size()];
 				for (int i = 0, len = ((global::java.util.List)targetList).size(); i < len; i++)
 				result[i] = ((global::org.apache.xmlbeans.SimpleValue) ((global::java.util.List) targetList).get(i)).getCalendarValue();
@@ -420,7 +420,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(ovk, i);
+				target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(filetimeQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -450,7 +450,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(ovk, (global::java.util.List)targetList);
+				get_store().find_all_element_users(filetimeQName, (global::java.util.List)targetList);
 				global::org.apache.xmlbeans.XmlDateTime[] result = new global::org.apache.xmlbeans.XmlDateTime[((global::java.util.List)targetList).size()];
 				((global::java.util.List) targetList).toArray(result);
 				return result;
@@ -464,7 +464,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.XmlDateTime target = null;
-				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(ovk, i);
+				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(filetimeQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -482,7 +482,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(ovk);
+				return get_store().count_elements(filetimeQName);
 			}
 		}
 		
@@ -493,7 +493,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// Replaces every file-time entry with the calendars given, in array order.
-				arraySetterHelper(carr, ovk);
+				arraySetterHelper(carr, filetimeQName);
 			}
 		}
 		
@@ -504,7 +504,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// A null result means i is out of range for the file-time entries.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(ovk, i);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().find_element_user(filetimeQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -520,7 +520,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// Whole-list replacement that keeps the lexical form of each XML value.
-				arraySetterHelper(xdtarr, ovk);
+				arraySetterHelper(xdtarr, filetimeQName);
 			}
 		}
 		
@@ -531,7 +531,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// A null result means index i is past the last file-time entry.
-				global::org.apache.xmlbeans.XmlDateTime target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(ovk, i);
+				global::org.apache.xmlbeans.XmlDateTime target = (global::org.apache.xmlbeans.XmlDateTime) get_store().find_element_user(filetimeQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -547,7 +547,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// Entries from i onward shift up. A failing set leaves an empty entry in place.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().insert_element_user(ovk, i);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().insert_element_user(filetimeQName, i);
 				target.setCalendarValue(c);
 			}
 		}
@@ -559,7 +559,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// Appends after the last file-time entry.
-				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().add_element_user(ovk);
+				global::org.apache.xmlbeans.SimpleValue target = (global::org.apache.xmlbeans.SimpleValue) get_store().add_element_user(filetimeQName);
 				target.setCalendarValue(c);
 			}
 		}
@@ -574,7 +574,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.XmlDateTime target = null;
-				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().insert_element_user(ovk, i);
+				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().insert_element_user(filetimeQName, i);
 				return target;
 			}
 		}
@@ -586,7 +586,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::org.apache.xmlbeans.XmlDateTime target = null;
-				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().add_element_user(ovk);
+				target = (global::org.apache.xmlbeans.XmlDateTime) get_store().add_element_user(filetimeQName);
 				return target;
 			}
 		}
@@ -600,7 +600,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(ovk, i);
+				get_store().remove_element(filetimeQName, i);
 			}
 		}
 		

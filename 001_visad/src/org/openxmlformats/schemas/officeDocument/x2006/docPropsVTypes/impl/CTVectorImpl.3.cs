@@ -27,7 +27,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				// This collects every matching element into a fresh list. The result is a snapshot
 				// copy: later edits to the XML are not reflected in the returned array, and writes
 				// to the array do not reach the XML.
-				get_store().find_all_element_users(CTVectorImpl.ovl, (global::java.util.List)targetList);
+				get_store().find_all_element_users(CTVectorImpl.boolQName, (global::java.util.List)targetList);
 				// When no element matches, the list is empty, so this yields a zero-length array
 				// rather than null.
 				bool[] array = new bool[((global::java.util.List)targetList).size()];
@@ -71,7 +71,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				// The lookup returns null when no element exists at position i, for example when i
 				// is 3 and the store holds 3 entries. That null is turned into an index error, and
 				// the finally block still releases the monitor as the exception leaves.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovl, i);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.boolQName, i);
 				if (simpleValue == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -123,7 +123,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(CTVectorImpl.ovl, (global::java.util.List)targetList);
+				get_store().find_all_element_users(CTVectorImpl.boolQName, (global::java.util.List)targetList);
 				// The target array is sized to the list, so toArray fills it in place. With 2
 				// matches it receives exactly 2 entries and no trailing null.
 				global::org.apache.xmlbeans.XmlBoolean[] array = new global::org.apache.xmlbeans.XmlBoolean[((global::java.util.List)targetList).size()];
@@ -155,7 +155,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// A missing position yields null here and is reported as an index error rather
 				// than returned. Callers therefore never receive null from this method.
-				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().find_element_user(CTVectorImpl.ovl, i);
+				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().find_element_user(CTVectorImpl.boolQName, i);
 				if (xmlBoolean == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -188,7 +188,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				// This counts only the elements matching this property, under the same lock as the
 				// other accessors. The count is valid for indexes 0 to count minus 1 only while no
 				// other thread changes the store.
-				int num = get_store().count_elements(CTVectorImpl.ovl);
+				int num = get_store().count_elements(CTVectorImpl.boolQName);
 				global::System.Threading.Monitor.Exit(obj);
 				result = num;
 				release = true;
@@ -214,7 +214,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The helper replaces the whole sequence of matching elements with the contents of
 				// the array. The lock is held so no reader sees a half-replaced sequence.
-				arraySetterHelper(barr, CTVectorImpl.ovl);
+				arraySetterHelper(barr, CTVectorImpl.boolQName);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -241,7 +241,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// Only an existing position can be overwritten. A missing one becomes an index
 				// error, and no element is created.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovl, i);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.boolQName, i);
 				if (simpleValue == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -268,7 +268,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			try
 			{
 				check_orphaned();
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])xbarr, CTVectorImpl.ovl);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])xbarr, CTVectorImpl.boolQName);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -290,7 +290,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			try
 			{
 				check_orphaned();
-				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().find_element_user(CTVectorImpl.ovl, i);
+				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().find_element_user(CTVectorImpl.boolQName, i);
 				if (xmlBoolean == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -322,7 +322,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// A new element is created at position i and only then given its value. Both steps
 				// run under one lock, so other threads never see the empty element.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.ovl, i);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.boolQName, i);
 				simpleValue.setBooleanValue(num != 0);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
@@ -348,7 +348,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The new element is appended after the existing matching elements and then filled
 				// in, all under the lock.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.ovl);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.boolQName);
 				simpleValue.setBooleanValue(num != 0);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
@@ -374,7 +374,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The caller gets the live inserted element, so later writes to it change the
 				// document.
-				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().insert_element_user(CTVectorImpl.ovl, i);
+				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().insert_element_user(CTVectorImpl.boolQName, i);
 				global::org.apache.xmlbeans.XmlBoolean xmlBoolean2 = (global::org.apache.xmlbeans.XmlBoolean)xmlBoolean;
 				global::System.Threading.Monitor.Exit(obj);
 				result = xmlBoolean2;
@@ -401,7 +401,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// The returned element is live and initially empty. The caller must set its value.
-				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().add_element_user(CTVectorImpl.ovl);
+				global::org.apache.xmlbeans.XmlBoolean xmlBoolean = (global::org.apache.xmlbeans.XmlBoolean)get_store().add_element_user(CTVectorImpl.boolQName);
 				global::org.apache.xmlbeans.XmlBoolean xmlBoolean2 = (global::org.apache.xmlbeans.XmlBoolean)xmlBoolean;
 				global::System.Threading.Monitor.Exit(obj);
 				result = xmlBoolean2;
@@ -428,7 +428,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// Removing position i shifts every later entry down by one. For example, removing
 				// 1 from [a, b, c] leaves [a, c].
-				get_store().remove_element(CTVectorImpl.ovl, i);
+				get_store().remove_element(CTVectorImpl.boolQName, i);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -475,7 +475,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// The same snapshot copy as for the boolean entries, but each element's text is
 				// read as a string without further conversion.
-				get_store().find_all_element_users(CTVectorImpl.ovm, (global::java.util.List)targetList);
+				get_store().find_all_element_users(CTVectorImpl.cyQName, (global::java.util.List)targetList);
 				string[] array = new string[((global::java.util.List)targetList).size()];
 				int num = 0;
 				int num2 = ((global::java.util.List)targetList).size();
@@ -511,7 +511,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// A missing position is reported as an index error. It is never returned as a null
 				// string.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovm, i);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.cyQName, i);
 				if (simpleValue == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -563,7 +563,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(CTVectorImpl.ovm, (global::java.util.List)targetList);
+				get_store().find_all_element_users(CTVectorImpl.cyQName, (global::java.util.List)targetList);
 				((global::java.util.List)targetList).size();
 				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
 			}
@@ -589,7 +589,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The store's element is cast to the schema type. A null result, meaning there is
 				// no element at i, is turned into an index error before the lock is released.
-				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(CTVectorImpl.ovm, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
+				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(CTVectorImpl.cyQName, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
 				if (result == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -618,7 +618,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// This count covers only the currency entries.
-				int num = get_store().count_elements(CTVectorImpl.ovm);
+				int num = get_store().count_elements(CTVectorImpl.cyQName);
 				global::System.Threading.Monitor.Exit(obj);
 				result = num;
 				release = true;
@@ -643,7 +643,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// This replaces all currency entries with the given strings as one locked step.
-				arraySetterHelper(strarr, CTVectorImpl.ovm);
+				arraySetterHelper(strarr, CTVectorImpl.cyQName);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -665,7 +665,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			try
 			{
 				check_orphaned();
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovm, i);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.cyQName, i);
 				if (simpleValue == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -706,7 +706,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				{
 					throw new global::java.lang.IncompatibleClassChangeError();
 				}
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])obj2, CTVectorImpl.ovm);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])obj2, CTVectorImpl.cyQName);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -732,7 +732,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The position is checked first, so a missing index is reported as an index error
 				// before anything else happens.
-				object target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(CTVectorImpl.ovm, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
+				object target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(CTVectorImpl.cyQName, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -759,7 +759,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The element is inserted and its text set inside the same lock, so readers never
 				// see it empty.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.ovm, i);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.cyQName, i);
 				simpleValue.setStringValue(str);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
@@ -783,7 +783,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// The element is appended at the end and filled in within the same locked step.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.ovm);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.cyQName);
 				simpleValue.setStringValue(str);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
@@ -810,7 +810,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The element is created at position i and returned cast to the schema type. The
 				// caller receives the live element.
-				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().insert_element_user(CTVectorImpl.ovm, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
+				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().insert_element_user(CTVectorImpl.cyQName, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -836,7 +836,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// The element is appended and returned live and empty for the caller to fill in.
-				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(CTVectorImpl.ovm), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
+				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(CTVectorImpl.cyQName), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STCy");
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -860,7 +860,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// The later currency entries move down one position after this removal.
-				get_store().remove_element(CTVectorImpl.ovm, i);
+				get_store().remove_element(CTVectorImpl.cyQName, i);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}
@@ -907,7 +907,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
 				// This is a snapshot of the error entries, read as plain strings. An empty vector
 				// yields a zero-length array.
-				get_store().find_all_element_users(CTVectorImpl.ovn, (global::java.util.List)targetList);
+				get_store().find_all_element_users(CTVectorImpl.errorQName, (global::java.util.List)targetList);
 				string[] array = new string[((global::java.util.List)targetList).size()];
 				int num = 0;
 				int num2 = ((global::java.util.List)targetList).size();
@@ -942,7 +942,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// A missing position is raised as an index error.
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovn, i);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.errorQName, i);
 				if (simpleValue == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -994,7 +994,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(CTVectorImpl.ovn, (global::java.util.List)targetList);
+				get_store().find_all_element_users(CTVectorImpl.errorQName, (global::java.util.List)targetList);
 				((global::java.util.List)targetList).size();
 				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STError");
 			}
@@ -1020,7 +1020,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				check_orphaned();
 				// The element is cast to the schema type, and null, meaning no element at i, is
 				// reported as an index error.
-				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(CTVectorImpl.ovn, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STError");
+				result = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().find_element_user(CTVectorImpl.errorQName, i), typeof(CTVectorImpl).TypeHandle, "org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.STError");
 				if (result == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -1049,7 +1049,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// This count covers only the error entries.
-				int num = get_store().count_elements(CTVectorImpl.ovn);
+				int num = get_store().count_elements(CTVectorImpl.errorQName);
 				global::System.Threading.Monitor.Exit(obj);
 				result = num;
 				release = true;
@@ -1074,7 +1074,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			{
 				check_orphaned();
 				// This replaces all error entries with the given strings under the lock.
-				arraySetterHelper(strarr, CTVectorImpl.ovn);
+				arraySetterHelper(strarr, CTVectorImpl.errorQName);
 				global::System.Threading.Monitor.Exit(obj);
 				release = true;
 			}

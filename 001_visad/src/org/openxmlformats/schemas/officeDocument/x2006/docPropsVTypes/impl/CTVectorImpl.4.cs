@@ -18,7 +18,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 				// Every accessor calls this under the lock and before get_store(), so the store is
 				// never read for a bean that has been detached from its document.
 				this.check_orphaned();
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovr);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.sizeQName);
 				// Only the absence of the attribute is handled here. A present but unparsable
 				// value goes on to getLongValue.
 				if (simpleValue == null)
@@ -45,7 +45,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			try
 			{
 				this.check_orphaned();
-				global::org.apache.xmlbeans.XmlUnsignedInt xmlUnsignedInt = (global::org.apache.xmlbeans.XmlUnsignedInt)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovr);
+				global::org.apache.xmlbeans.XmlUnsignedInt xmlUnsignedInt = (global::org.apache.xmlbeans.XmlUnsignedInt)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.sizeQName);
 				return xmlUnsignedInt;
 			}
 			finally
@@ -70,12 +70,12 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			try
 			{
 				this.check_orphaned();
-				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovr);
+				global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.sizeQName);
 				if (simpleValue == null)
 				{
 					// Reached only when find_attribute_user found nothing, so repeated calls never
 					// add a second size attribute.
-					simpleValue = (global::org.apache.xmlbeans.SimpleValue)this.get_store().add_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovr);
+					simpleValue = (global::org.apache.xmlbeans.SimpleValue)this.get_store().add_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.sizeQName);
 				}
 				simpleValue.setLongValue(l);
 				global::System.Threading.Monitor.Exit(obj);
@@ -103,10 +103,10 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			try
 			{
 				this.check_orphaned();
-				global::org.apache.xmlbeans.XmlUnsignedInt xmlUnsignedInt = (global::org.apache.xmlbeans.XmlUnsignedInt)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovr);
+				global::org.apache.xmlbeans.XmlUnsignedInt xmlUnsignedInt = (global::org.apache.xmlbeans.XmlUnsignedInt)this.get_store().find_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.sizeQName);
 				if (xmlUnsignedInt == null)
 				{
-					xmlUnsignedInt = (global::org.apache.xmlbeans.XmlUnsignedInt)this.get_store().add_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovr);
+					xmlUnsignedInt = (global::org.apache.xmlbeans.XmlUnsignedInt)this.get_store().add_attribute_user(global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.sizeQName);
 				}
 				xmlUnsignedInt.set(xui);
 				global::System.Threading.Monitor.Exit(obj);
@@ -122,7 +122,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 		}
 
 		// The names of the child elements and attributes, assigned below.
-		private static global::javax.xml.@namespace.QName ouv, ouw, oux, ouy, ouz, ova, ovb, ovc, ovd, ove, ovf, ovg, ovh, ovi, ovj, ovk, ovl, ovm, ovn, ovo, ovp, ovq, ovr;
+		private static global::javax.xml.@namespace.QName variantQName, i1QName, i2QName, i4QName, i8QName, ui1QName, ui2QName, ui4QName, ui8QName, r4QName, r8QName, lpstrQName, lpwstrQName, bstrQName, dateQName, filetimeQName, boolQName, cyQName, errorQName, clsidQName, cfQName, baseTypeQName, sizeQName;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		public CTVectorImpl(global::org.apache.xmlbeans.SchemaType sType) : base(sType)
@@ -130,7 +130,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 		}
 
 		/// <summary>
-		/// Runs before any static member of the class is used, so ovr holds the size name before
+		/// Runs before any static member of the class is used, so sizeQName holds the size name before
 		/// the first attribute lookup. Each name must be assigned here because the accessors never
 		/// build one.
 		/// </summary>
@@ -140,54 +140,54 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			// The child element names all use the docPropsVTypes namespace URI, one name for each
 			// element kind this type knows, from variant through cf.
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ouv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "variant");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.variantQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "variant");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ouw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i1");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.i1QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i1");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.oux = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i2");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.i2QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i2");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ouy = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i4");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.i4QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i4");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ouz = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i8");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.i8QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "i8");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ova = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui1");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ui1QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui1");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovb = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui2");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ui2QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui2");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovc = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui4");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ui4QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui4");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovd = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui8");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ui8QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "ui8");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ove = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "r4");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.r4QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "r4");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovf = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "r8");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.r8QName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "r8");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovg = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "lpstr");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.lpstrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "lpstr");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovh = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "lpwstr");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.lpwstrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "lpwstr");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovi = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "bstr");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.bstrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "bstr");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovj = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "date");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.dateQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "date");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovk = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "filetime");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.filetimeQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "filetime");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovl = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "bool");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.boolQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "bool");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovm = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "cy");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.cyQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "cy");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovn = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "error");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.errorQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "error");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovo = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "clsid");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.clsidQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "clsid");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovp = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "cf");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.cfQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/officeDocument/2006/docPropsVTypes", "cf");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			// baseType and size are attributes with an empty namespace URI. Putting the element
 			// namespace here would make every size lookup miss, and getSize would then return 0
 			// even for a document that sets size.
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovq = new global::javax.xml.@namespace.QName("", "baseType");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.baseTypeQName = new global::javax.xml.@namespace.QName("", "baseType");
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
-			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.ovr = new global::javax.xml.@namespace.QName("", "size");
+			global::org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl.CTVectorImpl.sizeQName = new global::javax.xml.@namespace.QName("", "size");
 		}
 
 		/// <summary>

@@ -22,7 +22,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The new entry is created and given its value under the same lock, so no other
                 // caller holding this monitor can see the entry before it has its value.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.ovf);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.r8QName);
                 simpleValue.setDoubleValue(d);
                 // The lock is released here on the normal path, and the flag is cleared at once so
                 // the finally block does not call Exit a second time on a lock this thread no
@@ -56,7 +56,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 // Inserting at i shifts the entry that was at i, and every entry after it, up by
                 // one index. The returned object has no value yet, and the caller is expected to
                 // set it.
-                global::org.apache.xmlbeans.XmlDouble xmlDouble = (global::org.apache.xmlbeans.XmlDouble)get_store().insert_element_user(CTVectorImpl.ovf, i);
+                global::org.apache.xmlbeans.XmlDouble xmlDouble = (global::org.apache.xmlbeans.XmlDouble)get_store().insert_element_user(CTVectorImpl.r8QName, i);
                 Monitor.Exit(obj);
                 flag = false;
                 result = xmlDouble;
@@ -86,7 +86,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The new entry goes after all existing ones of the same kind, and it starts with
                 // no value.
-                global::org.apache.xmlbeans.XmlDouble xmlDouble = (global::org.apache.xmlbeans.XmlDouble)get_store().add_element_user(CTVectorImpl.ovf);
+                global::org.apache.xmlbeans.XmlDouble xmlDouble = (global::org.apache.xmlbeans.XmlDouble)get_store().add_element_user(CTVectorImpl.r8QName);
                 Monitor.Exit(obj);
                 flag = false;
                 result = xmlDouble;
@@ -113,7 +113,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // Removing index i shifts every later entry of the same kind down by one. An index
                 // captured before this call may then point to a different entry.
-                get_store().remove_element(CTVectorImpl.ovf, i);
+                get_store().remove_element(CTVectorImpl.r8QName, i);
                 Monitor.Exit(obj);
                 flag = false;
             }
@@ -165,7 +165,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 // The matching entries are gathered into one list under the lock, so the count and
                 // the values read below come from the same state.
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(CTVectorImpl.ovg, arrayList);
+                get_store().find_all_element_users(CTVectorImpl.lpstrQName, arrayList);
                 // When there are no entries, this gives a zero-length array rather than null.
                 string[] array = new string[arrayList.size()];
                 for (int i = 0; i < arrayList.size(); i++)
@@ -201,7 +201,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // For an index that is negative or past the end, the lookup returns null rather
                 // than throwing, so the null check turns that into an IndexOutOfBoundsException.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovg, i);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.lpstrQName, i);
                 if (simpleValue == null)
                 {
                     // The lock is still held when this throws. The finally block releases it
@@ -262,7 +262,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 // Unlike getLpstrArray, this returns the stored XmlString objects themselves
                 // rather than their string values.
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(CTVectorImpl.ovg, arrayList);
+                get_store().find_all_element_users(CTVectorImpl.lpstrQName, arrayList);
                 global::org.apache.xmlbeans.XmlString[] array = new global::org.apache.xmlbeans.XmlString[arrayList.size()];
                 // The target array is already sized to the list, so toArray fills it in place in
                 // list order.
@@ -294,7 +294,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The index rule matches getLpstrArray(int): a null from the lookup means i is out
                 // of range.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.ovg, i);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.lpstrQName, i);
                 if (xmlString == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -330,7 +330,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 // The count is taken under the lock. Another thread can change it as soon as this
                 // method returns, so pairing it with a later index call is only consistent if the
                 // caller holds the same monitor.
-                int num = get_store().count_elements(CTVectorImpl.ovg);
+                int num = get_store().count_elements(CTVectorImpl.lpstrQName);
                 Monitor.Exit(obj);
                 flag = false;
                 result = num;
@@ -357,7 +357,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The whole list of these entries is replaced to match strarr, all under one lock,
                 // so no other caller holding this monitor sees a half-replaced list.
-                arraySetterHelper(strarr, CTVectorImpl.ovg);
+                arraySetterHelper(strarr, CTVectorImpl.lpstrQName);
                 Monitor.Exit(obj);
                 flag = false;
             }
@@ -382,7 +382,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // Replacing a value never adds an entry. The index must already exist, or the call
                 // throws.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovg, i);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.lpstrQName, i);
                 if (simpleValue == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -414,7 +414,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // This is the same whole-list replacement as setLpstrArray, but it takes XmlString
                 // values instead of plain strings.
-                arraySetterHelper(xsarr, CTVectorImpl.ovg);
+                arraySetterHelper(xsarr, CTVectorImpl.lpstrQName);
                 Monitor.Exit(obj);
                 flag = false;
             }
@@ -439,7 +439,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // An index past the end throws instead of appending. Use insertLpstr or addLpstr
                 // to grow the list.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.ovg, i);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.lpstrQName, i);
                 if (xmlString == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -471,7 +471,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The new entry takes index i and receives its value before the lock is released.
                 // Entries from i onward shift up by one.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.ovg, i);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.lpstrQName, i);
                 simpleValue.setStringValue(str);
                 Monitor.Exit(obj);
                 flag = false;
@@ -498,7 +498,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 // The entry is appended and its value is set under the same lock, so the list
                 // never shows a trailing entry with no value to other callers holding this
                 // monitor.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.ovg);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.lpstrQName);
                 simpleValue.setStringValue(str);
                 Monitor.Exit(obj);
                 flag = false;
@@ -525,7 +525,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The returned element has no value yet. Until the caller sets one, the list holds
                 // an entry without a value at index i.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().insert_element_user(CTVectorImpl.ovg, i);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().insert_element_user(CTVectorImpl.lpstrQName, i);
                 Monitor.Exit(obj);
                 flag = false;
                 result = xmlString;
@@ -552,7 +552,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // The new element is appended with no value, and the caller fills it in.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().add_element_user(CTVectorImpl.ovg);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().add_element_user(CTVectorImpl.lpstrQName);
                 Monitor.Exit(obj);
                 flag = false;
                 result = xmlString;
@@ -578,7 +578,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // Later entries of this kind move down by one index after the removal.
-                get_store().remove_element(CTVectorImpl.ovg, i);
+                get_store().remove_element(CTVectorImpl.lpstrQName, i);
                 Monitor.Exit(obj);
                 flag = false;
             }
@@ -629,7 +629,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
                 // The entries of this kind are collected in one pass under the lock. With no
                 // entries, the result is an empty array.
-                get_store().find_all_element_users(CTVectorImpl.ovh, arrayList);
+                get_store().find_all_element_users(CTVectorImpl.lpwstrQName, arrayList);
                 string[] array = new string[arrayList.size()];
                 for (int i = 0; i < arrayList.size(); i++)
                 {
@@ -664,7 +664,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // A null lookup means the index is out of range, and it is reported as
                 // IndexOutOfBoundsException.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovh, i);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.lpwstrQName, i);
                 if (simpleValue == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -720,7 +720,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(CTVectorImpl.ovh, arrayList);
+                get_store().find_all_element_users(CTVectorImpl.lpwstrQName, arrayList);
                 global::org.apache.xmlbeans.XmlString[] array = new global::org.apache.xmlbeans.XmlString[arrayList.size()];
                 // The array is sized to the collected list, so toArray fills it in place and keeps
                 // document order.
@@ -751,7 +751,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // This returns the stored element itself. An index that is out of range throws.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.ovh, i);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.lpwstrQName, i);
                 if (xmlString == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -784,7 +784,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The count is valid only while the monitor is held. Another thread can change it
                 // after the method returns.
-                int num = get_store().count_elements(CTVectorImpl.ovh);
+                int num = get_store().count_elements(CTVectorImpl.lpwstrQName);
                 Monitor.Exit(obj);
                 flag = false;
                 result = num;
@@ -811,7 +811,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The entries of this kind are replaced as a whole to match strarr, under a single
                 // lock.
-                arraySetterHelper(strarr, CTVectorImpl.ovh);
+                arraySetterHelper(strarr, CTVectorImpl.lpwstrQName);
                 Monitor.Exit(obj);
                 flag = false;
             }
@@ -835,7 +835,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // An existing index is required. A missing entry throws rather than being created.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovh, i);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.lpwstrQName, i);
                 if (simpleValue == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -864,7 +864,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // This replaces the entries of this kind from XmlString values under one lock.
-                arraySetterHelper(xsarr, CTVectorImpl.ovh);
+                arraySetterHelper(xsarr, CTVectorImpl.lpwstrQName);
                 Monitor.Exit(obj);
                 flag = false;
             }
@@ -888,7 +888,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // An index past the end throws and never appends.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.ovh, i);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.lpwstrQName, i);
                 if (xmlString == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -920,7 +920,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // The new entry lands at index i, gets its value under the lock, and shifts later
                 // entries up by one.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.ovh, i);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().insert_element_user(CTVectorImpl.lpwstrQName, i);
                 simpleValue.setStringValue(str);
                 Monitor.Exit(obj);
                 flag = false;
@@ -945,7 +945,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // The entry is appended and given its value in one locked step.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.ovh);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().add_element_user(CTVectorImpl.lpwstrQName);
                 simpleValue.setStringValue(str);
                 Monitor.Exit(obj);
                 flag = false;
@@ -971,7 +971,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // The returned element has no value yet, and the caller sets it.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().insert_element_user(CTVectorImpl.ovh, i);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().insert_element_user(CTVectorImpl.lpwstrQName, i);
                 Monitor.Exit(obj);
                 flag = false;
                 result = xmlString;
@@ -998,7 +998,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // The new element is appended without a value.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().add_element_user(CTVectorImpl.ovh);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().add_element_user(CTVectorImpl.lpwstrQName);
                 Monitor.Exit(obj);
                 flag = false;
                 result = xmlString;
@@ -1024,7 +1024,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // Later entries of this kind shift down by one after the removal.
-                get_store().remove_element(CTVectorImpl.ovh, i);
+                get_store().remove_element(CTVectorImpl.lpwstrQName, i);
                 Monitor.Exit(obj);
                 flag = false;
             }
@@ -1075,7 +1075,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
                 // The entries are collected under the lock. With no entries, the result is a
                 // zero-length array.
-                get_store().find_all_element_users(CTVectorImpl.ovi, arrayList);
+                get_store().find_all_element_users(CTVectorImpl.bstrQName, arrayList);
                 string[] array = new string[arrayList.size()];
                 for (int i = 0; i < arrayList.size(); i++)
                 {
@@ -1108,7 +1108,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 check_orphaned();
                 // A null lookup means the index is out of range and is reported as
                 // IndexOutOfBoundsException.
-                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.ovi, i);
+                global::org.apache.xmlbeans.SimpleValue simpleValue = (global::org.apache.xmlbeans.SimpleValue)get_store().find_element_user(CTVectorImpl.bstrQName, i);
                 if (simpleValue == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -1163,7 +1163,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(CTVectorImpl.ovi, arrayList);
+                get_store().find_all_element_users(CTVectorImpl.bstrQName, arrayList);
                 global::org.apache.xmlbeans.XmlString[] array = new global::org.apache.xmlbeans.XmlString[arrayList.size()];
                 // The array is pre-sized to the list, so toArray fills it in order.
                 arrayList.toArray(array);
@@ -1193,7 +1193,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // The stored element is returned as is. An index that is out of range throws.
-                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.ovi, i);
+                global::org.apache.xmlbeans.XmlString xmlString = (global::org.apache.xmlbeans.XmlString)get_store().find_element_user(CTVectorImpl.bstrQName, i);
                 if (xmlString == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -1225,7 +1225,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
                 flag = true;
                 check_orphaned();
                 // The count is read under the lock and may change once the lock is released.
-                int num = get_store().count_elements(CTVectorImpl.ovi);
+                int num = get_store().count_elements(CTVectorImpl.bstrQName);
                 Monitor.Exit(obj);
                 flag = false;
                 result = num;

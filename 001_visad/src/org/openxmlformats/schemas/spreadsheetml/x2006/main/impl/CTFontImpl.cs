@@ -13,51 +13,37 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 	{
 		// Qualified names of the child elements, one per kind, all in the spreadsheetml main
 		// namespace and differing only in local name. If a URI or local name here is wrong,
-		// lookups find nothing: counts return 0 and indexed getters throw. pog is the name
-		// element.
+		// lookups find nothing: counts return 0 and indexed getters throw.
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pog;
-		// poh is the charset element.
+		private static global::javax.xml.@namespace.QName nameQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName poh;
-		// poj is the family element.
+		private static global::javax.xml.@namespace.QName charsetQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName poj;
-		// pok is the b element, used by every B accessor.
+		private static global::javax.xml.@namespace.QName familyQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pok;
+		private static global::javax.xml.@namespace.QName bQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pol;
-		// pom is the strike element.
+		private static global::javax.xml.@namespace.QName iQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pom;
-		// pon is the outline element.
+		private static global::javax.xml.@namespace.QName strikeQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pon;
-		// poo is the shadow element.
+		private static global::javax.xml.@namespace.QName outlineQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName poo;
-		// poq is the condense element.
+		private static global::javax.xml.@namespace.QName shadowQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName poq;
-		// por is the extend element.
+		private static global::javax.xml.@namespace.QName condenseQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName por;
-		// pot is the color element.
+		private static global::javax.xml.@namespace.QName extendQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pot;
-		// pou is the sz element.
+		private static global::javax.xml.@namespace.QName colorQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pou;
-		// pox is the u element, used by every U accessor.
+		private static global::javax.xml.@namespace.QName szQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName pox;
-		// poy is the vertAlign element.
+		private static global::javax.xml.@namespace.QName uQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName poy;
-		// poz is the scheme element.
+		private static global::javax.xml.@namespace.QName vertAlignQName;
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName poz;
+		private static global::javax.xml.@namespace.QName schemeQName;
 
 		// Runs once before any instance member is used, so every qualified-name field is assigned
 		// before an accessor can pass it to the store.
@@ -69,63 +55,63 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pog = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "name");
+			nameQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "name");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			poh = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "charset");
+			charsetQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "charset");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			poj = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "family");
+			familyQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "family");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pok = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "b");
+			bQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "b");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pol = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "i");
+			iQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "i");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pom = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "strike");
+			strikeQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "strike");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pon = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "outline");
+			outlineQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "outline");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			poo = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "shadow");
+			shadowQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "shadow");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			poq = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "condense");
+			condenseQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "condense");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			por = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "extend");
+			extendQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "extend");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pot = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "color");
+			colorQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "color");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pou = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "sz");
+			szQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "sz");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			pox = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "u");
+			uQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "u");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			poy = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "vertAlign");
+			vertAlignQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "vertAlign");
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			}
-			poz = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "scheme");
+			schemeQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "scheme");
 		}
 
 		// Returns the i-th b child. i counts only b children, zero-based in document order, so
@@ -141,7 +127,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				// before get_store().
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pok, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(bQName, i);
 				// find_element_user gives null when there is no i-th element, for example i = 3
 				// with three present. That null becomes IndexOutOfBoundsException instead of a
 				// null return.
@@ -165,7 +151,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				check_orphaned();
 				// The lookup and the write share one lock, so no other thread can remove the
 				// element between them.
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pok, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(bQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -187,7 +173,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(pok, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(bQName, i);
 				return b;
 			}
 		}
@@ -201,7 +187,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pok, i);
+				get_store().remove_element(bQName, i);
 			}
 		}
 
@@ -213,7 +199,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pok);
+				return get_store().count_elements(bQName);
 			}
 		}
 
@@ -226,7 +212,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pol, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(iQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -244,7 +230,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pol, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(iQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -263,7 +249,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(pol, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(iQName, i);
 				return b;
 			}
 		}
@@ -275,7 +261,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pol, i);
+				get_store().remove_element(iQName, i);
 			}
 		}
 
@@ -285,7 +271,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pol);
+				return get_store().count_elements(iQName);
 			}
 		}
 
@@ -298,7 +284,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pom, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(strikeQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -316,7 +302,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pom, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(strikeQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -334,7 +320,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(pom, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(strikeQName, i);
 				return b;
 			}
 		}
@@ -346,7 +332,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pom, i);
+				get_store().remove_element(strikeQName, i);
 			}
 		}
 
@@ -357,7 +343,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pom);
+				return get_store().count_elements(strikeQName);
 			}
 		}
 
@@ -370,7 +356,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().find_element_user(pox, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().find_element_user(uQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -387,7 +373,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().find_element_user(pox, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().find_element_user(uQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -405,7 +391,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().insert_element_user(pox, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().insert_element_user(uQName, i);
 				return b;
 			}
 		}
@@ -417,7 +403,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pox, i);
+				get_store().remove_element(uQName, i);
 			}
 		}
 
@@ -428,7 +414,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pox);
+				return get_store().count_elements(uQName);
 			}
 		}
 
@@ -459,7 +445,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pog, xgetlist);
+				get_store().find_all_element_users(nameQName, xgetlist);
 				// The array is sized to the collected list, so toArray fills this same array and
 				// returns it.
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName[xgetlist.size()];
@@ -477,7 +463,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().find_element_user(pog, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().find_element_user(nameQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -494,7 +480,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pog);
+				return get_store().count_elements(nameQName);
 			}
 		}
 
@@ -506,7 +492,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctfnarr, pog);
+				arraySetterHelper(ctfnarr, nameQName);
 			}
 		}
 
@@ -518,7 +504,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().find_element_user(pog, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().find_element_user(nameQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -536,7 +522,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().insert_element_user(pog, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().insert_element_user(nameQName, i);
 				return b;
 			}
 		}
@@ -550,7 +536,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().add_element_user(pog);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontName)(object)get_store().add_element_user(nameQName);
 				return b;
 			}
 		}
@@ -562,7 +548,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pog, i);
+				get_store().remove_element(nameQName, i);
 			}
 		}
 
@@ -586,7 +572,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(poh, xgetlist);
+				get_store().find_all_element_users(charsetQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -602,7 +588,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(poh, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(charsetQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -619,7 +605,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(poh);
+				return get_store().count_elements(charsetQName);
 			}
 		}
 
@@ -630,7 +616,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctiparr, poh);
+				arraySetterHelper(ctiparr, charsetQName);
 			}
 		}
 
@@ -642,7 +628,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(poh, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(charsetQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -660,7 +646,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().insert_element_user(poh, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().insert_element_user(charsetQName, i);
 				return b;
 			}
 		}
@@ -673,7 +659,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().add_element_user(poh);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().add_element_user(charsetQName);
 				return b;
 			}
 		}
@@ -685,7 +671,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(poh, i);
+				get_store().remove_element(charsetQName, i);
 			}
 		}
 
@@ -708,7 +694,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(poj, xgetlist);
+				get_store().find_all_element_users(familyQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -724,7 +710,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(poj, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(familyQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -741,7 +727,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(poj);
+				return get_store().count_elements(familyQName);
 			}
 		}
 
@@ -752,7 +738,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctiparr, poj);
+				arraySetterHelper(ctiparr, familyQName);
 			}
 		}
 
@@ -764,7 +750,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(poj, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().find_element_user(familyQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -782,7 +768,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().insert_element_user(poj, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().insert_element_user(familyQName, i);
 				return b;
 			}
 		}
@@ -795,7 +781,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().add_element_user(poj);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTIntProperty)(object)get_store().add_element_user(familyQName);
 				return b;
 			}
 		}
@@ -807,7 +793,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(poj, i);
+				get_store().remove_element(familyQName, i);
 			}
 		}
 
@@ -831,7 +817,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pok, xgetlist);
+				get_store().find_all_element_users(bQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -845,7 +831,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbparr, pok);
+				arraySetterHelper(ctbparr, bQName);
 			}
 		}
 
@@ -857,7 +843,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(pok);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(bQName);
 				return b;
 			}
 		}
@@ -882,7 +868,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pol, xgetlist);
+				get_store().find_all_element_users(iQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -896,7 +882,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbparr, pol);
+				arraySetterHelper(ctbparr, iQName);
 			}
 		}
 
@@ -908,7 +894,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(pol);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(iQName);
 				return b;
 			}
 		}
@@ -933,7 +919,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pom, xgetlist);
+				get_store().find_all_element_users(strikeQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -947,7 +933,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbparr, pom);
+				arraySetterHelper(ctbparr, strikeQName);
 			}
 		}
 
@@ -959,7 +945,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(pom);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(strikeQName);
 				return b;
 			}
 		}
@@ -983,7 +969,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pon, xgetlist);
+				get_store().find_all_element_users(outlineQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -999,7 +985,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pon, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(outlineQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1016,7 +1002,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pon);
+				return get_store().count_elements(outlineQName);
 			}
 		}
 
@@ -1027,7 +1013,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbparr, pon);
+				arraySetterHelper(ctbparr, outlineQName);
 			}
 		}
 
@@ -1038,7 +1024,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(pon, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(outlineQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1056,7 +1042,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(pon, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(outlineQName, i);
 				return b;
 			}
 		}
@@ -1069,7 +1055,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(pon);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(outlineQName);
 				return b;
 			}
 		}
@@ -1081,7 +1067,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pon, i);
+				get_store().remove_element(outlineQName, i);
 			}
 		}
 
@@ -1104,7 +1090,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(poo, xgetlist);
+				get_store().find_all_element_users(shadowQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1120,7 +1106,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(poo, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(shadowQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1137,7 +1123,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(poo);
+				return get_store().count_elements(shadowQName);
 			}
 		}
 
@@ -1148,7 +1134,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbparr, poo);
+				arraySetterHelper(ctbparr, shadowQName);
 			}
 		}
 
@@ -1160,7 +1146,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(poo, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(shadowQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1178,7 +1164,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(poo, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(shadowQName, i);
 				return b;
 			}
 		}
@@ -1191,7 +1177,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(poo);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(shadowQName);
 				return b;
 			}
 		}
@@ -1203,7 +1189,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(poo, i);
+				get_store().remove_element(shadowQName, i);
 			}
 		}
 
@@ -1226,7 +1212,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(poq, xgetlist);
+				get_store().find_all_element_users(condenseQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1242,7 +1228,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(poq, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(condenseQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1259,7 +1245,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(poq);
+				return get_store().count_elements(condenseQName);
 			}
 		}
 
@@ -1270,7 +1256,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbparr, poq);
+				arraySetterHelper(ctbparr, condenseQName);
 			}
 		}
 
@@ -1282,7 +1268,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(poq, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(condenseQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1300,7 +1286,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(poq, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(condenseQName, i);
 				return b;
 			}
 		}
@@ -1313,7 +1299,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(poq);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(condenseQName);
 				return b;
 			}
 		}
@@ -1325,7 +1311,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(poq, i);
+				get_store().remove_element(condenseQName, i);
 			}
 		}
 
@@ -1348,7 +1334,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(por, xgetlist);
+				get_store().find_all_element_users(extendQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1364,7 +1350,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(por, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(extendQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1381,7 +1367,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(por);
+				return get_store().count_elements(extendQName);
 			}
 		}
 
@@ -1392,7 +1378,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctbparr, por);
+				arraySetterHelper(ctbparr, extendQName);
 			}
 		}
 
@@ -1404,7 +1390,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(por, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().find_element_user(extendQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1422,7 +1408,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(por, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().insert_element_user(extendQName, i);
 				return b;
 			}
 		}
@@ -1435,7 +1421,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(por);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTBooleanProperty)(object)get_store().add_element_user(extendQName);
 				return b;
 			}
 		}
@@ -1447,7 +1433,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(por, i);
+				get_store().remove_element(extendQName, i);
 			}
 		}
 
@@ -1470,7 +1456,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pot, xgetlist);
+				get_store().find_all_element_users(colorQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1486,7 +1472,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().find_element_user(pot, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().find_element_user(colorQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1503,7 +1489,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pot);
+				return get_store().count_elements(colorQName);
 			}
 		}
 
@@ -1514,7 +1500,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctcarr, pot);
+				arraySetterHelper(ctcarr, colorQName);
 			}
 		}
 
@@ -1525,7 +1511,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().find_element_user(pot, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().find_element_user(colorQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1543,7 +1529,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().insert_element_user(pot, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().insert_element_user(colorQName, i);
 				return b;
 			}
 		}
@@ -1556,7 +1542,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().add_element_user(pot);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)(object)get_store().add_element_user(colorQName);
 				return b;
 			}
 		}
@@ -1568,7 +1554,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pot, i);
+				get_store().remove_element(colorQName, i);
 			}
 		}
 
@@ -1591,7 +1577,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pou, xgetlist);
+				get_store().find_all_element_users(szQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1606,7 +1592,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().find_element_user(pou, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().find_element_user(szQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1623,7 +1609,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(pou);
+				return get_store().count_elements(szQName);
 			}
 		}
 
@@ -1634,7 +1620,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctfsarr, pou);
+				arraySetterHelper(ctfsarr, szQName);
 			}
 		}
 
@@ -1645,7 +1631,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().find_element_user(pou, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().find_element_user(szQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1663,7 +1649,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().insert_element_user(pou, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().insert_element_user(szQName, i);
 				return b;
 			}
 		}
@@ -1676,7 +1662,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().add_element_user(pou);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontSize)(object)get_store().add_element_user(szQName);
 				return b;
 			}
 		}
@@ -1688,7 +1674,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(pou, i);
+				get_store().remove_element(szQName, i);
 			}
 		}
 
@@ -1712,7 +1698,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(pox, xgetlist);
+				get_store().find_all_element_users(uQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1726,7 +1712,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctuparr, pox);
+				arraySetterHelper(ctuparr, uQName);
 			}
 		}
 
@@ -1738,7 +1724,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().add_element_user(pox);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTUnderlineProperty)(object)get_store().add_element_user(uQName);
 				return b;
 			}
 		}
@@ -1762,7 +1748,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(poy, xgetlist);
+				get_store().find_all_element_users(vertAlignQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1778,7 +1764,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().find_element_user(poy, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().find_element_user(vertAlignQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1795,7 +1781,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(poy);
+				return get_store().count_elements(vertAlignQName);
 			}
 		}
 
@@ -1806,7 +1792,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctvafparr, poy);
+				arraySetterHelper(ctvafparr, vertAlignQName);
 			}
 		}
 
@@ -1818,7 +1804,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().find_element_user(poy, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().find_element_user(vertAlignQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1836,7 +1822,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().insert_element_user(poy, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().insert_element_user(vertAlignQName, i);
 				return b;
 			}
 		}
@@ -1849,7 +1835,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().add_element_user(poy);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTVerticalAlignFontProperty)(object)get_store().add_element_user(vertAlignQName);
 				return b;
 			}
 		}
@@ -1861,7 +1847,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(poy, i);
+				get_store().remove_element(vertAlignQName, i);
 			}
 		}
 
@@ -1884,7 +1870,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.List xgetlist = new global::java.util.ArrayList();
-				get_store().find_all_element_users(poz, xgetlist);
+				get_store().find_all_element_users(schemeQName, xgetlist);
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme[] r = new global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme[xgetlist.size()];
 				xgetlist.toArray(r);
 				return r;
@@ -1900,7 +1886,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().find_element_user(poz, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().find_element_user(schemeQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1917,7 +1903,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				return get_store().count_elements(poz);
+				return get_store().count_elements(schemeQName);
 			}
 		}
 
@@ -1928,7 +1914,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				arraySetterHelper(ctfsarr, poz);
+				arraySetterHelper(ctfsarr, schemeQName);
 			}
 		}
 
@@ -1940,7 +1926,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().find_element_user(poz, i);
+				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().find_element_user(schemeQName, i);
 				if (b == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -1958,7 +1944,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().insert_element_user(poz, i);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().insert_element_user(schemeQName, i);
 				return b;
 			}
 		}
@@ -1971,7 +1957,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme b;
-				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().add_element_user(poz);
+				b = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTFontScheme)(object)get_store().add_element_user(schemeQName);
 				return b;
 			}
 		}
@@ -1983,7 +1969,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			lock(monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(poz, i);
+				get_store().remove_element(schemeQName, i);
 			}
 		}
 

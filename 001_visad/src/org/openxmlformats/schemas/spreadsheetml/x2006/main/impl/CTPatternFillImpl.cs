@@ -18,17 +18,17 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		// Qualified name of the foreground colour child element. It is set once in the static
 		// constructor, so it must be assigned before any instance method looks it up.
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ptp;
+		private static global::javax.xml.@namespace.QName fgColorQName;
 		
 		// Qualified name of the background colour child element. It uses the same namespace as the
 		// foreground colour.
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ptq;
+		private static global::javax.xml.@namespace.QName bgColorQName;
 		
 		// Qualified name of the pattern type attribute. The namespace is empty because unprefixed
 		// attributes take no namespace, unlike the child elements.
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ptr;
+		private static global::javax.xml.@namespace.QName patternTypeQName;
 		
 		// Takes the schema type from the XMLBeans type system. No values are stored here, because
 		// every accessor reads and writes the underlying store.
@@ -55,7 +55,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor);
 				// Index 0 picks only the first match. Any further fgColor elements are ignored by
 				// this getter.
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.ptp, 0);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.fgColorQName, 0);
 				if ((target == default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)))
 				{
 					return null;
@@ -78,7 +78,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (this.get_store().count_elements(CTPatternFillImpl.ptp) != 0);
+				return (this.get_store().count_elements(CTPatternFillImpl.fgColorQName) != 0);
 			}
 			finally
 			{
@@ -97,10 +97,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor);
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.ptp, 0);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.fgColorQName, 0);
 				if ((target == default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)))
 				{
-					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.ptp);
+					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.fgColorQName);
 				}
 				// Copies the contents of the argument into the stored element, so the caller's
 				// object is not attached to this document.
@@ -123,7 +123,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor);
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.ptp);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.fgColorQName);
 				return target;
 			}
 			finally
@@ -142,7 +142,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(CTPatternFillImpl.ptp, 0);
+				this.get_store().remove_element(CTPatternFillImpl.fgColorQName, 0);
 			}
 			finally
 			{
@@ -160,7 +160,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor);
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.ptq, 0);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.bgColorQName, 0);
 				if ((target == default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)))
 				{
 					return null;
@@ -181,7 +181,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (this.get_store().count_elements(CTPatternFillImpl.ptq) != 0);
+				return (this.get_store().count_elements(CTPatternFillImpl.bgColorQName) != 0);
 			}
 			finally
 			{
@@ -198,10 +198,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor);
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.ptq, 0);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().find_element_user(CTPatternFillImpl.bgColorQName, 0);
 				if ((target == default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor)))
 				{
-					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.ptq);
+					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.bgColorQName);
 				}
 				target.set(ctc);
 			}
@@ -221,7 +221,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor target = default(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor);
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.ptq);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.CTColor) this.get_store().add_element_user(CTPatternFillImpl.bgColorQName);
 				return target;
 			}
 			finally
@@ -239,7 +239,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.get_store().remove_element(CTPatternFillImpl.ptq, 0);
+				this.get_store().remove_element(CTPatternFillImpl.bgColorQName, 0);
 			}
 			finally
 			{
@@ -258,7 +258,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPatternFillImpl.ptr);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPatternFillImpl.patternTypeQName);
 				if ((target == null))
 				{
 					return null;
@@ -284,7 +284,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType target = null;
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType) this.get_store().find_attribute_user(CTPatternFillImpl.ptr);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType) this.get_store().find_attribute_user(CTPatternFillImpl.patternTypeQName);
 				return target;
 			}
 			finally
@@ -303,7 +303,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (this.get_store().find_attribute_user(CTPatternFillImpl.ptr) != null);
+				return (this.get_store().find_attribute_user(CTPatternFillImpl.patternTypeQName) != null);
 			}
 			finally
 			{
@@ -322,10 +322,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPatternFillImpl.ptr);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPatternFillImpl.patternTypeQName);
 				if ((target == null))
 				{
-					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPatternFillImpl.ptr);
+					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPatternFillImpl.patternTypeQName);
 				}
 				target.setEnumValue(stpte);
 			}
@@ -346,10 +346,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType target = null;
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType) this.get_store().find_attribute_user(CTPatternFillImpl.ptr);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType) this.get_store().find_attribute_user(CTPatternFillImpl.patternTypeQName);
 				if ((target == null))
 				{
-					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType) this.get_store().add_attribute_user(CTPatternFillImpl.ptr);
+					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPatternType) this.get_store().add_attribute_user(CTPatternFillImpl.patternTypeQName);
 				}
 				target.set(stpt);
 			}
@@ -368,7 +368,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.get_store().remove_attribute(CTPatternFillImpl.ptr);
+				this.get_store().remove_attribute(CTPatternFillImpl.patternTypeQName);
 			}
 			finally
 			{
@@ -386,17 +386,17 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 				{
-					CTPatternFillImpl.ptp = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "fgColor")
+					CTPatternFillImpl.fgColorQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "fgColor")
 									;
 				}
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 				{
-					CTPatternFillImpl.ptq = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "bgColor")
+					CTPatternFillImpl.bgColorQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/spreadsheetml/2006/main", "bgColor")
 									;
 				}
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 				{
-					CTPatternFillImpl.ptr = new global::javax.xml.@namespace.QName("", "patternType");
+					CTPatternFillImpl.patternTypeQName = new global::javax.xml.@namespace.QName("", "patternType");
 				}
 			}
 		}

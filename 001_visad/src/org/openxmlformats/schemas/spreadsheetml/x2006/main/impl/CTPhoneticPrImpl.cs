@@ -18,15 +18,15 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		// Qualified name of the fontId attribute. The namespace is empty, as with all unprefixed
 		// attributes.
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ptt;
+		private static global::javax.xml.@namespace.QName fontIdQName;
 		
 		// Qualified name of the type attribute.
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ptu;
+		private static global::javax.xml.@namespace.QName typeQName;
 		
 		// Qualified name of the alignment attribute.
 		[global::IKVM.Attributes.Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
-		private static global::javax.xml.@namespace.QName ptv;
+		private static global::javax.xml.@namespace.QName alignmentQName;
 		
 		// Takes the schema type from the XMLBeans type system. All values live in the store.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -46,7 +46,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptt);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.fontIdQName);
 				if ((target == null))
 				{
 					return default(long);
@@ -70,7 +70,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId target = null;
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptt);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId) this.get_store().find_attribute_user(CTPhoneticPrImpl.fontIdQName);
 				return target;
 			}
 			finally
@@ -90,10 +90,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptt);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.fontIdQName);
 				if ((target == null))
 				{
-					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPhoneticPrImpl.ptt);
+					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPhoneticPrImpl.fontIdQName);
 				}
 				target.setLongValue(l);
 			}
@@ -113,10 +113,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId target = null;
-				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptt);
+				target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId) this.get_store().find_attribute_user(CTPhoneticPrImpl.fontIdQName);
 				if ((target == null))
 				{
-					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId) this.get_store().add_attribute_user(CTPhoneticPrImpl.ptt);
+					target = (global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId) this.get_store().add_attribute_user(CTPhoneticPrImpl.fontIdQName);
 				}
 				target.set(stfi);
 			}
@@ -137,12 +137,12 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptu);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.typeQName);
 				if ((target == null))
 				{
 					// Because of this fallback, a non-null result does not mean the attribute is
 					// present; use isSetType to check that.
-					target = (global::org.apache.xmlbeans.SimpleValue) this.get_default_attribute_value(CTPhoneticPrImpl.ptu);
+					target = (global::org.apache.xmlbeans.SimpleValue) this.get_default_attribute_value(CTPhoneticPrImpl.typeQName);
 				}
 				if ((target == null))
 				{
@@ -168,10 +168,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::System.Object target = null;
-				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.ptu), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
+				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.typeQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
 				if ((target == null))
 				{
-					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_default_attribute_value(CTPhoneticPrImpl.ptu), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
+					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_default_attribute_value(CTPhoneticPrImpl.typeQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
 				}
 				return target;
 			}
@@ -190,7 +190,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (this.get_store().find_attribute_user(CTPhoneticPrImpl.ptu) != null);
+				return (this.get_store().find_attribute_user(CTPhoneticPrImpl.typeQName) != null);
 			}
 			finally
 			{
@@ -208,10 +208,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptu);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.typeQName);
 				if ((target == null))
 				{
-					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPhoneticPrImpl.ptu);
+					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPhoneticPrImpl.typeQName);
 				}
 				target.setEnumValue(stpte);
 			}
@@ -232,10 +232,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::System.Object target = null;
-				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.ptu), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
+				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.typeQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
 				if ((target == null))
 				{
-					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(CTPhoneticPrImpl.ptu), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
+					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(CTPhoneticPrImpl.typeQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
 				}
 				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticType");
 			}
@@ -255,7 +255,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.get_store().remove_attribute(CTPhoneticPrImpl.ptu);
+				this.get_store().remove_attribute(CTPhoneticPrImpl.typeQName);
 			}
 			finally
 			{
@@ -274,10 +274,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptv);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.alignmentQName);
 				if ((target == null))
 				{
-					target = (global::org.apache.xmlbeans.SimpleValue) this.get_default_attribute_value(CTPhoneticPrImpl.ptv);
+					target = (global::org.apache.xmlbeans.SimpleValue) this.get_default_attribute_value(CTPhoneticPrImpl.alignmentQName);
 				}
 				if ((target == null))
 				{
@@ -302,10 +302,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::System.Object target = null;
-				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.ptv), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
+				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.alignmentQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
 				if ((target == null))
 				{
-					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_default_attribute_value(CTPhoneticPrImpl.ptv), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
+					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_default_attribute_value(CTPhoneticPrImpl.alignmentQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
 				}
 				return target;
 			}
@@ -324,7 +324,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				return (this.get_store().find_attribute_user(CTPhoneticPrImpl.ptv) != null);
+				return (this.get_store().find_attribute_user(CTPhoneticPrImpl.alignmentQName) != null);
 			}
 			finally
 			{
@@ -342,10 +342,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::org.apache.xmlbeans.SimpleValue target = null;
-				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.ptv);
+				target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().find_attribute_user(CTPhoneticPrImpl.alignmentQName);
 				if ((target == null))
 				{
-					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPhoneticPrImpl.ptv);
+					target = (global::org.apache.xmlbeans.SimpleValue) this.get_store().add_attribute_user(CTPhoneticPrImpl.alignmentQName);
 				}
 				target.setEnumValue(stpae);
 			}
@@ -366,10 +366,10 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				this.check_orphaned();
 				global::System.Object target = null;
-				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.ptv), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
+				target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().find_attribute_user(CTPhoneticPrImpl.alignmentQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
 				if ((target == null))
 				{
-					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(CTPhoneticPrImpl.ptv), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
+					target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(this.get_store().add_attribute_user(CTPhoneticPrImpl.alignmentQName), typeof(CTPhoneticPrImpl).TypeHandle, "org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
 				}
 				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment");
 			}
@@ -388,7 +388,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			try
 			{
 				this.check_orphaned();
-				this.get_store().remove_attribute(CTPhoneticPrImpl.ptv);
+				this.get_store().remove_attribute(CTPhoneticPrImpl.alignmentQName);
 			}
 			finally
 			{
@@ -403,15 +403,15 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 				{
-					CTPhoneticPrImpl.ptt = new global::javax.xml.@namespace.QName("", "fontId");
+					CTPhoneticPrImpl.fontIdQName = new global::javax.xml.@namespace.QName("", "fontId");
 				}
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 				{
-					CTPhoneticPrImpl.ptu = new global::javax.xml.@namespace.QName("", "type");
+					CTPhoneticPrImpl.typeQName = new global::javax.xml.@namespace.QName("", "type");
 				}
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 				{
-					CTPhoneticPrImpl.ptv = new global::javax.xml.@namespace.QName("", "alignment");
+					CTPhoneticPrImpl.alignmentQName = new global::javax.xml.@namespace.QName("", "alignment");
 				}
 			}
 		}

@@ -14,16 +14,16 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
     public partial class CTRImpl : XmlComplexContentImpl, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTR
     {
         // The names of the child elements the accessors below read and write.
-        private static QName rdx, rdy, rdz, rea, reb, ree;
+        private static QName yearLongQName, annotationRefQName, footnoteRefQName, endnoteRefQName, separatorQName, continuationSeparatorQName;
 
         static CTRImpl()
         {
-            rdx = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "yearLong");
-            rdy = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "annotationRef");
-            rdz = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "footnoteRef");
-            rea = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "endnoteRef");
-            reb = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "separator");
-            ree = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "continuationSeparator");
+            yearLongQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "yearLong");
+            annotationRefQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "annotationRef");
+            footnoteRefQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "footnoteRef");
+            endnoteRefQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "endnoteRef");
+            separatorQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "separator");
+            continuationSeparatorQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "continuationSeparator");
         }
 
         public CTRImpl(SchemaType sType) : base(sType)
@@ -40,10 +40,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 // Each accessor checks first that this object is still attached to its store; a
                 // detached object fails here, before any lookup or write is tried.
                 check_orphaned();
-                // The index counts only yearLong children selected by rdx, not all children of the
+                // The index counts only yearLong children selected by yearLongQName, not all children of the
                 // run, so i equal to 0 means the first yearLong marker even if other elements
                 // precede it.
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(rdx, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(yearLongQName, i);
                 // A null lookup means i names no existing yearLong child; an index past the end is
                 // turned into IndexOutOfBoundsException here rather than adding a new element.
                 if (target == null)
@@ -65,7 +65,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 // The new empty child goes at position i among the yearLong children, and the ones
                 // from i onward each move up by one, so indexes a caller held for them are now off
                 // by one.
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(rdx, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(yearLongQName, i);
                 return target;
             }
 
@@ -78,7 +78,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The new empty child is added after the last existing yearLong child and is
                 // returned so the caller can fill it in.
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(rdx);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(yearLongQName);
                 return target;
             }
 
@@ -91,7 +91,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Later yearLong children move down by one after removal, so when removing several
                 // by index, go from the highest index to the lowest.
-                get_store().remove_element(rdx, i);
+                get_store().remove_element(yearLongQName, i);
             }
 
         }
@@ -122,7 +122,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 // fills a list; they are then copied into a typed array whose length equals the
                 // number found.
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                get_store().find_all_element_users(rdy, targetList);
+                get_store().find_all_element_users(annotationRefQName, targetList);
                 // When the run has no annotationRef children the array has length zero, so callers
                 // get an empty array and never null.
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
@@ -141,7 +141,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(rdy, i);
+                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(annotationRefQName, i);
                 // Indexed reads never create an element: an index with no matching annotationRef
                 // child throws IndexOutOfBoundsException rather than returning null.
                 if (target == null)
@@ -159,9 +159,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                // The count is only of children selected by rdy, so it is the valid bound for the
+                // The count is only of children selected by annotationRefQName, so it is the valid bound for the
                 // indexed get, set and remove, which accept 0 up to one less than this value.
-                return get_store().count_elements(rdy);
+                return get_store().count_elements(annotationRefQName);
             }
 
         }
@@ -174,7 +174,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // The whole group of annotationRef children is replaced by the given array in one
                 // call, made while the monitor is held so no other thread sees it half done.
-                arraySetterHelper(ctearr, rdy);
+                arraySetterHelper(ctearr, annotationRefQName);
             }
 
         }
@@ -185,7 +185,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(rdy, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(annotationRefQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -203,7 +203,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // After this insert the annotationRef children from index i onward shift up by one
                 // position.
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(rdy, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(annotationRefQName, i);
                 return target;
             }
 
@@ -215,7 +215,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(rdy);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(annotationRefQName);
                 return target;
             }
 
@@ -229,7 +229,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // After this removal the annotationRef children that followed shift down by one,
                 // so a loop that removes several should run from the highest index down.
-                get_store().remove_element(rdy, i);
+                get_store().remove_element(annotationRefQName, i);
             }
 
         }
@@ -257,9 +257,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // rdz selects footnoteRef children, so only that element kind is collected here,
+                // footnoteRefQName selects footnoteRef children, so only that element kind is collected here,
                 // in document order; an empty run yields a zero-length array.
-                get_store().find_all_element_users(rdz, targetList);
+                get_store().find_all_element_users(footnoteRefQName, targetList);
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -274,7 +274,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(rdz, i);
+                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(footnoteRefQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -292,7 +292,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // This count is the bound for every indexed footnoteRef accessor: valid indexes
                 // run from 0 to count minus 1.
-                return get_store().count_elements(rdz);
+                return get_store().count_elements(footnoteRefQName);
             }
 
         }
@@ -305,7 +305,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Replaces the entire set of footnoteRef children at once; passing an empty array
                 // leaves none.
-                arraySetterHelper(ctearr, rdz);
+                arraySetterHelper(ctearr, footnoteRefQName);
             }
 
         }
@@ -316,7 +316,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(rdz, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(footnoteRefQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -333,7 +333,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Insertion at index i pushes the footnoteRef children at i and later up by one.
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(rdz, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(footnoteRefQName, i);
                 return target;
             }
 
@@ -345,7 +345,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(rdz);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(footnoteRefQName);
                 return target;
             }
 
@@ -358,7 +358,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Removing shifts every later footnoteRef child down one index.
-                get_store().remove_element(rdz, i);
+                get_store().remove_element(footnoteRefQName, i);
             }
 
         }
@@ -386,9 +386,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // rea selects endnoteRef children; the result array is sized from the list just
+                // endnoteRefQName selects endnoteRef children; the result array is sized from the list just
                 // filled, so it is never longer than the match count.
-                get_store().find_all_element_users(rea, targetList);
+                get_store().find_all_element_users(endnoteRefQName, targetList);
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -403,7 +403,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(rea, i);
+                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(endnoteRefQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -421,7 +421,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // This count is the bound for indexed endnoteRef access: valid indexes run from 0
                 // to count minus 1.
-                return get_store().count_elements(rea);
+                return get_store().count_elements(endnoteRefQName);
             }
 
         }
@@ -433,7 +433,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Replaces all endnoteRef children with the given array in one locked call.
-                arraySetterHelper(ctearr, rea);
+                arraySetterHelper(ctearr, endnoteRefQName);
             }
 
         }
@@ -444,7 +444,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(rea, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(endnoteRefQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -460,7 +460,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(rea, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(endnoteRefQName, i);
                 return target;
             }
 
@@ -472,7 +472,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(rea);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(endnoteRefQName);
                 return target;
             }
 
@@ -485,7 +485,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Removing shifts every later endnoteRef child down one index.
-                get_store().remove_element(rea, i);
+                get_store().remove_element(endnoteRefQName, i);
             }
 
         }
@@ -512,8 +512,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // reb selects separator children, and the array matches their document order.
-                get_store().find_all_element_users(reb, targetList);
+                // separatorQName selects separator children, and the array matches their document order.
+                get_store().find_all_element_users(separatorQName, targetList);
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -528,7 +528,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(reb, i);
+                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(separatorQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -545,7 +545,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // This count bounds the indexed separator accessors.
-                return get_store().count_elements(reb);
+                return get_store().count_elements(separatorQName);
             }
 
         }
@@ -557,7 +557,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Replaces all separator children with the given array in one locked call.
-                arraySetterHelper(ctearr, reb);
+                arraySetterHelper(ctearr, separatorQName);
             }
 
         }
@@ -568,7 +568,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(reb, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(separatorQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -584,7 +584,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(reb, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(separatorQName, i);
                 return target;
             }
 
@@ -596,7 +596,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(reb);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().add_element_user(separatorQName);
                 return target;
             }
 
@@ -609,7 +609,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Removing shifts every later separator child down one index.
-                get_store().remove_element(reb, i);
+                get_store().remove_element(separatorQName, i);
             }
 
         }
@@ -637,9 +637,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-                // ree selects continuationSeparator children; a run with none gives an empty
+                // continuationSeparatorQName selects continuationSeparator children; a run with none gives an empty
                 // array.
-                get_store().find_all_element_users(ree, targetList);
+                get_store().find_all_element_users(continuationSeparatorQName, targetList);
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty[targetList.size()];
                 targetList.toArray(result);
                 return result;
@@ -654,7 +654,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = null;
-                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(ree, i);
+                target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(continuationSeparatorQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -671,7 +671,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // This count bounds the indexed continuationSeparator accessors.
-                return get_store().count_elements(ree);
+                return get_store().count_elements(continuationSeparatorQName);
             }
 
         }
@@ -684,7 +684,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Replaces all continuationSeparator children with the given array in one locked
                 // call.
-                arraySetterHelper(ctearr, ree);
+                arraySetterHelper(ctearr, continuationSeparatorQName);
             }
 
         }
@@ -695,7 +695,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (monitor())
             {
                 check_orphaned();
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(ree, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().find_element_user(continuationSeparatorQName, i);
                 if (target == null)
                 {
                     throw new global::java.lang.IndexOutOfBoundsException();
@@ -713,7 +713,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Insertion at index i shifts the continuationSeparator children at i and later up
                 // by one.
-                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(ree, i);
+                global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTEmpty)get_store().insert_element_user(continuationSeparatorQName, i);
                 return target;
             }
 

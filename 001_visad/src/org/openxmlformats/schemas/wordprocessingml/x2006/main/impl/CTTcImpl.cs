@@ -3,15 +3,15 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 	public partial class CTTcImpl : global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl, global::org.apache.xmlbeans.XmlTokenSource, global::org.apache.xmlbeans.XmlObject, global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTc
 	{
 		// The names of the child elements the accessors below read and write.
-		private static global::javax.xml.@namespace.QName sbt, sbu, sbv, sbw, sbx;
+		private static global::javax.xml.@namespace.QName bookmarkStartQName, bookmarkEndQName, moveFromRangeStartQName, moveFromRangeEndQName, moveToRangeStartQName;
 
 		static CTTcImpl()
 		{
-			sbt = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
-			sbu = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
-			sbv = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
-			sbw = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
-			sbx = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
+			bookmarkStartQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkStart");
+			bookmarkEndQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "bookmarkEnd");
+			moveFromRangeStartQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeStart");
+			moveFromRangeEndQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveFromRangeEnd");
+			moveToRangeStartQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "moveToRangeStart");
 		}
 
 		public CTTcImpl(global::org.apache.xmlbeans.SchemaType sType) : base(sType)
@@ -30,7 +30,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new bookmark start is appended after any existing ones with the same element
 				// name, so its index is the old count.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBookmark ctBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBookmark)get_store().add_element_user(sbt);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBookmark ctBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTBookmark)get_store().add_element_user(bookmarkStartQName);
 				return ctBookmark;
 			}
 		}
@@ -42,7 +42,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing shifts every later bookmark start down by one index, so callers
 				// removing several should go from the highest index down.
-				get_store().remove_element(sbt, i);
+				get_store().remove_element(bookmarkStartQName, i);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -65,7 +65,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Collects only children with this element name, in document order, so the array
 				// indices match the indices used by the other bookmark-end methods.
-				get_store().find_all_element_users(sbu, arrayList);
+				get_store().find_all_element_users(bookmarkEndQName, arrayList);
 				// Sizing the array from the list means a cell with no bookmark ends yields a
 				// zero-length array, never null.
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
@@ -81,7 +81,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index counts only bookmark ends, starting at zero; other children of the
 				// cell are not counted.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(sbu, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(bookmarkEndQName, i);
 				// The store returns null for an index past the end, and this turns that into the
 				// same exception a list would throw.
 				if (ctMarkupRange == null)
@@ -99,7 +99,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Counts only elements with this name, which makes it the upper bound for the
 				// indexed getters and setters and the largest index insert accepts.
-				int num = get_store().count_elements(sbu);
+				int num = get_store().count_elements(bookmarkEndQName);
 				return num;
 			}
 		}
@@ -111,7 +111,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces the whole bookmark-end sequence with the given array, adding or
 				// removing elements so the count afterwards equals the array length.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, sbu);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, bookmarkEndQName);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -122,7 +122,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The slot must already exist; this setter never grows the sequence, so use insert
 				// or add for a new element.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(sbu, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(bookmarkEndQName, i);
 				if (ctMarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -140,7 +140,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Inserting at i moves the element now at i and all after it up by one; an index
 				// equal to the current count places it last.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(sbu, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(bookmarkEndQName, i);
 				return ctMarkupRange;
 			}
 		}
@@ -152,7 +152,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appended after the last existing bookmark end, so the returned element's index
 				// equals the count before the call.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(sbu);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(bookmarkEndQName);
 				return ctMarkupRange;
 			}
 		}
@@ -164,7 +164,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Later bookmark ends move down one index after this, so stored indices above i no
 				// longer point at the same elements.
-				get_store().remove_element(sbu, i);
+				get_store().remove_element(bookmarkEndQName, i);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -187,7 +187,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(sbv, arrayList);
+				get_store().find_all_element_users(moveFromRangeStartQName, arrayList);
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] array = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark[arrayList.size()];
 				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark");
 			}
@@ -201,7 +201,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Indexes only the move-from range starts; a null from the store means i is at or
 				// past the count.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(sbv, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(moveFromRangeStartQName, i);
 				if (ctMoveBookmark == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -217,7 +217,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Gives the number of move-from range starts, which bounds the indices accepted by
 				// the indexed methods.
-				int num = get_store().count_elements(sbv);
+				int num = get_store().count_elements(moveFromRangeStartQName);
 				return num;
 			}
 		}
@@ -232,7 +232,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The cell's move-from range starts become exactly the given array, in its order.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])array, sbv);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])array, moveFromRangeStartQName);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -245,7 +245,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark2 = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(sbv, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark2 = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(moveFromRangeStartQName, i);
 				if (ctMoveBookmark2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -261,7 +261,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Elements from i onward shift up by one; passing the current count appends.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().insert_element_user(sbv, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().insert_element_user(moveFromRangeStartQName, i);
 				return ctMoveBookmark;
 			}
 		}
@@ -274,7 +274,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Appends after the existing move-from range starts, so the returned element's
 				// index is the previous count.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().add_element_user(sbv);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().add_element_user(moveFromRangeStartQName);
 				return ctMoveBookmark;
 			}
 		}
@@ -285,7 +285,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Removal shifts later move-from range starts down one index.
-				get_store().remove_element(sbv, i);
+				get_store().remove_element(moveFromRangeStartQName, i);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -309,7 +309,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
 				// Only move-from range ends are gathered, in document order, matching the indices
 				// of the other methods for this element.
-				get_store().find_all_element_users(sbw, arrayList);
+				get_store().find_all_element_users(moveFromRangeEndQName, arrayList);
 				// A cell with none of these gets an empty array, not null.
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange[] array = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
@@ -324,7 +324,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A null result means i is outside 0 to count minus one, reported as an index
 				// exception.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(sbw, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(moveFromRangeEndQName, i);
 				if (ctMarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -339,7 +339,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Bounds the indices the indexed methods for move-from range ends accept.
-				int num = get_store().count_elements(sbw);
+				int num = get_store().count_elements(moveFromRangeEndQName);
 				return num;
 			}
 		}
@@ -351,7 +351,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces every move-from range end; the count afterwards equals the array
 				// length.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, sbw);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, moveFromRangeEndQName);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -361,7 +361,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Only an existing slot can be set; this never adds an element.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(sbw, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().find_element_user(moveFromRangeEndQName, i);
 				if (ctMarkupRange == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -378,7 +378,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Shifts elements at i and later up by one; i equal to the count appends.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(sbw, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().insert_element_user(moveFromRangeEndQName, i);
 				return ctMarkupRange;
 			}
 		}
@@ -389,7 +389,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Appended last among the move-from range ends.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(sbw);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange ctMarkupRange = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)get_store().add_element_user(moveFromRangeEndQName);
 				return ctMarkupRange;
 			}
 		}
@@ -400,7 +400,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Indices of later move-from range ends drop by one.
-				get_store().remove_element(sbw, i);
+				get_store().remove_element(moveFromRangeEndQName, i);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -423,7 +423,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				global::java.util.ArrayList arrayList = new global::java.util.ArrayList();
-				get_store().find_all_element_users(sbx, arrayList);
+				get_store().find_all_element_users(moveToRangeStartQName, arrayList);
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark[] array = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark[arrayList.size()];
 				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark");
 			}
@@ -437,7 +437,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Indexes only move-to range starts; null from the store means the index is out of
 				// range.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(sbx, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(moveToRangeStartQName, i);
 				if (ctMoveBookmark == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -452,7 +452,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Gives the bound for the indexed move-to range start methods.
-				int num = get_store().count_elements(sbx);
+				int num = get_store().count_elements(moveToRangeStartQName);
 				return num;
 			}
 		}
@@ -467,7 +467,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The move-to range starts become exactly the given array, in order.
-				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])array, sbx);
+				arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])array, moveToRangeStartQName);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -478,7 +478,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark2 = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(sbx, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark2 = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().find_element_user(moveToRangeStartQName, i);
 				if (ctMoveBookmark2 == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -494,7 +494,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Elements at i onward shift up by one; passing the count appends.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().insert_element_user(sbx, i);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().insert_element_user(moveToRangeStartQName, i);
 				return ctMoveBookmark;
 			}
 		}
@@ -506,7 +506,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Appended after the existing move-to range starts.
-				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().add_element_user(sbx);
+				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark ctMoveBookmark = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMoveBookmark)get_store().add_element_user(moveToRangeStartQName);
 				return ctMoveBookmark;
 			}
 		}
@@ -517,7 +517,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later move-to range starts move down one index.
-				get_store().remove_element(sbx, i);
+				get_store().remove_element(moveToRangeStartQName, i);
 			}
 		}
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]

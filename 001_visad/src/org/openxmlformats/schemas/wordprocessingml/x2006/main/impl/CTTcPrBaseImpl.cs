@@ -39,43 +39,43 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		// The QName fields are assigned once in the static constructor and only read afterwards,
 		// so all instances share them without further locking.
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName scs;
+		private static QName cnfStyleQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName sct;
+		private static QName tcWQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName scu;
+		private static QName gridSpanQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName scv;
+		private static QName hMergeQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName scw;
+		private static QName vMergeQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName scx;
+		private static QName tcBordersQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName scy;
+		private static QName shdQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName scz;
+		private static QName noWrapQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName sda;
+		private static QName tcMarQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName sdb;
+		private static QName textDirectionQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName sdc;
+		private static QName tcFitTextQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName sdd;
+		private static QName vAlignQName;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
-		private static QName sde;
+		private static QName hideMarkQName;
 		
 		//
 		// Static initializer
@@ -86,19 +86,19 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			// and every accessor below keys the backing store by it. Changing a local name
 			// silently points the getter, setter, test and remover of that property at a different
 			// element.
-			scs = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "cnfStyle");
-			sct = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcW");
-			scu = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "gridSpan");
-			scv = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hMerge");
-			scw = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "vMerge");
-			scx = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcBorders");
-			scy = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "shd");
-			scz = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "noWrap");
-			sda = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcMar");
-			sdb = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "textDirection");
-			sdc = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcFitText");
-			sdd = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "vAlign");
-			sde = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hideMark");
+			cnfStyleQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "cnfStyle");
+			tcWQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcW");
+			gridSpanQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "gridSpan");
+			hMergeQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hMerge");
+			vMergeQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "vMerge");
+			tcBordersQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcBorders");
+			shdQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "shd");
+			noWrapQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "noWrap");
+			tcMarQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcMar");
+			textDirectionQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "textDirection");
+			tcFitTextQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "tcFitText");
+			vAlignQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "vAlign");
+			hideMarkQName = new QName("http://schemas.openxmlformats.org/wordprocessingml/2006/main", "hideMark");
 		}
 
 		// Empty: calling it runs the static constructor above first.
@@ -132,7 +132,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The getter returns null when the element is absent, so callers must test for
 				// null or call isSetCnfStyle before using the result.
-				CTCnf target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().find_element_user(scs, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
+				CTCnf target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().find_element_user(cnfStyleQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
 				if (target == null)
 				{
 					return null;
@@ -154,7 +154,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				
 				// This counts every matching child, not just the first, so the result stays true
 				// until all copies are removed.
-				var __value = get_store().count_elements(scs) != 0 ? true : false;
+				var __value = get_store().count_elements(cnfStyleQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -178,10 +178,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// is none. Calling it twice therefore never adds a duplicate, unlike
 				// addNewCnfStyle.
 				CTCnf target = null;
-				target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().find_element_user(scs, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
+				target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().find_element_user(cnfStyleQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
 				if (target == null)
 				{
-					target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().add_element_user(scs), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
+					target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().add_element_user(cnfStyleQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
 				}
 				// The value is copied into the element held by this store through set, so later
 				// changes to the caller's object do not reach this cell property.
@@ -203,7 +203,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				CTCnf target = null;
 				// This always appends, even when a cnfStyle element already exists. Callers that
 				// want a single element should test isSetCnfStyle first or use setCnfStyle.
-				target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().add_element_user(scs), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
+				target = (CTCnf) ByteCodeHelper.DynamicCast(get_store().add_element_user(cnfStyleQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTCnf");
 				var __value = target;
 				return __value;
 			}
@@ -220,7 +220,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Only the first cnfStyle element is removed. If addNew was called more than once,
 				// the rest remain and isSetCnfStyle still returns true.
-				get_store().remove_element(scs, 0);
+				get_store().remove_element(cnfStyleQName, 0);
 			}
 		}
 		
@@ -238,7 +238,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// tcW, gridSpan, noWrap, tcFitText and hideMark use a plain C# cast. The others go
 				// through DynamicCast and return System.Object, so callers of those accessors must
 				// cast the result themselves.
-				target = (CTTblWidth) get_store().find_element_user(sct, 0);
+				target = (CTTblWidth) get_store().find_element_user(tcWQName, 0);
 				if (target == null)
 				{
 					return null;
@@ -258,7 +258,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(sct) != 0 ? true : false;
+				var __value = get_store().count_elements(tcWQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -274,10 +274,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTTblWidth target = null;
-				target = (CTTblWidth) get_store().find_element_user(sct, 0);
+				target = (CTTblWidth) get_store().find_element_user(tcWQName, 0);
 				if (target == null)
 				{
-					target = (CTTblWidth) get_store().add_element_user(sct);
+					target = (CTTblWidth) get_store().add_element_user(tcWQName);
 				}
 				// A null cttw is passed straight to set. Any resulting error happens after the
 				// element has already been appended when none existed.
@@ -298,7 +298,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				CTTblWidth target = null;
 				// Appending while a tcW already exists leaves two width elements. getTcW and
 				// setTcW then act only on the first one.
-				target = (CTTblWidth) get_store().add_element_user(sct);
+				target = (CTTblWidth) get_store().add_element_user(tcWQName);
 				var __value = target;
 				return __value;
 			}
@@ -315,7 +315,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removal takes index 0 only, so a second tcW added through addNewTcW becomes the
 				// first one afterwards.
-				get_store().remove_element(sct, 0);
+				get_store().remove_element(tcWQName, 0);
 			}
 		}
 		
@@ -330,7 +330,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTDecimalNumber target = null;
-				target = (CTDecimalNumber) get_store().find_element_user(scu, 0);
+				target = (CTDecimalNumber) get_store().find_element_user(gridSpanQName, 0);
 				if (target == null)
 				{
 					return null;
@@ -350,7 +350,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(scu) != 0 ? true : false;
+				var __value = get_store().count_elements(gridSpanQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -366,10 +366,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTDecimalNumber target = null;
-				target = (CTDecimalNumber) get_store().find_element_user(scu, 0);
+				target = (CTDecimalNumber) get_store().find_element_user(gridSpanQName, 0);
 				if (target == null)
 				{
-					target = (CTDecimalNumber) get_store().add_element_user(scu);
+					target = (CTDecimalNumber) get_store().add_element_user(gridSpanQName);
 				}
 				// The span value is copied into the stored element, and nothing here checks its
 				// number. A span of zero or a negative span is stored as given.
@@ -390,7 +390,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				CTDecimalNumber target = null;
 				// Repeated calls each add another gridSpan element. Only the first is seen by
 				// getGridSpan, setGridSpan and unsetGridSpan.
-				target = (CTDecimalNumber) get_store().add_element_user(scu);
+				target = (CTDecimalNumber) get_store().add_element_user(gridSpanQName);
 				var __value = target;
 				return __value;
 			}
@@ -405,7 +405,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(scu, 0);
+				get_store().remove_element(gridSpanQName, 0);
 			}
 		}
 		
@@ -420,7 +420,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTHMerge target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(scv, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
+				CTHMerge target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(hMergeQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
 				if (target == null)
 				{
 					return null;
@@ -440,7 +440,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(scv) != 0 ? true : false;
+				var __value = get_store().count_elements(hMergeQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -460,10 +460,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTHMerge target = null;
-				target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(scv, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
+				target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(hMergeQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
 				if (target == null)
 				{
-					target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(scv), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
+					target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(hMergeQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
 				}
 				// The merge value is copied into the first hMerge element, which is created if
 				// needed. The horizontal and vertical merge elements are kept separately, and
@@ -484,7 +484,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTHMerge target = null;
-				target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(scv), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
+				target = (CTHMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(hMergeQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTHMerge");
 				var __value = target;
 				return __value;
 			}
@@ -499,7 +499,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(scv, 0);
+				get_store().remove_element(hMergeQName, 0);
 			}
 		}
 		
@@ -514,7 +514,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTVMerge target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(scw, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
+				CTVMerge target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(vMergeQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
 				if (target == null)
 				{
 					return null;
@@ -534,7 +534,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(scw) != 0 ? true : false;
+				var __value = get_store().count_elements(vMergeQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -552,10 +552,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTVMerge target = null;
-				target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(scw, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
+				target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().find_element_user(vMergeQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
 				if (target == null)
 				{
-					target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(scw), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
+					target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(vMergeQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
 				}
 				// Setting vMerge does not touch hMerge. A cell may carry both elements, and any
 				// conflict between them is left to the caller.
@@ -575,7 +575,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTVMerge target = null;
-				target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(scw), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
+				target = (CTVMerge) ByteCodeHelper.DynamicCast(get_store().add_element_user(vMergeQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVMerge");
 				var __value = target;
 				return __value;
 			}
@@ -590,7 +590,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(scw, 0);
+				get_store().remove_element(vMergeQName, 0);
 			}
 		}
 		
@@ -605,7 +605,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTcBorders target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().find_element_user(scx, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
+				CTTcBorders target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().find_element_user(tcBordersQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
 				if (target == null)
 				{
 					return null;
@@ -625,7 +625,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(scx) != 0 ? true : false;
+				var __value = get_store().count_elements(tcBordersQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -643,10 +643,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTTcBorders target = null;
-				target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().find_element_user(scx, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
+				target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().find_element_user(tcBordersQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
 				if (target == null)
 				{
-					target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().add_element_user(scx), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
+					target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().add_element_user(tcBordersQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
 				}
 				// The whole borders element is replaced by a copy of the argument, including any
 				// child border sides the argument lacks.
@@ -666,7 +666,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTTcBorders target = null;
-				target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().add_element_user(scx), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
+				target = (CTTcBorders) ByteCodeHelper.DynamicCast(get_store().add_element_user(tcBordersQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcBorders");
 				var __value = target;
 				return __value;
 			}
@@ -681,7 +681,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(scx, 0);
+				get_store().remove_element(tcBordersQName, 0);
 			}
 		}
 		
@@ -696,7 +696,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTShd target = (CTShd) ByteCodeHelper.DynamicCast(get_store().find_element_user(scy, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
+				CTShd target = (CTShd) ByteCodeHelper.DynamicCast(get_store().find_element_user(shdQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
 				if (target == null)
 				{
 					return null;
@@ -716,7 +716,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(scy) != 0 ? true : false;
+				var __value = get_store().count_elements(shdQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -734,10 +734,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTShd target = null;
-				target = (CTShd) ByteCodeHelper.DynamicCast(get_store().find_element_user(scy, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
+				target = (CTShd) ByteCodeHelper.DynamicCast(get_store().find_element_user(shdQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
 				if (target == null)
 				{
-					target = (CTShd) ByteCodeHelper.DynamicCast(get_store().add_element_user(scy), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
+					target = (CTShd) ByteCodeHelper.DynamicCast(get_store().add_element_user(shdQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
 				}
 				// The shading argument is copied into the stored element, so the caller keeps
 				// ownership of its own object.
@@ -757,7 +757,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTShd target = null;
-				target = (CTShd) ByteCodeHelper.DynamicCast(get_store().add_element_user(scy), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
+				target = (CTShd) ByteCodeHelper.DynamicCast(get_store().add_element_user(shdQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTShd");
 				var __value = target;
 				return __value;
 			}
@@ -772,7 +772,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(scy, 0);
+				get_store().remove_element(shdQName, 0);
 			}
 		}
 		
@@ -787,7 +787,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().find_element_user(scz, 0);
+				target = (CTOnOff) get_store().find_element_user(noWrapQName, 0);
 				if (target == null)
 				{
 					return null;
@@ -807,7 +807,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(scz) != 0 ? true : false;
+				var __value = get_store().count_elements(noWrapQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -823,10 +823,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().find_element_user(scz, 0);
+				target = (CTOnOff) get_store().find_element_user(noWrapQName, 0);
 				if (target == null)
 				{
-					target = (CTOnOff) get_store().add_element_user(scz);
+					target = (CTOnOff) get_store().add_element_user(noWrapQName);
 				}
 				// noWrap, tcFitText and hideMark share the CTOnOff type but are kept under
 				// different names. Passing the same object to each setter copies it into three
@@ -846,7 +846,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().add_element_user(scz);
+				target = (CTOnOff) get_store().add_element_user(noWrapQName);
 				var __value = target;
 				return __value;
 			}
@@ -861,7 +861,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(scz, 0);
+				get_store().remove_element(noWrapQName, 0);
 			}
 		}
 		
@@ -876,7 +876,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTcMar target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().find_element_user(sda, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
+				CTTcMar target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().find_element_user(tcMarQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
 				if (target == null)
 				{
 					return null;
@@ -896,7 +896,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(sda) != 0 ? true : false;
+				var __value = get_store().count_elements(tcMarQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -914,10 +914,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTTcMar target = null;
-				target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().find_element_user(sda, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
+				target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().find_element_user(tcMarQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
 				if (target == null)
 				{
-					target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().add_element_user(sda), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
+					target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().add_element_user(tcMarQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
 				}
 				// The margins element is copied from the argument as a whole. Copying an empty
 				// argument leaves a present but empty tcMar, so isSetTcMar still returns true.
@@ -937,7 +937,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTTcMar target = null;
-				target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().add_element_user(sda), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
+				target = (CTTcMar) ByteCodeHelper.DynamicCast(get_store().add_element_user(tcMarQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTcMar");
 				var __value = target;
 				return __value;
 			}
@@ -952,7 +952,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(sda, 0);
+				get_store().remove_element(tcMarQName, 0);
 			}
 		}
 		
@@ -967,7 +967,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTextDirection target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().find_element_user(sdb, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
+				CTTextDirection target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().find_element_user(textDirectionQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
 				if (target == null)
 				{
 					return null;
@@ -987,7 +987,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(sdb) != 0 ? true : false;
+				var __value = get_store().count_elements(textDirectionQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -1005,10 +1005,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTTextDirection target = null;
-				target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().find_element_user(sdb, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
+				target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().find_element_user(textDirectionQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
 				if (target == null)
 				{
-					target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().add_element_user(sdb), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
+					target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().add_element_user(textDirectionQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
 				}
 				// The text direction value is copied. Removing it takes unsetTextDirection,
 				// because setting a null leaves the element in place.
@@ -1028,7 +1028,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTTextDirection target = null;
-				target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().add_element_user(sdb), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
+				target = (CTTextDirection) ByteCodeHelper.DynamicCast(get_store().add_element_user(textDirectionQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTextDirection");
 				var __value = target;
 				return __value;
 			}
@@ -1043,7 +1043,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(sdb, 0);
+				get_store().remove_element(textDirectionQName, 0);
 			}
 		}
 		
@@ -1058,7 +1058,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().find_element_user(sdc, 0);
+				target = (CTOnOff) get_store().find_element_user(tcFitTextQName, 0);
 				if (target == null)
 				{
 					return null;
@@ -1078,7 +1078,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(sdc) != 0 ? true : false;
+				var __value = get_store().count_elements(tcFitTextQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -1094,10 +1094,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().find_element_user(sdc, 0);
+				target = (CTOnOff) get_store().find_element_user(tcFitTextQName, 0);
 				if (target == null)
 				{
-					target = (CTOnOff) get_store().add_element_user(sdc);
+					target = (CTOnOff) get_store().add_element_user(tcFitTextQName);
 				}
 				// The fit flag is copied into the first tcFitText element, which is created on
 				// demand just like the other on-off properties.
@@ -1116,7 +1116,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().add_element_user(sdc);
+				target = (CTOnOff) get_store().add_element_user(tcFitTextQName);
 				var __value = target;
 				return __value;
 			}
@@ -1131,7 +1131,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(sdc, 0);
+				get_store().remove_element(tcFitTextQName, 0);
 			}
 		}
 		
@@ -1146,7 +1146,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTVerticalJc target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().find_element_user(sdd, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
+				CTVerticalJc target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().find_element_user(vAlignQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
 				if (target == null)
 				{
 					return null;
@@ -1166,7 +1166,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(sdd) != 0 ? true : false;
+				var __value = get_store().count_elements(vAlignQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -1184,10 +1184,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTVerticalJc target = null;
-				target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().find_element_user(sdd, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
+				target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().find_element_user(vAlignQName, 0), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
 				if (target == null)
 				{
-					target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().add_element_user(sdd), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
+					target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().add_element_user(vAlignQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
 				}
 				// The vertical alignment is copied into the first vAlign element. Nothing here
 				// checks the alignment value itself.
@@ -1207,7 +1207,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTVerticalJc target = null;
-				target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().add_element_user(sdd), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
+				target = (CTVerticalJc) ByteCodeHelper.DynamicCast(get_store().add_element_user(vAlignQName), typeof(CTTcPrBaseImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTVerticalJc");
 				var __value = target;
 				return __value;
 			}
@@ -1222,7 +1222,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				get_store().remove_element(sdd, 0);
+				get_store().remove_element(vAlignQName, 0);
 			}
 		}
 		
@@ -1237,7 +1237,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().find_element_user(sde, 0);
+				target = (CTOnOff) get_store().find_element_user(hideMarkQName, 0);
 				if (target == null)
 				{
 					return null;
@@ -1257,7 +1257,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				
-				var __value = get_store().count_elements(sde) != 0 ? true : false;
+				var __value = get_store().count_elements(hideMarkQName) != 0 ? true : false;
 				return __value;
 			}
 		}
@@ -1273,10 +1273,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().find_element_user(sde, 0);
+				target = (CTOnOff) get_store().find_element_user(hideMarkQName, 0);
 				if (target == null)
 				{
-					target = (CTOnOff) get_store().add_element_user(sde);
+					target = (CTOnOff) get_store().add_element_user(hideMarkQName);
 				}
 				// Like noWrap and tcFitText, setting hideMark reuses the existing element, while
 				// addNewHideMark always appends a new one.
@@ -1295,7 +1295,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				CTOnOff target = null;
-				target = (CTOnOff) get_store().add_element_user(sde);
+				target = (CTOnOff) get_store().add_element_user(hideMarkQName);
 				var __value = target;
 				return __value;
 			}
@@ -1312,7 +1312,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Calling this when no hideMark exists just asks the store to remove index 0 of an
 				// empty list. Whether that throws depends on the store.
-				get_store().remove_element(sde, 0);
+				get_store().remove_element(hideMarkQName, 0);
 			}
 		}
 		
