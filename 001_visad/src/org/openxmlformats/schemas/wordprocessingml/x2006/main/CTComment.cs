@@ -14,10 +14,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
         // re-exposes, so both handles always name the same SchemaType.
         public static readonly global::org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTComment");
 
-        // Holds the caller identity used with bwk. It is private and special-named, so it is not
+        // Holds the caller identity used with CallerIDImpl. It is private and special-named, so it is not
         // part of the comment's XML model and should not be read or set from user code.
         [global::System.Runtime.CompilerServices.SpecialName]
-        private static global::ikvm.@internal.CallerID ims;
+        private static global::ikvm.@internal.CallerID callerID;
 
         // In XmlBeans a List getter returns a live view over the underlying XML. Adding, setting
         // or removing through it changes the comment's content directly, and the view follows
@@ -988,12 +988,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
             public static readonly org.apache.xmlbeans.SchemaType type = CTComment.type;
         }
 
-        // Caller-identity helper that belongs with ims. The Factory methods are kept out of
+        // Caller-identity helper that belongs with callerID. The Factory methods are kept out of
         // inlining so that a caller-sensitive lookup, such as the context type loader, sees a real
         // frame for this type.
-        private sealed class bwk : global::ikvm.@internal.CallerID
+        private sealed class CallerIDImpl : global::ikvm.@internal.CallerID
         {
-            internal bwk()
+            internal CallerIDImpl()
             {
             }
 

@@ -1026,11 +1026,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main {
         }
         
         [global::System.Runtime.CompilerServices.SpecialName()]
-        private static global::ikvm.@internal.CallerID irf;
+        private static global::ikvm.@internal.CallerID callerID;
         
-        private sealed class byl : global::ikvm.@internal.CallerID {
+        private sealed class CallerIDImpl : global::ikvm.@internal.CallerID {
             
-            internal byl() {
+            internal CallerIDImpl() {
             }
         }
     }

@@ -14,7 +14,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		public static readonly org.apache.xmlbeans.SchemaType type = global::org.apache.xmlbeans.XmlBeans.getContextTypeLoader().typeForClassName("org.openxmlformats.schemas.wordprocessingml.x2006.main.CTSmartTagRun");
 
 		[SpecialName]
-		private static ikvm.@internal.CallerID qjv;
+		private static ikvm.@internal.CallerID callerID;
 
 		// Members marked with NameSig return or accept plain object, and the attribute keeps the
 		// Java name and descriptor. Callers must cast the result to the type named in the
@@ -944,9 +944,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 			}
 		}
 
-		private sealed class byu : ikvm.@internal.CallerID
+		private sealed class CallerIDImpl : ikvm.@internal.CallerID
 		{
-			internal byu()
+			internal CallerIDImpl()
             {
 			}
 		}
