@@ -1,5 +1,5 @@
 // Stand-in for org.apache.xmlbeans.impl.values.JavaStringHolderEx (XML binding runtime): the base of the
-// generated classes of string simple types, and the object of simple content of no known type. kks is
+// generated classes of string simple types, and the object of simple content of no known type. __Init is
 // the class-initialization hook the generated classes call.
 using System.Runtime.Serialization;
 
@@ -16,7 +16,7 @@ namespace org.apache.xmlbeans.impl.values
 		{
 		}
 
-		public static void kks()
+		public static void __Init()
 		{
 		}
 	}

@@ -136,7 +136,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 		/// </summary>
 		static CTVectorImpl()
 		{
-			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.@ipf();
+			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			// The child element names all use the docPropsVTypes namespace URI, one name for each
 			// element kind this type knows, from variant through cf.

@@ -16,7 +16,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 		// class declares one.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void ovt()
+		public static new void __Init()
 		{
 		}
 
@@ -30,7 +30,7 @@ namespace org.openxmlformats.schemas.officeDocument.x2006.docPropsVTypes.impl
 		[global::IKVM.Attributes.HideFromJava]
 		static STClsidImpl()
 		{
-			global::org.apache.xmlbeans.impl.values.JavaStringHolderEx.@kks();
+			global::org.apache.xmlbeans.impl.values.JavaStringHolderEx.__Init();
 		}
 
 		[global::IKVM.Attributes.HideFromJava]

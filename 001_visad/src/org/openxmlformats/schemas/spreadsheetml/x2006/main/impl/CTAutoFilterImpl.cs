@@ -41,7 +41,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl {
         
         [SpecialName]
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static void pfk() {
+        public static new void __Init() {
         }
         
         // The schema type comes from the XMLBeans type system and is passed unchanged to the base

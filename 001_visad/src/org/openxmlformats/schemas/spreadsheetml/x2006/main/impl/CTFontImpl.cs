@@ -50,7 +50,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		static CTFontImpl()
 		{
 			{
-				global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+				global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
 			}
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();

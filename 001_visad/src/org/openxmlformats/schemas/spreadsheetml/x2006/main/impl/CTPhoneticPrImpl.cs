@@ -399,7 +399,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		// Builds the three attribute names once, before any instance accessor can use them.
 		static CTPhoneticPrImpl()
 		{
-			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
 			{
 				global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 				{
