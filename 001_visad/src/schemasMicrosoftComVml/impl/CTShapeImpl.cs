@@ -19,7 +19,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				global::schemasMicrosoftComVml.impl.CTShapeImpl target = this;
 				object value = ctalarr;
-				global::javax.xml.@namespace.QName name = sxe;
+				global::javax.xml.@namespace.QName name = anchorlockQName;
 				object source = (object)value;
 				object helperArray;
 				global::org.apache.xmlbeans.XmlObject[] xmlArray = source as global::org.apache.xmlbeans.XmlObject[];
@@ -52,7 +52,7 @@ namespace schemasMicrosoftComVml.impl
 				// A null result means the store holds no element under this name at index i. That
 				// case is reported as IndexOutOfBoundsException, so negative and too-large indexes
 				// behave the same way.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxe, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTAnchorLock");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(anchorlockQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTAnchorLock");
 				if (found == null)
 				{
 					// This call comes before the throw on every out-of-range path in this class.
@@ -74,7 +74,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				// insert_element_user places a new, empty element at index i under the anchor-lock
 				// name and returns it. Elements at i and after move up by one.
-				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(sxe, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTAnchorLock");
+				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(anchorlockQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTAnchorLock");
 				return inserted;
 			}
 		}
@@ -87,7 +87,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// add_element_user appends the new element after the existing anchor-lock entries.
-				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(sxe), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTAnchorLock");
+				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(anchorlockQName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTAnchorLock");
 				return added;
 			}
 		}
@@ -100,7 +100,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				// remove_element deletes the entry at index i. Later entries shift down by one, so
 				// indexes held from before the call no longer point at the same elements.
-				this.get_store().remove_element(sxe, i);
+				this.get_store().remove_element(anchorlockQName, i);
 			}
 		}
 		
@@ -125,7 +125,7 @@ namespace schemasMicrosoftComVml.impl
 				global::java.util.ArrayList users = new global::java.util.ArrayList();
 				// The store appends every element under the top-border name to this list, in
 				// document order.
-				this.get_store().find_all_element_users(sxf, (global::java.util.List)users);
+				this.get_store().find_all_element_users(bordertopQName, (global::java.util.List)users);
 				((global::java.util.List)users).size();
 				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeWord.CTBorder");
 			}
@@ -141,7 +141,7 @@ namespace schemasMicrosoftComVml.impl
 				// The read-only single-item getter is built the same way as the setters: find by
 				// index, cast, and treat null as out of range. A found element is returned as the
 				// live object held by the store.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxf, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(bordertopQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				if (found == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -161,7 +161,7 @@ namespace schemasMicrosoftComVml.impl
 				// The count is taken under the same lock as edits. A value read here stays valid
 				// for indexing only while no other thread inserts or removes entries. For example,
 				// with a count of 3, the valid indexes are 0 to 2.
-				return this.get_store().count_elements(sxf);
+				return this.get_store().count_elements(bordertopQName);
 			}
 		}
 		
@@ -176,7 +176,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				global::schemasMicrosoftComVml.impl.CTShapeImpl target = this;
 				object value = ctbarr;
-				global::javax.xml.@namespace.QName name = sxf;
+				global::javax.xml.@namespace.QName name = bordertopQName;
 				object source = (object)value;
 				object helperArray;
 				// This is the same null and type handling as the anchor-lock setter, applied here
@@ -205,7 +205,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				// Index lookup for the top-border name. A missing element is treated as out of
 				// range.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxf, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(bordertopQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				if (found == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -225,7 +225,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				// A new top border is inserted at index i, so an index equal to the current count
 				// puts it at the end.
-				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(sxf, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(bordertopQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				return inserted;
 			}
 		}
@@ -238,7 +238,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// A new top border is appended at the end of the top-border entries.
-				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(sxf), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(bordertopQName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				return added;
 			}
 		}
@@ -250,7 +250,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// Removal shifts the later top-border entries down by one.
-				this.get_store().remove_element(sxf, i);
+				this.get_store().remove_element(bordertopQName, i);
 			}
 		}
 		
@@ -275,7 +275,7 @@ namespace schemasMicrosoftComVml.impl
 				global::java.util.ArrayList users = new global::java.util.ArrayList();
 				// Collects all bottom-border elements under their own name. The four border sides
 				// are kept apart only by the names used here.
-				this.get_store().find_all_element_users(sxg, (global::java.util.List)users);
+				this.get_store().find_all_element_users(borderbottomQName, (global::java.util.List)users);
 				((global::java.util.List)users).size();
 				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeWord.CTBorder");
 			}
@@ -289,7 +289,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// A null result for the bottom-border name at index i is reported as out of range.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxg, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(borderbottomQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				if (found == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -307,7 +307,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// Counts only bottom-border entries. The other sides are counted separately.
-				return this.get_store().count_elements(sxg);
+				return this.get_store().count_elements(borderbottomQName);
 			}
 		}
 		
@@ -321,7 +321,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				global::schemasMicrosoftComVml.impl.CTShapeImpl target = this;
 				object value = ctbarr;
-				global::javax.xml.@namespace.QName name = sxg;
+				global::javax.xml.@namespace.QName name = borderbottomQName;
 				object source = (object)value;
 				object helperArray;
 				// This is the null and type handling for the bottom-border setter: a null value
@@ -348,7 +348,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				// Index lookup for the bottom border. A missing element throws
 				// IndexOutOfBoundsException.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxg, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(borderbottomQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				if (found == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -367,7 +367,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// Inserting at index i moves the later bottom-border entries up by one.
-				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(sxg, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(borderbottomQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				return inserted;
 			}
 		}
@@ -380,7 +380,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// The new bottom border is appended after the existing ones.
-				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(sxg), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(borderbottomQName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				return added;
 			}
 		}
@@ -392,7 +392,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// Removal shifts the later bottom-border entries down by one.
-				this.get_store().remove_element(sxg, i);
+				this.get_store().remove_element(borderbottomQName, i);
 			}
 		}
 		
@@ -416,7 +416,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				global::java.util.ArrayList users = new global::java.util.ArrayList();
 				// Collects all left-border elements under the left-border name.
-				this.get_store().find_all_element_users(sxh, (global::java.util.List)users);
+				this.get_store().find_all_element_users(borderleftQName, (global::java.util.List)users);
 				((global::java.util.List)users).size();
 				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeWord.CTBorder");
 			}
@@ -430,7 +430,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// A null result for the left-border name at index i is reported as out of range.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxh, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(borderleftQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				if (found == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -448,7 +448,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// The left-border count comes from the left-border name only.
-				return this.get_store().count_elements(sxh);
+				return this.get_store().count_elements(borderleftQName);
 			}
 		}
 		
@@ -462,7 +462,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				global::schemasMicrosoftComVml.impl.CTShapeImpl target = this;
 				object value = ctbarr;
-				global::javax.xml.@namespace.QName name = sxh;
+				global::javax.xml.@namespace.QName name = borderleftQName;
 				object source = (object)value;
 				object helperArray;
 				// This is the null and type handling for the left-border setter. Any non-XmlObject
@@ -488,7 +488,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// Index lookup for the left border.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxh, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(borderleftQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				if (found == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();
@@ -507,7 +507,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// Inserting at index i moves the later left-border entries up by one.
-				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(sxh, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object inserted = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().insert_element_user(borderleftQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				return inserted;
 			}
 		}
@@ -520,7 +520,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// The new left border is appended after the existing ones.
-				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(sxh), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object added = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().add_element_user(borderleftQName), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				return added;
 			}
 		}
@@ -532,7 +532,7 @@ namespace schemasMicrosoftComVml.impl
 			{
 				this.check_orphaned();
 				// Removal shifts the later left-border entries down by one.
-				this.get_store().remove_element(sxh, i);
+				this.get_store().remove_element(borderleftQName, i);
 			}
 		}
 		
@@ -556,7 +556,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				global::java.util.ArrayList users = new global::java.util.ArrayList();
 				// Collects all right-border elements under the right-border name.
-				this.get_store().find_all_element_users(sxi, (global::java.util.List)users);
+				this.get_store().find_all_element_users(borderrightQName, (global::java.util.List)users);
 				((global::java.util.List)users).size();
 				throw new global::java.lang.NoClassDefFoundError("schemasMicrosoftComOfficeWord.CTBorder");
 			}
@@ -571,7 +571,7 @@ namespace schemasMicrosoftComVml.impl
 				this.check_orphaned();
 				// A null result for the right-border name at index i is reported as out of range.
 				// Otherwise the live element is returned.
-				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(sxi, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
+				object found = (object)global::IKVM.Runtime.ByteCodeHelper.DynamicCast((object)this.get_store().find_element_user(borderrightQName, i), typeof(global::schemasMicrosoftComVml.impl.CTShapeImpl).TypeHandle, "schemasMicrosoftComOfficeWord.CTBorder");
 				if (found == null)
 				{
 					global::java.lang.Throwable.__n350b49d78442d68bfb57f494();

@@ -18,11 +18,11 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// the check and the store call.
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				// The index is a position among the qoo elements only, not among all children of
-				// the comment. The store places the new element just before the qoo element now at
+				// The index is a position among the moveToRangeEnd elements only, not among all children of
+				// the comment. The store places the new element just before the moveToRangeEnd element now at
 				// that index. The store's insert call rejects an index that is negative or larger
-				// than the current qoo count.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().insert_element_user(CTCommentImpl.qoo, i);
+				// than the current moveToRangeEnd count.
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().insert_element_user(CTCommentImpl.moveToRangeEndQName, i);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_138);
@@ -37,10 +37,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				// add_element_user appends after the last existing qoo element. The schema orders
+				// add_element_user appends after the last existing moveToRangeEnd element. The schema orders
 				// this element relative to the other child kinds, so "last" means last of its own
 				// kind, not last child.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().add_element_user(CTCommentImpl.qoo);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().add_element_user(CTCommentImpl.moveToRangeEndQName);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_139);
@@ -54,10 +54,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_140);
 			try {
 				check_orphaned();
-				// remove_element takes the index among qoo elements only. The store's remove call
-				// rejects an index outside 0 to count minus 1, and every later qoo element shifts
+				// remove_element takes the index among moveToRangeEnd elements only. The store's remove call
+				// rejects an index outside 0 to count minus 1, and every later moveToRangeEnd element shifts
 				// down by one.
-				this.get_store().remove_element(CTCommentImpl.qoo, i);
+				this.get_store().remove_element(CTCommentImpl.moveToRangeEndQName, i);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_140);
 			}
@@ -86,9 +86,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				// The list starts empty and the store fills it in document order. A comment with
-				// no qop elements therefore yields a zero-length array, never null.
+				// no commentRangeStart elements therefore yields a zero-length array, never null.
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				this.get_store().find_all_element_users(CTCommentImpl.qop, (global::java.util.List)targetList);
+				this.get_store().find_all_element_users(CTCommentImpl.commentRangeStartQName, (global::java.util.List)targetList);
 				// The array is sized from the list so that toArray copies into it rather than
 				// allocating a new Object[]. A new Object[] could not be cast to CTMarkupRange[].
 				// For example, 3 found elements give an array of length 3.
@@ -109,9 +109,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
 				// find_element_user returns null rather than throwing when the index is past the
-				// last qop element. The null check below turns that into the Java
+				// last commentRangeStart element. The null check below turns that into the Java
 				// IndexOutOfBoundsException that callers of the array getters expect.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.qop, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.commentRangeStartQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -129,10 +129,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_144);
 			try {
 				check_orphaned();
-				// The count covers only qop elements. Valid indexes for the indexed getter, setter
+				// The count covers only commentRangeStart elements. Valid indexes for the indexed getter, setter
 				// and remove run from 0 to this value minus 1. Insert also accepts an index equal
 				// to this value.
-				return this.get_store().count_elements(CTCommentImpl.qop);
+				return this.get_store().count_elements(CTCommentImpl.commentRangeStartQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_144);
 			}
@@ -145,10 +145,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_145);
 			try {
 				check_orphaned();
-				// arraySetterHelper replaces every qop element with the given array, in order.
+				// arraySetterHelper replaces every commentRangeStart element with the given array, in order.
 				// Elements beyond the array length are removed, and missing ones are appended.
-				// Passing an empty array leaves the comment with no qop elements at all.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, CTCommentImpl.qop);
+				// Passing an empty array leaves the comment with no commentRangeStart elements at all.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, CTCommentImpl.commentRangeStartQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_145);
 			}
@@ -162,7 +162,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.qop, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.commentRangeStartQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -186,7 +186,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
 				// Inserting at index sizeOfCommentRangeStartArray() is allowed. It has the same
 				// effect as addNewCommentRangeStart.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().insert_element_user(CTCommentImpl.qop, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().insert_element_user(CTCommentImpl.commentRangeStartQName, i);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_147);
@@ -201,7 +201,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().add_element_user(CTCommentImpl.qop);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().add_element_user(CTCommentImpl.commentRangeStartQName);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_148);
@@ -217,7 +217,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Any CTMarkupRange obtained earlier for the removed element becomes orphaned.
 				// After that, its own accessors fail in check_orphaned.
-				this.get_store().remove_element(CTCommentImpl.qop, i);
+				this.get_store().remove_element(CTCommentImpl.commentRangeStartQName, i);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_149);
 			}
@@ -246,9 +246,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				// Only qoq elements are collected. Comment range starts held under qop are counted
+				// Only commentRangeEnd elements are collected. Comment range starts held under commentRangeStartQName are counted
 				// separately and never appear here.
-				this.get_store().find_all_element_users(CTCommentImpl.qoq, (global::java.util.List)targetList);
+				this.get_store().find_all_element_users(CTCommentImpl.commentRangeEndQName, (global::java.util.List)targetList);
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange[targetList.size()];
 				targetList.toArray((object[])result);
 				return result;
@@ -265,9 +265,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				// A null result means the index is beyond the qoq elements, and the null is
+				// A null result means the index is beyond the commentRangeEnd elements, and the null is
 				// rethrown as IndexOutOfBoundsException.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.qoq, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.commentRangeEndQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -285,7 +285,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_153);
 			try {
 				check_orphaned();
-				return this.get_store().count_elements(CTCommentImpl.qoq);
+				return this.get_store().count_elements(CTCommentImpl.commentRangeEndQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_153);
 			}
@@ -298,9 +298,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_154);
 			try {
 				check_orphaned();
-				// This replaces all qoq elements with the array's content, in array order. It
-				// leaves the qop, qor, qos and qot elements untouched.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, CTCommentImpl.qoq);
+				// This replaces all commentRangeEnd elements with the array's content, in array order. It
+				// leaves the commentRangeStart, customXmlInsRangeStart, customXmlInsRangeEnd and customXmlDelRangeStart elements untouched.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmrarr, CTCommentImpl.commentRangeEndQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_154);
 			}
@@ -314,13 +314,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.qoq, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().find_element_user(CTCommentImpl.commentRangeEndQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
 				// The content of ctmr is copied in place, so the element keeps its position among
-				// the other qoq elements.
+				// the other commentRangeEnd elements.
 				target.set((global::org.apache.xmlbeans.XmlObject)ctmr);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_155);
@@ -335,9 +335,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				// The position is counted among qoq elements only. The new empty element comes
+				// The position is counted among commentRangeEnd elements only. The new empty element comes
 				// back ready to be filled in.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().insert_element_user(CTCommentImpl.qoq, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().insert_element_user(CTCommentImpl.commentRangeEndQName, i);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_156);
@@ -352,9 +352,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange target = null;
-				// The new qoq element is appended after the existing qoq elements, and a reference
+				// The new commentRangeEnd element is appended after the existing commentRangeEnd elements, and a reference
 				// to it is returned.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().add_element_user(CTCommentImpl.qoq);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkupRange)(object)this.get_store().add_element_user(CTCommentImpl.commentRangeEndQName);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_157);
@@ -368,8 +368,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_158);
 			try {
 				check_orphaned();
-				// Later qoq elements shift down by one index after this removal.
-				this.get_store().remove_element(CTCommentImpl.qoq, i);
+				// Later commentRangeEnd elements shift down by one index after this removal.
+				this.get_store().remove_element(CTCommentImpl.commentRangeEndQName, i);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_158);
 			}
@@ -398,9 +398,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				// The qor elements come back as CTTrackChange, because their schema type carries
+				// The customXmlInsRangeStart elements come back as CTTrackChange, because their schema type carries
 				// change-tracking attributes beyond those of a plain markup range.
-				this.get_store().find_all_element_users(CTCommentImpl.qor, (global::java.util.List)targetList);
+				this.get_store().find_all_element_users(CTCommentImpl.customXmlInsRangeStartQName, (global::java.util.List)targetList);
 				// The typed array makes toArray fill it in place. An empty result gives a
 				// zero-length array.
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
@@ -419,9 +419,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// The cast follows the schema type registered for qor. An index past the last qor
+				// The cast follows the schema type registered for customXmlInsRangeStartQName. An index past the last customXmlInsRangeStartQName
 				// element gives null, which is rethrown below.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.qor, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.customXmlInsRangeStartQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -439,7 +439,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_162);
 			try {
 				check_orphaned();
-				return this.get_store().count_elements(CTCommentImpl.qor);
+				return this.get_store().count_elements(CTCommentImpl.customXmlInsRangeStartQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_162);
 			}
@@ -452,8 +452,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_163);
 			try {
 				check_orphaned();
-				// This replaces the full set of qor elements. An empty array removes them all.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, CTCommentImpl.qor);
+				// This replaces the full set of customXmlInsRangeStart elements. An empty array removes them all.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, CTCommentImpl.customXmlInsRangeStartQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_163);
 			}
@@ -467,7 +467,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.qor, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.customXmlInsRangeStartQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -488,9 +488,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// The index counts qor elements only, and the new element is placed before the one
+				// The index counts customXmlInsRangeStart elements only, and the new element is placed before the one
 				// now at that index.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().insert_element_user(CTCommentImpl.qor, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().insert_element_user(CTCommentImpl.customXmlInsRangeStartQName, i);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_165);
@@ -505,8 +505,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// The new qor element goes after the existing qor elements.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().add_element_user(CTCommentImpl.qor);
+				// The new customXmlInsRangeStart element goes after the existing customXmlInsRangeStart elements.
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().add_element_user(CTCommentImpl.customXmlInsRangeStartQName);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_166);
@@ -520,8 +520,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_167);
 			try {
 				check_orphaned();
-				// The index is among qor elements only. Later ones shift down by one.
-				this.get_store().remove_element(CTCommentImpl.qor, i);
+				// The index is among customXmlInsRangeStart elements only. Later ones shift down by one.
+				this.get_store().remove_element(CTCommentImpl.customXmlInsRangeStartQName, i);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_167);
 			}
@@ -550,10 +550,10 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				// The qos elements are typed as plain CTMarkup. They carry fewer attributes than
-				// the CTTrackChange elements under qor.
-				this.get_store().find_all_element_users(CTCommentImpl.qos, (global::java.util.List)targetList);
-				// The array is sized to match the list so that toArray fills it in place. No qos
+				// The customXmlInsRangeEnd elements are typed as plain CTMarkup. They carry fewer attributes than
+				// the CTTrackChange elements under customXmlInsRangeStartQName.
+				this.get_store().find_all_element_users(CTCommentImpl.customXmlInsRangeEndQName, (global::java.util.List)targetList);
+				// The array is sized to match the list so that toArray fills it in place. No customXmlInsRangeEndQName
 				// elements gives a zero-length array.
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup[targetList.size()];
 				targetList.toArray((object[])result);
@@ -571,8 +571,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				// A null result means the index is beyond the qos elements.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().find_element_user(CTCommentImpl.qos, i);
+				// A null result means the index is beyond the customXmlInsRangeEnd elements.
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().find_element_user(CTCommentImpl.customXmlInsRangeEndQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -590,7 +590,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_171);
 			try {
 				check_orphaned();
-				return this.get_store().count_elements(CTCommentImpl.qos);
+				return this.get_store().count_elements(CTCommentImpl.customXmlInsRangeEndQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_171);
 			}
@@ -603,8 +603,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_172);
 			try {
 				check_orphaned();
-				// This replaces every qos element with the given array's content, in order.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, CTCommentImpl.qos);
+				// This replaces every customXmlInsRangeEnd element with the given array's content, in order.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])ctmarr, CTCommentImpl.customXmlInsRangeEndQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_172);
 			}
@@ -618,7 +618,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().find_element_user(CTCommentImpl.qos, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().find_element_user(CTCommentImpl.customXmlInsRangeEndQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -639,8 +639,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				// The index counts qos elements only. Inserting at the current count appends.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().insert_element_user(CTCommentImpl.qos, i);
+				// The index counts customXmlInsRangeEnd elements only. Inserting at the current count appends.
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().insert_element_user(CTCommentImpl.customXmlInsRangeEndQName, i);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_174);
@@ -655,8 +655,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup target = null;
-				// The new qos element is appended after the existing qos elements.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().add_element_user(CTCommentImpl.qos);
+				// The new customXmlInsRangeEnd element is appended after the existing customXmlInsRangeEnd elements.
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTMarkup)(object)this.get_store().add_element_user(CTCommentImpl.customXmlInsRangeEndQName);
 				return target;
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_175);
@@ -670,8 +670,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_176);
 			try {
 				check_orphaned();
-				// The remaining qos elements shift down by one index.
-				this.get_store().remove_element(CTCommentImpl.qos, i);
+				// The remaining customXmlInsRangeEnd elements shift down by one index.
+				this.get_store().remove_element(CTCommentImpl.customXmlInsRangeEndQName, i);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_176);
 			}
@@ -700,9 +700,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::java.util.ArrayList targetList = new global::java.util.ArrayList();
-				// The qot elements are collected in document order. They are typed as
-				// CTTrackChange, like qor.
-				this.get_store().find_all_element_users(CTCommentImpl.qot, (global::java.util.List)targetList);
+				// The customXmlDelRangeStart elements are collected in document order. They are typed as
+				// CTTrackChange, like customXmlInsRangeStartQName.
+				this.get_store().find_all_element_users(CTCommentImpl.customXmlDelRangeStartQName, (global::java.util.List)targetList);
 				// The array is sized from the list so that it gets filled in place. An empty
 				// result gives a zero-length array.
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange[] result = new global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange[targetList.size()];
@@ -721,8 +721,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				// A null result means the index lies past the last qot element.
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.qot, i);
+				// A null result means the index lies past the last customXmlDelRangeStart element.
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.customXmlDelRangeStartQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
@@ -740,7 +740,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_180);
 			try {
 				check_orphaned();
-				return this.get_store().count_elements(CTCommentImpl.qot);
+				return this.get_store().count_elements(CTCommentImpl.customXmlDelRangeStartQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_180);
 			}
@@ -753,8 +753,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			global::System.Threading.Monitor.Enter((object)monitor_181);
 			try {
 				check_orphaned();
-				// This replaces all qot elements. An empty array leaves none.
-				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, CTCommentImpl.qot);
+				// This replaces all customXmlDelRangeStart elements. An empty array leaves none.
+				this.arraySetterHelper((global::org.apache.xmlbeans.XmlObject[])cttcarr, CTCommentImpl.customXmlDelRangeStartQName);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_181);
 			}
@@ -768,13 +768,13 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			try {
 				check_orphaned();
 				global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange target = null;
-				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.qot, i);
+				target = (global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTTrackChange)(object)this.get_store().find_element_user(CTCommentImpl.customXmlDelRangeStartQName, i);
 				if (target == null)
 				{
 					throw new global::java.lang.IndexOutOfBoundsException();
 				}
 				// The content of cttc is copied in place, so the element keeps its index among the
-				// qot elements.
+				// customXmlDelRangeStart elements.
 				target.set((global::org.apache.xmlbeans.XmlObject)cttc);
 			} finally {
 				global::System.Threading.Monitor.Exit((object)monitor_182);

@@ -33,9 +33,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                // Collects every child element whose name is qog into the list, keeping document
+                // Collects every child element whose name is proofErrQName into the list, keeping document
                 // order.
-                get_store().find_all_element_users(qog, arrayList);
+                get_store().find_all_element_users(proofErrQName, arrayList);
                 CTProofErr[] cTProofErrArr = new CTProofErr[arrayList.size()];
                 // The array is sized to the list, so toArray fills this same typed array rather
                 // than allocating another.
@@ -55,7 +55,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                CTProofErr cTProofErr = (CTProofErr)get_store().find_element_user(qog, i);
+                CTProofErr cTProofErr = (CTProofErr)get_store().find_element_user(proofErrQName, i);
                 if (cTProofErr == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -74,12 +74,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                return get_store().count_elements(qog);
+                return get_store().count_elements(proofErrQName);
             }
         }
 
         /// <summary>
-        /// Replaces the whole set of qog children with the given items. The other kinds of marker
+        /// Replaces the whole set of proofErr children with the given items. The other kinds of marker
         /// are left in place.
         /// </summary>
         public virtual void setProofErrArray(CTProofErr[] ctpearr)
@@ -88,7 +88,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                arraySetterHelper(ctpearr, qog);
+                arraySetterHelper(ctpearr, proofErrQName);
             }
         }
 
@@ -102,7 +102,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                CTProofErr target = (CTProofErr)get_store().find_element_user(qog, i);
+                CTProofErr target = (CTProofErr)get_store().find_element_user(proofErrQName, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -123,7 +123,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                CTProofErr cTProofErr = (CTProofErr)get_store().insert_element_user(qog, i);
+                CTProofErr cTProofErr = (CTProofErr)get_store().insert_element_user(proofErrQName, i);
                 return cTProofErr;
             }
         }
@@ -138,7 +138,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                CTProofErr cTProofErr = (CTProofErr)get_store().add_element_user(qog);
+                CTProofErr cTProofErr = (CTProofErr)get_store().add_element_user(proofErrQName);
                 return cTProofErr;
             }
         }
@@ -153,7 +153,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                get_store().remove_element(qog, i);
+                get_store().remove_element(proofErrQName, i);
             }
         }
 
@@ -180,9 +180,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                // qoh selects the permission-start children. The counting and indexed methods
+                // permStartQName selects the permission-start children. The counting and indexed methods
                 // below use the same name, so their indexes agree with this array.
-                get_store().find_all_element_users(qoh, arrayList);
+                get_store().find_all_element_users(permStartQName, arrayList);
                 // The array is created as a plain object array, not as a CTPermStart array, so a
                 // cast of the result to CTPermStart[] can fail even though every element is a
                 // CTPermStart.
@@ -202,7 +202,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 object target;
                 // The checked cast passes null through unchanged, so a null result still means the
                 // index was out of range.
-                if ((target = ByteCodeHelper.DynamicCast(get_store().find_element_user(qoh, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart")) == null)
+                if ((target = ByteCodeHelper.DynamicCast(get_store().find_element_user(permStartQName, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart")) == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -220,7 +220,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                return get_store().count_elements(qoh);
+                return get_store().count_elements(permStartQName);
             }
         }
 
@@ -234,9 +234,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                // Replaces every qoh child with the items of the array. Other markers keep their
+                // Replaces every permStart child with the items of the array. Other markers keep their
                 // positions.
-                this.arraySetterHelper((XmlObject[])((object)ctpsarr), qoh);
+                this.arraySetterHelper((XmlObject[])((object)ctpsarr), permStartQName);
             }
         }
 
@@ -252,7 +252,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // An out-of-range index is reported as IndexOutOfBoundsException before anything
                 // else happens.
-                if (ByteCodeHelper.DynamicCast(get_store().find_element_user(qoh, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart") == null)
+                if (ByteCodeHelper.DynamicCast(get_store().find_element_user(permStartQName, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart") == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -269,7 +269,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Inserts an empty permission start at index i and shifts later permission starts
                 // up by one. The element is returned as object.
-                object result = ByteCodeHelper.DynamicCast(get_store().insert_element_user(qoh, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+                object result = ByteCodeHelper.DynamicCast(get_store().insert_element_user(permStartQName, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
                 return result;
             }
         }
@@ -282,7 +282,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Appends an empty permission start after the existing ones.
-                object result = ByteCodeHelper.DynamicCast(get_store().add_element_user(qoh), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
+                object result = ByteCodeHelper.DynamicCast(get_store().add_element_user(permStartQName), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPermStart");
                 return result;
             }
         }
@@ -294,7 +294,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Later permission starts shift down by one index.
-                get_store().remove_element(qoh, i);
+                get_store().remove_element(permStartQName, i);
             }
         }
 
@@ -320,9 +320,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                // qoi selects the permission-end children, which are CTPerm elements rather than
+                // permEndQName selects the permission-end children, which are CTPerm elements rather than
                 // CTPermStart.
-                get_store().find_all_element_users(qoi, arrayList);
+                get_store().find_all_element_users(permEndQName, arrayList);
                 // As with permission starts, the array's runtime type is object[].
                 object obj = new object[arrayList.size()];
                 arrayList.toArray((object[])obj);
@@ -339,7 +339,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 object target;
                 // A null result from the store means the index is outside 0..size-1.
-                if ((target = ByteCodeHelper.DynamicCast(get_store().find_element_user(qoi, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm")) == null)
+                if ((target = ByteCodeHelper.DynamicCast(get_store().find_element_user(permEndQName, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm")) == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -353,7 +353,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                return get_store().count_elements(qoi);
+                return get_store().count_elements(permEndQName);
             }
         }
 
@@ -366,7 +366,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                this.arraySetterHelper((XmlObject[])((object)ctparr), qoi);
+                this.arraySetterHelper((XmlObject[])((object)ctparr), permEndQName);
             }
         }
 
@@ -379,7 +379,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                if (ByteCodeHelper.DynamicCast(get_store().find_element_user(qoi, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm") == null)
+                if (ByteCodeHelper.DynamicCast(get_store().find_element_user(permEndQName, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm") == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
                 }
@@ -396,7 +396,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Inserts an empty permission end at index i and shifts later permission ends up
                 // by one.
-                object result = ByteCodeHelper.DynamicCast(get_store().insert_element_user(qoi, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+                object result = ByteCodeHelper.DynamicCast(get_store().insert_element_user(permEndQName, i), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
                 return result;
             }
         }
@@ -408,7 +408,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                object result = ByteCodeHelper.DynamicCast(get_store().add_element_user(qoi), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
+                object result = ByteCodeHelper.DynamicCast(get_store().add_element_user(permEndQName), typeof(CTCommentImpl).TypeHandle, "org.openxmlformats.schemas.wordprocessingml.x2006.main.CTPerm");
                 return result;
             }
         }
@@ -420,7 +420,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Later permission ends shift down by one index.
-                get_store().remove_element(qoi, i);
+                get_store().remove_element(permEndQName, i);
             }
         }
 
@@ -446,8 +446,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                // qoj selects the bookmark-start children only.
-                get_store().find_all_element_users(qoj, arrayList);
+                // bookmarkStartQName selects the bookmark-start children only.
+                get_store().find_all_element_users(bookmarkStartQName, arrayList);
                 CTBookmark[] result = new CTBookmark[arrayList.size()];
                 arrayList.toArray((object[])result);
                 return result;
@@ -461,7 +461,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // A null result means i is outside the bookmark-start range.
-                CTBookmark cTBookmark = (CTBookmark)get_store().find_element_user(qoj, i);
+                CTBookmark cTBookmark = (CTBookmark)get_store().find_element_user(bookmarkStartQName, i);
                 if (cTBookmark == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -476,7 +476,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                return get_store().count_elements(qoj);
+                return get_store().count_elements(bookmarkStartQName);
             }
         }
 
@@ -487,8 +487,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // Replaces every bookmark-start child with the items of the array. Bookmark ends
-                // under qok are not touched, so a start and its end can fall out of step.
-                arraySetterHelper(ctbarr, qoj);
+                // under bookmarkEndQName are not touched, so a start and its end can fall out of step.
+                arraySetterHelper(ctbarr, bookmarkStartQName);
             }
         }
 
@@ -499,7 +499,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // An out-of-range index throws before anything is written.
-                CTBookmark target = (CTBookmark)get_store().find_element_user(qoj, i);
+                CTBookmark target = (CTBookmark)get_store().find_element_user(bookmarkStartQName, i);
                 if (target == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -516,7 +516,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Inserts an empty bookmark start at index i and shifts later bookmark starts up
                 // by one.
-                CTBookmark result = (CTBookmark)get_store().insert_element_user(qoj, i);
+                CTBookmark result = (CTBookmark)get_store().insert_element_user(bookmarkStartQName, i);
                 return result;
             }
         }
@@ -527,7 +527,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             lock (lockObject = monitor())
             {
                 check_orphaned();
-                CTBookmark result = (CTBookmark)get_store().add_element_user(qoj);
+                CTBookmark result = (CTBookmark)get_store().add_element_user(bookmarkStartQName);
                 return result;
             }
         }
@@ -540,7 +540,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // Later bookmark starts shift down by one index. The matching bookmark end is not
                 // removed.
-                get_store().remove_element(qoj, i);
+                get_store().remove_element(bookmarkStartQName, i);
             }
         }
 
@@ -562,9 +562,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 java.util.ArrayList arrayList = new java.util.ArrayList();
-                // qok selects the bookmark-end children, which are kept apart from the bookmark
-                // starts under qoj.
-                get_store().find_all_element_users(qok, arrayList);
+                // bookmarkEndQName selects the bookmark-end children, which are kept apart from the bookmark
+                // starts under bookmarkStartQName.
+                get_store().find_all_element_users(bookmarkEndQName, arrayList);
                 CTMarkupRange[] result = new CTMarkupRange[arrayList.size()];
                 arrayList.toArray((object[])result);
                 return result;
@@ -578,7 +578,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
             {
                 check_orphaned();
                 // A null result means i is outside 0..sizeOfBookmarkEndArray()-1.
-                CTMarkupRange cTMarkupRange = (CTMarkupRange)get_store().find_element_user(qok, i);
+                CTMarkupRange cTMarkupRange = (CTMarkupRange)get_store().find_element_user(bookmarkEndQName, i);
                 if (cTMarkupRange == null)
                 {
                     throw new java.lang.IndexOutOfBoundsException();
@@ -595,7 +595,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
                 check_orphaned();
                 // This count can differ from sizeOfBookmarkStartArray(), because starts and ends
                 // are stored and edited independently.
-                return get_store().count_elements(qok);
+                return get_store().count_elements(bookmarkEndQName);
             }
         }
     }

@@ -15,7 +15,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// find_element_user returns null when no element exists at index i, so a negative
 				// or too-large index is reported as IndexOutOfBoundsException rather than as a
 				// null result.
-				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(sfc, i);
+				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(moveToRangeEndQName, i);
 				if (ctmarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -36,7 +36,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// The new empty element takes index i and pushes the existing ones at i and above
 				// up by one. For example, inserting at 1 into three elements turns the old index 1
 				// into index 2.
-				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().insert_element_user(sfc, i);
+				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().insert_element_user(moveToRangeEndQName, i);
 				return result;
 			}
 		}
@@ -47,9 +47,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// Appends after the last element sfc tracks, so the new element's index equals the
+				// Appends after the last element moveToRangeEndQName tracks, so the new element's index equals the
 				// count before the call.
-				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().add_element_user(sfc);
+				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().add_element_user(moveToRangeEndQName);
 				return result;
 			}
 		}
@@ -62,7 +62,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Removing index i shifts later elements down by one, so indexes saved before the
 				// call no longer match the same elements.
-				this.get_store().remove_element(sfc, i);
+				this.get_store().remove_element(moveToRangeEndQName, i);
 			}
 		}
 
@@ -86,7 +86,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				// The store fills this list in document order, so the array order matches the
 				// order the indexed accessors use.
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				this.get_store().find_all_element_users(sfd, arrayList);
+				this.get_store().find_all_element_users(commentRangeStartQName, arrayList);
 				// The array is sized from the list, so toArray fills it in place. When nothing
 				// matches, the result is a zero-length array, not null.
 				CTMarkupRange[] array = new CTMarkupRange[arrayList.size()];
@@ -103,7 +103,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Uses the same index space as sizeOfCommentRangeStartArray: valid values run from
 				// 0 up to the count minus 1.
-				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(sfd, i);
+				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(commentRangeStartQName, i);
 				if (ctmarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -120,7 +120,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The count is read under the lock, but it can be stale once the lock is released
 				// if another thread adds or removes elements.
-				return this.get_store().count_elements(sfd);
+				return this.get_store().count_elements(commentRangeStartQName);
 			}
 		}
 
@@ -130,9 +130,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// arraySetterHelper replaces every element tracked by sfd with the contents of
+				// arraySetterHelper replaces every element tracked by commentRangeStartQName with the contents of
 				// ctmrarr. The other element kinds this object holds are left alone.
-				this.arraySetterHelper(ctmrarr, sfd);
+				this.arraySetterHelper(ctmrarr, commentRangeStartQName);
 			}
 		}
 
@@ -144,7 +144,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index is checked before set is called, so the setter never creates an
 				// element. Use insertNewCommentRangeStart or addNewCommentRangeStart to add one.
-				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(sfd, i);
+				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(commentRangeStartQName, i);
 				if (ctmarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -161,7 +161,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Returns the live element inside the store. Changes made to it show up in the
 				// document with no further setter call.
-				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().insert_element_user(sfd, i);
+				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().insert_element_user(commentRangeStartQName, i);
 				return result;
 			}
 		}
@@ -172,7 +172,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().add_element_user(sfd);
+				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().add_element_user(commentRangeStartQName);
 				return result;
 			}
 		}
@@ -185,7 +185,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// After removal, getCommentRangeStartArray(i) returns the element that was at i +
 				// 1, if there was one.
-				this.get_store().remove_element(sfd, i);
+				this.get_store().remove_element(commentRangeStartQName, i);
 			}
 		}
 
@@ -207,9 +207,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				// sfe selects comment range ends only, so starts and ends keep separate index
+				// commentRangeEndQName selects comment range ends only, so starts and ends keep separate index
 				// spaces. An end at index 0 need not pair with the start at index 0.
-				this.get_store().find_all_element_users(sfe, arrayList);
+				this.get_store().find_all_element_users(commentRangeEndQName, arrayList);
 				CTMarkupRange[] array = new CTMarkupRange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -224,7 +224,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The null check turns a missing position into IndexOutOfBoundsException, the same
 				// as in every other indexed getter here.
-				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(sfe, i);
+				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(commentRangeEndQName, i);
 				if (ctmarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -239,7 +239,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return this.get_store().count_elements(sfe);
+				return this.get_store().count_elements(commentRangeEndQName);
 			}
 		}
 
@@ -251,7 +251,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// Replaces all existing comment range ends with the elements of ctmrarr, in array
 				// order.
-				this.arraySetterHelper(ctmrarr, sfe);
+				this.arraySetterHelper(ctmrarr, commentRangeEndQName);
 			}
 		}
 
@@ -261,7 +261,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(sfe, i);
+				CTMarkupRange ctmarkupRange = (CTMarkupRange)(object)this.get_store().find_element_user(commentRangeEndQName, i);
 				if (ctmarkupRange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -278,7 +278,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().insert_element_user(sfe, i);
+				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().insert_element_user(commentRangeEndQName, i);
 				return result;
 			}
 		}
@@ -289,7 +289,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().add_element_user(sfe);
+				CTMarkupRange result = (CTMarkupRange)(object)this.get_store().add_element_user(commentRangeEndQName);
 				return result;
 			}
 		}
@@ -300,7 +300,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				this.get_store().remove_element(sfe, i);
+				this.get_store().remove_element(commentRangeEndQName, i);
 			}
 		}
 
@@ -323,9 +323,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
 				// Custom XML insertion starts are typed as CTTrackChange, while insertion ends at
-				// sfg are typed as CTMarkup. Each group keeps its own type in every accessor
+				// customXmlInsRangeEndQName are typed as CTMarkup. Each group keeps its own type in every accessor
 				// below.
-				this.get_store().find_all_element_users(sff, arrayList);
+				this.get_store().find_all_element_users(customXmlInsRangeStartQName, arrayList);
 				CTTrackChange[] array = new CTTrackChange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -338,9 +338,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// The cast to CTTrackChange relies on the store creating elements under sff with
+				// The cast to CTTrackChange relies on the store creating elements under customXmlInsRangeStartQName with
 				// that type.
-				CTTrackChange ctTrackChange = (CTTrackChange)(object)this.get_store().find_element_user(sff, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)(object)this.get_store().find_element_user(customXmlInsRangeStartQName, i);
 				if (ctTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -355,7 +355,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return this.get_store().count_elements(sff);
+				return this.get_store().count_elements(customXmlInsRangeStartQName);
 			}
 		}
 
@@ -366,7 +366,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Replaces every insertion start in one call. Passing an empty array leaves none.
-				this.arraySetterHelper(cttcarr, sff);
+				this.arraySetterHelper(cttcarr, customXmlInsRangeStartQName);
 			}
 		}
 
@@ -378,7 +378,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// A missing index fails before set is called, so nothing is written when the check
 				// fails.
-				CTTrackChange ctTrackChange = (CTTrackChange)(object)this.get_store().find_element_user(sff, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)(object)this.get_store().find_element_user(customXmlInsRangeStartQName, i);
 				if (ctTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -393,9 +393,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				// The index is counted among sff elements only. Elements of other kinds that sit
+				// The index is counted among customXmlInsRangeStart elements only. Elements of other kinds that sit
 				// between them do not shift it.
-				CTTrackChange result = (CTTrackChange)(object)this.get_store().insert_element_user(sff, i);
+				CTTrackChange result = (CTTrackChange)(object)this.get_store().insert_element_user(customXmlInsRangeStartQName, i);
 				return result;
 			}
 		}
@@ -406,7 +406,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTTrackChange result = (CTTrackChange)(object)this.get_store().add_element_user(sff);
+				CTTrackChange result = (CTTrackChange)(object)this.get_store().add_element_user(customXmlInsRangeStartQName);
 				return result;
 			}
 		}
@@ -417,7 +417,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				this.get_store().remove_element(sff, i);
+				this.get_store().remove_element(customXmlInsRangeStartQName, i);
 			}
 		}
 
@@ -439,9 +439,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				// sfg holds the insertion end markers. Their order and count are separate from the
-				// starts under sff.
-				this.get_store().find_all_element_users(sfg, arrayList);
+				// customXmlInsRangeEndQName holds the insertion end markers. Their order and count are separate from the
+				// starts under customXmlInsRangeStartQName.
+				this.get_store().find_all_element_users(customXmlInsRangeEndQName, arrayList);
 				CTMarkup[] array = new CTMarkup[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -456,7 +456,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The result is a live view of the element, not a copy. Editing it changes the
 				// document.
-				CTMarkup ctMarkup = (CTMarkup)(object)this.get_store().find_element_user(sfg, i);
+				CTMarkup ctMarkup = (CTMarkup)(object)this.get_store().find_element_user(customXmlInsRangeEndQName, i);
 				if (ctMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -471,7 +471,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				return this.get_store().count_elements(sfg);
+				return this.get_store().count_elements(customXmlInsRangeEndQName);
 			}
 		}
 
@@ -482,7 +482,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Replaces all insertion end markers with the elements of ctmarr, in array order.
-				this.arraySetterHelper(ctmarr, sfg);
+				this.arraySetterHelper(ctmarr, customXmlInsRangeEndQName);
 			}
 		}
 
@@ -494,7 +494,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The index must already exist. Adding a new end needs
 				// insertNewCustomXmlInsRangeEnd or addNewCustomXmlInsRangeEnd.
-				CTMarkup ctMarkup = (CTMarkup)(object)this.get_store().find_element_user(sfg, i);
+				CTMarkup ctMarkup = (CTMarkup)(object)this.get_store().find_element_user(customXmlInsRangeEndQName, i);
 				if (ctMarkup == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -509,7 +509,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			lock (monitor())
 			{
 				check_orphaned();
-				CTMarkup result = (CTMarkup)(object)this.get_store().insert_element_user(sfg, i);
+				CTMarkup result = (CTMarkup)(object)this.get_store().insert_element_user(customXmlInsRangeEndQName, i);
 				return result;
 			}
 		}
@@ -522,7 +522,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The new end is appended after the last existing one, at index
 				// sizeOfCustomXmlInsRangeEndArray() - 1 once the call returns.
-				CTMarkup result = (CTMarkup)(object)this.get_store().add_element_user(sfg);
+				CTMarkup result = (CTMarkup)(object)this.get_store().add_element_user(customXmlInsRangeEndQName);
 				return result;
 			}
 		}
@@ -534,7 +534,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Later ends move down by one index after this removal.
-				this.get_store().remove_element(sfg, i);
+				this.get_store().remove_element(customXmlInsRangeEndQName, i);
 			}
 		}
 
@@ -556,9 +556,9 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				java.util.ArrayList arrayList = new java.util.ArrayList();
-				// sfi holds the deletion start markers, apart from the insertion starts under sff,
+				// customXmlDelRangeStartQName holds the deletion start markers, apart from the insertion starts under customXmlInsRangeStartQName,
 				// even though both use CTTrackChange.
-				this.get_store().find_all_element_users(sfi, arrayList);
+				this.get_store().find_all_element_users(customXmlDelRangeStartQName, arrayList);
 				CTTrackChange[] array = new CTTrackChange[arrayList.size()];
 				arrayList.toArray(array);
 				return array;
@@ -573,7 +573,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 				check_orphaned();
 				// The bounds rule is the same as for the other indexed getters: null from the
 				// store becomes IndexOutOfBoundsException.
-				CTTrackChange ctTrackChange = (CTTrackChange)(object)this.get_store().find_element_user(sfi, i);
+				CTTrackChange ctTrackChange = (CTTrackChange)(object)this.get_store().find_element_user(customXmlDelRangeStartQName, i);
 				if (ctTrackChange == null)
 				{
 					throw new java.lang.IndexOutOfBoundsException();
@@ -589,7 +589,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// The count covers only deletion starts, not insertion starts.
-				return this.get_store().count_elements(sfi);
+				return this.get_store().count_elements(customXmlDelRangeStartQName);
 			}
 		}
 
@@ -600,8 +600,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 			{
 				check_orphaned();
 				// Replaces every deletion start with the elements of cttcarr. The insertion starts
-				// under sff are not touched.
-				this.arraySetterHelper(cttcarr, sfi);
+				// under customXmlInsRangeStartQName are not touched.
+				this.arraySetterHelper(cttcarr, customXmlDelRangeStartQName);
 			}
 		}
 	}
