@@ -41,8 +41,8 @@ namespace XmlBindingsExample
             Console.WriteLine("phonetic: " + phonetic.xmlText());
             Console.WriteLine("fontId " + phonetic.getFontId() + ", type set: " + phonetic.isSetType());
             phonetic.setFontId(2);
-            phonetic.setType(bsf.HIRAGANA);
-            phonetic.setAlignment(bsg.CENTER);
+            phonetic.setType(STPhoneticTypeEnum.HIRAGANA);
+            phonetic.setAlignment(STPhoneticAlignmentEnum.CENTER);
             Console.WriteLine("fontId " + phonetic.getFontId() + ", type " + phonetic.getType() + ", alignment " + phonetic.getAlignment());
             phonetic.unsetAlignment();
             Console.WriteLine("phonetic: " + phonetic.xmlText());

@@ -31,9 +31,9 @@ namespace Visad.Tests.XmlBindings
 
             CTPhoneticPr phonetic = CTPhoneticPr.Factory.parse("<phoneticPr xmlns=\"" + Sml + "\" fontId=\"1\"/>");
             phonetic.setFontId(3);
-            phonetic.setType(bsf.HIRAGANA);
+            phonetic.setType(STPhoneticTypeEnum.HIRAGANA);
             Assert.Equal(3, phonetic.getFontId());
-            Assert.Same(bsf.HIRAGANA, phonetic.getType());
+            Assert.Same(STPhoneticTypeEnum.HIRAGANA, phonetic.getType());
             Assert.False(phonetic.isSetAlignment());
             Assert.Equal("<phoneticPr xmlns=\"" + Sml + "\" fontId=\"3\" type=\"Hiragana\" />", phonetic.xmlText());
         }

@@ -26,9 +26,9 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		
 		void xsetFontId(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STFontId stfi);
 		
-		// Returns the type as a bsf enum value; isSetType tells whether the attribute is actually
+		// Returns the type as an STPhoneticTypeEnum value; isSetType tells whether the attribute is actually
 		// present.
-		global::org.openxmlformats.schemas.spreadsheetml.x2006.main.bsf getType();
+		global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticTypeEnum getType();
 		
 		// Declared as object, while the signature names STPhoneticType; callers must cast the
 		// result to that type.
@@ -38,7 +38,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		bool isSetType();
 		
 		// Writes the type attribute from the enum form, adding the attribute if it is absent.
-		void setType(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.bsf stpte);
+		void setType(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticTypeEnum stpte);
 		
 		// Takes object, but the signature expects an STPhoneticType instance, so passing any other
 		// type will fail when called.
@@ -48,8 +48,8 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		// Removes the type attribute so that isSetType then reports false.
 		void unsetType();
 		
-		// Returns the alignment as a bsg enum value; check isSetAlignment when presence matters.
-		global::org.openxmlformats.schemas.spreadsheetml.x2006.main.bsg getAlignment();
+		// Returns the alignment as an STPhoneticAlignmentEnum value; check isSetAlignment when presence matters.
+		global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignmentEnum getAlignment();
 		
 		// Declared as object, while the signature names STPhoneticAlignment; callers must cast the
 		// result.
@@ -59,7 +59,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 		bool isSetAlignment();
 		
 		// Writes the alignment attribute from the enum form.
-		void setAlignment(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.bsg stpae);
+		void setAlignment(global::org.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignmentEnum stpae);
 		
 		// The argument must be an STPhoneticAlignment instance, despite the object parameter.
 		[global::IKVM.Attributes.NameSig("xsetAlignment", "(Lorg.openxmlformats.schemas.spreadsheetml.x2006.main.STPhoneticAlignment;)V")]

@@ -81,22 +81,22 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main
 	public interface WorksheetDocument : XmlObject { }
 
 	// The values of the phonetic type (STPhoneticType), as CTPhoneticPr.getType and setType take them.
-	public sealed class bsf : StringEnumAbstractBase
+	public sealed class STPhoneticTypeEnum : StringEnumAbstractBase
 	{
-		public static readonly bsf HALFWIDTH_KATAKANA = new bsf("halfwidthKatakana", 1);
-		public static readonly bsf FULLWIDTH_KATAKANA = new bsf("fullwidthKatakana", 2);
-		public static readonly bsf HIRAGANA = new bsf("Hiragana", 3);
-		public static readonly bsf NO_CONVERSION = new bsf("noConversion", 4);
-		private bsf(string s, int i) : base(s, i) { }
+		public static readonly STPhoneticTypeEnum HALFWIDTH_KATAKANA = new STPhoneticTypeEnum("halfwidthKatakana", 1);
+		public static readonly STPhoneticTypeEnum FULLWIDTH_KATAKANA = new STPhoneticTypeEnum("fullwidthKatakana", 2);
+		public static readonly STPhoneticTypeEnum HIRAGANA = new STPhoneticTypeEnum("Hiragana", 3);
+		public static readonly STPhoneticTypeEnum NO_CONVERSION = new STPhoneticTypeEnum("noConversion", 4);
+		private STPhoneticTypeEnum(string s, int i) : base(s, i) { }
 	}
 
 	// The values of the phonetic alignment (STPhoneticAlignment), as CTPhoneticPr.getAlignment and setAlignment take them.
-	public sealed class bsg : StringEnumAbstractBase
+	public sealed class STPhoneticAlignmentEnum : StringEnumAbstractBase
 	{
-		public static readonly bsg NO_CONTROL = new bsg("noControl", 1);
-		public static readonly bsg LEFT = new bsg("left", 2);
-		public static readonly bsg CENTER = new bsg("center", 3);
-		public static readonly bsg DISTRIBUTED = new bsg("distributed", 4);
-		private bsg(string s, int i) : base(s, i) { }
+		public static readonly STPhoneticAlignmentEnum NO_CONTROL = new STPhoneticAlignmentEnum("noControl", 1);
+		public static readonly STPhoneticAlignmentEnum LEFT = new STPhoneticAlignmentEnum("left", 2);
+		public static readonly STPhoneticAlignmentEnum CENTER = new STPhoneticAlignmentEnum("center", 3);
+		public static readonly STPhoneticAlignmentEnum DISTRIBUTED = new STPhoneticAlignmentEnum("distributed", 4);
+		private STPhoneticAlignmentEnum(string s, int i) : base(s, i) { }
 	}
 }

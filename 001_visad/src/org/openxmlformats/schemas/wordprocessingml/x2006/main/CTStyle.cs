@@ -270,12 +270,12 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 		// STString form of the same id.
 		string getStyleId();
 
-		// Style type as `ait`. xgetType and xsetType use the schema type STStyleType instead.
-		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.ait getType();
+		// Style type as an STStyleTypeEnum value. xgetType and xsetType use the schema type STStyleType instead.
+		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STStyleTypeEnum getType();
 
 		void setStyleId(string str);
 
-		void setType(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.ait stste);
+		void setType(global::org.openxmlformats.schemas.wordprocessingml.x2006.main.STStyleTypeEnum stste);
 
 		// Style this one inherits from. isSetBasedOn tells whether it is present at all.
 		global::org.openxmlformats.schemas.wordprocessingml.x2006.main.CTString getBasedOn();

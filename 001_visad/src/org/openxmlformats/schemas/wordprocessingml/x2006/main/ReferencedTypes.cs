@@ -67,8 +67,8 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main
 	public interface STString : XmlAnySimpleType { }
 	public interface STStyleType : XmlAnySimpleType { }
 
-	public sealed class ait : StringEnumAbstractBase
+	public sealed class STStyleTypeEnum : StringEnumAbstractBase
 	{
-		private ait(string s, int i) : base(s, i) { }
+		private STStyleTypeEnum(string s, int i) : base(s, i) { }
 	}
 }

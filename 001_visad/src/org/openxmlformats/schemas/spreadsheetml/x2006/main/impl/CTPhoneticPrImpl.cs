@@ -129,7 +129,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		// Falls back to the schema default when the attribute is absent. It returns null only if
 		// there is no default either.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual bsf getType()
+		public virtual STPhoneticTypeEnum getType()
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = this.monitor());
@@ -148,7 +148,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					return null;
 				}
-				return (bsf) (global::System.Object) target.getEnumValue();
+				return (STPhoneticTypeEnum) (global::System.Object) target.getEnumValue();
 			}
 			finally
 			{
@@ -200,7 +200,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		
 		// Creates the attribute on first use and then overwrites its enum value.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setType(bsf stpte)
+		public virtual void setType(STPhoneticTypeEnum stpte)
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = this.monitor());
@@ -266,7 +266,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		// Works like getType for the alignment attribute: stored value first, then the schema
 		// default, then null.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual bsg getAlignment()
+		public virtual STPhoneticAlignmentEnum getAlignment()
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = this.monitor());
@@ -283,7 +283,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 				{
 					return null;
 				}
-				return (bsg) (global::System.Object) target.getEnumValue();
+				return (STPhoneticAlignmentEnum) (global::System.Object) target.getEnumValue();
 			}
 			finally
 			{
@@ -334,7 +334,7 @@ namespace org.openxmlformats.schemas.spreadsheetml.x2006.main.impl
 		
 		// Creates the alignment attribute if needed and then overwrites its enum value.
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		public virtual void setAlignment(bsg stpae)
+		public virtual void setAlignment(STPhoneticAlignmentEnum stpae)
 		{
 			global::System.Object obj;
 			global::System.Threading.Monitor.Enter(obj = this.monitor());
