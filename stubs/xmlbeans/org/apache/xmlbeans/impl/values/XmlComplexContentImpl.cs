@@ -1,6 +1,6 @@
 // Stand-in for org.apache.xmlbeans.impl.values.XmlComplexContentImpl (XML binding runtime): the base of
 // the generated classes of element types with attributes or child elements, and the object of content
-// of no known type. ipf and __Init are the class-initialization hooks the generated classes call.
+// of no known type. __Init is the class-initialization hook the generated classes call.
 using System.Runtime.Serialization;
 
 namespace org.apache.xmlbeans.impl.values
@@ -12,10 +12,6 @@ namespace org.apache.xmlbeans.impl.values
 		}
 
 		protected XmlComplexContentImpl(SerializationInfo info, StreamingContext context) : base(info, context)
-		{
-		}
-
-		public static void ipf()
 		{
 		}
 

@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         {
             {
                 // Runs the base class's static setup before this class's names are built.
-                global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+                global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
                 clrSchemeName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "clrScheme");
                 fontSchemeName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "fontScheme");
                 fmtSchemeName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "fmtScheme");
@@ -30,7 +30,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void nvt()
+        public static new void __Init()
         {
         }
         

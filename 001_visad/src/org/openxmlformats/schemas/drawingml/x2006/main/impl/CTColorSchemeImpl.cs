@@ -35,7 +35,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		private static global::javax.xml.@namespace.QName nameQName;
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void nxt()
+		public static new void __Init()
 		{
 		}
 
@@ -717,7 +717,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
 		{
 			// Base-class static setup is started first because the accessors below depend on the
 			// base store machinery.
-			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
 			global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
 			// Each child name pairs the drawing namespace with a local name; lookups compare both
 			// parts, so a changed namespace string would make every getter return null.

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void ogs()
+        public static new void __Init()
         {
         }
         
@@ -663,7 +663,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         // null or a default and setters would write a second, separate node.
         static CTTableCellImpl()
         {
-            global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+            global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
             global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
             TxBodyQName = new global::javax.xml.@namespace.QName(@"http://schemas.openxmlformats.org/drawingml/2006/main", @"txBody");
             global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();

@@ -923,7 +923,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 		// them.
 		static CTInlineImpl()
 		{
-			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
 			extentQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing", "extent");
 			effectExtentQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing", "effectExtent");
 			docPrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing", "docPr");
@@ -949,7 +949,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ore()
+		public static new void __Init()
 		{
 		}
 	}

@@ -104,7 +104,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 		// Empty: calling it runs the static constructor above first.
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void sdg()
+		public static new void __Init()
 		{
 		}
 		

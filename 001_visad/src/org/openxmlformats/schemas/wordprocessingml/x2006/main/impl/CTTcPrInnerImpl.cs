@@ -31,7 +31,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         [SpecialName]
-        public static void sdk()
+        public static new void __Init()
         {
         }
 
@@ -267,7 +267,7 @@ namespace org.openxmlformats.schemas.wordprocessingml.x2006.main.impl
         {
             // Initialises the base type before this type's names exist. Keep it first so base
             // state is ready when the first QName is built.
-            CTTcPrBaseImpl.sdg();
+            CTTcPrBaseImpl.__Init();
             // Triggers the QName type's own static setup before each constructor call. The
             // repeated calls are harmless, since that setup runs at most once.
             javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
