@@ -18,7 +18,7 @@ namespace visad
                 {
                     // The long constant is this method's hash; the server uses it to pick the
                     // method, so it must match the server's interface.
-                    return (Data)this.@ref.invoke(this, xct, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
+                    return (Data)this.@ref.invoke(this, method_negate_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
                 }
                 else
                 {

@@ -24,7 +24,7 @@ namespace visad
 						// The long constant identifies the remote method, so it must match the
 						// server's value for floor(int, int). The ints are boxed as Integer
 						// because invoke takes Object arguments.
-						var result = @ref.invoke(this, yqm, new object[2] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1872165796565370308L);
+						var result = @ref.invoke(this, method_floor_2, new object[2] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1872165796565370308L);
 						return (Data)result;
 					}
 					// In this older call path, 41 is the operation index and interfaceHash must

@@ -18,7 +18,7 @@ public sealed partial class RemoteClientDataImpl_Stub : java.rmi.server.RemoteSt
 			{
 				// The long constant is the method hash identifying asin(int, int); it must match
 				// the server side.
-				object obj = @ref.invoke(this, ypk, new object[2]
+				object obj = @ref.invoke(this, method_asin_2, new object[2]
 				{
 					new global::java.lang.Integer(i1),
 					new global::java.lang.Integer(i2)
@@ -88,7 +88,7 @@ public sealed partial class RemoteClientDataImpl_Stub : java.rmi.server.RemoteSt
 		{
 			if (useNewInvoke)
 			{
-				object obj = @ref.invoke(this, yph, null, 7327153648916729569L);
+				object obj = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
 				return (Data)obj;
 			}
 			// No arguments, so nothing is written to the output stream.

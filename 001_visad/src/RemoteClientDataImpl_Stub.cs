@@ -3,7 +3,7 @@ using System; using System.Collections; using System.Runtime.CompilerServices; u
 "visad.cluster.RemoteClientData", "visad.cluster.RemoteClusterData", "visad.RemoteData", "visad.RemoteThing", "java.rmi.Remote"
 }), SerializableAttribute()]
 public sealed partial class RemoteClientDataImpl_Stub : java.rmi.server.RemoteStub, visad.Thing, visad.Data, java.rmi.Remote, visad.RemoteThing, visad.RemoteData, visad.cluster.RemoteClusterData, visad.cluster.RemoteClientData {
-    private static java.lang.reflect.Method ypn;
+    private static java.lang.reflect.Method method_atan2_1;
     [ModifiersAttribute(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static | IKVM.Attributes.Modifiers.Final)]
     private static java.rmi.server.Operation[] operations;
     private static bool useNewInvoke;
@@ -19,7 +19,7 @@ public sealed partial class RemoteClientDataImpl_Stub : java.rmi.server.RemoteSt
                 // per-method hash, and the other is the older operation-table protocol. Both must
                 // reach the same remote method.
                 if (useNewInvoke) {
-                    object o1 = @ref.invoke(this, ypn, new object[] {
+                    object o1 = @ref.invoke(this, method_atan2_1, new object[] {
                         d
                     }, -3760034453392252002L);
                     visad.Data res1 = (visad.Data)o1;

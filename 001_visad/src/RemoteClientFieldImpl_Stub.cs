@@ -16,7 +16,7 @@ namespace visad{namespace cluster{
                     // The long constant is the method hash the remote side uses to pick
                     // unary(int,int,int); it must match the server's, or the call fails to
                     // dispatch.
-                    @object = (object)this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientFieldImpl_Stub.yxr, (object[])new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2), new global::java.lang.Integer(i3)}, -5493945804350432568L);
+                    @object = (object)this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientFieldImpl_Stub.method_unary_1, (object[])new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2), new global::java.lang.Integer(i3)}, -5493945804350432568L);
                     @return = (global::visad.Data)@object;
                 }
                 else

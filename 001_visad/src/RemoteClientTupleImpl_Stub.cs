@@ -16,7 +16,7 @@ namespace visad
 				{
 					if (useNewInvoke)
 					{
-						@ref.invoke(this, zhv, new object[] { s, rcdarr }, -7450973954063336742L);
+						@ref.invoke(this, method_setupClusterData_1, new object[] { s, rcdarr }, -7450973954063336742L);
 					}
 					else
 					{
@@ -72,7 +72,7 @@ namespace visad
 					if (useNewInvoke)
 					{
 						// With no arguments, null is passed instead of an empty array.
-						object obj = @ref.invoke(this, zhy, (object[])null, -3384044379426697065L);
+						object obj = @ref.invoke(this, method_sin_1, (object[])null, -3384044379426697065L);
 						return (global::visad.Data)obj;
 					}
 					global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 73, interfaceHash);

@@ -19,7 +19,7 @@ namespace visad
 				{
 					// The long constant is the method hash that selects atan2 on the server; it
 					// must match the server's method or the call fails.
-					object o = base.@ref.invoke(this, RemoteDataImpl_Stub.wsu, new object[]{ d }, -3760034453392252002L);
+					object o = base.@ref.invoke(this, RemoteDataImpl_Stub.method_atan2_1, new object[]{ d }, -3760034453392252002L);
 					return (Data)o;
 				}
 				// Legacy protocol: 16 is the index of atan2 in the operations table and must agree

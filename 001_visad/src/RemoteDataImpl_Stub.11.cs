@@ -18,7 +18,7 @@ namespace visad
 					// The ints are boxed as Integer objects because the newer invoke path passes
 					// arguments as an object array. The long is the method hash that identifies
 					// atan2 to the server.
-					object obj = this.@ref.invoke(this, wsv, new object[] {
+					object obj = this.@ref.invoke(this, method_atan2_2, new object[] {
 						d,
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)}, -5274520202495695915L);

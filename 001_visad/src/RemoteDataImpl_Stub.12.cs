@@ -15,7 +15,7 @@ namespace visad
 				{
 					// The 64-bit constant identifies this method to the server when the newer
 					// invoke form is used, so it must match the server side.
-					object dummy = @ref.invoke(this, wss, new object[] { d }, -3200297687862905739L);
+					object dummy = @ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
 					return (global::visad.Data)dummy;
 				}
 				// Opnum 18 and interfaceHash select the method in the older call form and must

@@ -25,7 +25,7 @@ namespace visad {
 					// The long constant is the method hash identifying this operation to the
 					// server; it must match the server's method signature, so changing parameters
 					// requires a new hash.
-					object obj = base.@ref.invoke(this, RemoteDataImpl_Stub.wst, 
+					object obj = base.@ref.invoke(this, RemoteDataImpl_Stub.method_atan2Degrees_2, 
 						new object[] {
 							d, 
 							(object) new global::java.lang.Integer(i1), 
@@ -93,7 +93,7 @@ namespace visad {
 		public global::visad.Data atanDegrees() {
 			try {
 				if (RemoteDataImpl_Stub.useNewInvoke) {
-					object obj = base.@ref.invoke(this, RemoteDataImpl_Stub.wsw, null, 
+					object obj = base.@ref.invoke(this, RemoteDataImpl_Stub.method_atanDegrees_1, null, 
 						6041539120830504922L);
 					return (global::visad.Data) obj;
 				}

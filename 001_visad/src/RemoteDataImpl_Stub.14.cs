@@ -14,7 +14,7 @@ namespace visad
                     // The long constant identifies this method to the remote side and must match
                     // the server's value for the same signature. Both ints are boxed because
                     // invoke takes an object array.
-                    return (Data)@ref.invoke(this, wsx, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4276007907399838538L);
+                    return (Data)@ref.invoke(this, method_atanDegrees_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4276007907399838538L);
                 }
                 else
                 {

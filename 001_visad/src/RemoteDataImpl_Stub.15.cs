@@ -17,7 +17,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					object[] args = new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2), new global::java.lang.Integer(i3)};
-					object invokeResult = @ref.invoke((global::java.rmi.Remote)this, wta, args, 6084293407847821200L);
+					object invokeResult = @ref.invoke((global::java.rmi.Remote)this, method_binary_1, args, 6084293407847821200L);
 					return (Data)invokeResult;
 				}
 

@@ -17,7 +17,7 @@ namespace visad
 					// Argument order and boxing must match the remote method's signature: ints are
 					// boxed as Integer because the reflective invoke takes an object array; the
 					// long is the method hash the server dispatches on.
-					object result = base.@ref.invoke(this, wtb, new object[] { d, new global::java.lang.Integer(i1), mt,
+					object result = base.@ref.invoke(this, method_binary_2, new object[] { d, new global::java.lang.Integer(i1), mt,
 						new global::java.lang.Integer(i2), new global::java.lang.Integer(i3) },
 						-6820719723619735707L);
 					return (Data)result;
@@ -97,7 +97,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = base.@ref.invoke(this, wtc, null,
+					object result = base.@ref.invoke(this, method_ceil_1, null,
 						-6934737681968615054L);
 					return (Data)result;
 				}

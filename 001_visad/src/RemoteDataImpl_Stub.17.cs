@@ -20,7 +20,7 @@ namespace visad
 				{
 					// The long constant identifies this method to the remote end, so it must match
 					// the server's method hash.
-					object obj = @ref.invoke(this, wtd, new object[2]
+					object obj = @ref.invoke(this, method_ceil_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

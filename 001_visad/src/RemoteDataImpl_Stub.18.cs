@@ -14,7 +14,7 @@ namespace visad
                 {
                     // The long constant is the method hash the server uses to pick changeMathType;
                     // it must match the server side or the call fails.
-                    object obj2 = @ref.invoke(this, wte, new object[] { mt }, -4403276985807835839L);
+                    object obj2 = @ref.invoke(this, method_changeMathType_1, new object[] { mt }, -4403276985807835839L);
                     return (Data) obj2;
                 }
                 // Older path: opcode 0x1a selects this method in the operations table, and

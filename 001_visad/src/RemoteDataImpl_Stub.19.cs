@@ -13,7 +13,7 @@ namespace visad
 	public sealed partial class RemoteDataImpl_Stub : j.rmi.server.RemoteStub, Thing, Data, j.rmi.Remote, RemoteThing, RemoteData
 	{
 		
-		private static j.lang.reflect.Method wtf;
+		private static j.lang.reflect.Method method_computeRanges_1;
 		
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static j.rmi.server.Operation[] operations;
@@ -33,7 +33,7 @@ namespace visad
 				// or the older operation-table protocol keyed by the interface hash.
 				if (RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object o = base.@ref.invoke(this, RemoteDataImpl_Stub.wtf, new object[]
+					object o = base.@ref.invoke(this, RemoteDataImpl_Stub.method_computeRanges_1, new object[]
 					{
 						st,
 						new j.lang.Integer(i)

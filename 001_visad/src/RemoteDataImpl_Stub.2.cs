@@ -28,7 +28,7 @@ namespace visad
                 {
                     // A null argument array means the remote method takes no parameters; the long
                     // value is the method hash that identifies this overload to the server.
-                    global::System.Object __result = this.@ref.invoke(this, wsd, null, 8691952322373957808L);
+                    global::System.Object __result = this.@ref.invoke(this, method_abs_1, null, 8691952322373957808L);
                     return ((global::visad.Data) (__result));
                 }
                 // Legacy path: operation index 0 in the operations table plus the shared interface
@@ -88,7 +88,7 @@ namespace visad
                 {
                     // Indices are boxed as java.lang.Integer because the reflective invoke takes
                     // an Object array; the long value is the method hash for this overload.
-                    global::System.Object __result = this.@ref.invoke(this, wse, new global::System.Object[] {
+                    global::System.Object __result = this.@ref.invoke(this, method_abs_2, new global::System.Object[] {
                                 new global::java.lang.Integer(i1),
                                 new global::java.lang.Integer(i2)}, -6365437361670923493L);
                     return ((global::visad.Data) (__result));

@@ -26,7 +26,7 @@ namespace visad
 				{
 					// Newer call path: the long constant is the method hash the server uses to
 					// pick this method.
-					object result = @ref.invoke(this, wtg, new object[] { st, ds }, -3069863484011011837L);
+					object result = @ref.invoke(this, method_computeRanges_2, new object[] { st, ds }, -3069863484011011837L);
 					return (DataShadow)result;
 				}
 				// Older call path: opnum 28 selects this method in the shared operations table,

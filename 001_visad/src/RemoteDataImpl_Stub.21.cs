@@ -23,7 +23,7 @@ namespace visad
 				{
 					// The long constant identifies the remote method to the server for the newer
 					// invocation path; changing it breaks the call.
-					object result = @ref.invoke(this, wth, new object[1] { rtarr }, 8110765144350866332L);
+					object result = @ref.invoke(this, method_computeRanges_3, new object[1] { rtarr }, 8110765144350866332L);
 					return (double[][])result;
 				}
 				// Legacy stub protocol: the call is selected by operation index 29 in the
@@ -95,7 +95,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, wtk, null, -5504528694870025732L);
+					object obj = @ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (Data)obj;
 				}
 				// Operation index 30 has no arguments, so nothing is marshalled before the invoke.

@@ -21,7 +21,7 @@ namespace visad
 				{
 					// Both ints are boxed as java.lang.Integer because invoke takes an object
 					// array; the long constant is the method hash the server uses to pick cos.
-					object p = this.@ref.invoke(this, wtl, new object[]
+					object p = this.@ref.invoke(this, method_cos_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -92,7 +92,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// A null argument array is passed because cosDegrees takes no parameters.
-					object p = this.@ref.invoke(this, wti, null, -7709086004114517520L);
+					object p = this.@ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
 					return (global::visad.Data)p;
 				}
 				// Operation 32 selects cosDegrees; no arguments are written, so invoke follows

@@ -17,7 +17,7 @@ namespace visad
 				// remote method.
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, wtj, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4720890691269004655L);
+					object result = this.@ref.invoke(this, method_cosDegrees_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4720890691269004655L);
 					return (global::visad.Data)result;
 				}
 				// Operation 33 must match this method's position in the server skeleton's
@@ -82,7 +82,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, wtm, null, 5458840596250857495L);
+					object result = this.@ref.invoke(this, method_dataClone_1, null, 5458840596250857495L);
 					return result;
 				}
 				// Operation 34 selects dataClone in the server's operation table; no arguments are

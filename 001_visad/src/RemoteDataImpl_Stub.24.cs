@@ -7,7 +7,7 @@ namespace visad
     /// </summary>
     public sealed partial class RemoteDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.RemoteThing, global::visad.RemoteData
     {
-        private static global::java.lang.reflect.Method wtn;
+        private static global::java.lang.reflect.Method method_divide_1;
         [global::System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.Throws("java.rmi.RemoteException", "visad.VisADException")]
         public global::visad.Data divide(global::visad.Data d)
@@ -21,7 +21,7 @@ namespace visad
                     // The long constant is the method hash the server uses to pick the method
                     // under the newer protocol; it must match the server's value, or the call
                     // fails.
-                    object returned = @ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.wtn, new object[] { d }, -6788166274195434284L);
+                    object returned = @ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.method_divide_1, new object[] { d }, -6788166274195434284L);
                     return (global::visad.Data)returned;
                 }
                 // Older protocol: 35 is the operation index and the last value is the interface

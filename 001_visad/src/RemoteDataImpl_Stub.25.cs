@@ -23,7 +23,7 @@ namespace visad
 				{
 					// The long is the method hash that picks divide on the remote side; it must
 					// match the remote interface, or the call fails there.
-					object @object = ((java.rmi.server.RemoteRef)@ref).invoke(this, wto, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -8857308671750299958L);
+					object @object = ((java.rmi.server.RemoteRef)@ref).invoke(this, method_divide_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -8857308671750299958L);
 					return (Data)@object;
 				}
 				// Older protocol: 36 is this operation's index in operations and the long is the
@@ -92,7 +92,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object @object = ((java.rmi.server.RemoteRef)@ref).invoke(this, wtp, null, 6447504624347225624L);
+					object @object = ((java.rmi.server.RemoteRef)@ref).invoke(this, method_exp_1, null, 6447504624347225624L);
 					return (Data)@object;
 				}
 				// 37 is exp's operation index; exp sends no arguments, so nothing is written

@@ -20,7 +20,7 @@ namespace visad
 					// The long constant is the method hash the server uses to pick the target
 					// method, so it must stay matched to the remote signature; the ints are boxed
 					// because this path takes an object array.
-					object invokeResult = base.@ref.invoke(this, RemoteDataImpl_Stub.wtq, new object[]
+					object invokeResult = base.@ref.invoke(this, RemoteDataImpl_Stub.method_exp_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -94,7 +94,7 @@ namespace visad
 				if (RemoteDataImpl_Stub.useNewInvoke)
 				{
 					// Null stands for "no arguments", since floor takes none.
-					object invokeResult = base.@ref.invoke(this, RemoteDataImpl_Stub.wtr, null, 8619301486481035132L);
+					object invokeResult = base.@ref.invoke(this, RemoteDataImpl_Stub.method_floor_1, null, 8619301486481035132L);
 					return (Data)invokeResult;
 				}
 				// Index 39 follows exp's 38 in the operations table, and nothing is written

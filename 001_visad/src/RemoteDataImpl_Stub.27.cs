@@ -16,7 +16,7 @@ namespace visad
                     // Newer protocol path: the long literal is the method hash the server uses to
                     // find floor(int, int), so it must stay in step with the remote interface
                     // signature.
-                    object result = base.@ref.invoke(this, wts, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1872165796565370308L);
+                    object result = base.@ref.invoke(this, method_floor_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1872165796565370308L);
                     return (visad.Data)result;
                 }
                 // Legacy stub path: the operation number must match the skeleton's operation table
@@ -84,7 +84,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    object result = base.@ref.invoke(this, wtt, null, 6108167049885288639L);
+                    object result = base.@ref.invoke(this, method_getTick_1, null, 6108167049885288639L);
                     // The new protocol boxes the primitive result, so it is unboxed here; the
                     // legacy path reads the raw long.
                     return ((global::java.lang.Long)result).longValue();

@@ -22,7 +22,7 @@ namespace visad
 				{
 					// Newer protocol path: the long is the method hash that identifies the remote
 					// method, and null means the call takes no arguments.
-					object obj = base.@ref.invoke(this, wtu, null, 766501807689741836L);
+					object obj = base.@ref.invoke(this, method_getType_1, null, 766501807689741836L);
 					return (MathType)obj;
 				}
 				// Older protocol path: 42 is this method's index into operations, and
@@ -81,7 +81,7 @@ namespace visad
 				{
 					// The newer path returns the long boxed as java.lang.Long, so it is unboxed
 					// here.
-					object obj = base.@ref.invoke(this, wtv, null, -4883099361149650273L);
+					object obj = base.@ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
 					return ((java.lang.Long)obj).longValue();
 				}
 				java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 43, interfaceHash);
@@ -127,7 +127,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// The newer path returns a boxed java.lang.Boolean.
-					object obj = base.@ref.invoke(this, wtw, null, 8157335936015754423L);
+					object obj = base.@ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
 					return ((java.lang.Boolean)obj).booleanValue();
 				}
 				java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 44, interfaceHash);

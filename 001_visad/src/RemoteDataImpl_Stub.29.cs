@@ -14,7 +14,7 @@ namespace visad
 					// With the newer RMI protocol the call is named by a method object and a fixed
 					// hash that must match the server's method signature; changing either breaks
 					// the match with the server.
-					object obj = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.wtx, null, -735790164615723135L);
+					object obj = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_local_1, null, -735790164615723135L);
 					return (global::visad.DataImpl)obj;
 				}
 				// Older stub protocol: the call is named by its position among the operations, so
@@ -73,7 +73,7 @@ namespace visad
 			{
 				if (global::visad.RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.wty, null, -2373990751544381448L);
+					object obj = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_log_1, null, -2373990751544381448L);
 					return (global::visad.Data)obj;
 				}
 				// Operation 46 here follows the same ordering rule as 45 in local.

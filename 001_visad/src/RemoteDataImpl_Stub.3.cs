@@ -12,7 +12,7 @@ namespace visad
                 {
                     // The long is the method hash for the no-argument acos on the server; it must
                     // match exactly.
-                    object __result = @ref.invoke((global::java.rmi.Remote)this, wsh, (object[])null, 4736505247586646521L);
+                    object __result = @ref.invoke((global::java.rmi.Remote)this, method_acos_1, (object[])null, 4736505247586646521L);
                     return (global::visad.Data)__result;
                 }
 
@@ -75,7 +75,7 @@ namespace visad
                     // The long is the method hash that identifies this overload on the server; it
                     // must match the server's hash for acos(int, int), or the call resolves to the
                     // wrong method or fails.
-                    object __result = @ref.invoke((global::java.rmi.Remote)this, wsi, __args, -6388146871551903518L);
+                    object __result = @ref.invoke((global::java.rmi.Remote)this, method_acos_2, __args, -6388146871551903518L);
                     return (global::visad.Data)__result;
                 }
 

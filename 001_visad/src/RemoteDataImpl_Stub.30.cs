@@ -16,7 +16,7 @@ namespace visad
                 {
                     // The long constant is the method hash the server matches to pick the remote
                     // method; it must match the server's log(int, int) or the call fails.
-                    object obj = @ref.invoke((Remote)this, wtz, new object[]
+                    object obj = @ref.invoke((Remote)this, method_log_2, new object[]
                     {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
@@ -88,7 +88,7 @@ namespace visad
                 {
                     // Passes null for the arguments because longString takes no parameters; the
                     // hash must match the server's longString().
-                    object obj = @ref.invoke((Remote)this, wua, null, 2215666231194770749L);
+                    object obj = @ref.invoke((Remote)this, method_longString_1, null, 2215666231194770749L);
                     return (string)obj;
                 }
                 // Operation index 48 belongs to longString in the older protocol; no arguments are

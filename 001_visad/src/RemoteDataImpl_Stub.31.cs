@@ -18,7 +18,7 @@ namespace visad
             // expects.
             if (useNewInvoke)
             {
-                return (string)@ref.invoke(this, wub, new object[] { str }, -5032332836903477778L);
+                return (string)@ref.invoke(this, method_longString_2, new object[] { str }, -5032332836903477778L);
             }
             else
             {

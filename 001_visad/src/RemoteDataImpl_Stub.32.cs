@@ -20,7 +20,7 @@ namespace visad
 			{
 				if (RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object @object = this.@ref.invoke(this, RemoteDataImpl_Stub.wuc, new object[]
+					object @object = this.@ref.invoke(this, RemoteDataImpl_Stub.method_max_1, new object[]
 					{
 						d
 					}, 8373913580134036534L);

@@ -30,7 +30,7 @@ namespace visad
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					};
-					object data = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.wud, objVar, 4900927220806354121L);
+					object data = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_max_2, objVar, 4900927220806354121L);
 					return (global::visad.Data) data;
 				}
 

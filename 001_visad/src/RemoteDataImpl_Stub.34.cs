@@ -14,7 +14,7 @@ namespace visad
                 // second the operation number with the interface hash.
                 if (useNewInvoke)
                 {
-                    object result = this.@ref.invoke((global::java.rmi.Remote)this, wue, new object[] {
+                    object result = this.@ref.invoke((global::java.rmi.Remote)this, method_min_1, new object[] {
                             d}, 7740972018211642196L);
                     return (global::visad.Data)result;
                 }

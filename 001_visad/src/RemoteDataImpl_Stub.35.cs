@@ -16,7 +16,7 @@ namespace visad
                     // Newer invocation path: arguments are boxed as Integer objects and the call
                     // is identified by this fixed method hash, so the hash must match the remote
                     // side's method signature.
-                    object invokeResult = @ref.invoke(this, wuf, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
+                    object invokeResult = @ref.invoke(this, method_min_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
                     return (visad.Data)invokeResult;
                 }
                 // Older call path: 53 is this method's index in the operations table, checked with

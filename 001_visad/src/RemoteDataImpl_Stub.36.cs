@@ -32,7 +32,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					obj = @ref.invoke(this, wug, new object[]
+					obj = @ref.invoke(this, method_multiply_1, new object[]
 					{
 						d
 					}, -8401961318751753840L);

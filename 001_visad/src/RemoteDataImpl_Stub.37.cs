@@ -14,7 +14,7 @@ namespace visad {
                     // Newer invocation path: the ints are boxed as java.lang.Integer because
                     // invoke takes an object array, and the long is the per-method hash that
                     // selects the remote method.
-                    object result = this.@ref.invoke(((java.rmi.Remote)(this)), wuh, new object[] {
+                    object result = this.@ref.invoke(((java.rmi.Remote)(this)), method_multiply_2, new object[] {
                         d,
                         ((object)(new java.lang.Integer(i1))),
                         ((object)(new java.lang.Integer(i2)))}, -476180834970764752L);
@@ -75,7 +75,7 @@ namespace visad {
             try {
                 if (useNewInvoke) {
                     // No arguments, so a null array is passed instead of an empty one.
-                    object result = this.@ref.invoke(((java.rmi.Remote)(this)), wui, ((object[])(null)), -3368254702551918144L);
+                    object result = this.@ref.invoke(((java.rmi.Remote)(this)), method_negate_1, ((object[])(null)), -3368254702551918144L);
                     return ((visad.Data)(result));
                 }
                 // Operation index 56 follows multiply's 55 in the shared operations table.

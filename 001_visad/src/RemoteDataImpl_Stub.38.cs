@@ -14,7 +14,7 @@ namespace visad
                 {
                     // The long constant is the method hash that identifies this remote method to
                     // the server; it must match the server side or the call fails.
-                    object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, wuj, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 1746234482929777326L);
+                    object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, method_negate_2, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 1746234482929777326L);
                     return (global::visad.Data)invokeResult;
                 }
 

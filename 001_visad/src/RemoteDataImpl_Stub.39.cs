@@ -19,7 +19,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     object[] objArray = new object[] { d };
-                    return (Data) base.@ref.invoke(this, wuk, objArray, 4290657723077833894L);
+                    return (Data) base.@ref.invoke(this, method_pow_1, objArray, 4290657723077833894L);
                 }
                 java.rmi.server.RemoteCall c = base.@ref.newCall(this, operations, 58, interfaceHash);
                 try

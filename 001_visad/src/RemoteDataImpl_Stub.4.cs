@@ -25,7 +25,7 @@ namespace visad
                 // position in the operations table.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, wsf, null, 423527243863266823L);
+                    object obj = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
                     return (Data)obj;
                 }
                 // The older protocol names the operation by index 4 into operations plus the
@@ -102,7 +102,7 @@ namespace visad
                 {
                     // The ints are boxed as java.lang.Integer because the newer invoke takes an
                     // object array for the parameters.
-                    object obj = @ref.invoke(this, wsg, new object[] {
+                    object obj = @ref.invoke(this, method_acosDegrees_2, new object[] {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     }, 2264316195531431150L);

@@ -16,7 +16,7 @@ namespace visad
 				{
 					// The ints are boxed as java.lang.Integer because invoke takes an object
 					// array; the long identifies this method to the remote side.
-					object invokeResult = @ref.invoke(this, wul, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 6144308206904813926L);
+					object invokeResult = @ref.invoke(this, method_pow_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 6144308206904813926L);
 					return (visad.Data)invokeResult;
 				}
 				// Operation 59 and interfaceHash select pow under the older call protocol.

@@ -18,7 +18,7 @@ namespace visad {
                 // The new protocol names the method by a hash and needs no operation index; the
                 // fallback below must keep the index and the argument order the server expects.
                 if (useNewInvoke) {
-                    object result = @ref.invoke(this, wun, new object[] {
+                    object result = @ref.invoke(this, method_remainder_2, new object[] {
                                 d, new java.lang.Integer(i1), new java.lang.Integer(i2)
                                 
                             }, 938781944621815841L);
@@ -69,7 +69,7 @@ namespace visad {
         public void removeReference(ThingReference tr) {
             try {
                 if (useNewInvoke) {
-                    @ref.invoke(this, wuo, new object[] {
+                    @ref.invoke(this, method_removeReference_1, new object[] {
                                 tr}, -6013628563625396145L);
                     return;
                 }

@@ -20,7 +20,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, wup, (object[])null, 5052397686161153633L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_rint_1, (object[])null, 5052397686161153633L);
 					return (Data)result;
 				}
 				// Legacy call path: 63 is this method's index in the operations table and must
@@ -80,7 +80,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// Ints are boxed because the reflective invoke path takes an object array.
-					object result = @ref.invoke((java.rmi.Remote)this, wuq, new object[]
+					object result = @ref.invoke((java.rmi.Remote)this, method_rint_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -10,7 +10,7 @@ namespace visad
 			{
 				if (global::visad.RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object @object = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.wur, null, -1482223966742048192L);
+					object @object = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_round_1, null, -1482223966742048192L);
 					return (global::visad.Data)@object;
 				}
 				// In this path the server picks the method by operation index 65 plus the
@@ -73,7 +73,7 @@ namespace visad
 				// the server side; changing it breaks dispatch.
 				if (global::visad.RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object @object = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.wus, new object[]
+					object @object = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_round_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

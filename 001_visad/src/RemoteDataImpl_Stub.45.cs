@@ -17,7 +17,7 @@ namespace visad
 				{
 					// Newer RMI path: the long value is the method hash the server uses to find
 					// sin(), so it must stay equal to the server's value.
-					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.wuv, null, -3384044379426697065L);
+					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.method_sin_1, null, -3384044379426697065L);
 					Data result = (Data)obj;
 					return result;
 				}
@@ -77,7 +77,7 @@ namespace visad
 				{
 					// The two ints are boxed as Integer because invoke takes an object array; the
 					// order must match the remote signature.
-					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.wuw, new object[]
+					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.method_sin_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

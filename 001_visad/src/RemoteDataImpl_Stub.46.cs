@@ -21,7 +21,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    return (Data) base.@ref.invoke(this, wut, null, 7014060724787244573L);
+                    return (Data) base.@ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
                 }
                 // On this path the call is opened with operation number 0x45 (69) in the
                 // operations table and no arguments are written, so the request is sent by
@@ -92,7 +92,7 @@ namespace visad
                     object[] objArray = new object[2];
                     objArray[0] = new java.lang.Integer(i1);
                     objArray[1] = new java.lang.Integer(i2);
-                    return (Data) base.@ref.invoke(this, wuu, objArray, 3020121973650823464L);
+                    return (Data) base.@ref.invoke(this, method_sinDegrees_2, objArray, 3020121973650823464L);
                 }
                 // Operation number 70 here, against 0x45 above, is what tells the two overloads
                 // apart on this path.

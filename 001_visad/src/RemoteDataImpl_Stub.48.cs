@@ -23,7 +23,7 @@ public sealed partial class RemoteDataImpl_Stub : java.rmi.server.RemoteStub, Th
             // making the same remote call. Only useNewInvoke picks which one runs.
             if (useNewInvoke)
             {
-                object obj = @ref.invoke(this, wuz, new object[1] { d }, -3200443635520753931L);
+                object obj = @ref.invoke(this, method_subtract_1, new object[1] { d }, -3200443635520753931L);
                 return (Data)obj;
             }
             // The operation number 73 and interfaceHash pick the method on the server, so they

@@ -19,7 +19,7 @@ namespace visad
 				{
 					// The long constant is the method hash that identifies subtract on the server;
 					// changing the signature without changing it breaks dispatch.
-					object obj = @ref.invoke(this, wva, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -504137853518756627L);
+					object obj = @ref.invoke(this, method_subtract_2, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -504137853518756627L);
 					return (Data)obj;
 				}
 
@@ -92,7 +92,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, wvd, null, 3534526324087627929L);
+					object obj = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 					return (Data)obj;
 				}
 

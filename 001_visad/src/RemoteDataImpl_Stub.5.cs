@@ -12,7 +12,7 @@ namespace visad {
                 object obj;
                 // The new-style invoke path skips the manual marshalling below and identifies the
                 // method by this hash, so it must match the server's method hash for add.
-                if (RemoteDataImpl_Stub.useNewInvoke) { obj = @ref.invoke(this, RemoteDataImpl_Stub.wsk, new object[] {  d }, -3842694269792816553L); return (Data)obj; }
+                if (RemoteDataImpl_Stub.useNewInvoke) { obj = @ref.invoke(this, RemoteDataImpl_Stub.method_add_1, new object[] {  d }, -3842694269792816553L); return (Data)obj; }
                 // Operation index 6 and interfaceHash select add in the old stub protocol; both
                 // must match the server skeleton's table.
                 java.rmi.server.RemoteCall localRemoteCall = @ref.newCall(this, RemoteDataImpl_Stub.operations, 6, RemoteDataImpl_Stub.interfaceHash);

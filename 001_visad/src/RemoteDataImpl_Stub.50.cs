@@ -15,7 +15,7 @@ namespace visad
 				{
 					// The long literal is the method hash that identifies tan(int,int) to the
 					// server; the ints are boxed because invoke takes an object array.
-					object obj = @ref.invoke((java.rmi.Remote)this, wve, new object[2]
+					object obj = @ref.invoke((java.rmi.Remote)this, method_tan_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -88,7 +88,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, wvb, null, 1270890538341703942L);
+					object obj = @ref.invoke((java.rmi.Remote)this, method_tanDegrees_1, null, 1270890538341703942L);
 					return (Data)obj;
 				}
 				// Operation 77 takes no arguments, so nothing is written before the call is

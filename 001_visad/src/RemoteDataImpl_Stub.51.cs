@@ -21,7 +21,7 @@ namespace visad
                 // boxed as Integer; the older path writes them as raw ints.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, wvc, new object[]
+                    object obj = @ref.invoke(this, method_tanDegrees_2, new object[]
                     {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)

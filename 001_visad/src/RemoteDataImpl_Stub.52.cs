@@ -10,7 +10,7 @@ public sealed partial class RemoteDataImpl_Stub : java.rmi.server.RemoteStub, vi
       if (global::visad.RemoteDataImpl_Stub.@useNewInvoke)
       {
         object[] args = new object[] { new java.lang.Integer(@i1), new java.lang.Integer(@i2), new java.lang.Integer(@i3) };
-        return (visad.Data) this.@ref.invoke((java.rmi.Remote) this, global::visad.RemoteDataImpl_Stub.@wvf, args, -5493945804350432568L);
+        return (visad.Data) this.@ref.invoke((java.rmi.Remote) this, global::visad.RemoteDataImpl_Stub.@method_unary_1, args, -5493945804350432568L);
       }
 
       // Older protocol path: the operation number 79 and the interface hash must match what the

@@ -15,7 +15,7 @@ namespace visad
                 {
                     // The long constant is the method hash the remote side uses to pick the
                     // method; it must match the server's, or the call fails there.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, wsl, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3844020589018781368L);
+                    object result = @ref.invoke((global::java.rmi.Remote)this, method_add_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3844020589018781368L);
                     return (global::visad.Data)result;
                 }
                 // Older call path: the number 7 picks this method's position in the operations
@@ -84,7 +84,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    @ref.invoke((global::java.rmi.Remote)this, wsj, new object[] { tr }, -4793244799131933661L);
+                    @ref.invoke((global::java.rmi.Remote)this, method_addReference_1, new object[] { tr }, -4793244799131933661L);
                 }
                 else
                 {

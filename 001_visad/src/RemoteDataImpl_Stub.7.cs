@@ -18,7 +18,7 @@ namespace visad
 				{
 					// The int is boxed as java.lang.Integer because invoke takes its arguments as
 					// objects.
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.wsm, new object[2]
+					object result = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.method_adjustSamplingError_1, new object[2]
 					{
 						d, 
 						new global::java.lang.Integer(i)
@@ -89,7 +89,7 @@ namespace visad
 			{
 				if (global::visad.RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.wsp, null, 1486327058799074916L);
+					object result = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.method_asin_1, null, 1486327058799074916L);
 					return (global::visad.Data)result;
 				}
 				// The legacy path uses operation 10 and writes nothing, since asin takes no

@@ -25,7 +25,7 @@ namespace visad
 			{
 				if (RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.wso, new object[]
+					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.method_asinDegrees_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)
@@ -103,7 +103,7 @@ namespace visad
 			{
 				if (RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.wsy, null, -7552488491011348165L);
+					object obj = this.@ref.invoke(this, RemoteDataImpl_Stub.method_atan_1, null, -7552488491011348165L);
 					return (Data)obj;
 				}
 				// No output stream is written because atan takes no arguments.

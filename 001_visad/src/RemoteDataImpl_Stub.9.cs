@@ -14,7 +14,7 @@ namespace visad
 				// numbered-operation call with hand-written marshalling.
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, wsz, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1052628226794787227L);
+					object result = this.@ref.invoke(this, method_atan_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1052628226794787227L);
 					return (Data)result;
 				}
 				// Operation number 15 and interfaceHash must match the server's skeleton table, or

@@ -139,26 +139,26 @@ namespace visad
 				// Each reflected method here corresponds to one entry in the operations array. A
 				// method added to one list without the other leaves the two protocols disagreeing
 				// about what this stub can call. The field names do not follow the order of the
-				// lookups: for example, acosDegrees is stored in wsf and wsg, ahead of acos in wsh
-				// and wsi. Any code that uses these fields has to go by name, not by position.
-				RemoteDataImpl_Stub.wsd = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[0], RemoteDataImpl_Stub.wvy());
+				// lookups: for example, acosDegrees is stored in method_acosDegrees_1 and method_acosDegrees_2, ahead of acos in method_acos_1
+				// and method_acos_2. Any code that uses these fields has to go by name, not by position.
+				RemoteDataImpl_Stub.method_abs_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[0], RemoteDataImpl_Stub.wvy());
 				// Overloads are told apart only by their parameter classes. The two int parameters
 				// must be given as Integer.TYPE, the primitive int. Passing the boxed Integer
 				// class would fail with NoSuchMethodException and drop the whole stub to the older
 				// protocol.
-				RemoteDataImpl_Stub.wse = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[]
+				RemoteDataImpl_Stub.method_abs_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsh = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsi = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[]
+				RemoteDataImpl_Stub.method_acos_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_acos_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsg = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[]
+				RemoteDataImpl_Stub.method_acosDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_acosDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -166,11 +166,11 @@ namespace visad
 				// wvn is both the type searched and a parameter type here. The inner expression
 				// repeats the null check, so it is a no-op once the outer lookup has filled the
 				// field.
-				RemoteDataImpl_Stub.wsk = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
+				RemoteDataImpl_Stub.method_add_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsl = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
+				RemoteDataImpl_Stub.method_add_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
@@ -179,55 +179,55 @@ namespace visad
 				// addReference is looked up on visad.Thing rather than visad.Data. The Method
 				// object records the interface it was resolved on, so this lookup has to name the
 				// interface listed here.
-				RemoteDataImpl_Stub.wsj = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("addReference", new Class[]
+				RemoteDataImpl_Stub.method_addReference_1 = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("addReference", new Class[]
 				{
 					RemoteDataImpl_Stub.wvu = ((RemoteDataImpl_Stub.wvu != null) ? RemoteDataImpl_Stub.wvu : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsm = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("adjustSamplingError", new Class[]
+				RemoteDataImpl_Stub.method_adjustSamplingError_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("adjustSamplingError", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsp = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsq = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[]
+				RemoteDataImpl_Stub.method_asin_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_asin_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wso = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[]
+				RemoteDataImpl_Stub.method_asinDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_asinDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsy = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsz = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[]
+				RemoteDataImpl_Stub.method_atan_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_atan_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsu = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
+				RemoteDataImpl_Stub.method_atan2_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsv = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
+				RemoteDataImpl_Stub.method_atan2_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wss = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
+				RemoteDataImpl_Stub.method_atan2Degrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wst = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
+				RemoteDataImpl_Stub.method_atan2Degrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsw = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wsx = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[]
+				RemoteDataImpl_Stub.method_atanDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_atanDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -235,14 +235,14 @@ namespace visad
 				// The two binary overloads differ in whether a visad.MathType sits in the second
 				// parameter slot. The parameter lists must keep that order, or the lookup binds
 				// the wrong overload or none.
-				RemoteDataImpl_Stub.wta = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
+				RemoteDataImpl_Stub.method_binary_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtb = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
+				RemoteDataImpl_Stub.method_binary_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
@@ -250,25 +250,25 @@ namespace visad
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtc = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtd = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[]
+				RemoteDataImpl_Stub.method_ceil_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_ceil_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wte = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("changeMathType", new Class[]
+				RemoteDataImpl_Stub.method_changeMathType_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("changeMathType", new Class[]
 				{
 					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType"))
 				}, RemoteDataImpl_Stub.wvy());
 				// Three computeRanges overloads are resolved here. The third takes a RealType
 				// array, named by its descriptor "[Lvisad.RealType;", the same array form used for
 				// the object array above.
-				RemoteDataImpl_Stub.wtf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				RemoteDataImpl_Stub.method_computeRanges_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
 				{
 					RemoteDataImpl_Stub.wvs = ((RemoteDataImpl_Stub.wvs != null) ? RemoteDataImpl_Stub.wvs : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtg = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				RemoteDataImpl_Stub.method_computeRanges_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
 				{
 					RemoteDataImpl_Stub.wvs = ((RemoteDataImpl_Stub.wvs != null) ? RemoteDataImpl_Stub.wvs : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
 					RemoteDataImpl_Stub.wvo = ((RemoteDataImpl_Stub.wvo != null) ? RemoteDataImpl_Stub.wvo : RemoteDataImpl_Stub.wvx("visad.DataShadow"))
@@ -276,18 +276,18 @@ namespace visad
 				// The class handle for the RealType array is cached separately from the handle for
 				// RealType itself, because an array type and its element type are distinct
 				// classes.
-				RemoteDataImpl_Stub.wth = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				RemoteDataImpl_Stub.method_computeRanges_3 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
 				{
 					RemoteDataImpl_Stub.wvi = ((RemoteDataImpl_Stub.wvi != null) ? RemoteDataImpl_Stub.wvi : RemoteDataImpl_Stub.wvx("[Lvisad.RealType;"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtk = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtl = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[]
+				RemoteDataImpl_Stub.method_cos_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_cos_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wti = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtj = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[]
+				RemoteDataImpl_Stub.method_cosDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_cosDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -295,25 +295,25 @@ namespace visad
 				// dataClone takes no parameters. The operations array lists its return type as
 				// java.lang.Object, not visad.Data, and that string must stay as written to match
 				// the server.
-				RemoteDataImpl_Stub.wtm = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("dataClone", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
+				RemoteDataImpl_Stub.method_dataClone_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("dataClone", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_divide_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wto = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
+				RemoteDataImpl_Stub.method_divide_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtp = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtq = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[]
+				RemoteDataImpl_Stub.method_exp_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_exp_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtr = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wts = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[]
+				RemoteDataImpl_Stub.method_floor_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_floor_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -322,76 +322,76 @@ namespace visad
 				// and local below go back to visad.Data. Each lookup names the interface listed
 				// for it here, and moving one to another interface changes the Method that is
 				// cached.
-				RemoteDataImpl_Stub.wtt = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("getTick", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtu = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("getType", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtv = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("incTick", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtw = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("isMissing", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtx = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("local", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wty = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wtz = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[]
+				RemoteDataImpl_Stub.method_getTick_1 = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("getTick", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_getType_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("getType", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_incTick_1 = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("incTick", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_isMissing_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("isMissing", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_local_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("local", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_log_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_log_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wua = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_longString_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[0], RemoteDataImpl_Stub.wvy());
 				// The one-argument longString takes a java.lang.String, held in its own cached
 				// handle. Passing the string's class through the same null-checked cache keeps it
 				// to a single lookup.
-				RemoteDataImpl_Stub.wub = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[]
+				RemoteDataImpl_Stub.method_longString_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[]
 				{
 					RemoteDataImpl_Stub.wvj = ((RemoteDataImpl_Stub.wvj != null) ? RemoteDataImpl_Stub.wvj : RemoteDataImpl_Stub.wvx("java.lang.String"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuc = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
+				RemoteDataImpl_Stub.method_max_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wud = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
+				RemoteDataImpl_Stub.method_max_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wue = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
+				RemoteDataImpl_Stub.method_min_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
+				RemoteDataImpl_Stub.method_min_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wug = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
+				RemoteDataImpl_Stub.method_multiply_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuh = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
+				RemoteDataImpl_Stub.method_multiply_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wui = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuj = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[]
+				RemoteDataImpl_Stub.method_negate_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_negate_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuk = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
+				RemoteDataImpl_Stub.method_pow_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wul = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
+				RemoteDataImpl_Stub.method_pow_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wum = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
+				RemoteDataImpl_Stub.method_remainder_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wun = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
+				RemoteDataImpl_Stub.method_remainder_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
@@ -400,58 +400,58 @@ namespace visad
 				// removeReference pairs with addReference. Both are resolved on visad.Thing with a
 				// visad.ThingReference parameter from the same cached handle, so they stay
 				// consistent with each other.
-				RemoteDataImpl_Stub.wuo = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("removeReference", new Class[]
+				RemoteDataImpl_Stub.method_removeReference_1 = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("removeReference", new Class[]
 				{
 					RemoteDataImpl_Stub.wvu = ((RemoteDataImpl_Stub.wvu != null) ? RemoteDataImpl_Stub.wvu : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wup = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuq = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[]
+				RemoteDataImpl_Stub.method_rint_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_rint_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wur = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wus = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[]
+				RemoteDataImpl_Stub.method_round_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_round_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuv = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuw = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[]
+				RemoteDataImpl_Stub.method_sin_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_sin_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wut = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuu = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[]
+				RemoteDataImpl_Stub.method_sinDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_sinDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wux = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuy = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[]
+				RemoteDataImpl_Stub.method_sqrt_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_sqrt_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wuz = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
+				RemoteDataImpl_Stub.method_subtract_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wva = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
+				RemoteDataImpl_Stub.method_subtract_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
 				{
 					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wvd = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wve = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[]
+				RemoteDataImpl_Stub.method_tan_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_tan_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wvb = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wvc = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[]
+				RemoteDataImpl_Stub.method_tanDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_tanDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -459,13 +459,13 @@ namespace visad
 				// unary(int, int, int) and unary(int, MathType, int, int) are the last entries.
 				// They are also the last two strings in the operations array, which keeps the
 				// alphabetical numbering consistent at the end of the list.
-				RemoteDataImpl_Stub.wvf = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
+				RemoteDataImpl_Stub.method_unary_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.wvg = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
+				RemoteDataImpl_Stub.method_unary_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
 				{
 					Integer.TYPE,
 					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType")),
@@ -483,85 +483,85 @@ namespace visad
 		}
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method wsd;
-		private static java.lang.reflect.Method wse;
-		private static java.lang.reflect.Method wsf;
-		private static java.lang.reflect.Method wsg;
-		private static java.lang.reflect.Method wsh;
-		private static java.lang.reflect.Method wsi;
-		private static java.lang.reflect.Method wsj;
-		private static java.lang.reflect.Method wsk;
-		private static java.lang.reflect.Method wsl;
-		private static java.lang.reflect.Method wsm;
-		private static java.lang.reflect.Method wsn;
-		private static java.lang.reflect.Method wso;
-		private static java.lang.reflect.Method wsp;
-		private static java.lang.reflect.Method wsq;
-		private static java.lang.reflect.Method wss;
-		private static java.lang.reflect.Method wst;
-		private static java.lang.reflect.Method wsu;
-		private static java.lang.reflect.Method wsv;
-		private static java.lang.reflect.Method wsw;
-		private static java.lang.reflect.Method wsx;
-		private static java.lang.reflect.Method wsy;
-		private static java.lang.reflect.Method wsz;
-		private static java.lang.reflect.Method wta;
-		private static java.lang.reflect.Method wtb;
-		private static java.lang.reflect.Method wtc;
-		private static java.lang.reflect.Method wtd;
-		private static java.lang.reflect.Method wte;
-		private static java.lang.reflect.Method wtg;
-		private static java.lang.reflect.Method wth;
-		private static java.lang.reflect.Method wti;
-		private static java.lang.reflect.Method wtj;
-		private static java.lang.reflect.Method wtk;
-		private static java.lang.reflect.Method wtl;
-		private static java.lang.reflect.Method wtm;
-		private static java.lang.reflect.Method wto;
-		private static java.lang.reflect.Method wtp;
-		private static java.lang.reflect.Method wtq;
-		private static java.lang.reflect.Method wtr;
-		private static java.lang.reflect.Method wts;
-		private static java.lang.reflect.Method wtt;
-		private static java.lang.reflect.Method wtu;
-		private static java.lang.reflect.Method wtv;
-		private static java.lang.reflect.Method wtw;
-		private static java.lang.reflect.Method wtx;
-		private static java.lang.reflect.Method wty;
-		private static java.lang.reflect.Method wtz;
-		private static java.lang.reflect.Method wua;
-		private static java.lang.reflect.Method wub;
-		private static java.lang.reflect.Method wuc;
-		private static java.lang.reflect.Method wud;
-		private static java.lang.reflect.Method wue;
-		private static java.lang.reflect.Method wuf;
-		private static java.lang.reflect.Method wug;
-		private static java.lang.reflect.Method wuh;
-		private static java.lang.reflect.Method wui;
-		private static java.lang.reflect.Method wuj;
-		private static java.lang.reflect.Method wuk;
-		private static java.lang.reflect.Method wul;
-		private static java.lang.reflect.Method wum;
-		private static java.lang.reflect.Method wun;
-		private static java.lang.reflect.Method wuo;
-		private static java.lang.reflect.Method wup;
-		private static java.lang.reflect.Method wuq;
-		private static java.lang.reflect.Method wur;
-		private static java.lang.reflect.Method wus;
-		private static java.lang.reflect.Method wut;
-		private static java.lang.reflect.Method wuu;
-		private static java.lang.reflect.Method wuv;
-		private static java.lang.reflect.Method wuw;
-		private static java.lang.reflect.Method wux;
-		private static java.lang.reflect.Method wuy;
-		private static java.lang.reflect.Method wuz;
-		private static java.lang.reflect.Method wva;
-		private static java.lang.reflect.Method wvb;
-		private static java.lang.reflect.Method wvc;
-		private static java.lang.reflect.Method wvd;
-		private static java.lang.reflect.Method wve;
-		private static java.lang.reflect.Method wvf;
-		private static java.lang.reflect.Method wvg;
+		private static java.lang.reflect.Method method_abs_1;
+		private static java.lang.reflect.Method method_abs_2;
+		private static java.lang.reflect.Method method_acosDegrees_1;
+		private static java.lang.reflect.Method method_acosDegrees_2;
+		private static java.lang.reflect.Method method_acos_1;
+		private static java.lang.reflect.Method method_acos_2;
+		private static java.lang.reflect.Method method_addReference_1;
+		private static java.lang.reflect.Method method_add_1;
+		private static java.lang.reflect.Method method_add_2;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
+		private static java.lang.reflect.Method method_asinDegrees_1;
+		private static java.lang.reflect.Method method_asinDegrees_2;
+		private static java.lang.reflect.Method method_asin_1;
+		private static java.lang.reflect.Method method_asin_2;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
+		private static java.lang.reflect.Method method_atan2_1;
+		private static java.lang.reflect.Method method_atan2_2;
+		private static java.lang.reflect.Method method_atanDegrees_1;
+		private static java.lang.reflect.Method method_atanDegrees_2;
+		private static java.lang.reflect.Method method_atan_1;
+		private static java.lang.reflect.Method method_atan_2;
+		private static java.lang.reflect.Method method_binary_1;
+		private static java.lang.reflect.Method method_binary_2;
+		private static java.lang.reflect.Method method_ceil_1;
+		private static java.lang.reflect.Method method_ceil_2;
+		private static java.lang.reflect.Method method_changeMathType_1;
+		private static java.lang.reflect.Method method_computeRanges_2;
+		private static java.lang.reflect.Method method_computeRanges_3;
+		private static java.lang.reflect.Method method_cosDegrees_1;
+		private static java.lang.reflect.Method method_cosDegrees_2;
+		private static java.lang.reflect.Method method_cos_1;
+		private static java.lang.reflect.Method method_cos_2;
+		private static java.lang.reflect.Method method_dataClone_1;
+		private static java.lang.reflect.Method method_divide_2;
+		private static java.lang.reflect.Method method_exp_1;
+		private static java.lang.reflect.Method method_exp_2;
+		private static java.lang.reflect.Method method_floor_1;
+		private static java.lang.reflect.Method method_floor_2;
+		private static java.lang.reflect.Method method_getTick_1;
+		private static java.lang.reflect.Method method_getType_1;
+		private static java.lang.reflect.Method method_incTick_1;
+		private static java.lang.reflect.Method method_isMissing_1;
+		private static java.lang.reflect.Method method_local_1;
+		private static java.lang.reflect.Method method_log_1;
+		private static java.lang.reflect.Method method_log_2;
+		private static java.lang.reflect.Method method_longString_1;
+		private static java.lang.reflect.Method method_longString_2;
+		private static java.lang.reflect.Method method_max_1;
+		private static java.lang.reflect.Method method_max_2;
+		private static java.lang.reflect.Method method_min_1;
+		private static java.lang.reflect.Method method_min_2;
+		private static java.lang.reflect.Method method_multiply_1;
+		private static java.lang.reflect.Method method_multiply_2;
+		private static java.lang.reflect.Method method_negate_1;
+		private static java.lang.reflect.Method method_negate_2;
+		private static java.lang.reflect.Method method_pow_1;
+		private static java.lang.reflect.Method method_pow_2;
+		private static java.lang.reflect.Method method_remainder_1;
+		private static java.lang.reflect.Method method_remainder_2;
+		private static java.lang.reflect.Method method_removeReference_1;
+		private static java.lang.reflect.Method method_rint_1;
+		private static java.lang.reflect.Method method_rint_2;
+		private static java.lang.reflect.Method method_round_1;
+		private static java.lang.reflect.Method method_round_2;
+		private static java.lang.reflect.Method method_sinDegrees_1;
+		private static java.lang.reflect.Method method_sinDegrees_2;
+		private static java.lang.reflect.Method method_sin_1;
+		private static java.lang.reflect.Method method_sin_2;
+		private static java.lang.reflect.Method method_sqrt_1;
+		private static java.lang.reflect.Method method_sqrt_2;
+		private static java.lang.reflect.Method method_subtract_1;
+		private static java.lang.reflect.Method method_subtract_2;
+		private static java.lang.reflect.Method method_tanDegrees_1;
+		private static java.lang.reflect.Method method_tanDegrees_2;
+		private static java.lang.reflect.Method method_tan_1;
+		private static java.lang.reflect.Method method_tan_2;
+		private static java.lang.reflect.Method method_unary_1;
+		private static java.lang.reflect.Method method_unary_2;
 		private static java.lang.Class wvh;
 		private static java.lang.Class wvi;
 		private static java.lang.Class wvj;

@@ -17,7 +17,7 @@ namespace visad {
                     // Ints are boxed as java.lang.Integer because this invoke takes an object
                     // array. The long is the method hash that the server uses to pick the target
                     // method.
-                    object result = @ref.invoke((java.rmi.Remote)this, wsq, new object[] {
+                    object result = @ref.invoke((java.rmi.Remote)this, method_asin_2, new object[] {
                                 new java.lang.Integer(i1),
                                 new java.lang.Integer(i2)}, -6100006886525646814L);
                     return (Data)result;
@@ -70,7 +70,7 @@ namespace visad {
                 if (useNewInvoke) {
                     // There are no arguments, so a null array is passed. The hash here differs
                     // from the one used by asin.
-                    object result = @ref.invoke((java.rmi.Remote)this, wsn, (object[])null, 7327153648916729569L);
+                    object result = @ref.invoke((java.rmi.Remote)this, method_asinDegrees_1, (object[])null, 7327153648916729569L);
                     return (Data)result;
                 }
                 // Operation 12 has no arguments, so nothing is written before invoke.

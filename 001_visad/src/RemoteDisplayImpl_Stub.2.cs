@@ -18,7 +18,7 @@ namespace visad
                 // passed to invoke. That hash must match the server's, or the call is rejected
                 // there.
                 if (useNewInvoke)
-                    @ref.invoke(this, wxl, new object[] {
+                    @ref.invoke(this, method_addReference_2, new object[] {
                         tr}, -4793244799131933661L /* 0xBD8BE13C35BC48E3L */);
                 else
                 {
@@ -74,7 +74,7 @@ namespace visad
             try
             {
                 if (useNewInvoke)
-                    @ref.invoke(this, wxm, new object[] {
+                    @ref.invoke(this, method_addReferences_1, new object[] {
                         dr1, 
                         dr2, 
                         cmarr}, 6069483135222331369L /* 0x54396231626E2A69L */);
@@ -123,7 +123,7 @@ namespace visad
             try
             {
                 if (useNewInvoke)
-                    @ref.invoke(this, wxn, new object[] {
+                    @ref.invoke(this, method_addSlave_1, new object[] {
                         rsd}, 3048778596431585777L /* 0x2A51835781BC41F1L */);
                 else
                 {
@@ -168,7 +168,7 @@ namespace visad
                 // With no arguments, null is passed rather than an empty array, and nothing is
                 // written to the stream.
                 if (useNewInvoke)
-                    @ref.invoke(this, wxo, (object[])null, 4399872316657697940L /* 0x3D0BBF8025FA8634L */);
+                    @ref.invoke(this, method_clearMaps_1, (object[])null, 4399872316657697940L /* 0x3D0BBF8025FA8634L */);
                 else
                 {
                     // Index 5 selects clearMaps. No marshalling step is needed because there are
@@ -202,7 +202,7 @@ namespace visad
             try
             {
                 if (useNewInvoke)
-                    @ref.invoke(this, wxp, (object[])null, 6818594404755407126L /* 0x5E9F7C601DFC04D6L */);
+                    @ref.invoke(this, method_destroy_1, (object[])null, 6818594404755407126L /* 0x5E9F7C601DFC04D6L */);
                 else
                 {
                     // Index 6 selects destroy. Once this call succeeds, further calls through this

@@ -13,7 +13,7 @@ namespace visad {
                 if ((global::visad.RemoteDisplayImpl_Stub.useNewInvoke)) {
                     // The long is the method hash the remote side uses to pick the method, so it
                     // must match that side's signature, and null means no arguments are sent.
-                    object result = this.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.RemoteDisplayImpl_Stub.wxq, null, 645139065360537275L);
+                    object result = this.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.RemoteDisplayImpl_Stub.method_getConstantMapVector_1, null, 645139065360537275L);
                     return ((global::java.util.Vector)(result));
                 }
                 else {
@@ -63,7 +63,7 @@ namespace visad {
         public int getDisplayAPI() {
             try {
                 if ((global::visad.RemoteDisplayImpl_Stub.useNewInvoke)) {
-                    object result = this.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.RemoteDisplayImpl_Stub.wxr, null, -9218728280268187168L);
+                    object result = this.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.RemoteDisplayImpl_Stub.method_getDisplayAPI_1, null, -9218728280268187168L);
                     // The new-style invoke returns the int boxed as an Integer, so it is unboxed
                     // here.
                     return ((global::java.lang.Integer)(result)).intValue();

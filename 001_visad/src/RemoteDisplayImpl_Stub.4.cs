@@ -18,8 +18,8 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// The long is the method hash the newer invoke path uses to pick the remote
-					// method, so it must stay paired with wxs.
-					object obj = @ref.invoke(this, wxs, null, 4800389908624585086L);
+					// method, so it must stay paired with method_getDisplayClassName_1.
+					object obj = @ref.invoke(this, method_getDisplayClassName_1, null, 4800389908624585086L);
 					return (string)obj;
 				}
 				// Older path: operation index 9 and interfaceHash identify the call, so both must
@@ -73,7 +73,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, wxt, null, 3071588636330889347L);
+					object obj = @ref.invoke(this, method_getDisplayRendererClassName_1, null, 3071588636330889347L);
 					return (string)obj;
 				}
 				// Index 10 selects getDisplayRendererClassName in the operations table.

@@ -16,7 +16,7 @@ namespace visad
 				{
 					// Newer RMI path: the method object and this fixed hash identify the call to
 					// the server, so both must match the server's interface or the call fails.
-					object __retval = this.@ref.invoke(this, visad.RemoteDisplayImpl_Stub.wxu, null, 1550497160718316717L);
+					object __retval = this.@ref.invoke(this, visad.RemoteDisplayImpl_Stub.method_getDisplaySync_1, null, 1550497160718316717L);
 					return (visad.collab.DisplaySync) __retval;
 				}
 				// Older RMI path selects the call by its index (11) in the operations table plus
@@ -69,7 +69,7 @@ namespace visad
 			{
 				if (visad.RemoteDisplayImpl_Stub.useNewInvoke)
 				{
-					object __retval = this.@ref.invoke(this, visad.RemoteDisplayImpl_Stub.wxv, null, -8695352662003031683L);
+					object __retval = this.@ref.invoke(this, visad.RemoteDisplayImpl_Stub.method_getGraphicsModeControl_1, null, -8695352662003031683L);
 					return (GraphicsModeControl) __retval;
 				}
 				// Operation index 12 must keep following getDisplaySync's 11 in the operations

@@ -18,7 +18,7 @@ namespace visad
 				{
 					// Newer protocol: the long constant is the method hash identifying this remote
 					// method, and there are no arguments.
-					object obj = @ref.invoke(this, wxw, null, -2524240584272300566L);
+					object obj = @ref.invoke(this, method_getMapVector_1, null, -2524240584272300566L);
 					return (Vector) obj;
 				}
 				// Older protocol: 13 is this method's index in operations, checked against
@@ -73,7 +73,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, wxx, null, 6317137956467216454L);
+					object obj = @ref.invoke(this, method_getName_1, null, 6317137956467216454L);
 					return (string) obj;
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 14, interfaceHash);

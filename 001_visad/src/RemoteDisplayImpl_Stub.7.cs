@@ -27,7 +27,7 @@ namespace visad
                 {
                     // Newer invoke path: the long is the method hash the server uses to pick
                     // getReferenceLinks, so it must match the server's.
-                    object obj = @ref.invoke(this, wxy, null, 1636828417814784124L);
+                    object obj = @ref.invoke(this, method_getReferenceLinks_1, null, 1636828417814784124L);
                     return (Vector)obj;
                 }
                 // Legacy call path: operation number 15 and interfaceHash must match the server
@@ -92,7 +92,7 @@ namespace visad
                 {
                     // The method hash selects getRemoteDisplayMonitor on the server and must match
                     // the server's value.
-                    object obj = @ref.invoke(this, wxz, null, -9124973277243321808L);
+                    object obj = @ref.invoke(this, method_getRemoteDisplayMonitor_1, null, -9124973277243321808L);
                     return (RemoteDisplayMonitor)obj;
                 }
                 // Operation number 16 must match the server skeleton's entry for

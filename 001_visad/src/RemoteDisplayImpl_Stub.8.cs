@@ -18,7 +18,7 @@ namespace visad
 					// The long literal is the method hash that identifies this operation to the
 					// server under the newer invoke protocol; it must match the server's remote
 					// interface method or the call fails.
-					object obj = @ref.invoke(this, wya, null, 937852056977506580L);
+					object obj = @ref.invoke(this, method_getRemoteDisplaySync_1, null, 937852056977506580L);
 					return (visad.collab.RemoteDisplaySync)obj;
 				}
 				// Legacy protocol: the operation is chosen by its index (17) into operations and
@@ -74,7 +74,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, wyb, null, -8978652628897976778L);
+					object obj = @ref.invoke(this, method_hasSlaves_1, null, -8978652628897976778L);
 					return ((java.lang.Boolean)obj).booleanValue();
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 18, interfaceHash);
@@ -123,7 +123,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, wyc, null, 2696812213779082863L);
+					@ref.invoke(this, method_removeAllReferences_1, null, 2696812213779082863L);
 					return;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 19, interfaceHash);
@@ -157,7 +157,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, wyd, null, 2836339275286864024L);
+					@ref.invoke(this, method_removeAllSlaves_1, null, 2836339275286864024L);
 					return;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 20, interfaceHash);

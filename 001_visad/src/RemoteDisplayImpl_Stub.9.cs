@@ -19,7 +19,7 @@ namespace visad {
 				if (useNewInvoke) {
 					// The long constant is the per-method hash that the server matches against; it
 					// must stay identical to the server's value or the call is rejected.
-					@ref.invoke((java.rmi.Remote)this, wye, new object[1] { sm }, 8967488270435542204L);
+					@ref.invoke((java.rmi.Remote)this, method_removeMap_1, new object[1] { sm }, 8967488270435542204L);
 				} else {
 					// Legacy path: operation index 21 and interfaceHash must line up with the
 					// server's operations table, so reordering methods breaks older peers.
@@ -57,7 +57,7 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, wyf, new object[1] { tr }, -6013628563625396145L);
+					@ref.invoke((java.rmi.Remote)this, method_removeReference_1, new object[1] { tr }, -6013628563625396145L);
 				} else {
 					// Operation index 22 must match the server's operations table for the legacy
 					// path.
@@ -88,7 +88,7 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, wyg, new object[1] { rsd }, -6036799334308613645L);
+					@ref.invoke((java.rmi.Remote)this, method_removeSlave_1, new object[1] { rsd }, -6036799334308613645L);
 				} else {
 					// Operation index 23 must match the server's operations table for the legacy
 					// path.
@@ -123,7 +123,7 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, wyh, new object[1] { me }, 5080132808610805819L);
+					@ref.invoke((java.rmi.Remote)this, method_sendMessage_1, new object[1] { me }, 5080132808610805819L);
 				} else {
 					// Operation index 24 must match the server's operations table for the legacy
 					// path.
@@ -152,7 +152,7 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, wyi, new object[1] { me }, -8035905881631830260L);
+					@ref.invoke((java.rmi.Remote)this, method_sendMouseEvent_1, new object[1] { me }, -8035905881631830260L);
 				} else {
 					// Operation index 25 must match the server's operations table for the legacy
 					// path.

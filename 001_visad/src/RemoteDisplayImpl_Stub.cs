@@ -92,7 +92,7 @@ namespace visad
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				// addReference is overloaded. The parameter types chosen here select the
-				// DataReference and ConstantMap[] form, while the lookup of wxl selects the
+				// DataReference and ConstantMap[] form, while the lookup of method_addReference_2 selects the
 				// ThingReference form declared on visad.Action.
 				addDataReferenceMethod = display.getMethod("addReference", new global::java.lang.Class[]
 				{
@@ -104,13 +104,13 @@ namespace visad
 				// visad.ThingChangedListener rather than visad.Display. Each Method must come from
 				// the interface that declares it.
 				global::java.lang.Class action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				wxl = action.getMethod("addReference", new global::java.lang.Class[]
+				method_addReference_2 = action.getMethod("addReference", new global::java.lang.Class[]
 				{
 					thingReferenceClass ?? (thingReferenceClass = LoadClass("visad.ThingReference"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wxm = display.getMethod("addReferences", new global::java.lang.Class[]
+				method_addReferences_1 = display.getMethod("addReferences", new global::java.lang.Class[]
 				{
 					dataRendererClass ?? (dataRendererClass = LoadClass("visad.DataRenderer")),
 					dataReferenceClass ?? (dataReferenceClass = LoadClass("visad.DataReference")),
@@ -118,85 +118,85 @@ namespace visad
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wxn = display.getMethod("addSlave", new global::java.lang.Class[]
+				method_addSlave_1 = display.getMethod("addSlave", new global::java.lang.Class[]
 				{
 					remoteSlaveDisplayClass ?? (remoteSlaveDisplayClass = LoadClass("visad.RemoteSlaveDisplay"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wxo = display.getMethod("clearMaps", new global::java.lang.Class[0], wze());
+				method_clearMaps_1 = display.getMethod("clearMaps", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wxp = display.getMethod("destroy", new global::java.lang.Class[0], wze());
+				method_destroy_1 = display.getMethod("destroy", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wxq = display.getMethod("getConstantMapVector", new global::java.lang.Class[0], wze());
+				method_getConstantMapVector_1 = display.getMethod("getConstantMapVector", new global::java.lang.Class[0], wze());
 				
 				global::java.lang.Class remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxr = remoteDisplay.getMethod("getDisplayAPI", new global::java.lang.Class[0], wze());
+				method_getDisplayAPI_1 = remoteDisplay.getMethod("getDisplayAPI", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxs = remoteDisplay.getMethod("getDisplayClassName", new global::java.lang.Class[0], wze());
+				method_getDisplayClassName_1 = remoteDisplay.getMethod("getDisplayClassName", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxt = remoteDisplay.getMethod("getDisplayRendererClassName", new global::java.lang.Class[0], wze());
+				method_getDisplayRendererClassName_1 = remoteDisplay.getMethod("getDisplayRendererClassName", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxu = remoteDisplay.getMethod("getDisplaySync", new global::java.lang.Class[0], wze());
+				method_getDisplaySync_1 = remoteDisplay.getMethod("getDisplaySync", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxv = remoteDisplay.getMethod("getGraphicsModeControl", new global::java.lang.Class[0], wze());
+				method_getGraphicsModeControl_1 = remoteDisplay.getMethod("getGraphicsModeControl", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxw = remoteDisplay.getMethod("getMapVector", new global::java.lang.Class[0], wze());
+				method_getMapVector_1 = remoteDisplay.getMethod("getMapVector", new global::java.lang.Class[0], wze());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				wxx = action.getMethod("getName", new global::java.lang.Class[0], wze());
+				method_getName_1 = action.getMethod("getName", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxy = remoteDisplay.getMethod("getReferenceLinks", new global::java.lang.Class[0], wze());
+				method_getReferenceLinks_1 = remoteDisplay.getMethod("getReferenceLinks", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wxz = remoteDisplay.getMethod("getRemoteDisplayMonitor", new global::java.lang.Class[0], wze());
+				method_getRemoteDisplayMonitor_1 = remoteDisplay.getMethod("getRemoteDisplayMonitor", new global::java.lang.Class[0], wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wya = remoteDisplay.getMethod("getRemoteDisplaySync", new global::java.lang.Class[0], wze());
+				method_getRemoteDisplaySync_1 = remoteDisplay.getMethod("getRemoteDisplaySync", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wyb = display.getMethod("hasSlaves", new global::java.lang.Class[0], wze());
+				method_hasSlaves_1 = display.getMethod("hasSlaves", new global::java.lang.Class[0], wze());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				wyc = action.getMethod("removeAllReferences", new global::java.lang.Class[0], wze());
+				method_removeAllReferences_1 = action.getMethod("removeAllReferences", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wyd = display.getMethod("removeAllSlaves", new global::java.lang.Class[0], wze());
+				method_removeAllSlaves_1 = display.getMethod("removeAllSlaves", new global::java.lang.Class[0], wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wye = display.getMethod("removeMap", new global::java.lang.Class[]
+				method_removeMap_1 = display.getMethod("removeMap", new global::java.lang.Class[]
 				{
 					scalarMapClass ?? (scalarMapClass = LoadClass("visad.ScalarMap"))
 				}, wze());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				wyf = action.getMethod("removeReference", new global::java.lang.Class[]
+				method_removeReference_1 = action.getMethod("removeReference", new global::java.lang.Class[]
 				{
 					thingReferenceClass ?? (thingReferenceClass = LoadClass("visad.ThingReference"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wyg = display.getMethod("removeSlave", new global::java.lang.Class[]
+				method_removeSlave_1 = display.getMethod("removeSlave", new global::java.lang.Class[]
 				{
 					remoteSlaveDisplayClass ?? (remoteSlaveDisplayClass = LoadClass("visad.RemoteSlaveDisplay"))
 				}, wze());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				wyh = display.getMethod("sendMessage", new global::java.lang.Class[]
+				method_sendMessage_1 = display.getMethod("sendMessage", new global::java.lang.Class[]
 				{
 					messageEventClass ?? (messageEventClass = LoadClass("visad.MessageEvent"))
 				}, wze());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				wyi = remoteDisplay.getMethod("sendMouseEvent", new global::java.lang.Class[]
+				method_sendMouseEvent_1 = remoteDisplay.getMethod("sendMouseEvent", new global::java.lang.Class[]
 				{
 					mouseEventClass ?? (mouseEventClass = LoadClass("java.awt.event.MouseEvent"))
 				}, wze());
@@ -455,30 +455,30 @@ namespace visad
 		private static global::ikvm.@internal.CallerID callerID;
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method wxl;
-		private static java.lang.reflect.Method wxm;
-		private static java.lang.reflect.Method wxn;
-		private static java.lang.reflect.Method wxo;
-		private static java.lang.reflect.Method wxp;
-		private static java.lang.reflect.Method wxq;
-		private static java.lang.reflect.Method wxr;
-		private static java.lang.reflect.Method wxs;
-		private static java.lang.reflect.Method wxt;
-		private static java.lang.reflect.Method wxu;
-		private static java.lang.reflect.Method wxv;
-		private static java.lang.reflect.Method wxw;
-		private static java.lang.reflect.Method wxx;
-		private static java.lang.reflect.Method wxy;
-		private static java.lang.reflect.Method wxz;
-		private static java.lang.reflect.Method wya;
-		private static java.lang.reflect.Method wyb;
-		private static java.lang.reflect.Method wyc;
-		private static java.lang.reflect.Method wyd;
-		private static java.lang.reflect.Method wye;
-		private static java.lang.reflect.Method wyf;
-		private static java.lang.reflect.Method wyg;
-		private static java.lang.reflect.Method wyh;
-		private static java.lang.reflect.Method wyi;
+		private static java.lang.reflect.Method method_addReference_2;
+		private static java.lang.reflect.Method method_addReferences_1;
+		private static java.lang.reflect.Method method_addSlave_1;
+		private static java.lang.reflect.Method method_clearMaps_1;
+		private static java.lang.reflect.Method method_destroy_1;
+		private static java.lang.reflect.Method method_getConstantMapVector_1;
+		private static java.lang.reflect.Method method_getDisplayAPI_1;
+		private static java.lang.reflect.Method method_getDisplayClassName_1;
+		private static java.lang.reflect.Method method_getDisplayRendererClassName_1;
+		private static java.lang.reflect.Method method_getDisplaySync_1;
+		private static java.lang.reflect.Method method_getGraphicsModeControl_1;
+		private static java.lang.reflect.Method method_getMapVector_1;
+		private static java.lang.reflect.Method method_getName_1;
+		private static java.lang.reflect.Method method_getReferenceLinks_1;
+		private static java.lang.reflect.Method method_getRemoteDisplayMonitor_1;
+		private static java.lang.reflect.Method method_getRemoteDisplaySync_1;
+		private static java.lang.reflect.Method method_hasSlaves_1;
+		private static java.lang.reflect.Method method_removeAllReferences_1;
+		private static java.lang.reflect.Method method_removeAllSlaves_1;
+		private static java.lang.reflect.Method method_removeMap_1;
+		private static java.lang.reflect.Method method_removeReference_1;
+		private static java.lang.reflect.Method method_removeSlave_1;
+		private static java.lang.reflect.Method method_sendMessage_1;
+		private static java.lang.reflect.Method method_sendMouseEvent_1;
 
 		private static ikvm.@internal.CallerID wze()
 		{

@@ -17,7 +17,7 @@ public visad.Data asinDegrees(int i1, int i2) /* throws java.rmi.RemoteException
     // by its hash. The older path below uses operation number 13 plus the interface hash instead.
     if (useNewInvoke) {
       object returnValue =
-        @ref.invoke(this, wzr, new object[] { new java.lang.Integer((int) i1), new java.lang.Integer((int) i2) }, 2679837338780737164L);
+        @ref.invoke(this, method_asinDegrees_2, new object[] { new java.lang.Integer((int) i1), new java.lang.Integer((int) i2) }, 2679837338780737164L);
       return (visad.Data) returnValue;
     } else {
       java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject) this, operations, 13, interfaceHash);
@@ -63,7 +63,7 @@ public visad.Data atan() /* throws java.rmi.RemoteException, visad.VisADExceptio
     // invoking operation 14.
     if (useNewInvoke) {
       object returnValue =
-        @ref.invoke(this, xaa, null, -7552488491011348165L);
+        @ref.invoke(this, method_atan_1, null, -7552488491011348165L);
       return (visad.Data) returnValue;
     } else {
       java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 14, interfaceHash);

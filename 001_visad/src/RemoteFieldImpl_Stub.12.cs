@@ -22,7 +22,7 @@ namespace visad
 				// numbered-operation call using interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, wzw, new object[] { d }, -3760034453392252002L);
+					object obj = @ref.invoke(this, method_atan2_1, new object[] { d }, -3760034453392252002L);
 					return (Data)obj;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 16, interfaceHash);

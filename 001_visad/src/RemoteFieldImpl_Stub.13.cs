@@ -18,7 +18,7 @@ namespace visad
                     // Newer path: the long constant is the method hash identifying this atan2
                     // overload on the server; the ints are boxed because invoke takes an object
                     // array.
-                    ret = this.@ref.invoke(this, wzx, new System.Object[] {d, java.lang.Integer.valueOf(i1), java.lang.Integer.valueOf(i2)}, -5274520202495695915L);
+                    ret = this.@ref.invoke(this, method_atan2_2, new System.Object[] {d, java.lang.Integer.valueOf(i1), java.lang.Integer.valueOf(i2)}, -5274520202495695915L);
                     return (Data)ret;
                 }
                 // Older protocol path: operation index 17 in the operations table and the

@@ -12,7 +12,7 @@ namespace visad
 				{
 					// The long constant identifies this method on the server and must match its
 					// method hash.
-					object obj = this.@ref.invoke(this, wzu, new object[] {
+					object obj = this.@ref.invoke(this, method_atan2Degrees_1, new object[] {
 						d}
 					, -3200297687862905739L);
 					return (global::visad.Data)obj;

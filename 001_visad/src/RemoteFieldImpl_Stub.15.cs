@@ -24,7 +24,7 @@ namespace visad
                     // The ints are boxed as java.lang.Integer because the args array holds
                     // objects; the long is the method hash that selects atan2Degrees on the
                     // server.
-                    object invokeResult = this.@ref.invoke(this, RemoteFieldImpl_Stub.wzv, args, 1420249523840267989L);
+                    object invokeResult = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_atan2Degrees_2, args, 1420249523840267989L);
                     return (visad.Data)invokeResult;
                 }
                 // Index 19 must match this method's position in the operations table, and
@@ -97,7 +97,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // A null argument array is passed because atanDegrees takes no parameters.
-                    object invokeResult = this.@ref.invoke(this, RemoteFieldImpl_Stub.wzy, (object[]) null, 6041539120830504922L);
+                    object invokeResult = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_atanDegrees_1, (object[]) null, 6041539120830504922L);
                     return (visad.Data)invokeResult;
                 }
                 // Index 20 selects atanDegrees in the operations table; this call sends no

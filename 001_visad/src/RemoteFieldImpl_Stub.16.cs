@@ -17,7 +17,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to find atanDegrees;
 					// changing the signature without updating it breaks the call.
-					object obj = @ref.invoke((java.rmi.Remote)this, RemoteFieldImpl_Stub.wzz, (object[])new object[2]
+					object obj = @ref.invoke((java.rmi.Remote)this, RemoteFieldImpl_Stub.method_atanDegrees_2, (object[])new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

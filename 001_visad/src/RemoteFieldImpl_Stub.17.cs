@@ -15,7 +15,7 @@ namespace visad
 				{
 					// The newer protocol boxes the ints and names the method by its hash instead
 					// of an operation index.
-					object value = this.@ref.invoke(this, RemoteFieldImpl_Stub.xad, new object[]
+					object value = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_binary_1, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),

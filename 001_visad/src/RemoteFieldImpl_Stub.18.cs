@@ -28,7 +28,7 @@ namespace visad
 					// The long literal identifies the remote method for this path and must match
 					// what the server expects for binary(Data, int, MathType, int, int); the ints
 					// are boxed because this call takes an object array.
-					ret = @ref.invoke(this, xae, new object[] {
+					ret = @ref.invoke(this, method_binary_2, new object[] {
 							d,
 							new global::java.lang.Integer(i1),
 							mt,
@@ -109,7 +109,7 @@ namespace visad
 				object ret;
 				if (useNewInvoke)
 				{
-					ret = @ref.invoke(this, xaf, null, -6934737681968615054L);
+					ret = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (Data)ret;
 				}
 				// 24 is this method's index in the operations table for the legacy call path.

@@ -13,7 +13,7 @@ namespace visad {
                 if (useNewInvoke) {
                     // Newer protocol path: boxes the ints and names the method by this fixed hash
                     // instead of an index.
-                    object result = @ref.invoke(this, xag, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
+                    object result = @ref.invoke(this, method_ceil_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
                     return (Data)result;
                 }
                 // Older protocol path: the operation is picked by index 25 in the operations table

@@ -192,159 +192,159 @@ namespace visad {
                 // int parameters. Each overload has its own Method field, and the parameter list
                 // passed to getMethod must match exactly. A mismatch throws and disables the new
                 // invoke form for every method.
-                wzg = dataClass.getMethod("abs", new java.lang.Class[0]);
-                wzh = dataClass.getMethod("abs", new java.lang.Class[] { intType, intType });
-                wzk = dataClass.getMethod("acos", new java.lang.Class[0]);
-                wzl = dataClass.getMethod("acos", new java.lang.Class[] { intType, intType });
-                wzi = dataClass.getMethod("acosDegrees", new java.lang.Class[0]);
-                wzj = dataClass.getMethod("acosDegrees", new java.lang.Class[] { intType, intType });
-                wzn = dataClass.getMethod("add", new java.lang.Class[] { dataClass });
-                wzo = dataClass.getMethod("add", new java.lang.Class[] { dataClass, intType, intType });
+                method_abs_1 = dataClass.getMethod("abs", new java.lang.Class[0]);
+                method_abs_2 = dataClass.getMethod("abs", new java.lang.Class[] { intType, intType });
+                method_acos_1 = dataClass.getMethod("acos", new java.lang.Class[0]);
+                method_acos_2 = dataClass.getMethod("acos", new java.lang.Class[] { intType, intType });
+                method_acosDegrees_1 = dataClass.getMethod("acosDegrees", new java.lang.Class[0]);
+                method_acosDegrees_2 = dataClass.getMethod("acosDegrees", new java.lang.Class[] { intType, intType });
+                method_add_1 = dataClass.getMethod("add", new java.lang.Class[] { dataClass });
+                method_add_2 = dataClass.getMethod("add", new java.lang.Class[] { dataClass, intType, intType });
                 // addReference and removeReference are looked up on Thing rather than Data. Both
                 // take a ThingReference.
-                wzm = thingClass.getMethod("addReference", new java.lang.Class[] { thingReferenceClass });
-                wzp = dataClass.getMethod("adjustSamplingError", new java.lang.Class[] { dataClass, intType });
-                wzs = dataClass.getMethod("asin", new java.lang.Class[0]);
-                wzt = dataClass.getMethod("asin", new java.lang.Class[] { intType, intType });
-                wzq = dataClass.getMethod("asinDegrees", new java.lang.Class[0]);
-                wzr = dataClass.getMethod("asinDegrees", new java.lang.Class[] { intType, intType });
-                xaa = dataClass.getMethod("atan", new java.lang.Class[0]);
-                xab = dataClass.getMethod("atan", new java.lang.Class[] { intType, intType });
-                wzw = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass });
-                wzx = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass, intType, intType });
-                wzu = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass });
-                wzv = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass, intType, intType });
-                wzy = dataClass.getMethod("atanDegrees", new java.lang.Class[0]);
-                wzz = dataClass.getMethod("atanDegrees", new java.lang.Class[] { intType, intType });
+                method_addReference_1 = thingClass.getMethod("addReference", new java.lang.Class[] { thingReferenceClass });
+                method_adjustSamplingError_1 = dataClass.getMethod("adjustSamplingError", new java.lang.Class[] { dataClass, intType });
+                method_asin_1 = dataClass.getMethod("asin", new java.lang.Class[0]);
+                method_asin_2 = dataClass.getMethod("asin", new java.lang.Class[] { intType, intType });
+                method_asinDegrees_1 = dataClass.getMethod("asinDegrees", new java.lang.Class[0]);
+                method_asinDegrees_2 = dataClass.getMethod("asinDegrees", new java.lang.Class[] { intType, intType });
+                method_atan_1 = dataClass.getMethod("atan", new java.lang.Class[0]);
+                method_atan_2 = dataClass.getMethod("atan", new java.lang.Class[] { intType, intType });
+                method_atan2_1 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass });
+                method_atan2_2 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass, intType, intType });
+                method_atan2Degrees_1 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass });
+                method_atan2Degrees_2 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass, intType, intType });
+                method_atanDegrees_1 = dataClass.getMethod("atanDegrees", new java.lang.Class[0]);
+                method_atanDegrees_2 = dataClass.getMethod("atanDegrees", new java.lang.Class[] { intType, intType });
                 // binary has two overloads. Both take a Data followed by ints, and the second also
                 // takes a MathType after its first int. The MathType position in this array must
                 // match the descriptor in the operations table.
-                xad = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, intType, intType });
-                xae = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, mathTypeClass, intType, intType });
-                xaf = dataClass.getMethod("ceil", new java.lang.Class[0]);
-                xag = dataClass.getMethod("ceil", new java.lang.Class[] { intType, intType });
-                xah = dataClass.getMethod("changeMathType", new java.lang.Class[] { mathTypeClass });
+                method_binary_1 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, intType, intType });
+                method_binary_2 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, mathTypeClass, intType, intType });
+                method_ceil_1 = dataClass.getMethod("ceil", new java.lang.Class[0]);
+                method_ceil_2 = dataClass.getMethod("ceil", new java.lang.Class[] { intType, intType });
+                method_changeMathType_1 = dataClass.getMethod("changeMathType", new java.lang.Class[] { mathTypeClass });
                 // computeRanges has three overloads that differ only in their parameters:
                 // (ShadowType, int), (ShadowType, DataShadow) and (RealType[]). The last one
                 // returns double[][] rather than a DataShadow.
-                xai = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, intType });
-                xaj = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, dataShadowClass });
-                xak = dataClass.getMethod("computeRanges", new java.lang.Class[] { realTypeArrayClass });
-                xan = dataClass.getMethod("cos", new java.lang.Class[0]);
-                xao = dataClass.getMethod("cos", new java.lang.Class[] { intType, intType });
-                xal = dataClass.getMethod("cosDegrees", new java.lang.Class[0]);
-                xam = dataClass.getMethod("cosDegrees", new java.lang.Class[] { intType, intType });
-                xap = dataClass.getMethod("dataClone", new java.lang.Class[0]);
+                method_computeRanges_1 = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, intType });
+                method_computeRanges_2 = dataClass.getMethod("computeRanges", new java.lang.Class[] { shadowTypeClass, dataShadowClass });
+                method_computeRanges_3 = dataClass.getMethod("computeRanges", new java.lang.Class[] { realTypeArrayClass });
+                method_cos_1 = dataClass.getMethod("cos", new java.lang.Class[0]);
+                method_cos_2 = dataClass.getMethod("cos", new java.lang.Class[] { intType, intType });
+                method_cosDegrees_1 = dataClass.getMethod("cosDegrees", new java.lang.Class[0]);
+                method_cosDegrees_2 = dataClass.getMethod("cosDegrees", new java.lang.Class[] { intType, intType });
+                method_dataClone_1 = dataClass.getMethod("dataClone", new java.lang.Class[0]);
                 // Derivatives are looked up on Function. Two of the overloads,
                 // derivative(RealType, int) and derivative(RealType, MathType, int), are declared
                 // in the operations table as returning visad.Function rather than visad.Data.
-                xaq = functionClass.getMethod("derivative", new java.lang.Class[] { intType });
-                xar = functionClass.getMethod("derivative", new java.lang.Class[] { realTupleClass, realTypeArrayClass, mathTypeArrayClass, intType });
-                xas = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, intType });
-                xat = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, mathTypeClass, intType });
-                xau = functionClass.getMethod("derivative", new java.lang.Class[] { mathTypeArrayClass, intType });
-                xav = dataClass.getMethod("divide", new java.lang.Class[] { dataClass });
-                xaw = dataClass.getMethod("divide", new java.lang.Class[] { dataClass, intType, intType });
+                method_derivative_1 = functionClass.getMethod("derivative", new java.lang.Class[] { intType });
+                method_derivative_2 = functionClass.getMethod("derivative", new java.lang.Class[] { realTupleClass, realTypeArrayClass, mathTypeArrayClass, intType });
+                method_derivative_3 = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, intType });
+                method_derivative_4 = functionClass.getMethod("derivative", new java.lang.Class[] { realTypeClass, mathTypeClass, intType });
+                method_derivative_5 = functionClass.getMethod("derivative", new java.lang.Class[] { mathTypeArrayClass, intType });
+                method_divide_1 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass });
+                method_divide_2 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass, intType, intType });
                 // From here on, several lookups use Field. These are the domain and sample access
                 // methods: domainEnumeration, domainFactor, domainMultiply, extract, getDomainSet,
                 // getLength and getSample.
-                xax = fieldClass.getMethod("domainEnumeration", new java.lang.Class[0]);
-                xay = fieldClass.getMethod("domainFactor", new java.lang.Class[] { realTypeClass });
-                xaz = fieldClass.getMethod("domainMultiply", new java.lang.Class[0]);
-                xba = fieldClass.getMethod("domainMultiply", new java.lang.Class[] { intType });
+                method_domainEnumeration_1 = fieldClass.getMethod("domainEnumeration", new java.lang.Class[0]);
+                method_domainFactor_1 = fieldClass.getMethod("domainFactor", new java.lang.Class[] { realTypeClass });
+                method_domainMultiply_1 = fieldClass.getMethod("domainMultiply", new java.lang.Class[0]);
+                method_domainMultiply_2 = fieldClass.getMethod("domainMultiply", new java.lang.Class[] { intType });
                 // evaluate is overloaded on its first parameter, Real or RealTuple, and each form
                 // also has a variant with two extra ints. That gives four distinct Method handles.
-                xbc = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass });
-                xbd = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass, intType, intType });
-                xbe = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass });
-                xbf = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass, intType, intType });
-                xbg = dataClass.getMethod("exp", new java.lang.Class[0]);
-                xbh = dataClass.getMethod("exp", new java.lang.Class[] { intType, intType });
-                xbi = fieldClass.getMethod("extract", new java.lang.Class[] { intType });
-                xbj = dataClass.getMethod("floor", new java.lang.Class[0]);
-                xbk = dataClass.getMethod("floor", new java.lang.Class[] { intType, intType });
-                xbl = fieldClass.getMethod("getDefaultRangeUnits", new java.lang.Class[0]);
+                method_evaluate_1 = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass });
+                method_evaluate_2 = functionClass.getMethod("evaluate", new java.lang.Class[] { realClass, intType, intType });
+                method_evaluate_3 = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass });
+                method_evaluate_4 = functionClass.getMethod("evaluate", new java.lang.Class[] { realTupleClass, intType, intType });
+                method_exp_1 = dataClass.getMethod("exp", new java.lang.Class[0]);
+                method_exp_2 = dataClass.getMethod("exp", new java.lang.Class[] { intType, intType });
+                method_extract_1 = fieldClass.getMethod("extract", new java.lang.Class[] { intType });
+                method_floor_1 = dataClass.getMethod("floor", new java.lang.Class[0]);
+                method_floor_2 = dataClass.getMethod("floor", new java.lang.Class[] { intType, intType });
+                method_getDefaultRangeUnits_1 = fieldClass.getMethod("getDefaultRangeUnits", new java.lang.Class[0]);
                 // getDomainCoordinateSystem, getDomainDimension and getDomainUnits are looked up
                 // on Function. The range-side accessors just below are looked up on Field.
-                xbm = functionClass.getMethod("getDomainCoordinateSystem", new java.lang.Class[0]);
-                xbn = functionClass.getMethod("getDomainDimension", new java.lang.Class[0]);
-                xbo = fieldClass.getMethod("getDomainSet", new java.lang.Class[0]);
-                xbp = functionClass.getMethod("getDomainUnits", new java.lang.Class[0]);
+                method_getDomainCoordinateSystem_1 = functionClass.getMethod("getDomainCoordinateSystem", new java.lang.Class[0]);
+                method_getDomainDimension_1 = functionClass.getMethod("getDomainDimension", new java.lang.Class[0]);
+                method_getDomainSet_1 = fieldClass.getMethod("getDomainSet", new java.lang.Class[0]);
+                method_getDomainUnits_1 = functionClass.getMethod("getDomainUnits", new java.lang.Class[0]);
                 // getFloats and getValues each take either no argument or a single boolean. The
                 // boolean overloads are looked up with booleanType, to match the "(boolean)"
                 // descriptors.
-                xbq = fieldClass.getMethod("getFloats", new java.lang.Class[0]);
-                xbr = fieldClass.getMethod("getFloats", new java.lang.Class[] { booleanType });
-                xbs = fieldClass.getMethod("getLength", new java.lang.Class[0]);
+                method_getFloats_1 = fieldClass.getMethod("getFloats", new java.lang.Class[0]);
+                method_getFloats_2 = fieldClass.getMethod("getFloats", new java.lang.Class[] { booleanType });
+                method_getLength_1 = fieldClass.getMethod("getLength", new java.lang.Class[0]);
                 // getRangeCoordinateSystem is listed as returning an array in both forms. The int
                 // form takes a single int.
-                xbt = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[0]);
-                xbu = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[] { intType });
-                xbv = fieldClass.getMethod("getRangeUnits", new java.lang.Class[0]);
-                xbw = fieldClass.getMethod("getSample", new java.lang.Class[] { intType });
-                xbx = fieldClass.getMethod("getStringValues", new java.lang.Class[0]);
+                method_getRangeCoordinateSystem_1 = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[0]);
+                method_getRangeCoordinateSystem_2 = fieldClass.getMethod("getRangeCoordinateSystem", new java.lang.Class[] { intType });
+                method_getRangeUnits_1 = fieldClass.getMethod("getRangeUnits", new java.lang.Class[0]);
+                method_getSample_1 = fieldClass.getMethod("getSample", new java.lang.Class[] { intType });
+                method_getStringValues_1 = fieldClass.getMethod("getStringValues", new java.lang.Class[0]);
                 // getTick and incTick are looked up on RemoteThing rather than Thing. Both return
                 // long.
-                xby = remoteThingClass.getMethod("getTick", new java.lang.Class[0]);
-                xbz = dataClass.getMethod("getType", new java.lang.Class[0]);
-                xca = fieldClass.getMethod("getValues", new java.lang.Class[0]);
-                xcb = fieldClass.getMethod("getValues", new java.lang.Class[] { booleanType });
-                xcc = remoteThingClass.getMethod("incTick", new java.lang.Class[0]);
-                xcd = fieldClass.getMethod("isFlatField", new java.lang.Class[0]);
-                xce = dataClass.getMethod("isMissing", new java.lang.Class[0]);
-                xcf = dataClass.getMethod("local", new java.lang.Class[0]);
-                xcg = dataClass.getMethod("log", new java.lang.Class[0]);
-                xch = dataClass.getMethod("log", new java.lang.Class[] { intType, intType });
-                xci = dataClass.getMethod("longString", new java.lang.Class[0]);
-                xcj = dataClass.getMethod("longString", new java.lang.Class[] { stringClass });
-                xck = dataClass.getMethod("max", new java.lang.Class[] { dataClass });
-                xcl = dataClass.getMethod("max", new java.lang.Class[] { dataClass, intType, intType });
-                xcm = dataClass.getMethod("min", new java.lang.Class[] { dataClass });
-                xcn = dataClass.getMethod("min", new java.lang.Class[] { dataClass, intType, intType });
-                xco = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass });
-                xcq = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass, intType, intType });
-                xcr = dataClass.getMethod("negate", new java.lang.Class[0]);
-                xct = dataClass.getMethod("negate", new java.lang.Class[] { intType, intType });
-                xcu = dataClass.getMethod("pow", new java.lang.Class[] { dataClass });
-                xcv = dataClass.getMethod("pow", new java.lang.Class[] { dataClass, intType, intType });
-                xcw = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass });
-                xcx = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType });
-                xcy = thingClass.getMethod("removeReference", new java.lang.Class[] { thingReferenceClass });
+                method_getTick_1 = remoteThingClass.getMethod("getTick", new java.lang.Class[0]);
+                method_getType_1 = dataClass.getMethod("getType", new java.lang.Class[0]);
+                method_getValues_1 = fieldClass.getMethod("getValues", new java.lang.Class[0]);
+                method_getValues_2 = fieldClass.getMethod("getValues", new java.lang.Class[] { booleanType });
+                method_incTick_1 = remoteThingClass.getMethod("incTick", new java.lang.Class[0]);
+                method_isFlatField_1 = fieldClass.getMethod("isFlatField", new java.lang.Class[0]);
+                method_isMissing_1 = dataClass.getMethod("isMissing", new java.lang.Class[0]);
+                method_local_1 = dataClass.getMethod("local", new java.lang.Class[0]);
+                method_log_1 = dataClass.getMethod("log", new java.lang.Class[0]);
+                method_log_2 = dataClass.getMethod("log", new java.lang.Class[] { intType, intType });
+                method_longString_1 = dataClass.getMethod("longString", new java.lang.Class[0]);
+                method_longString_2 = dataClass.getMethod("longString", new java.lang.Class[] { stringClass });
+                method_max_1 = dataClass.getMethod("max", new java.lang.Class[] { dataClass });
+                method_max_2 = dataClass.getMethod("max", new java.lang.Class[] { dataClass, intType, intType });
+                method_min_1 = dataClass.getMethod("min", new java.lang.Class[] { dataClass });
+                method_min_2 = dataClass.getMethod("min", new java.lang.Class[] { dataClass, intType, intType });
+                method_multiply_1 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass });
+                method_multiply_2 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass, intType, intType });
+                method_negate_1 = dataClass.getMethod("negate", new java.lang.Class[0]);
+                method_negate_2 = dataClass.getMethod("negate", new java.lang.Class[] { intType, intType });
+                method_pow_1 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass });
+                method_pow_2 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass, intType, intType });
+                method_remainder_1 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass });
+                method_remainder_2 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType });
+                method_removeReference_1 = thingClass.getMethod("removeReference", new java.lang.Class[] { thingReferenceClass });
                 // resample is looked up on Function, not Field, but the operations table declares
                 // it as returning visad.Field.
-                xcz = functionClass.getMethod("resample", new java.lang.Class[] { setClass });
-                xda = functionClass.getMethod("resample", new java.lang.Class[] { setClass, intType, intType });
-                xdb = dataClass.getMethod("rint", new java.lang.Class[0]);
-                xdc = dataClass.getMethod("rint", new java.lang.Class[] { intType, intType });
-                xdd = dataClass.getMethod("round", new java.lang.Class[0]);
-                xde = dataClass.getMethod("round", new java.lang.Class[] { intType, intType });
+                method_resample_1 = functionClass.getMethod("resample", new java.lang.Class[] { setClass });
+                method_resample_2 = functionClass.getMethod("resample", new java.lang.Class[] { setClass, intType, intType });
+                method_rint_1 = dataClass.getMethod("rint", new java.lang.Class[0]);
+                method_rint_2 = dataClass.getMethod("rint", new java.lang.Class[] { intType, intType });
+                method_round_1 = dataClass.getMethod("round", new java.lang.Class[0]);
+                method_round_2 = dataClass.getMethod("round", new java.lang.Class[] { intType, intType });
                 // The four setSample overloads differ by the index type (int or RealTuple) and by
                 // an optional trailing boolean. Each needs its own exact parameter array.
-                xdi = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass });
-                xdf = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass, booleanType });
-                xdg = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass });
-                xdh = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass, booleanType });
+                method_setSample_1 = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass });
+                method_setSample_2 = fieldClass.getMethod("setSample", new java.lang.Class[] { intType, dataClass, booleanType });
+                method_setSample_3 = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass });
+                method_setSample_4 = fieldClass.getMethod("setSample", new java.lang.Class[] { realTupleClass, dataClass, booleanType });
                 // The three setSamples overloads take Data[] with a boolean, double[][], or
                 // float[][]. Only the first has a boolean parameter.
-                xdj = fieldClass.getMethod("setSamples", new java.lang.Class[] { dataArrayClass, booleanType });
-                xdk = fieldClass.getMethod("setSamples", new java.lang.Class[] { doubleMatrixClass });
-                xdl = fieldClass.getMethod("setSamples", new java.lang.Class[] { floatMatrixClass });
-                xdo = dataClass.getMethod("sin", new java.lang.Class[0]);
-                xdp = dataClass.getMethod("sin", new java.lang.Class[] { intType, intType });
-                xdm = dataClass.getMethod("sinDegrees", new java.lang.Class[0]);
-                xdn = dataClass.getMethod("sinDegrees", new java.lang.Class[] { intType, intType });
-                xdq = dataClass.getMethod("sqrt", new java.lang.Class[0]);
-                xdr = dataClass.getMethod("sqrt", new java.lang.Class[] { intType, intType });
-                xds = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass });
-                xdu = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass, intType, intType });
-                xdx = dataClass.getMethod("tan", new java.lang.Class[0]);
-                xdy = dataClass.getMethod("tan", new java.lang.Class[] { intType, intType });
-                xdv = dataClass.getMethod("tanDegrees", new java.lang.Class[0]);
-                xdw = dataClass.getMethod("tanDegrees", new java.lang.Class[] { intType, intType });
+                method_setSamples_1 = fieldClass.getMethod("setSamples", new java.lang.Class[] { dataArrayClass, booleanType });
+                method_setSamples_2 = fieldClass.getMethod("setSamples", new java.lang.Class[] { doubleMatrixClass });
+                method_setSamples_3 = fieldClass.getMethod("setSamples", new java.lang.Class[] { floatMatrixClass });
+                method_sin_1 = dataClass.getMethod("sin", new java.lang.Class[0]);
+                method_sin_2 = dataClass.getMethod("sin", new java.lang.Class[] { intType, intType });
+                method_sinDegrees_1 = dataClass.getMethod("sinDegrees", new java.lang.Class[0]);
+                method_sinDegrees_2 = dataClass.getMethod("sinDegrees", new java.lang.Class[] { intType, intType });
+                method_sqrt_1 = dataClass.getMethod("sqrt", new java.lang.Class[0]);
+                method_sqrt_2 = dataClass.getMethod("sqrt", new java.lang.Class[] { intType, intType });
+                method_subtract_1 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass });
+                method_subtract_2 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass, intType, intType });
+                method_tan_1 = dataClass.getMethod("tan", new java.lang.Class[0]);
+                method_tan_2 = dataClass.getMethod("tan", new java.lang.Class[] { intType, intType });
+                method_tanDegrees_1 = dataClass.getMethod("tanDegrees", new java.lang.Class[0]);
+                method_tanDegrees_2 = dataClass.getMethod("tanDegrees", new java.lang.Class[] { intType, intType });
                 // unary mirrors binary without the Data operand: (int, int, int) and (int,
                 // MathType, int, int).
-                xdz = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType });
-                xea = dataClass.getMethod("unary", new java.lang.Class[] { intType, mathTypeClass, intType, intType });
+                method_unary_1 = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType });
+                method_unary_2 = dataClass.getMethod("unary", new java.lang.Class[] { intType, mathTypeClass, intType, intType });
             }
             catch (java.lang.NoSuchMethodException) {
                 // This is reached when the invoke probe fails or when any single interface lookup

@@ -18,7 +18,7 @@ namespace visad
 				// constant identifies the method, so it must match the server's value for
 				// changeMathType.
 				if (useNewInvoke) {
-					return (Data)(object)((global::java.rmi.server.RemoteRef)@ref).invoke(this, xah, new object[] {mt}, -4403276985807835839L);
+					return (Data)(object)((global::java.rmi.server.RemoteRef)@ref).invoke(this, method_changeMathType_1, new object[] {mt}, -4403276985807835839L);
 				}
 				// Older call path: 26 is this method's index in operations, and interfaceHash must
 				// match the server's interface.

@@ -26,7 +26,7 @@ namespace visad
 				{
 					// The method hash identifies computeRanges to the server, so it must match
 					// that side.
-					object returned = this.@ref.invoke(this, xai, new object[]
+					object returned = this.@ref.invoke(this, method_computeRanges_1, new object[]
 					{
 						st, 
 						new Integer(i)

@@ -12,7 +12,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xaj, new object[] { st, ds }, -3069863484011011837L);
+					object obj = @ref.invoke(this, method_computeRanges_2, new object[] { st, ds }, -3069863484011011837L);
 					return (DataShadow)obj;
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 28, interfaceHash);

@@ -17,7 +17,7 @@ namespace visad
 				{
 					// The long constant is this method's hash; it must match the one the server
 					// computes for computeRanges, or the call is refused.
-					object obj = @ref.invoke((global::java.rmi.Remote) this, global::visad.RemoteFieldImpl_Stub.xak, new object[] {rtarr}, 8110765144350866332L);
+					object obj = @ref.invoke((global::java.rmi.Remote) this, global::visad.RemoteFieldImpl_Stub.method_computeRanges_3, new object[] {rtarr}, 8110765144350866332L);
 					return (double[][]) obj;
 				}
 				// Older protocol path: 29 is this method's index in the operations table, checked
@@ -90,7 +90,7 @@ namespace visad
 				if (global::visad.RemoteFieldImpl_Stub.useNewInvoke)
 				{
 					// No arguments, so null is passed; the constant is the method hash for cos.
-					object obj = @ref.invoke((global::java.rmi.Remote) this, global::visad.RemoteFieldImpl_Stub.xan, null, -5504528694870025732L);
+					object obj = @ref.invoke((global::java.rmi.Remote) this, global::visad.RemoteFieldImpl_Stub.method_cos_1, null, -5504528694870025732L);
 					return (global::visad.Data) obj;
 				}
 				// Operation index 30 for cos in the older protocol.

@@ -14,7 +14,7 @@ namespace visad
                     // Newer RMI path: the method is identified by this fixed hash rather than an
                     // index, so the constant must stay equal to the server's hash for cos(int,
                     // int).
-                    return (Data)@ref.invoke((global::java.rmi.Remote)this, RemoteFieldImpl_Stub.xao, new object[] {
+                    return (Data)@ref.invoke((global::java.rmi.Remote)this, RemoteFieldImpl_Stub.method_cos_2, new object[] {
                                 new global::java.lang.Integer(i1),
                                 new global::java.lang.Integer(i2)}, -1949408528764650179L);
                 }
@@ -68,7 +68,7 @@ namespace visad
                 if (RemoteFieldImpl_Stub.useNewInvoke) {
                     // No arguments, so a null array is passed; the hash identifies cosDegrees on
                     // the server.
-                    return (Data)@ref.invoke((global::java.rmi.Remote)this, RemoteFieldImpl_Stub.xal, (object[])null, 
+                    return (Data)@ref.invoke((global::java.rmi.Remote)this, RemoteFieldImpl_Stub.method_cosDegrees_1, (object[])null, 
                             -7709086004114517520L);
                 }
                 // Index 32 selects cosDegrees in the shared operations table; there are no

@@ -23,7 +23,7 @@ namespace visad
 					args[1] = new java.lang.Integer(i2);
 					// The long is the method hash the server uses to pick the method, so it must
 					// stay in step with the remote interface signature.
-					object __ret = @ref.invoke(this, xam, args, 4720890691269004655L);
+					object __ret = @ref.invoke(this, method_cosDegrees_2, args, 4720890691269004655L);
 					return (Data) __ret;
 				}
 				
@@ -93,7 +93,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object __ret = @ref.invoke(this, xap, null, 5458840596250857495L);
+					object __ret = @ref.invoke(this, method_dataClone_1, null, 5458840596250857495L);
 					return __ret;
 				}
 				

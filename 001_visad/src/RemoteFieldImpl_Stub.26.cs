@@ -7,7 +7,7 @@ namespace visad{
 				if (global::visad.RemoteFieldImpl_Stub.useNewInvoke) {
 					// Newer protocol path: the argument is boxed as a java.lang.Integer and the
 					// call is identified by this fixed method hash, which must match the server's.
-					object res = @ref.invoke((global::java.rmi.Remote) this, global::visad.RemoteFieldImpl_Stub.xaq, new object[]{ new global::java.lang.Integer(i) }, 7900248624068969209L);
+					object res = @ref.invoke((global::java.rmi.Remote) this, global::visad.RemoteFieldImpl_Stub.method_derivative_1, new object[]{ new global::java.lang.Integer(i) }, 7900248624068969209L);
 					return (global::visad.Data) res;
 				}
 				// Older protocol path: the call is selected by operation index 35 and the

@@ -22,7 +22,7 @@ namespace visad
 					@object[2] = mtarr;
 					// The new invoke path takes only objects, so the int is boxed here.
 					@object[3] = new global::java.lang.Integer(i);
-					object obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.xar, @object, -1821882082487089559L);
+					object obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.method_derivative_2, @object, -1821882082487089559L);
 					return (Data)obj;
 				}
 				// Operation index 36 and interfaceHash must match the server skeleton's table.

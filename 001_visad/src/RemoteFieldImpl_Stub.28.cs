@@ -11,7 +11,7 @@ namespace visad {
                 if (visad.RemoteFieldImpl_Stub.useNewInvoke) {
                     // The int is boxed because invoke takes only objects, and the long identifies
                     // the method to the server.
-                    object ret = @ref.invoke(this, xas, new object[] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
+                    object ret = @ref.invoke(this, method_derivative_3, new object[] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
                     return (visad.Function)ret;
                 }
 

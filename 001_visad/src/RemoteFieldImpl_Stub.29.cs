@@ -28,7 +28,7 @@ namespace visad
 				{
 					// The long constant is the method hash that picks the remote method. It must
 					// match the server's copy of this signature.
-					object obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.xat, new object[]
+					object obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.method_derivative_4, new object[]
 					{
 						rt,
 						mt,

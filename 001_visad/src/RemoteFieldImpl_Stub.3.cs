@@ -26,11 +26,11 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, T
 	{
 		try
 		{
-			// When set, the call goes through the method object wzg with a fixed method hash and
+			// When set, the call goes through the method object method_abs_1 with a fixed method hash and
 			// no stream handling; the hash must match the server's.
 			if (useNewInvoke)
 			{
-				object invokeResult = @ref.invoke((global::java.rmi.Remote)this, wzg, (object[])null, 8691952322373957808L);
+				object invokeResult = @ref.invoke((global::java.rmi.Remote)this, method_abs_1, (object[])null, 8691952322373957808L);
 				global::visad.Data newResult = (global::visad.Data)invokeResult;
 				return newResult;
 			}
@@ -96,7 +96,7 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, T
 				// Both integers are boxed into an argument array for the method-based invoke,
 				// while the older path writes them as raw ints; the server must accept either
 				// form.
-				object invokeResult = @ref.invoke((global::java.rmi.Remote)this, wzh, new object[] {
+				object invokeResult = @ref.invoke((global::java.rmi.Remote)this, method_abs_2, new object[] {
 					new global::java.lang.Integer(i1),
 					new global::java.lang.Integer(i2)
 				}, -6365437361670923493L);

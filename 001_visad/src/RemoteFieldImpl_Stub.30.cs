@@ -14,7 +14,7 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, T
 																																// Single-call path: the long constant is the method
 																																// hash the server uses to pick divide, so it must
 																																// match the remote interface.
-																																object result = @ref.invoke(this, xav, new object[]{d}, -6788166274195434284L);
+																																object result = @ref.invoke(this, method_divide_1, new object[]{d}, -6788166274195434284L);
 																																return (Data)result;
 																								}
 																								// Older protocol path: operation index 40 and the

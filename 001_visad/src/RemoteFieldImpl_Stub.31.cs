@@ -24,7 +24,7 @@ namespace visad
 				{
 					// The long constant is the method hash that identifies divide to the server;
 					// changing the signature requires a matching hash.
-					object obj = @ref.invoke(this, xaw, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -8857308671750299958L);
+					object obj = @ref.invoke(this, method_divide_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -8857308671750299958L);
 					return (Data)obj;
 				}
 				// Legacy stub protocol: 41 selects divide in the shared operations table, and
@@ -99,7 +99,7 @@ namespace visad
 				{
 					// Null argument array because domainEnumeration takes no parameters; the long
 					// constant is its method hash.
-					object obj = @ref.invoke(this, xax, null, 8570095365232217349L);
+					object obj = @ref.invoke(this, method_domainEnumeration_1, null, 8570095365232217349L);
 					return (java.util.Enumeration)obj;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 42, interfaceHash);

@@ -19,7 +19,7 @@ namespace visad
 					object[] objArr = new object[]{rt};
 					// The long constant is the method hash the server uses to pick domainFactor,
 					// so it must match the server's interface or the call fails.
-					object obj = @ref.invoke(this, xay, objArr, 7001609674820893805L);
+					object obj = @ref.invoke(this, method_domainFactor_1, objArr, 7001609674820893805L);
 					Field result = (Field)obj;
 					return result;
 				}
@@ -90,7 +90,7 @@ namespace visad
 				{
 					// A null argument array means the call takes no arguments.
 					object[] objArr = null;
-					object obj = @ref.invoke(this, xaz, objArr, 2513939959548903560L);
+					object obj = @ref.invoke(this, method_domainMultiply_1, objArr, 2513939959548903560L);
 					Field result = (Field)obj;
 					return result;
 				}

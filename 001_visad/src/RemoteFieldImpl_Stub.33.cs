@@ -11,7 +11,7 @@ namespace visad {
                 // Two wire protocols: the newer one passes a method hash, the older one passes an
                 // operation index (45) and the interface hash.
                 if (useNewInvoke) {
-                    object result = @ref.invoke(this, xba, new object[] {
+                    object result = @ref.invoke(this, method_domainMultiply_2, new object[] {
                                 new java.lang.Integer(i)}, 2663176464650961585L);
                     return (Field)(result);
                 }

@@ -14,7 +14,7 @@ namespace visad
 				{
 					// The long is the method hash identifying evaluate(Real) to the server; it
 					// must match the remote interface's signature.
-					object obj = base.@ref.invoke(this, xbc, new object[] { r }, -6325519466348404014L);
+					object obj = base.@ref.invoke(this, method_evaluate_1, new object[] { r }, -6325519466348404014L);
 					return (Data)obj;
 				}
 				// Legacy stub protocol: operation index 46 and interfaceHash must match the server

@@ -26,7 +26,7 @@ namespace visad
                 {
                     // The long constant is the method hash used by the newer invoke path and must
                     // match the server's.
-                    retVal = @ref.invoke(this, RemoteFieldImpl_Stub.xbd, new object[3]
+                    retVal = @ref.invoke(this, RemoteFieldImpl_Stub.method_evaluate_2, new object[3]
                     {
                         r,
                         new java.lang.Integer(i1),

@@ -25,7 +25,7 @@ namespace visad
 	[Serializable]
 	public sealed partial class RemoteFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField
 	{
-		private static java.lang.reflect.Method xbe;
+		private static java.lang.reflect.Method method_evaluate_3;
 		[Modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static Operation[] operations;
 		private static bool useNewInvoke;
@@ -44,7 +44,7 @@ namespace visad
 				// path uses an operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xbe, new object[1] { rt }, -8870146035409735600L);
+					object obj = @ref.invoke(this, method_evaluate_3, new object[1] { rt }, -8870146035409735600L);
 					return (Data)obj;
 				}
 				// Operation index 48 and interfaceHash must match the server skeleton's table, or

@@ -17,7 +17,7 @@ namespace visad
 				// numbered-operation protocol.
 				if (useNewInvoke)
 				{
-					return (visad.Data)@ref.invoke(this, xbf, new object[]{
+					return (visad.Data)@ref.invoke(this, method_evaluate_4, new object[]{
 						rt, 
 						new java.lang.Integer(i1), 
 						new java.lang.Integer(i2)
@@ -92,7 +92,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// exp takes no arguments, so a null argument array is passed.
-					return (visad.Data)@ref.invoke(this, xbg, (object[])null, 6447504624347225624L);
+					return (visad.Data)@ref.invoke(this, method_exp_1, (object[])null, 6447504624347225624L);
 				}
 				// Operation 50 follows evaluate's 49; nothing is written before invoke because
 				// there are no arguments.

@@ -13,7 +13,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, xbh, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6743913341816689576L);
+					object result = @ref.invoke(this, method_exp_2, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6743913341816689576L);
 					return (Data) result;
 				}
 

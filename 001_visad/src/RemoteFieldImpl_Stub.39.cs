@@ -17,7 +17,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj2 = @ref.invoke(this, xbi, new object[] { new Integer(i) }, -4327722273298407001L);
+					object obj2 = @ref.invoke(this, method_extract_1, new object[] { new Integer(i) }, -4327722273298407001L);
 					return (Field)obj2;
 				}
 
@@ -79,7 +79,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj2 = @ref.invoke(this, xbj, null, 8619301486481035132L);
+					object obj2 = @ref.invoke(this, method_floor_1, null, 8619301486481035132L);
 					return (Data)obj2;
 				}
 

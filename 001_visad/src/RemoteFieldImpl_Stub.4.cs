@@ -22,7 +22,7 @@ namespace visad
                 {
                     // The long constant is the method hash identifying this operation to the
                     // server; it must match the remote interface or the call is rejected.
-                    object result = @ref.invoke(this, wzk, null, 4736505247586646521L);
+                    object result = @ref.invoke(this, method_acos_1, null, 4736505247586646521L);
                     return (Data)result;
                 }
                 // Legacy protocol: operation index 2 and interfaceHash must agree with the
@@ -82,7 +82,7 @@ namespace visad
                 {
                     // Arguments are boxed as Integer for the reflective invoke path; order must
                     // stay i1 then i2.
-                    object result = @ref.invoke(this, wzl, new object[]
+                    object result = @ref.invoke(this, method_acos_2, new object[]
                     {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)

@@ -24,7 +24,7 @@ namespace visad
 				{
 					// Newer protocol: one call with a per-method hash, ints boxed to
 					// java.lang.Integer so they travel as objects.
-					object o = @ref.invoke(this, xbk, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1872165796565370308L);
+					object o = @ref.invoke(this, method_floor_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1872165796565370308L);
 					return (Data)o;
 				}
 				// Older protocol: 54 is this method's index in the operations table and must stay
@@ -88,7 +88,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object o = @ref.invoke(this, xbl, null, 8216029519974949765L);
+					object o = @ref.invoke(this, method_getDefaultRangeUnits_1, null, 8216029519974949765L);
 					return (Unit[])o;
 				}
 				// Index 55 in the operations table; no arguments, so nothing is written before

@@ -18,7 +18,7 @@ namespace visad
 					// Newer protocol: the method is identified by its hash rather than by an
 					// operation index, so the hash must match the one the server computes for this
 					// method.
-					return (Set) base.@ref.invoke(this, xbo, null, 6323437502171615650L);
+					return (Set) base.@ref.invoke(this, method_getDomainSet_1, null, 6323437502171615650L);
 				}
 				else
 				{
@@ -77,7 +77,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (Unit[]) base.@ref.invoke(this, xbp, null, -1412240072649026708L);
+					return (Unit[]) base.@ref.invoke(this, method_getDomainUnits_1, null, -1412240072649026708L);
 				}
 				else
 				{

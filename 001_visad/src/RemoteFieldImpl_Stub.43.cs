@@ -15,7 +15,7 @@ namespace visad
 					// The long constant is the per-method hash the newer protocol uses to pick the
 					// server method; it must match the server's method signature or the call fails
 					// to dispatch.
-					object object1 = base.@ref.invoke(this, xbq, null, 8480659881383350269L);
+					object object1 = base.@ref.invoke(this, method_getFloats_1, null, 8480659881383350269L);
 					return (float[][]) object1;
 				}
 				else
@@ -80,7 +80,7 @@ namespace visad
 				{
 					// The boolean is boxed as a shared Boolean constant because the newer protocol
 					// passes arguments as an object array.
-					object object1 = base.@ref.invoke(this, xbr, new object[]{argValue1 == 0 ? global::java.lang.Boolean.FALSE : global::java.lang.Boolean.TRUE}, 8046443056161395319L);
+					object object1 = base.@ref.invoke(this, method_getFloats_2, new object[]{argValue1 == 0 ? global::java.lang.Boolean.FALSE : global::java.lang.Boolean.TRUE}, 8046443056161395319L);
 					return (float[][]) object1;
 				}
 				else

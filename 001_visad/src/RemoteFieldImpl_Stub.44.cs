@@ -19,7 +19,7 @@ namespace visad {
 			{
 				if (useNewInvoke)
 				{
-					obj = this.@ref.invoke(this, RemoteFieldImpl_Stub.xbs, null, 784008074621645241L);
+					obj = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_getLength_1, null, 784008074621645241L);
 					// The new protocol returns primitives boxed, so the int comes back as
 					// java.lang.Integer and must be unboxed.
 					int intValue = ((java.lang.Integer)obj).intValue();
@@ -77,7 +77,7 @@ namespace visad {
 			{
 				if (RemoteFieldImpl_Stub.useNewInvoke)
 				{
-					obj = this.@ref.invoke(this, RemoteFieldImpl_Stub.xbt, null, -212356739710117620L);
+					obj = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_getRangeCoordinateSystem_1, null, -212356739710117620L);
 					CoordinateSystem[] result = (CoordinateSystem[])obj;
 					return result;
 				} else {

@@ -23,7 +23,7 @@ namespace visad
                     array[0] = new java.lang.Integer(i);
                     // The long constant is the method hash the server uses to pick the remote
                     // method, so it must match the server side exactly.
-                    object result = @ref.invoke(this, xbu, array, 2350715087890759615L);
+                    object result = @ref.invoke(this, method_getRangeCoordinateSystem_2, array, 2350715087890759615L);
                     return (CoordinateSystem[])result;
                 }
                 // The older call path picks the method by position (64) in the operations table
@@ -96,7 +96,7 @@ namespace visad
                 {
                     // The method takes no arguments, so null is passed in place of an argument
                     // array.
-                    object result = @ref.invoke(this, xbv, null, 1041670872150628118L);
+                    object result = @ref.invoke(this, method_getRangeUnits_1, null, 1041670872150628118L);
                     return (Unit[][])result;
                 }
                 // Operation number 65 is the position next to getRangeCoordinateSystem in the same

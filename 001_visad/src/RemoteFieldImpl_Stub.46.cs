@@ -18,7 +18,7 @@ namespace visad
                 {
                     // The index is boxed for the reflective call but written as a primitive int on
                     // the legacy path.
-                    object obj = @ref.invoke(this, xbw, new object[] { new java.lang.Integer(i) }, 6093607713125593905L);
+                    object obj = @ref.invoke(this, method_getSample_1, new object[] { new java.lang.Integer(i) }, 6093607713125593905L);
                     return (Data)obj;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 66, interfaceHash);
@@ -83,7 +83,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, xbx, null, -8622647885107607514L);
+                    object obj = @ref.invoke(this, method_getStringValues_1, null, -8622647885107607514L);
                     return (string[][])obj;
                 }
                 // Operation index 67 must match the server's operation table, just as 66 does for

@@ -18,7 +18,7 @@ namespace visad
             { 
                 // The long literal is the method hash the server uses to pick the method under the
                 // newer call style; it must match the server's signature for getTick.
-                object result = @ref.invoke(this, xby, null, 6108167049885288639L); 
+                object result = @ref.invoke(this, method_getTick_1, null, 6108167049885288639L); 
                 return ((global::java.lang.Long)result).longValue();
             }
             // Older call style: 68 is this method's index in the operations table and
@@ -69,7 +69,7 @@ namespace visad
         { 
             if (useNewInvoke)
             { 
-                object result = @ref.invoke(this, xbz, null, 766501807689741836L); 
+                object result = @ref.invoke(this, method_getType_1, null, 766501807689741836L); 
                 return (MathType)result;
             }
             java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 69, interfaceHash); 

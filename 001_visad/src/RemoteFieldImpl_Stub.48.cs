@@ -18,7 +18,7 @@ namespace visad
                 if (useNewInvoke) {
                     java.rmi.server.RemoteRef invoke_this = base.@ref;
                     java.rmi.Remote invoke_this1 = this;
-                    java.lang.reflect.Method invoke_method = (java.lang.reflect.Method)xca;
+                    java.lang.reflect.Method invoke_method = (java.lang.reflect.Method)method_getValues_1;
                     object[] invoke_args = null;
                     // The server uses this method hash to find the target method, so it must match
                     // the server's hash for getValues().
@@ -72,7 +72,7 @@ namespace visad
                 if (useNewInvoke) {
                     java.rmi.server.RemoteRef invoke_this = base.@ref;
                     java.rmi.Remote invoke_this1 = this;
-                    java.lang.reflect.Method invoke_method = (java.lang.reflect.Method)xcb;
+                    java.lang.reflect.Method invoke_method = (java.lang.reflect.Method)method_getValues_2;
                     // Boxes the flag, since the reflective protocol takes its arguments as
                     // objects.
                     object[] invoke_args = new object[]{b1 == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE};

@@ -16,7 +16,7 @@ namespace visad
 				{
 					// The long constant is the method hash that identifies incTick to the remote
 					// side; it must match the server's signature or the call is rejected.
-					object obj = @ref.invoke(this, RemoteFieldImpl_Stub.xcc, null, -4883099361149650273L);
+					object obj = @ref.invoke(this, RemoteFieldImpl_Stub.method_incTick_1, null, -4883099361149650273L);
 					return ((java.lang.Long)obj).longValue();
 				}
 				// Legacy path: 72 is this method's index in the operations table and interfaceHash
@@ -70,7 +70,7 @@ namespace visad
 				{
 					// With the new invoke path the reply comes back boxed, so it is unboxed from
 					// java.lang.Boolean.
-					object obj = @ref.invoke(this, RemoteFieldImpl_Stub.xcd, null, -8868955850280649621L);
+					object obj = @ref.invoke(this, RemoteFieldImpl_Stub.method_isFlatField_1, null, -8868955850280649621L);
 					return ((java.lang.Boolean)obj).booleanValue();
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, RemoteFieldImpl_Stub.operations, 73, RemoteFieldImpl_Stub.interfaceHash);
@@ -117,7 +117,7 @@ namespace visad
 			{
 				if (RemoteFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = @ref.invoke(this, RemoteFieldImpl_Stub.xce, null, 8157335936015754423L);
+					object obj = @ref.invoke(this, RemoteFieldImpl_Stub.method_isMissing_1, null, 8157335936015754423L);
 					return ((java.lang.Boolean)obj).booleanValue();
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, RemoteFieldImpl_Stub.operations, 74, RemoteFieldImpl_Stub.interfaceHash);

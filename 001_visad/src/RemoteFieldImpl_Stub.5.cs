@@ -25,7 +25,7 @@ namespace visad
                 // computes for this exact signature.
                 if (useNewInvoke)
                 {
-                    object a = @ref.invoke(this, wzi, null, 423527243863266823L);
+                    object a = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
                     visad.Data b = (visad.Data)a;
                     return b;
                 }
@@ -95,7 +95,7 @@ namespace visad
                     // Arguments are boxed as Integer for the hash-based form, which sends them as
                     // an Object array.
                     object[] args = new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) };
-                    object a = @ref.invoke(this, wzj, args, 2264316195531431150L);
+                    object a = @ref.invoke(this, method_acosDegrees_2, args, 2264316195531431150L);
                     visad.Data b = (visad.Data)a;
                     return b;
                 }

@@ -23,7 +23,7 @@ namespace visad
                     // The long constant is the method hash that identifies this remote method to
                     // the server on the newer invoke path; it must match the server's value for
                     // the same method.
-                    obj = @ref.invoke(this, xcf, null, -735790164615723135L);
+                    obj = @ref.invoke(this, method_local_1, null, -735790164615723135L);
                     result = (DataImpl)obj;
                     return result;
                 }
@@ -92,7 +92,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    obj = @ref.invoke(this, xcg, null, -2373990751544381448L);
+                    obj = @ref.invoke(this, method_log_1, null, -2373990751544381448L);
                     result = (Data)obj;
                     return result;
                 }

@@ -24,7 +24,7 @@ namespace visad
 					// With the newer invoke path, the method object and its hash pick the server
 					// method. The ints are boxed as java.lang.Integer because this path takes an
 					// object array.
-					object o = @ref.invoke(this, RemoteFieldImpl_Stub.xch, new object[] {
+					object o = @ref.invoke(this, RemoteFieldImpl_Stub.method_log_2, new object[] {
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
 					}, -1418452661757840232L);
@@ -100,7 +100,7 @@ namespace visad
 			{
 				if (RemoteFieldImpl_Stub.useNewInvoke)
 				{
-					object o = @ref.invoke(this, RemoteFieldImpl_Stub.xci, null, 2215666231194770749L);
+					object o = @ref.invoke(this, RemoteFieldImpl_Stub.method_longString_1, null, 2215666231194770749L);
 					return (string)o;
 				}
 				// Operation 78 is the index of longString, which sends no arguments, so no output

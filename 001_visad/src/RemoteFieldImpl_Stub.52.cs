@@ -16,7 +16,7 @@ namespace visad
 				// operation number 79 checked against interfaceHash.
 				if (useNewInvoke)
 				{
-					object __obj = base.@ref.invoke(this, xcj, new object[]{str}, (long) - 5032332836903477778L);
+					object __obj = base.@ref.invoke(this, method_longString_2, new object[]{str}, (long) - 5032332836903477778L);
 					return (string) __obj;
 				}
 				else

@@ -26,7 +26,7 @@ namespace visad
 				// the older path opens a call by operation index 80 and the interface hash.
 				if (RemoteFieldImpl_Stub.useNewInvoke)
 				{
-					obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.xck, new object[]
+					obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.method_max_1, new object[]
 					{
 						d
 					}, 8373913580134036534L);

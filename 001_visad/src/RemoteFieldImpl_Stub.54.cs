@@ -24,7 +24,7 @@ namespace visad
 				{
 					// The hash identifies the remote method signature to the server and must match
 					// the one the server computes for max, or the call fails there.
-					result = this.@ref.invoke((Remote)this, RemoteFieldImpl_Stub.xcl, new object[]
+					result = this.@ref.invoke((Remote)this, RemoteFieldImpl_Stub.method_max_2, new object[]
 					{
 						d,
 						new global::java.lang.Integer(i1),

@@ -24,7 +24,7 @@ namespace visad
 				// call numbered by operation index 82 plus the interface hash.
 				if (RemoteFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.xcm, new object[]
+					object obj = base.@ref.invoke(this, RemoteFieldImpl_Stub.method_min_1, new object[]
 					{
 						d
 					}, 7740972018211642196L);

@@ -12,7 +12,7 @@ namespace visad
                     object[] args = new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) };
                     // The long literal is the method hash that identifies this method to the
                     // server; it must match the server's hash for min(Data, int, int).
-                    object invokeResult = @ref.invoke(this, xcn, args, -2417801187701224594L);
+                    object invokeResult = @ref.invoke(this, method_min_2, args, -2417801187701224594L);
                     return (Data)invokeResult;
                 }
 

@@ -13,7 +13,7 @@ namespace visad
 				if (useNewInvoke) {
 					// The long constant is the method hash the server uses to pick multiply; it
 					// must match the remote side.
-					object obj = base.@ref.invoke(this, xco, new object[] {
+					object obj = base.@ref.invoke(this, method_multiply_1, new object[] {
 						d}, -8401961318751753840L);
 					return (global::visad.Data) obj;
 				} else {

@@ -24,7 +24,7 @@ namespace visad
 					args[0] = d;
 					args[1] = new java.lang.Integer(i1);
 					args[2] = new java.lang.Integer(i2);
-					object value = @ref.invoke(this, xcq, args, -476180834970764752L);
+					object value = @ref.invoke(this, method_multiply_2, args, -476180834970764752L);
 					return (Data)value;
 				}
 				// Legacy path selects the method by operation index 85 plus the interface hash, so
@@ -91,7 +91,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object value = @ref.invoke(this, xcr, null, -3368254702551918144L);
+					object value = @ref.invoke(this, method_negate_1, null, -3368254702551918144L);
 					return (Data)value;
 				}
 				// Operation index 86; negate sends no arguments, so nothing is marshalled before

@@ -15,7 +15,7 @@ namespace visad
 				// both must stay in step with the server.
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, xcu, new object[] {
+					object obj = this.@ref.invoke(this, method_pow_1, new object[] {
 						d
 					}, 4290657723077833894L);
 					return (Data)obj;

@@ -2,7 +2,7 @@ namespace visad{
 	using System;
 	public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField {
 		// Reflected method used only by the newer invocation path.
-		private static global::java.lang.reflect.Method wzn;
+		private static global::java.lang.reflect.Method method_add_1;
 
 
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -16,7 +16,7 @@ namespace visad{
 					// With the newer invocation path the reference does marshalling itself; the
 					// long value is the per-method hash identifying add on the server, so it must
 					// match the server's method.
-					@__result = @ref.invoke(this, wzn, new global::System.Object[] { d }, -3842694269792816553L);
+					@__result = @ref.invoke(this, method_add_1, new global::System.Object[] { d }, -3842694269792816553L);
 					return (global::visad.Data)@__result;
 				}
 

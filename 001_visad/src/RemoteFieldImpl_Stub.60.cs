@@ -14,7 +14,7 @@ namespace visad
 {
 	public sealed partial class RemoteFieldImpl_Stub : RemoteStub, Thing, Data, Remote, Function, Field, RemoteThing, RemoteData, RemoteFunction, RemoteField
 	{
-		private static Method xcv;
+		private static Method method_pow_2;
 
 
 
@@ -32,7 +32,7 @@ namespace visad
 				// method hash or the older operation-number call with the interface hash.
 				if (useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, xcv, new object[3] { d, new Integer(i1), new Integer(i2) }, 6144308206904813926L);
+					object obj = base.@ref.invoke(this, method_pow_2, new object[3] { d, new Integer(i1), new Integer(i2) }, 6144308206904813926L);
 					return (Data)obj;
 				}
 				RemoteCall remoteCall = base.@ref.newCall(this, operations, 89, -1171083647592229582L);

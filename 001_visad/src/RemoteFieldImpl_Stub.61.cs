@@ -26,7 +26,7 @@ namespace visad
 				// the manual stream handling below.
 				if (RemoteFieldImpl_Stub.useNewInvoke)
 				{
-					object result = @ref.invoke(this, RemoteFieldImpl_Stub.xcw, new object[]
+					object result = @ref.invoke(this, RemoteFieldImpl_Stub.method_remainder_1, new object[]
 					{
 						d
 					}, -7097280619380412791L);

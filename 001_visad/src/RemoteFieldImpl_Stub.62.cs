@@ -17,7 +17,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object ret = @ref.invoke(this, xcz, new object[] {s}, 5114134734987297349L);
+					object ret = @ref.invoke(this, method_resample_1, new object[] {s}, 5114134734987297349L);
 					return (visad.Field) ret;
 				}
 				// Legacy path: 93 is this method's index in the operations table and must stay in

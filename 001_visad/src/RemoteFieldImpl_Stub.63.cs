@@ -13,7 +13,7 @@ namespace visad
 					// The numeric key identifies this method to the server under the newer
 					// invocation path, and the ints are boxed because this path takes an object
 					// array.
-					return (global::visad.Field)@ref.invoke(this, xda, new object[] { s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 969115587709840606L);
+					return (global::visad.Field)@ref.invoke(this, method_resample_2, new object[] { s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 969115587709840606L);
 				}
 				else
 				{
@@ -89,7 +89,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// rint takes no arguments, so null is passed instead of an argument array.
-					return (global::visad.Data)@ref.invoke(this, xdb, null, 5052397686161153633L);
+					return (global::visad.Data)@ref.invoke(this, method_rint_1, null, 5052397686161153633L);
 				}
 				else
 				{

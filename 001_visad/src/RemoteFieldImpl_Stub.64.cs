@@ -17,7 +17,7 @@ namespace visad
                     // The long constant is the method hash the server uses to pick this method
                     // under the newer protocol; it must match the server's hash for this
                     // signature.
-                    object invokeResult = @ref.invoke(this, xdc, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2194058881355989436L);
+                    object invokeResult = @ref.invoke(this, method_rint_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2194058881355989436L);
                     return (Data)invokeResult;
                 }
 
@@ -88,7 +88,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // No arguments, so null is passed instead of an empty array.
-                    object invokeResult = @ref.invoke(this, xdd, null, -1482223966742048192L);
+                    object invokeResult = @ref.invoke(this, method_round_1, null, -1482223966742048192L);
                     return (Data)invokeResult;
                 }
 

@@ -14,7 +14,7 @@ namespace visad
 					// The long constant is the method hash the server uses to pick the method
 					// under the newer protocol; it must match the server's signature for
 					// round(int, int).
-					object result = @ref.invoke(this, xde, args, -2852973796345632182L);
+					object result = @ref.invoke(this, method_round_2, args, -2852973796345632182L);
 					return (global::visad.Data)result;
 				}
 				// Legacy protocol: 98 is this method's index in operations and must agree with the
@@ -85,7 +85,7 @@ namespace visad
 				{
 					object[] args = new object[] { new global::java.lang.Integer(i), d };
 					// A void method, so any result from invoke is ignored.
-					@ref.invoke(this, xdi, args, -3559293615099198975L);
+					@ref.invoke(this, method_setSample_1, args, -3559293615099198975L);
 				}
 				else
 				{
@@ -135,7 +135,7 @@ namespace visad
 					// The bool is boxed to a Java Boolean because the argument array holds objects
 					// only.
 					object[] args = new object[] { new global::java.lang.Integer(i), d, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE };
-					@ref.invoke(this, xdf, args, -9176874336846868924L);
+					@ref.invoke(this, method_setSample_2, args, -9176874336846868924L);
 				}
 				else
 				{

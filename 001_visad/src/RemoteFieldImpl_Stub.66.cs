@@ -20,7 +20,7 @@ namespace visad
 				{
 					// The long constant must match the hash the server derives for this method
 					// signature, or the call cannot be dispatched.
-					@ref.invoke(this, xdg, new object[]{rt, d}, 6698308466432541965L);
+					@ref.invoke(this, method_setSample_3, new object[]{rt, d}, 6698308466432541965L);
 				}
 				else
 				{
@@ -81,7 +81,7 @@ namespace visad
 				{
 					// The boolean is boxed because the reflective path takes an object array; the
 					// stream path below writes it as a primitive.
-					@ref.invoke(this, xdh, new object[]{rt, d, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE}, 8008187387382464037L);
+					@ref.invoke(this, method_setSample_4, new object[]{rt, d, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE}, 8008187387382464037L);
 				}
 				else
 				{
@@ -130,7 +130,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, xdj, new object[]{darr, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE}, 6712609386958106145L);
+					@ref.invoke(this, method_setSamples_1, new object[]{darr, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE}, 6712609386958106145L);
 				}
 				else
 				{
@@ -181,7 +181,7 @@ namespace visad
 				{
 					// A negative hash is valid; it is a signed 64-bit value and must be passed
 					// exactly.
-					@ref.invoke(this, xdk, new object[]{darr}, -4892296501499423717L);
+					@ref.invoke(this, method_setSamples_2, new object[]{darr}, -4892296501499423717L);
 				}
 				else
 				{

@@ -10,7 +10,7 @@ namespace visad
 					// The long constant is the method hash the server uses to pick setSamples on
 					// the new invoke path. It must match the remote interface's method signature,
 					// or the call dispatches wrongly or fails.
-					@ref.invoke((global::java.rmi.Remote)this, xdl, new object[] { farr }, -8001117614500304249L);
+					@ref.invoke((global::java.rmi.Remote)this, method_setSamples_3, new object[] { farr }, -8001117614500304249L);
 				} else {
 					// Older protocol: 105 is this method's index in the operations table, checked
 					// together with interfaceHash.
@@ -43,7 +43,7 @@ namespace visad
 		{
 			try {
 				if (useNewInvoke) {
-					object result = @ref.invoke((global::java.rmi.Remote)this, xdo, (object[])null, -3384044379426697065L);
+					object result = @ref.invoke((global::java.rmi.Remote)this, method_sin_1, (object[])null, -3384044379426697065L);
 					return (global::visad.Data)result;
 				}
 				// 106 indexes sin in the operations table, so the order of operations must stay in

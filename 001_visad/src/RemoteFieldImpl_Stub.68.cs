@@ -15,7 +15,7 @@ namespace visad
                     // The long constant is the method hash the server uses to pick the remote
                     // method; it must match the server's signature for sin(int, int) or the call
                     // fails. Ints are boxed because invoke takes an object array.
-                    object __result = @ref.invoke(this, xdp, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1056452493448059406L);
+                    object __result = @ref.invoke(this, method_sin_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1056452493448059406L);
                     return (global::visad.Data)__result;
                 }
                 else
@@ -88,7 +88,7 @@ namespace visad
                 {
                     // Null arguments mark a call with no parameters; the hash identifies
                     // sinDegrees() on the server.
-                    object __result = @ref.invoke(this, xdm, null, 7014060724787244573L);
+                    object __result = @ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
                     return (global::visad.Data)__result;
                 }
                 // Index 108 follows sin at 107; there are no arguments, so nothing is written

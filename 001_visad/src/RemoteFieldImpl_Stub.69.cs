@@ -31,7 +31,7 @@ namespace visad
 					// protocol below writes them as raw ints.
 					p[0] = new java.lang.Integer(i1);
 					p[1] = new java.lang.Integer(i2);
-					result = @ref.invoke(this, xdn, p, 3020121973650823464L);
+					result = @ref.invoke(this, method_sinDegrees_2, p, 3020121973650823464L);
 					return (visad.Data) result;
 				}
 				// Older protocol: operation 109 indexes the operations table and must match the
@@ -99,7 +99,7 @@ namespace visad
 				
 				if (useNewInvoke)
 				{
-					result = @ref.invoke(this, xdq, null, 4631419413633480903L);
+					result = @ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
 					return (visad.Data) result;
 				}
 				// Operation 110 selects sqrt on the skeleton side; it takes no arguments, so

@@ -14,7 +14,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server side uses to pick the remote
 					// method, so it must match what the server expects for this signature.
-					return (global::visad.Data)@ref.invoke(this, wzo, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 3844020589018781368L);
+					return (global::visad.Data)@ref.invoke(this, method_add_2, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 3844020589018781368L);
 				}
 
 				// Operation index 7 and interfaceHash choose the method in the older call
@@ -89,7 +89,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, wzm, new object[]{tr}, -4793244799131933661L);
+					@ref.invoke(this, method_addReference_1, new object[]{tr}, -4793244799131933661L);
 				}
 				else
 				{

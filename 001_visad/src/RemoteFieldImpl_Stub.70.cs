@@ -19,7 +19,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xdr, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 165413145209079781L);
+					object obj = @ref.invoke(this, method_sqrt_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 165413145209079781L);
 					Data result = (Data)obj;
 					return result;
 				}

@@ -15,7 +15,7 @@ namespace visad {
 					// Sends the argument through the reference's single-call path; the long
 					// constant identifies this method to the remote side and has to match the
 					// server's value for subtract.
-					object obj = @ref.invoke(this, xds, new object[] { d }, -3200443635520753931L);
+					object obj = @ref.invoke(this, method_subtract_1, new object[] { d }, -3200443635520753931L);
 					return (Data)obj;
 				}
 				// Older stream protocol: 112 is this method's operation number and interfaceHash

@@ -14,7 +14,7 @@ namespace visad
 				{
 					// The ints are boxed as Integer because the method-object path takes arguments
 					// as an object array, and the hash identifies the remote method.
-					var _result = (global::visad.Data)@ref.invoke(this, RemoteFieldImpl_Stub.xdy, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6169357837692146822L);
+					var _result = (global::visad.Data)@ref.invoke(this, RemoteFieldImpl_Stub.method_tan_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6169357837692146822L);
 					return _result;
 				}
 				// The operation number 115 and interfaceHash must match the server skeleton's
@@ -88,7 +88,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					var _result = (global::visad.Data)@ref.invoke(this, RemoteFieldImpl_Stub.xdv, null, 1270890538341703942L);
+					var _result = (global::visad.Data)@ref.invoke(this, RemoteFieldImpl_Stub.method_tanDegrees_1, null, 1270890538341703942L);
 					return _result;
 				}
 				// Operation 116 takes no arguments, so no output stream is written before

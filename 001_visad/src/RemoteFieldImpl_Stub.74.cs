@@ -14,7 +14,7 @@ namespace visad
 				{
 					// The long constant identifies this method to the server under the newer
 					// protocol; it must match the server-side value or the call is rejected.
-					object obj = this.@ref.invoke(this, RemoteFieldImpl_Stub.xdw, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 4536457639183393600L);
+					object obj = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_tanDegrees_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 4536457639183393600L);
 					return (Data) obj;
 				}
 				else

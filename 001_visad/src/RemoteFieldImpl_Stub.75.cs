@@ -16,7 +16,7 @@ namespace visad
 		            object[] objArray = new object[3] { (object) new java.lang.Integer(i1), (object) new java.lang.Integer(i2), (object) new java.lang.Integer(i3) };
 		            // The boxed Integer arguments and the long method hash must match the remote
 		            // method's signature.
-		            return (Data) this.@ref.invoke((java.rmi.Remote) this, RemoteFieldImpl_Stub.xdz, objArray, -5493945804350432568L);
+		            return (Data) this.@ref.invoke((java.rmi.Remote) this, RemoteFieldImpl_Stub.method_unary_1, objArray, -5493945804350432568L);
 		        }
 		        call = this.@ref.newCall((java.rmi.server.RemoteObject) this, RemoteFieldImpl_Stub.operations, 118, RemoteFieldImpl_Stub.interfaceHash);
 			    try

@@ -21,7 +21,7 @@ namespace visad
 				{
 					// The long constant is the method hash that identifies adjustSamplingError on
 					// the server; it must match the remote interface's method or dispatch fails.
-					object obj = this.@ref.invoke(this, wzp, new object[2]
+					object obj = this.@ref.invoke(this, method_adjustSamplingError_1, new object[2]
 					{
 						d,
 						new java.lang.Integer(i)
@@ -96,7 +96,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// No arguments, so null is passed instead of an empty array.
-					object obj = this.@ref.invoke(this, wzs, null, 1486327058799074916L);
+					object obj = this.@ref.invoke(this, method_asin_1, null, 1486327058799074916L);
 					return (Data)obj;
 				}
 				// Operation index 10 selects asin in the legacy operations table.

@@ -17,7 +17,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xea, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
+					return (Data)@ref.invoke(this, method_unary_2, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 119, interfaceHash);
 				try
@@ -77,7 +77,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, xcy, new object[] { r }, -6013628563625396145L);
+					@ref.invoke(this, method_removeReference_1, new object[] { r }, -6013628563625396145L);
 					return;
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 92, interfaceHash);
@@ -119,7 +119,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xcx, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 938781944621815841L);
+					return (Data)@ref.invoke(this, method_remainder_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 938781944621815841L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 91, interfaceHash);
 				try
@@ -178,7 +178,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xau, new object[] { mts, new java.lang.Integer(i) }, -8043924366018795671L);
+					return (Data)@ref.invoke(this, method_derivative_5, new object[] { mts, new java.lang.Integer(i) }, -8043924366018795671L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 39, interfaceHash);
 				try

@@ -18,242 +18,242 @@ namespace visad
         // Each Method field holds one remote method of the RemoteField interfaces, resolved once
         // and shared by all stub instances; the field names carry no meaning beyond being
         // distinct.
-        private static Method wzg;
+        private static Method method_abs_1;
 
-        private static Method wzh;
+        private static Method method_abs_2;
 
-        private static Method wzi;
+        private static Method method_acosDegrees_1;
 
-        private static Method wzj;
+        private static Method method_acosDegrees_2;
 
-        private static Method wzk;
+        private static Method method_acos_1;
 
-        private static Method wzl;
+        private static Method method_acos_2;
 
-        private static Method wzm;
+        private static Method method_addReference_1;
 
 
-        private static Method wzo;
+        private static Method method_add_2;
 
-        private static Method wzp;
+        private static Method method_adjustSamplingError_1;
 
-        private static Method wzq;
+        private static Method method_asinDegrees_1;
 
-        private static Method wzr;
+        private static Method method_asinDegrees_2;
 
-        private static Method wzs;
+        private static Method method_asin_1;
 
-        private static Method wzt;
+        private static Method method_asin_2;
 
-        private static Method wzu;
+        private static Method method_atan2Degrees_1;
 
-        private static Method wzv;
+        private static Method method_atan2Degrees_2;
 
-        private static Method wzw;
+        private static Method method_atan2_1;
 
-        private static Method wzx;
+        private static Method method_atan2_2;
 
-        private static Method wzy;
+        private static Method method_atanDegrees_1;
 
-        private static Method wzz;
+        private static Method method_atanDegrees_2;
 
-        private static Method xaa;
+        private static Method method_atan_1;
 
-        private static Method xab;
+        private static Method method_atan_2;
 
-        private static Method xad;
+        private static Method method_binary_1;
 
-        private static Method xae;
+        private static Method method_binary_2;
 
-        private static Method xaf;
+        private static Method method_ceil_1;
 
-        private static Method xag;
+        private static Method method_ceil_2;
 
-        private static Method xah;
+        private static Method method_changeMathType_1;
 
-        private static Method xai;
+        private static Method method_computeRanges_1;
 
-        private static Method xaj;
+        private static Method method_computeRanges_2;
 
-        private static Method xak;
+        private static Method method_computeRanges_3;
 
-        private static Method xal;
+        private static Method method_cosDegrees_1;
 
-        private static Method xam;
+        private static Method method_cosDegrees_2;
 
-        private static Method xan;
+        private static Method method_cos_1;
 
-        private static Method xao;
+        private static Method method_cos_2;
 
-        private static Method xap;
+        private static Method method_dataClone_1;
 
-        private static Method xaq;
+        private static Method method_derivative_1;
 
-        private static Method xar;
+        private static Method method_derivative_2;
 
-        private static Method xas;
+        private static Method method_derivative_3;
 
-        private static Method xat;
+        private static Method method_derivative_4;
 
-        private static Method xau;
+        private static Method method_derivative_5;
 
-        private static Method xav;
+        private static Method method_divide_1;
 
-        private static Method xaw;
+        private static Method method_divide_2;
 
-        private static Method xax;
+        private static Method method_domainEnumeration_1;
 
-        private static Method xay;
+        private static Method method_domainFactor_1;
 
-        private static Method xaz;
+        private static Method method_domainMultiply_1;
 
-        private static Method xba;
+        private static Method method_domainMultiply_2;
 
-        private static Method xbc;
+        private static Method method_evaluate_1;
 
-        private static Method xbd;
+        private static Method method_evaluate_2;
 
 
-        private static Method xbf;
+        private static Method method_evaluate_4;
 
-        private static Method xbg;
+        private static Method method_exp_1;
 
-        private static Method xbh;
+        private static Method method_exp_2;
 
-        private static Method xbi;
+        private static Method method_extract_1;
 
-        private static Method xbj;
+        private static Method method_floor_1;
 
-        private static Method xbk;
+        private static Method method_floor_2;
 
-        private static Method xbl;
+        private static Method method_getDefaultRangeUnits_1;
 
-        private static Method xbm;
+        private static Method method_getDomainCoordinateSystem_1;
 
-        private static Method xbn;
+        private static Method method_getDomainDimension_1;
 
-        private static Method xbo;
+        private static Method method_getDomainSet_1;
 
-        private static Method xbp;
+        private static Method method_getDomainUnits_1;
 
-        private static Method xbq;
+        private static Method method_getFloats_1;
 
-        private static Method xbr;
+        private static Method method_getFloats_2;
 
-        private static Method xbs;
+        private static Method method_getLength_1;
 
-        private static Method xbt;
+        private static Method method_getRangeCoordinateSystem_1;
 
-        private static Method xbu;
+        private static Method method_getRangeCoordinateSystem_2;
 
-        private static Method xbv;
+        private static Method method_getRangeUnits_1;
 
-        private static Method xbw;
+        private static Method method_getSample_1;
 
-        private static Method xbx;
+        private static Method method_getStringValues_1;
 
-        private static Method xby;
+        private static Method method_getTick_1;
 
-        private static Method xbz;
+        private static Method method_getType_1;
 
-        private static Method xca;
+        private static Method method_getValues_1;
 
-        private static Method xcb;
+        private static Method method_getValues_2;
 
-        private static Method xcc;
+        private static Method method_incTick_1;
 
-        private static Method xcd;
+        private static Method method_isFlatField_1;
 
-        private static Method xce;
+        private static Method method_isMissing_1;
 
-        private static Method xcf;
+        private static Method method_local_1;
 
-        private static Method xcg;
+        private static Method method_log_1;
 
-        private static Method xch;
+        private static Method method_log_2;
 
-        private static Method xci;
+        private static Method method_longString_1;
 
-        private static Method xcj;
+        private static Method method_longString_2;
 
-        private static Method xck;
+        private static Method method_max_1;
 
-        private static Method xcl;
+        private static Method method_max_2;
 
-        private static Method xcm;
+        private static Method method_min_1;
 
-        private static Method xcn;
+        private static Method method_min_2;
 
-        private static Method xco;
+        private static Method method_multiply_1;
 
-        private static Method xcq;
+        private static Method method_multiply_2;
 
-        private static Method xcr;
+        private static Method method_negate_1;
 
-        private static Method xct;
+        private static Method method_negate_2;
 
-        private static Method xcu;
+        private static Method method_pow_1;
 
 
-        private static Method xcw;
+        private static Method method_remainder_1;
 
-        private static Method xcx;
+        private static Method method_remainder_2;
 
-        private static Method xcy;
+        private static Method method_removeReference_1;
 
-        private static Method xcz;
+        private static Method method_resample_1;
 
-        private static Method xda;
+        private static Method method_resample_2;
 
-        private static Method xdb;
+        private static Method method_rint_1;
 
-        private static Method xdc;
+        private static Method method_rint_2;
 
-        private static Method xdd;
+        private static Method method_round_1;
 
-        private static Method xde;
+        private static Method method_round_2;
 
-        private static Method xdf;
+        private static Method method_setSample_2;
 
-        private static Method xdg;
+        private static Method method_setSample_3;
 
-        private static Method xdh;
+        private static Method method_setSample_4;
 
-        private static Method xdi;
+        private static Method method_setSample_1;
 
-        private static Method xdj;
+        private static Method method_setSamples_1;
 
-        private static Method xdk;
+        private static Method method_setSamples_2;
 
-        private static Method xdl;
+        private static Method method_setSamples_3;
 
-        private static Method xdm;
+        private static Method method_sinDegrees_1;
 
-        private static Method xdn;
+        private static Method method_sinDegrees_2;
 
-        private static Method xdo;
+        private static Method method_sin_1;
 
-        private static Method xdp;
+        private static Method method_sin_2;
 
-        private static Method xdq;
+        private static Method method_sqrt_1;
 
-        private static Method xdr;
+        private static Method method_sqrt_2;
 
-        private static Method xds;
+        private static Method method_subtract_1;
 
-        private static Method xdu;
+        private static Method method_subtract_2;
 
-        private static Method xdv;
+        private static Method method_tanDegrees_1;
 
-        private static Method xdw;
+        private static Method method_tanDegrees_2;
 
-        private static Method xdx;
+        private static Method method_tan_1;
 
-        private static Method xdy;
+        private static Method method_tan_2;
 
-        private static Method xdz;
+        private static Method method_unary_1;
 
-        private static Method xea;
+        private static Method method_unary_2;
 
 
 

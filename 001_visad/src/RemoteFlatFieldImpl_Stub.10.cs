@@ -23,7 +23,7 @@ namespace visad
 				// operation-number protocol; the server must accept whichever is chosen.
 				if (useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, xgc, new object[]
+					object obj = base.@ref.invoke(this, method_atan_2, new object[]
 					{
 						Integer.valueOf(i1),
 						Integer.valueOf(i2)

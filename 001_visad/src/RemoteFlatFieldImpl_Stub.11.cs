@@ -17,7 +17,7 @@ namespace visad
                 {
                     // The long constant is the method hash that selects atan2 on the server. It
                     // must match the server side, or dispatch fails.
-                    object result = @ref.invoke(this, xfx, new object[] { d }, -3760034453392252002L);
+                    object result = @ref.invoke(this, method_atan2_1, new object[] { d }, -3760034453392252002L);
                     return (Data)result;
                 }
 

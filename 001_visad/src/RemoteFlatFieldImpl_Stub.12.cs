@@ -14,7 +14,7 @@ namespace visad
 	/// </summary>
 	public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.Field, global::visad.RemoteThing, global::visad.FlatFieldIface, global::visad.RemoteData, global::visad.RemoteFunction, global::visad.RemoteField, global::visad.RemoteFlatField
 	{
-		private static global::java.lang.reflect.Method xfy;
+		private static global::java.lang.reflect.Method method_atan2_2;
 		[Modifiers(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::java.rmi.server.Operation[] operations;
 		private static bool useNewInvoke;
@@ -29,7 +29,7 @@ namespace visad
                 {
                     // Newer RMI protocol: the method hash identifies atan2 on the server, and the
                     // int arguments are boxed because invoke takes an object array.
-                    return (global::visad.Data)@ref.invoke(this, xfy, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -5274520202495695915L);
+                    return (global::visad.Data)@ref.invoke(this, method_atan2_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -5274520202495695915L);
                 }
                 // Legacy stub protocol: operation index 17 and the interface hash select the
                 // remote method, so both must match the server-side skeleton exactly.

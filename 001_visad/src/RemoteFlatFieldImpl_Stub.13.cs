@@ -20,7 +20,7 @@ namespace visad
 				// index 18 plus the interface hash.
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xfv, new object[] {
+					return (Data)@ref.invoke(this, method_atan2Degrees_1, new object[] {
 						arg0}, -3200297687862905739L);
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 18, interfaceHash);

@@ -22,7 +22,7 @@ namespace visad
                   // The long constant is the method hash identifying this remote method to the
                   // server, and the int arguments are boxed as java.lang.Integer because this
                   // invoke form takes an object array.
-                  object intref_obj = @ref.invoke(this, xfw, new object[]
+                  object intref_obj = @ref.invoke(this, method_atan2Degrees_2, new object[]
                   {
                       d,
                       new java.lang.Integer(i1),
@@ -98,7 +98,7 @@ namespace visad
         {
             if (useNewInvoke)
             {
-                object intref_obj = @ref.invoke(this, xfz, null, 6041539120830504922L);
+                object intref_obj = @ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
                 return (Data) intref_obj;
             }
             // Operation number 20 in the older protocol; with no arguments nothing is written

@@ -13,7 +13,7 @@ namespace visad {
                     // The long literal is the method hash that selects atanDegrees on the server
                     // under the newer invoke path; it must match the server's hash for this
                     // signature.
-                    retval = this.@ref.invoke(this, RemoteFlatFieldImpl_Stub.xga, new object[] {
+                    retval = this.@ref.invoke(this, RemoteFlatFieldImpl_Stub.method_atanDegrees_2, new object[] {
                                 new global::java.lang.Integer(i1),
                                 new global::java.lang.Integer(i2)}, 4276007907399838538L);
                     return ((global::visad.Data)retval);

@@ -20,11 +20,11 @@ namespace visad
         {
             try
             {
-                // The newer call style names the method by the xgd handle and a fixed method hash,
+                // The newer call style names the method by the method_binary_1 handle and a fixed method hash,
                 // so the server must compute the same hash for this signature.
                 if (RemoteFlatFieldImpl_Stub.useNewInvoke)
                 {
-                    object result = @ref.invoke(this, xgd, new object[] {
+                    object result = @ref.invoke(this, method_binary_1, new object[] {
                                 d,
                                 global::java.lang.Integer.valueOf(i1),
                                 global::java.lang.Integer.valueOf(i2),

@@ -18,7 +18,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object object_Renamed = @ref.invoke((java.rmi.Remote) this, xge, new object[]{d, new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3)}, -6820719723619735707L);
+					object object_Renamed = @ref.invoke((java.rmi.Remote) this, method_binary_2, new object[]{d, new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3)}, -6820719723619735707L);
 					return (Data) object_Renamed;
 				}
 				// Operation index 23 and the interface hash must match the server's skeleton
@@ -92,7 +92,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// Ceiling takes no arguments, so the argument array is null.
-					object object_Renamed = @ref.invoke((java.rmi.Remote) this, xgf, (object[]) null, -6934737681968615054L);
+					object object_Renamed = @ref.invoke((java.rmi.Remote) this, method_ceil_1, (object[]) null, -6934737681968615054L);
 					return (Data) object_Renamed;
 				}
 				// Index 24 selects ceil in the server's operation table.

@@ -16,7 +16,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     object[] arguments = new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) };
-                    object result = base.@ref.invoke(this, xgg, arguments, -2827424723142879542L);
+                    object result = base.@ref.invoke(this, method_ceil_2, arguments, -2827424723142879542L);
                     return (Data) result;
                 }
                 java.rmi.server.RemoteCall call = base.@ref.newCall(this, operations, 0x19, interfaceHash);

@@ -23,7 +23,7 @@ namespace visad
 				// interface hash.
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, xgh, new object[] {
+					object obj = this.@ref.invoke(this, method_changeMathType_1, new object[] {
 						mt
 					}, -4403276985807835839L);
 					return (visad.Data)obj;
@@ -92,7 +92,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					this.@ref.invoke(this, xgi, null, 2811438813283256123L);
+					this.@ref.invoke(this, method_clearMissing_1, null, 2811438813283256123L);
 				}
 				else
 				{

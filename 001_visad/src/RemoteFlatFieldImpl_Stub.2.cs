@@ -31,7 +31,7 @@ namespace visad
                 // protocol below.
                 if (visad.RemoteFlatFieldImpl_Stub.useNewInvoke)
                 {
-                    object obj = (@ref).invoke(this, visad.RemoteFlatFieldImpl_Stub.xff, null, 8691952322373957808L);
+                    object obj = (@ref).invoke(this, visad.RemoteFlatFieldImpl_Stub.method_abs_1, null, 8691952322373957808L);
                     return (visad.Data)obj;
                 }
                 else
@@ -97,7 +97,7 @@ namespace visad
                 {
                     // Primitive arguments are boxed here because this invoke path takes an object
                     // array, while the older path writes raw ints.
-                    object obj2 = @ref.invoke(this, visad.RemoteFlatFieldImpl_Stub.xfg, new object[]
+                    object obj2 = @ref.invoke(this, visad.RemoteFlatFieldImpl_Stub.method_abs_2, new object[]
                     {
                         new java.lang.Integer(i1), 
                         new java.lang.Integer(i2)

@@ -20,7 +20,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to pick computeRanges;
 					// it must match the server side or the call fails to dispatch.
-					object obj = this.@ref.invoke(this, visad.RemoteFlatFieldImpl_Stub.xgj, new object[]
+					object obj = this.@ref.invoke(this, visad.RemoteFlatFieldImpl_Stub.method_computeRanges_1, new object[]
 					{
 						st,
 						new global::java.lang.Integer(i)

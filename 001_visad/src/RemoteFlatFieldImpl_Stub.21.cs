@@ -17,7 +17,7 @@ namespace visad
                 {
                     DataShadow ret;
                     object ret2;
-                    ret2 = @ref.invoke(this, RemoteFlatFieldImpl_Stub.xgk, new object[]
+                    ret2 = @ref.invoke(this, RemoteFlatFieldImpl_Stub.method_computeRanges_2, new object[]
                     {
                         st,
                         ds

@@ -21,7 +21,7 @@ namespace visad
                     object result;
                     // The long is the method hash the server uses to find computeRanges; it must
                     // match the server side or the call cannot be dispatched.
-                    result = ((global::java.rmi.server.RemoteRef)this.@ref).invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgl, new object[] { (object)rtarr }, 8110765144350866332L);
+                    result = ((global::java.rmi.server.RemoteRef)this.@ref).invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_computeRanges_3, new object[] { (object)rtarr }, 8110765144350866332L);
                     return (double[][])result;
                 }
                 else
@@ -106,7 +106,7 @@ namespace visad
                 {
                     object result;
                     // No arguments are sent, so null is passed; the long is this method's hash.
-                    result = ((global::java.rmi.server.RemoteRef)this.@ref).invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgm, (object[])null, -3152636889104899198L);
+                    result = ((global::java.rmi.server.RemoteRef)this.@ref).invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_convertToField_1, (object[])null, -3152636889104899198L);
                     return (global::visad.Field)result;
                 }
                 else

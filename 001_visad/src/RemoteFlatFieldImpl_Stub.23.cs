@@ -18,7 +18,7 @@ namespace visad
                 if (useNewInvoke) {
                     // Newer RMI path: the method object and this hash identify the remote method,
                     // so the hash must match the server's signature for cos().
-                    object obj0 = this.@ref.invoke((java.rmi.Remote)this, xgp, (object[])null, -5504528694870025732L);
+                    object obj0 = this.@ref.invoke((java.rmi.Remote)this, method_cos_1, (object[])null, -5504528694870025732L);
                     return (Data)obj0;
                 }
                 // Older RMI path: 32 is this method's index in the operations table and must agree
@@ -58,7 +58,7 @@ namespace visad
                 if (useNewInvoke) {
                     // Ints are boxed as java.lang.Integer because this invoke takes an object
                     // array of arguments.
-                    object obj1 = this.@ref.invoke((java.rmi.Remote)this, xgq, new object[2] {
+                    object obj1 = this.@ref.invoke((java.rmi.Remote)this, method_cos_2, new object[2] {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     }, -1949408528764650179L);

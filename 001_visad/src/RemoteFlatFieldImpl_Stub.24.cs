@@ -7,7 +7,7 @@ namespace visad {
                 if (useNewInvoke) {
                     // The long constant is the method hash the server uses to find the operation;
                     // it must match the server's hash for cosDegrees().
-                    object invokeResult = @ref.invoke(this, xgn, null, -7709086004114517520L);
+                    object invokeResult = @ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
                     return (Data)invokeResult;
                 }
                 // Older protocol path: operation numbers 34 and 35 are positions in the shared
@@ -51,7 +51,7 @@ namespace visad {
                     arguments[1] = new java.lang.Integer(i2);
                     // Primitive arguments are boxed into Integer objects because this invoke form
                     // takes an object array.
-                    object invokeResult = @ref.invoke(this, xgo, arguments, 4720890691269004655L);
+                    object invokeResult = @ref.invoke(this, method_cosDegrees_2, arguments, 4720890691269004655L);
                     return (Data)invokeResult;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 35, interfaceHash);

@@ -15,7 +15,7 @@ namespace visad
 				{
 					// Newer call path: the method is named by its hash, not by the operations
 					// table, and no arguments are sent.
-					object obj = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgr, null, 5458840596250857495L);
+					object obj = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_dataClone_1, null, 5458840596250857495L);
 					return obj;
 				}
 				// Older call path: the operation is chosen by its position, 36, in the operations
@@ -69,7 +69,7 @@ namespace visad
 			{
 				if (global::visad.RemoteFlatFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgs, new object[]
+					object obj = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_derivative_1, new object[]
 					{
 						global::java.lang.Integer.valueOf(i)
 					}, 7900248624068969209L);

@@ -30,7 +30,7 @@ namespace visad
 				// older stream call identified by operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, xgt, new object[]
+					object result = @ref.invoke(this, method_derivative_2, new object[]
 					{
 						rt,
 						rtarr,

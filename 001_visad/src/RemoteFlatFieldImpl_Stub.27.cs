@@ -18,7 +18,7 @@ namespace visad{
 				if(useNewInvoke){
 					// The long constant is the method hash that identifies derivative on the
 					// server side for this call path.
-					object obj=@ref.invoke(this,xgu,new object[] { rt,new java.lang.Integer(i) },-6279329945106106288L);
+					object obj=@ref.invoke(this,method_derivative_3,new object[] { rt,new java.lang.Integer(i) },-6279329945106106288L);
 					return (Function)obj;
 				}
 				java.rmi.server.RemoteCall call=@ref.newCall(this,operations,39,interfaceHash);

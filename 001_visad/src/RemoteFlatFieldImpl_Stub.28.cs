@@ -13,7 +13,7 @@ namespace visad {
                     // The new invoke path sends the arguments as one array and names the method by
                     // this fixed hash, so the int must be boxed and the hash must match the one
                     // the server computes for derivative.
-                    ret = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xgv, new object[] { rt, mt, new global::java.lang.Integer(i)}, -1744532888236873410L);
+                    ret = this.@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_derivative_4, new object[] { rt, mt, new global::java.lang.Integer(i)}, -1744532888236873410L);
                     return ((global::visad.Function)(ret));
                 }
                 // The legacy path names the method by its index 40 in the operations table plus

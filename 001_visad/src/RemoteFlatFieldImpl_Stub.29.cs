@@ -15,7 +15,7 @@ namespace visad
 				{
 					// Newer protocol identifies the method by this hash alone, so it must match
 					// the server's signature.
-					object o = @ref.invoke((java.rmi.Remote)this, xgw, new object[2] { mtarr, new java.lang.Integer(i) }, -8043924366018795671L);
+					object o = @ref.invoke((java.rmi.Remote)this, method_derivative_5, new object[2] { mtarr, new java.lang.Integer(i) }, -8043924366018795671L);
 					return (Data)o;
 				}
 				// Legacy stream protocol: the operations table, index 41 and the interface hash

@@ -16,7 +16,7 @@ namespace visad
                 {
                     // The newer invoke path names the method by a per-method hash instead of an
                     // index, so this constant must equal the hash the server computes for acos().
-                    object obj = @ref.invoke(this, xfk, null, 4736505247586646521L);
+                    object obj = @ref.invoke(this, method_acos_1, null, 4736505247586646521L);
                     return (Data)obj;
                 }
                 // The legacy path identifies this overload by operation index 2 plus the interface
@@ -79,7 +79,7 @@ namespace visad
                     objArray[1] = new global::java.lang.Integer(i2);
                     // Arguments go boxed in declaration order, and the hash selects acos(int, int)
                     // on the server.
-                    object obj = @ref.invoke(this, xfl, objArray, -6388146871551903518L);
+                    object obj = @ref.invoke(this, method_acos_2, objArray, -6388146871551903518L);
                     return (Data)obj;
                 }
                 // The legacy path identifies the two-argument overload by operation index 3 and

@@ -25,7 +25,7 @@ namespace visad
 				{
 					// The long constant is the method hash that identifies divide on the server
 					// when the newer invoke path is used.
-					object _result = @ref.invoke(this, xgx, new object[] { d }, -6788166274195434284L);
+					object _result = @ref.invoke(this, method_divide_1, new object[] { d }, -6788166274195434284L);
 					return (global::visad.Data)_result;
 				}
 				global::java.rmi.server.RemoteCall _call = @ref.newCall(this, operations, 42, interfaceHash);

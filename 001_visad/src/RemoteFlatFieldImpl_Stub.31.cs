@@ -6,9 +6,9 @@ namespace visad
 {
 	public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField
 	{
-		private static java.lang.reflect.Method xgy;
+		private static java.lang.reflect.Method method_divide_2;
 
-		private static java.lang.reflect.Method xgz;
+		private static java.lang.reflect.Method method_domainEnumeration_1;
 
 
 
@@ -24,7 +24,7 @@ namespace visad
 				{
 					java.rmi.server.RemoteRef remoteRef = this.@ref;
 					RemoteFlatFieldImpl_Stub stub = this;
-					java.lang.reflect.Method method = xgy;
+					java.lang.reflect.Method method = method_divide_2;
 					object[] args = new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)};
 					// The per-method hash identifies divide(Data, int, int) to the server;
 					// changing the signature without changing the hash breaks dispatch.
@@ -123,7 +123,7 @@ namespace visad
 				{
 					// The null argument array stands for the zero-argument call; the hash
 					// identifies domainEnumeration().
-					object result = this.@ref.invoke(this, xgz, null, 8570095365232217349L);
+					object result = this.@ref.invoke(this, method_domainEnumeration_1, null, 8570095365232217349L);
 					java.util.Enumeration enumeration = (java.util.Enumeration)result;
 					return enumeration;
 				}

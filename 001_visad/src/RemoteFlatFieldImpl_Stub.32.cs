@@ -16,7 +16,7 @@ namespace visad
 				// operation index; the hash must match the server side.
 				if (useNewInvoke)
 				{
-					o = @ref.invoke(this, xha, new object[]{ rt }, 7001609674820893805L);
+					o = @ref.invoke(this, method_domainFactor_1, new object[]{ rt }, 7001609674820893805L);
 					return (global::visad.Field)o;
 				}
 				// Operation index 45 and interfaceHash must match the server skeleton's table, or
@@ -89,7 +89,7 @@ namespace visad
 				// No arguments are sent, so null stands for an empty argument list here.
 				if (useNewInvoke)
 				{
-					o = @ref.invoke(this, xhb, (object[])null, 2513939959548903560L);
+					o = @ref.invoke(this, method_domainMultiply_1, (object[])null, 2513939959548903560L);
 					return (global::visad.Field)o;
 				}
 				// Operation index 46 follows domainFactor's 45; both must stay in step with the

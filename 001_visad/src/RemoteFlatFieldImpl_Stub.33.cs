@@ -20,7 +20,7 @@ namespace visad
 				// The newer invoke path passes the boxed argument and a method hash. The older
 				// path below uses operation index 47 with the interface hash instead.
 				if (useNewInvoke) {
-					object obj = base.@ref.invoke(this, xhc, new object[] { new global::java.lang.Integer(i) }, 2663176464650961585L);
+					object obj = base.@ref.invoke(this, method_domainMultiply_2, new object[] { new global::java.lang.Integer(i) }, 2663176464650961585L);
 					return (Field)obj;
 				}
 				global::java.rmi.server.RemoteCall call = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 47, interfaceHash);

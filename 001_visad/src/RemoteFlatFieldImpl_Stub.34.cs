@@ -21,7 +21,7 @@ namespace visad
 				{
 					// The long constant is the method hash the remote side matches against; it
 					// must stay paired with evaluate(Real).
-					object __newInvokeResult = @ref.invoke(this, xhd, new object[] { (object)r }, -6325519466348404014L);
+					object __newInvokeResult = @ref.invoke(this, method_evaluate_1, new object[] { (object)r }, -6325519466348404014L);
 					return (Data)__newInvokeResult;
 				}
 				else

@@ -2,7 +2,7 @@ using System;
 
 namespace visad {
   public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField {
-    private static java.lang.reflect.Method xhe;
+    private static java.lang.reflect.Method method_evaluate_2;
     [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [global::IKVM.Attributes.Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
     public Data evaluate(Real r, int i1, int i2) {
@@ -12,7 +12,7 @@ namespace visad {
         if (useNewInvoke) {
           // The long value is the method hash that names this evaluate overload to the server; the
           // ints are boxed because invoke takes objects.
-          return (Data)@ref.invoke(this, xhe, new object[] { r, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 132827745363233793L);
+          return (Data)@ref.invoke(this, method_evaluate_2, new object[] { r, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 132827745363233793L);
         }
         // Legacy RMI path: the operation index and interfaceHash must match the skeleton on the
         // server, so the index selects this evaluate overload there.

@@ -24,7 +24,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object ret = @ref.invoke(this, xhf, new object[] {
+					object ret = @ref.invoke(this, method_evaluate_3, new object[] {
 						rt
 					}, -8870146035409735600L);
 					return (Data)ret;

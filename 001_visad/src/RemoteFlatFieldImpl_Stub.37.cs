@@ -22,8 +22,8 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // The long constant is the method hash the server uses to pick evaluate; it
-                    // must stay paired with xhg and this signature.
-                    object ret = @ref.invoke(this, xhg, new object[] { rt, new Integer(i1), new Integer(i2) }, -320082262536772651L);
+                    // must stay paired with method_evaluate_4 and this signature.
+                    object ret = @ref.invoke(this, method_evaluate_4, new object[] { rt, new Integer(i1), new Integer(i2) }, -320082262536772651L);
                     return (Data)ret;
                 }
                 // The operation numbers 51 and 52 and interfaceHash must match the server
@@ -92,7 +92,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // A null argument array stands for a call that takes no parameters.
-                    object ret = @ref.invoke(this, xhh, null, 6447504624347225624L);
+                    object ret = @ref.invoke(this, method_exp_1, null, 6447504624347225624L);
                     return (Data)ret;
                 }
                 RemoteCall call = @ref.newCall(this, operations, 52, interfaceHash);

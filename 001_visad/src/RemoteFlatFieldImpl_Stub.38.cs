@@ -18,7 +18,7 @@ public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStu
                 array[1] = new java.lang.Integer(i2);
                 // Newer protocol: the method hash identifies the remote method, and ints are boxed
                 // as Integer for the object array.
-                object a = @ref.invoke(this, RemoteFlatFieldImpl_Stub.xhj, array, -6743913341816689576L);
+                object a = @ref.invoke(this, RemoteFlatFieldImpl_Stub.method_exp_2, array, -6743913341816689576L);
                 return (Data)a;
             }
             // Older protocol: the call is selected by operation index 53 and the interface hash,

@@ -5,7 +5,7 @@ namespace visad
 		
 		/// <summary>
 		/// Client half of the remote extract call. Field and method names used here (useNewInvoke,
-		/// xhk, operations, interfaceHash) are declared elsewhere in this partial class.
+		/// method_extract_1, operations, interfaceHash) are declared elsewhere in this partial class.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.ThrowsAttribute(new string[] {
@@ -23,7 +23,7 @@ namespace visad
 					object _result;
 					// The int is boxed as a java.lang.Integer because this invoke takes an object
 					// array of arguments.
-					_result = @ref.invoke(this, xhk, new object[] {
+					_result = @ref.invoke(this, method_extract_1, new object[] {
 						new global::java.lang.Integer(i)
 					}, -4327722273298407001L);
 					return (global::visad.Field)_result;
@@ -96,7 +96,7 @@ namespace visad
 				{
 					object _result;
 					// floor takes no arguments, so null is passed instead of an argument array.
-					_result = @ref.invoke(this, xhl, null, 8619301486481035132L);
+					_result = @ref.invoke(this, method_floor_1, null, 8619301486481035132L);
 					return (global::visad.Data)_result;
 				}
 				global::java.rmi.server.RemoteCall _call;

@@ -15,7 +15,7 @@ namespace visad
 				{
 					// With the newer invoke protocol, the method object and its fixed 64-bit hash
 					// identify the server method; no arguments are sent.
-					res = this.@ref.invoke(this, RemoteFlatFieldImpl_Stub.xfh, null, 423527243863266823L);
+					res = this.@ref.invoke(this, RemoteFlatFieldImpl_Stub.method_acosDegrees_1, null, 423527243863266823L);
 					return (global::visad.Data)res;
 				}
 				visad.Data olddata;
@@ -74,7 +74,7 @@ namespace visad
 				{
 					// The ints are boxed because this invoke path takes the arguments as an object
 					// array.
-					res = this.@ref.invoke(this, RemoteFlatFieldImpl_Stub.xfj, new object[]
+					res = this.@ref.invoke(this, RemoteFlatFieldImpl_Stub.method_acosDegrees_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -17,7 +17,7 @@ namespace visad
                     // Ints are boxed as Integer because this invoke takes an object array; the
                     // long must match the server's hash for floor(int,int) or the call is not
                     // dispatched.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, xhm, new object[] {
+                    object result = @ref.invoke((global::java.rmi.Remote)this, method_floor_2, new object[] {
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2)}, 1872165796565370308L);
                     return (global::visad.Data)result;
@@ -96,7 +96,7 @@ namespace visad
                 {
                     // No arguments, so null is passed instead of an empty array; the hash
                     // identifies getDefaultRangeUnits on the server.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, xhn, null, 8216029519974949765L);
+                    object result = @ref.invoke((global::java.rmi.Remote)this, method_getDefaultRangeUnits_1, null, 8216029519974949765L);
                     return (global::visad.Unit[])result;
                 }
                 // Index 57 follows floor's 56 in the shared operation table.

@@ -14,7 +14,7 @@ namespace visad
                     // The long constant is the method hash the server uses to pick the remote
                     // method; it must match the server's signature for this method, or the call is
                     // dispatched wrongly or rejected.
-                    object result = @ref.invoke(this, xho, null, 7322877156037146044L);
+                    object result = @ref.invoke(this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
                     return (CoordinateSystem)result;
                 }
                 // Older call path: 58 is this method's index in the operations table and must
@@ -71,7 +71,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    object result = @ref.invoke(this, xhp, null, -7816742037542335653L);
+                    object result = @ref.invoke(this, method_getDomainDimension_1, null, -7816742037542335653L);
                     // The new call path returns the int boxed as an Integer, so it is unboxed
                     // here.
                     return ((java.lang.Integer)result).intValue();

@@ -21,7 +21,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to pick getDomainSet;
 					// it must match the server side or the call fails.
-					object result = @ref.invoke((java.rmi.Remote)this, xhq, null, 6323437502171615650L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_getDomainSet_1, null, 6323437502171615650L);
 					return (Set)result;
 				}
 				// Legacy protocol path: 60 is this method's index in operations and must stay
@@ -80,7 +80,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, xhr, null, -1412240072649026708L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_getDomainUnits_1, null, -1412240072649026708L);
 					return (Unit[])result;
 				}
 				// Index 61 selects getDomainUnits; it must match the server's operation order.

@@ -15,7 +15,7 @@ namespace visad
 				{
 					// The newer protocol names the method by the long hash passed here; no
 					// argument array is sent because getFloats takes none.
-					object localObject1 = @ref.invoke((java.rmi.Remote)this, xhs, (object[])null, (long)8480659881383350269L);
+					object localObject1 = @ref.invoke((java.rmi.Remote)this, method_getFloats_1, (object[])null, (long)8480659881383350269L);
 					float[][] result1 = (float[][])localObject1;
 					return result1;
 				}
@@ -78,7 +78,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// The flag is boxed as a Boolean because invoke takes an object array.
-					object localObject1 = @ref.invoke((java.rmi.Remote)this, xht, new object[]{i == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE}, (long)8046443056161395319L);
+					object localObject1 = @ref.invoke((java.rmi.Remote)this, method_getFloats_2, new object[]{i == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE}, (long)8046443056161395319L);
 
 					float[][] result1 = (float[][])localObject1;
 					return result1;

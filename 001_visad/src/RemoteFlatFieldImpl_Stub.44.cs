@@ -16,7 +16,7 @@ namespace visad
                 // skeleton.
                 if (useNewInvoke)
                 {
-                    object @ret = @ref.invoke(this, xhu, null, 784008074621645241L);
+                    object @ret = @ref.invoke(this, method_getLength_1, null, 784008074621645241L);
                     // A primitive int comes back boxed as java.lang.Integer on the newer path,
                     // while the older path reads it as raw stream data.
                     return ((java.lang.Integer)@ret).intValue();
@@ -72,7 +72,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    object @ret = @ref.invoke(this, xhv, null, -212356739710117620L);
+                    object @ret = @ref.invoke(this, method_getRangeCoordinateSystem_1, null, -212356739710117620L);
                     return (CoordinateSystem[])@ret;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 65, interfaceHash);

@@ -9,7 +9,7 @@ namespace visad {
                 if (useNewInvoke) {
                     // The long constant is the method hash the server uses to pick
                     // getRangeCoordinateSystem; the index travels boxed as an Integer.
-                    object result = @ref.invoke(this, xhw, new object[] { new global::java.lang.Integer(i) }, 2350715087890759615L);
+                    object result = @ref.invoke(this, method_getRangeCoordinateSystem_2, new object[] { new global::java.lang.Integer(i) }, 2350715087890759615L);
                     return (global::visad.CoordinateSystem[])result;
                 }
                 // Legacy RMI path: operation number 66 and interfaceHash must match the server
@@ -65,7 +65,7 @@ namespace visad {
                 if (useNewInvoke) {
                     // No arguments, so null is passed; the result arrives boxed and is unboxed to
                     // int.
-                    object result = @ref.invoke(this, xhx, null, -7307848586522936969L);
+                    object result = @ref.invoke(this, method_getRangeDimension_1, null, -7307848586522936969L);
                     return ((global::java.lang.Integer)result).intValue();
                 }
                 // Operation number 67 sits right after getRangeCoordinateSystem's 66 in the same

@@ -16,7 +16,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object temp_returnValue = @ref.invoke(this, xia, null, 1041670872150628118L);
+					object temp_returnValue = @ref.invoke(this, method_getRangeUnits_1, null, 1041670872150628118L);
 					returnValue = (Unit[][])temp_returnValue;
 				}
 				else
@@ -79,7 +79,7 @@ namespace visad
 				{
 					// The index is boxed as a java.lang.Integer because this invoke overload takes
 					// an object array of arguments.
-					object temp_returnValue = @ref.invoke(this, xib, new object[]{new java.lang.Integer(i)}, 6093607713125593905L);
+					object temp_returnValue = @ref.invoke(this, method_getSample_1, new object[]{new java.lang.Integer(i)}, 6093607713125593905L);
 					returnValue = (Data)temp_returnValue;
 				}
 				else

@@ -21,7 +21,7 @@ namespace visad
                 {
                     // The long constant is this method's hash; the remote side uses it to pick the
                     // method, so it must not change while the remote signature stays the same.
-                    return (string[][])@ref.invoke((Remote)this, xic, null, -8622647885107607514L);
+                    return (string[][])@ref.invoke((Remote)this, method_getStringValues_1, null, -8622647885107607514L);
                 }
                 else
                 {
@@ -85,7 +85,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // The new invoke path returns the tick boxed, so it is unboxed here.
-                    return ((java.lang.Long)@ref.invoke((Remote)this, xie, null, 6108167049885288639L)).longValue();
+                    return ((java.lang.Long)@ref.invoke((Remote)this, method_getTick_1, null, 6108167049885288639L)).longValue();
                 }
                 else
                 {

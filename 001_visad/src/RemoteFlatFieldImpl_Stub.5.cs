@@ -16,7 +16,7 @@ namespace visad
 				if (useNewInvoke) {
 					// Newer remote-reference protocol: one call with the method object and a fixed
 					// per-method hash, so no operation index or interface hash is sent.
-					object obj = @ref.invoke(this, xfn, new object[]{d}, -3842694269792816553L);
+					object obj = @ref.invoke(this, method_add_1, new object[]{d}, -3842694269792816553L);
 					return (Data)obj;
 				}
 				// Older protocol: operation 6 in the operations table plus the interface hash pick

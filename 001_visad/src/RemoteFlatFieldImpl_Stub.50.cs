@@ -13,7 +13,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to pick this method; it
 					// must stay in step with the server side.
-					return (double[])@ref.invoke(this, xih, new object[]{
+					return (double[])@ref.invoke(this, method_getValues_2, new object[]{
 						new global::java.lang.Integer(i)
 					}, 1878438163472751076L);
 				}

@@ -37,7 +37,7 @@ namespace visad
 				// otherwise the operation number 77 and interfaceHash do.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xii, new object[]
+					object obj = @ref.invoke(this, method_getValues_3, new object[]
 					{
 						b ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE
 					}, -2804455741694063171L);
@@ -105,7 +105,7 @@ namespace visad
 				// grabBytes takes no arguments, so null is passed and no output stream is written.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xij, null, -5828861798722861123L);
+					object obj = @ref.invoke(this, method_grabBytes_1, null, -5828861798722861123L);
 					return (byte[][])obj;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 78, interfaceHash);

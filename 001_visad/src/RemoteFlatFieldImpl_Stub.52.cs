@@ -23,7 +23,7 @@ namespace visad
 					// The long constant identifies this method to the server in the newer RMI
 					// protocol; it must match the server's value for incTick or the call fails
 					// there.
-					o = @ref.invoke(this, xik, null, - 4883099361149650273L);
+					o = @ref.invoke(this, method_incTick_1, null, - 4883099361149650273L);
 					// The server returns the long boxed, so a null or other type here throws a
 					// cast or null-reference error.
 					return ((java.lang.Long) o).longValue();
@@ -83,7 +83,7 @@ namespace visad
 				{
 					// Same scheme as incTick, but this method may also throw VisADException, which
 					// is rethrown as is below.
-					o = @ref.invoke(this, xil, null, - 8868955850280649621L);
+					o = @ref.invoke(this, method_isFlatField_1, null, - 8868955850280649621L);
 					return ((java.lang.Boolean) o).booleanValue();
 				}
 				else
@@ -139,7 +139,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					o = @ref.invoke(this, xim, null, 8157335936015754423L);
+					o = @ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
 					return ((java.lang.Boolean) o).booleanValue();
 				}
 				else

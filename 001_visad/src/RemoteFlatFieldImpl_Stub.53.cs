@@ -18,7 +18,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object ret = this.@ref.invoke(this, xin, null, -735790164615723135L);
+					object ret = this.@ref.invoke(this, method_local_1, null, -735790164615723135L);
 					return (DataImpl)ret;
 				}
 				RemoteCall call = this.@ref.newCall(this, operations, 82, interfaceHash);
@@ -72,7 +72,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object ret = this.@ref.invoke(this, xio, null, -2373990751544381448L);
+					object ret = this.@ref.invoke(this, method_log_1, null, -2373990751544381448L);
 					return (Data)ret;
 				}
 				RemoteCall call = this.@ref.newCall(this, operations, 83, interfaceHash);

@@ -14,7 +14,7 @@ public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStu
             if (useNewInvoke) {
                 // Newer protocol: the ints are boxed as Integer and the long is the method hash
                 // that selects log on the server.
-                object invokeResult = @ref.invoke(this, xip, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -1418452661757840232L);
+                object invokeResult = @ref.invoke(this, method_log_2, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -1418452661757840232L);
                 return (visad.Data)invokeResult;
             }
             // Older protocol: operation index 84 and interfaceHash must match the server
@@ -61,7 +61,7 @@ public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStu
         try {
             if (useNewInvoke) {
                 // Takes no arguments, so null is passed instead of an array.
-                object invokeResult = @ref.invoke(this, xiq, null, 2215666231194770749L);
+                object invokeResult = @ref.invoke(this, method_longString_1, null, 2215666231194770749L);
                 return (string)invokeResult;
             }
             // Index 85 sits next to log's 84 in the same operation table.

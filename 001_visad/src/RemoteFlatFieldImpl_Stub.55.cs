@@ -22,7 +22,7 @@ namespace visad
 				{
 					// The long constant is the method hash that must match the server's skeleton
 					// for this signature; changing it breaks dispatch.
-					object obj = @ref.invoke(this, xir, new object[1] { str }, -5032332836903477778L);
+					object obj = @ref.invoke(this, method_longString_2, new object[1] { str }, -5032332836903477778L);
 					return (string)obj;
 				}
 				// Older protocol path: 86 is this method's index in the operations table and must

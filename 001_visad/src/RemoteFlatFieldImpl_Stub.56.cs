@@ -12,7 +12,7 @@ namespace visad
 				if (RemoteFlatFieldImpl_Stub.useNewInvoke) {
 					// Newer call style: the method object and its hash identify the operation, and
 					// the server must expect the same hash.
-					__result = this.@ref.invoke((java.rmi.Remote)(object)this, RemoteFlatFieldImpl_Stub.xit, (new object[] {(object)d}), 8373913580134036534L);
+					__result = this.@ref.invoke((java.rmi.Remote)(object)this, RemoteFlatFieldImpl_Stub.method_max_1, (new object[] {(object)d}), 8373913580134036534L);
 					return (global::visad.Data)__result;
 				} else {
 					// Older call style: operation index 87 and the interface hash must match the

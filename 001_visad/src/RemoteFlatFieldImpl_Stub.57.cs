@@ -30,7 +30,7 @@ namespace visad
                 {
                     // The long constant is the method hash the server uses to pick max; it must
                     // match the server side.
-                    return (global::visad.Data)@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xiu, new object[] {
+                    return (global::visad.Data)@ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_max_2, new object[] {
                         d,
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2)}, 4900927220806354121L);

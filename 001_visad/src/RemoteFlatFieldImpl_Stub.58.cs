@@ -20,7 +20,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object o = @ref.invoke(this, xiv, new object[]
+					object o = @ref.invoke(this, method_min_1, new object[]
 					{
 						d
 					}, 7740972018211642196L);

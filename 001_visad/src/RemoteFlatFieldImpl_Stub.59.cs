@@ -11,7 +11,7 @@ if(useNewInvoke){
 object[] args = { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)};
 // The long constant is the method hash the server uses to identify min(Data, int, int); it must
 // match the remote interface or the call is rejected.
-object result = @ref.invoke(this, xiw, args, -2417801187701224594L);
+object result = @ref.invoke(this, method_min_2, args, -2417801187701224594L);
 return (global::visad.Data)result;
 }
 // Old-style call: 90 is this method's index in the operations table and must stay in step with the

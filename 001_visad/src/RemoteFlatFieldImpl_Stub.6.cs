@@ -15,7 +15,7 @@ namespace visad
                 {
                     global::java.rmi.server.RemoteRef local = this.@ref;
                     global::visad.RemoteFlatFieldImpl_Stub obj1 = this;
-                    global::java.lang.reflect.Method local2 = visad.RemoteFlatFieldImpl_Stub.xfo;
+                    global::java.lang.reflect.Method local2 = visad.RemoteFlatFieldImpl_Stub.method_add_2;
                     object[] array = new object[3];
                     array[0] = (object)d;
                     // The ints are boxed because the reflective invoke takes only objects; the
@@ -107,7 +107,7 @@ namespace visad
             {
                 if (global::visad.RemoteFlatFieldImpl_Stub.useNewInvoke)
                 {
-                    this.@ref.invoke((global::java.rmi.Remote)this, visad.RemoteFlatFieldImpl_Stub.xfm, new object[]
+                    this.@ref.invoke((global::java.rmi.Remote)this, visad.RemoteFlatFieldImpl_Stub.method_addReference_1, new object[]
                     {
                         tr
                     }, -4793244799131933661L);

@@ -2,7 +2,7 @@ namespace visad
 {
     public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, FlatFieldIface, RemoteData, RemoteFunction, RemoteField, RemoteFlatField
     {
-        private static java.lang.reflect.Method xix;
+        private static java.lang.reflect.Method method_multiply_1;
 
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [IKVM.Attributes.ThrowsAttribute(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
@@ -15,7 +15,7 @@ namespace visad
                     // Newer invoke path: the runtime marshals the argument and result itself,
                     // keyed by the method hash, so no operation index or stream handling is needed
                     // here.
-                    object obj = @ref.invoke((java.rmi.Remote)this, xix, new object[] { d }, -8401961318751753840L);
+                    object obj = @ref.invoke((java.rmi.Remote)this, method_multiply_1, new object[] { d }, -8401961318751753840L);
                     return (visad.Data)obj;
                 }
 

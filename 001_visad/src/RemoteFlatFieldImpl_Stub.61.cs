@@ -12,7 +12,7 @@ namespace visad
             {
                 // With the newer invoke path, the method object and its hash identify the call,
                 // and the two ints are boxed because the argument array holds objects only.
-                if (useNewInvoke) return (visad.Data)@ref.invoke(this, xiy, new object[] {
+                if (useNewInvoke) return (visad.Data)@ref.invoke(this, method_multiply_2, new object[] {
                             d,
                             new java.lang.Integer(i1),
                             new java.lang.Integer(i2)
@@ -101,7 +101,7 @@ namespace visad
             try
             {
                 // negate takes no arguments, so null is passed instead of an argument array.
-                if (useNewInvoke) return (visad.Data)@ref.invoke(this, xiz, null, -3368254702551918144L);
+                if (useNewInvoke) return (visad.Data)@ref.invoke(this, method_negate_1, null, -3368254702551918144L);
                 // Nothing needs to be written for this call, so it goes straight to invoke.
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 93, interfaceHash);
                 @ref.invoke(call);

@@ -18,7 +18,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object o = base.@ref.@invoke(this, xja, new object[] {
+					object o = base.@ref.@invoke(this, method_negate_2, new object[] {
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					}, 1746234482929777326L);

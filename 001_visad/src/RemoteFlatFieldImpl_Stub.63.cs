@@ -17,7 +17,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xjc, new object[] { d, Integer.valueOf(i1), Integer.valueOf(i2) }, powMethodHash);
+					object obj = @ref.invoke(this, method_pow_2, new object[] { d, Integer.valueOf(i1), Integer.valueOf(i2) }, powMethodHash);
 					Data result = (Data) obj;
 					return result;
 				}

@@ -8,7 +8,7 @@ namespace visad
                 if (useNewInvoke) {
                     // The long constant is the method hash the server uses to pick remainder; it
                     // must match the server side.
-                    object ret = @ref.invoke((global::java.rmi.Remote)this, xjd, new object[] { d }, -7097280619380412791L);
+                    object ret = @ref.invoke((global::java.rmi.Remote)this, method_remainder_1, new object[] { d }, -7097280619380412791L);
                     return (global::visad.Data)ret;
                 } else {
                     // Older call path: 97 is this operation's index in the operations table and

@@ -11,7 +11,7 @@ namespace visad
                 if (useNewInvoke) {
                     // Newer protocol: the method is named by its hash, and the ints are boxed
                     // because the argument array holds only objects.
-                    object obj = @ref.invoke(this, xje, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 938781944621815841L);
+                    object obj = @ref.invoke(this, method_remainder_2, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 938781944621815841L);
                     Data result = ((Data)obj);
                     return result;
                 }
@@ -56,7 +56,7 @@ namespace visad
         public void removeReference(ThingReference tr) {
             try {
                 if (useNewInvoke) {
-                    @ref.invoke(this, xjf, new object[]{tr}, -6013628563625396145L);
+                    @ref.invoke(this, method_removeReference_1, new object[]{tr}, -6013628563625396145L);
                     return ;
                 }
                 // Operation index 99 selects removeReference under the older protocol.

@@ -13,7 +13,7 @@ namespace visad {
                     // call object built from an operation index and interface hash.
                     if (useNewInvoke) {
                         object obj;
-                        obj = @ref.invoke((java.rmi.Remote)this, xjg, new object[]{s}, 5114134734987297349L);
+                        obj = @ref.invoke((java.rmi.Remote)this, method_resample_1, new object[]{s}, 5114134734987297349L);
                         return (Field)obj;
                     }
                     java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 100, interfaceHash);

@@ -15,7 +15,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    object result = @ref.invoke((java.rmi.Remote)this, xjh, new object[] { s, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 969115587709840606L);
+                    object result = @ref.invoke((java.rmi.Remote)this, method_resample_2, new object[] { s, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 969115587709840606L);
                     return (Field)result;
                 }
                 // Older RMI protocol: operation number 101 together with interfaceHash selects the
@@ -86,7 +86,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // There are no arguments, so null is passed instead of an empty array.
-                    object result = @ref.invoke((java.rmi.Remote)this, xji, (object[])null, 5052397686161153633L);
+                    object result = @ref.invoke((java.rmi.Remote)this, method_rint_1, (object[])null, 5052397686161153633L);
                     return (Data)result;
                 }
                 // Operation 102 sends no arguments, so there is no marshalling step before invoke.

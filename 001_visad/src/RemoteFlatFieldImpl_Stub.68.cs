@@ -17,7 +17,7 @@ namespace visad
                 {
                     // The ints are boxed as Integer because the reflective path takes its
                     // arguments as an object array.
-                    object obj = @ref.invoke(this, xjj, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 2194058881355989436L);
+                    object obj = @ref.invoke(this, method_rint_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 2194058881355989436L);
                     return (global::visad.Data)obj;
                 }
                 // 103 selects this operation in the operations table and must match the server's
@@ -91,7 +91,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // A null argument array is passed because round has no parameters.
-                    object obj = @ref.invoke(this, xjk, null, -1482223966742048192L);
+                    object obj = @ref.invoke(this, method_round_1, null, -1482223966742048192L);
                     return (global::visad.Data)obj;
                 }
                 // 104 selects round in the operations table and must match the server's numbering.

@@ -21,7 +21,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xjl, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, - 2852973796345632182L);
+					object obj = @ref.invoke(this, method_round_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, - 2852973796345632182L);
 					return (Data) obj;
 				}
 				else
@@ -94,7 +94,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, xjm, new object[] { eearr }, - 2365200640662649117L);
+					@ref.invoke(this, method_setRangeErrors_1, new object[] { eearr }, - 2365200640662649117L);
 				}
 				else
 				{
@@ -141,7 +141,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, xjn, new object[] { new java.lang.Integer(i), d }, - 3559293615099198975L);
+					@ref.invoke(this, method_setSample_1, new object[] { new java.lang.Integer(i), d }, - 3559293615099198975L);
 				}
 				else
 				{

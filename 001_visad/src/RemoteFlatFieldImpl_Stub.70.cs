@@ -18,7 +18,7 @@ namespace visad
 				{
 					java.rmi.server.RemoteRef @ref = this.@ref;
 					RemoteFlatFieldImpl_Stub remoteFlatFieldImpl_Stub = this;
-					java.lang.reflect.Method method = RemoteFlatFieldImpl_Stub.xjo;
+					java.lang.reflect.Method method = RemoteFlatFieldImpl_Stub.method_setSample_2;
 					object[] array = new object[3];
 					array[0] = new java.lang.Integer(i);
 					array[1] = d;
@@ -87,7 +87,7 @@ namespace visad
 				{
 					// Each overload has its own method object and hash, so overloads with the same
 					// name stay distinct on the server.
-					base.@ref.invoke(this, RemoteFlatFieldImpl_Stub.xjp, new object[2] { rt, d }, 6698308466432541965L);
+					base.@ref.invoke(this, RemoteFlatFieldImpl_Stub.method_setSample_3, new object[2] { rt, d }, 6698308466432541965L);
 				}
 				else
 				{
@@ -134,7 +134,7 @@ namespace visad
 			{
 				if (RemoteFlatFieldImpl_Stub.useNewInvoke)
 				{
-					base.@ref.invoke(this, RemoteFlatFieldImpl_Stub.xjq, new object[3]
+					base.@ref.invoke(this, RemoteFlatFieldImpl_Stub.method_setSample_4, new object[3]
 					{
 						rt,
 						d,
@@ -187,7 +187,7 @@ namespace visad
 				{
 					java.rmi.server.RemoteRef @ref = this.@ref;
 					RemoteFlatFieldImpl_Stub remoteFlatFieldImpl_Stub = this;
-					java.lang.reflect.Method method = RemoteFlatFieldImpl_Stub.xjr;
+					java.lang.reflect.Method method = RemoteFlatFieldImpl_Stub.method_setSamples_1;
 					object[] array = new object[2];
 					array[0] = new java.lang.Integer(i);
 					array[1] = darr;

@@ -18,7 +18,7 @@ namespace visad
 					// The long constant identifies this overload's method to the server; it has to
 					// match the server's value for the same signature, or the call will not
 					// resolve.
-					@ref.invoke(this, xjw, new object[1] { farr }, -8001117614500304249L);
+					@ref.invoke(this, method_setSamples_6, new object[1] { farr }, -8001117614500304249L);
 					return;
 				}
 				RemoteCall call = @ref.newCall(this, operations, 116, interfaceHash);
@@ -66,7 +66,7 @@ namespace visad
 				{
 					// The bool is boxed as a Java Boolean because reflective invoke only accepts
 					// object arguments.
-					@ref.invoke(this, xjx, new object[2]
+					@ref.invoke(this, method_setSamples_7, new object[2]
 					{
 						farr,
 						b ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE
@@ -115,7 +115,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, xjy, new object[3]
+					@ref.invoke(this, method_setSamples_8, new object[3]
 					{
 						farr,
 						eearr,

@@ -19,8 +19,8 @@ namespace visad
                     if (RemoteFlatFieldImpl_Stub.useNewInvoke)
                     {
                         // The long constant is this method's RMI method hash; the server uses it
-                        // to select the method, so it must stay paired with xkb.
-                        @__dispatchResult = @ref.invoke((global::java.rmi.Remote) this, RemoteFlatFieldImpl_Stub.xkb, null, (-3384044379426697065L));
+                        // to select the method, so it must stay paired with method_sin_1.
+                        @__dispatchResult = @ref.invoke((global::java.rmi.Remote) this, RemoteFlatFieldImpl_Stub.method_sin_1, null, (-3384044379426697065L));
                         return (Data) @__dispatchResult;
                     }
                     // The legacy protocol identifies the method by its index, 119, in the shared
@@ -94,8 +94,8 @@ namespace visad
                     if (RemoteFlatFieldImpl_Stub.useNewInvoke)
                     {
                         // Both ints are boxed as Integer because the reflective invoke path takes
-                        // an object array; the hash must stay paired with xkc.
-                        @__dispatchResult = @ref.invoke((global::java.rmi.Remote) this, RemoteFlatFieldImpl_Stub.xkc, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, (1056452493448059406L));
+                        // an object array; the hash must stay paired with method_sin_2.
+                        @__dispatchResult = @ref.invoke((global::java.rmi.Remote) this, RemoteFlatFieldImpl_Stub.method_sin_2, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, (1056452493448059406L));
                         return (Data) @__dispatchResult;
                     }
                     // The operation number 120 and the interface hash must match the server

@@ -20,7 +20,7 @@ namespace visad
                 {
                     // Newer protocol: the long constant is this method's hash and must match the
                     // server's hash for sinDegrees() exactly.
-                    object _object = @ref.invoke(this, xjz, null, 7014060724787244573L);
+                    object _object = @ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
                     return (Data)_object;
                 }
                 // Older protocol: opnum 121 picks this overload by position in the operations
@@ -79,7 +79,7 @@ namespace visad
                 {
                     // Arguments are boxed as Integer in declaration order; the hash must match the
                     // server's hash for sinDegrees(int, int).
-                    object _object = @ref.invoke(this, xka, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3020121973650823464L);
+                    object _object = @ref.invoke(this, method_sinDegrees_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3020121973650823464L);
                     return (Data)_object;
                 }
                 RemoteCall remoteCall = @ref.newCall(this, operations, 122, interfaceHash);

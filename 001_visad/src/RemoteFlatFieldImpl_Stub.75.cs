@@ -15,7 +15,7 @@ namespace visad
 				// server skeleton.
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, xkd, null, 4631419413633480903L);
+					object obj = this.@ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
 					return (visad.Data)obj;
 				}
 				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 123, interfaceHash);
@@ -73,7 +73,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// Ints are boxed because the reflective invoke takes an object array.
-					object obj = this.@ref.invoke(this, xke, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 165413145209079781L);
+					object obj = this.@ref.invoke(this, method_sqrt_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 165413145209079781L);
 					return (visad.Data)obj;
 				}
 				// Operation 124 is this overload's slot in the operations table; 123 is the

@@ -16,7 +16,7 @@ namespace visad
                 if (global::visad.RemoteFlatFieldImpl_Stub.useNewInvoke) {
                     // The long constant is the method hash the server uses to select subtract, so
                     // it must match the remote side.
-                    object returned = @ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.xkf, new object[]{d}, -3200443635520753931L);
+                    object returned = @ref.invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_subtract_1, new object[]{d}, -3200443635520753931L);
                     return (global::visad.Data)returned;
                 } else {
                     // Legacy path identifies the method by operation index 125 and the interface

@@ -27,7 +27,7 @@ namespace visad
                     // The long literal is the method hash that identifies subtract(Data, int, int)
                     // on the server; it must match the remote interface signature or the call
                     // fails to dispatch.
-                    a = @ref.invoke(this, xkg, bu, -504137853518756627L);
+                    a = @ref.invoke(this, method_subtract_2, bu, -504137853518756627L);
                     return (Data) a;
                 }
 
@@ -113,7 +113,7 @@ namespace visad
                 if (RemoteFlatFieldImpl_Stub.useNewInvoke)
                 {
                     // tan takes no arguments, so null is passed instead of an argument array.
-                    a = @ref.invoke(this, xkj, null, 3534526324087627929L);
+                    a = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
                     return (Data) a;
                 }
 

@@ -20,7 +20,7 @@ public sealed partial class RemoteFlatFieldImpl_Stub : global::java.rmi.server.R
             {
                 // The newer invoke path boxes both ints as Integer objects and identifies the
                 // method by this fixed hash instead of the operation index.
-                object ret = @ref.invoke(this, xki, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4536457639183393600L);
+                object ret = @ref.invoke(this, method_tanDegrees_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4536457639183393600L);
                 result = (global::visad.Data)ret;
                 return result;
             }

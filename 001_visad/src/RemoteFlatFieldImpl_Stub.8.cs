@@ -18,7 +18,7 @@ namespace visad
                     // The new protocol identifies the method by this fixed hash, so it has to
                     // match the one the server computes for asin(int,int); with a different value
                     // the server won't find the method.
-                    object retval = this.@ref.invoke(this, xfu, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
+                    object retval = this.@ref.invoke(this, method_asin_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
                     return (Data)retval;
                 }
                 // Operation number 11 indexes the operations table and must match the server
@@ -77,7 +77,7 @@ namespace visad
         {
             try {
                 if (useNewInvoke) {
-                    object retval = this.@ref.invoke(this, xfq, null, 7327153648916729569L);
+                    object retval = this.@ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
                     return (Data)retval;
                 }
                 // This method takes no arguments, so nothing is written before invoke.

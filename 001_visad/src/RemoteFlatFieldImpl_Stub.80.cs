@@ -15,7 +15,7 @@ namespace visad
 				{
 					// New protocol: the long constant is the method hash the server uses to find
 					// unary; arguments are boxed as Integer.
-					object tmp6_1 = @ref.invoke((global::java.rmi.Remote)this, xkl, new object[] {
+					object tmp6_1 = @ref.invoke((global::java.rmi.Remote)this, method_unary_1, new object[] {
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2),
 						new global::java.lang.Integer(i3)}, -5493945804350432568L

@@ -17,7 +17,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xfr, new object[]
+					return (Data)@ref.invoke(this, method_asinDegrees_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -95,7 +95,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// atan takes no arguments, so null is passed instead of an array.
-					return (Data)@ref.invoke(this, xgb, null, -7552488491011348165L);
+					return (Data)@ref.invoke(this, method_atan_1, null, -7552488491011348165L);
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 14, interfaceHash);
 				@ref.invoke(remoteCall);

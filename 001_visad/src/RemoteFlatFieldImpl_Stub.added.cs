@@ -17,7 +17,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xkm, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
+					return (Data)@ref.invoke(this, method_unary_2, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 132, interfaceHash);
 				try
@@ -77,7 +77,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xjb, new object[] { d }, 4290657723077833894L);
+					return (Data)@ref.invoke(this, method_pow_1, new object[] { d }, 4290657723077833894L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 95, interfaceHash);
 				try

@@ -13,7 +13,7 @@ namespace visad {
                     // Two protocols: the newer one identifies the method by the hash below, the
                     // older one by operation index 15 plus interfaceHash.
                     if (useNewInvoke) {
-                        object o = @ref.invoke(this, xmn, new object[] {
+                        object o = @ref.invoke(this, method_atan_2, new object[] {
                                     new java.lang.Integer(i1),
                                     new java.lang.Integer(i2)}, 1052628226794787227L);
                         return ((global::visad.Data)o);

@@ -13,7 +13,7 @@ namespace visad
 				// operation index 16 and the interface hash, which must match the skeleton.
 				if (useNewInvoke)
 				{
-					object invoked = @ref.invoke(this, xmh, new object[]{d}, -3760034453392252002L);
+					object invoked = @ref.invoke(this, method_atan2_1, new object[]{d}, -3760034453392252002L);
 					return (global::visad.Data)invoked;
 				}
 				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 16, interfaceHash);

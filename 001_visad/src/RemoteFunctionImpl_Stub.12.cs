@@ -10,7 +10,7 @@ namespace visad
 	[SourceFileAttribute(null)]
 	public sealed partial class RemoteFunctionImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, RemoteThing, RemoteData, RemoteFunction
 	{
-		private static java.lang.reflect.Method xmi;
+		private static java.lang.reflect.Method method_atan2_2;
 
 		[ModifiersAttribute(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static java.rmi.server.Operation[] operations;
@@ -28,7 +28,7 @@ namespace visad
 				// match what the server expects.
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, xmi, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, (long)-5274520202495695915L);
+					return (Data)@ref.invoke(this, method_atan2_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, (long)-5274520202495695915L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 17, interfaceHash);
 				try

@@ -16,7 +16,7 @@ namespace visad
                 {
                     // The method hash must match the one the server computes for this method, or
                     // the call is rejected.
-                    result = @ref.invoke(this, xmf, new object[] {
+                    result = @ref.invoke(this, method_atan2Degrees_1, new object[] {
                         d
                     }, -3200297687862905739L);
                     return (Data)result;

@@ -25,7 +25,7 @@ namespace visad
 				// interface hash must match the server skeleton.
 				if (useNewInvoke)
 				{
-					return (visad.Data)this.@ref.invoke((j.rmi.Remote)this, xmg, new object[]
+					return (visad.Data)this.@ref.invoke((j.rmi.Remote)this, method_atan2Degrees_2, new object[]
 					{
 						(object)d, 
 						new jl.Integer(i1), 
@@ -93,7 +93,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					return (visad.Data)this.@ref.invoke((j.rmi.Remote)this, xmj, null, 6041539120830504922L);
+					return (visad.Data)this.@ref.invoke((j.rmi.Remote)this, method_atanDegrees_1, null, 6041539120830504922L);
 				}
 				// No arguments, so the call is invoked directly without writing an output stream.
 				j.rmi.server.RemoteCall remoteCall = this.@ref.newCall((j.rmi.server.RemoteObject)this, RemoteFunctionImpl_Stub.operations, 20, -6979993902731400695L);

@@ -15,7 +15,7 @@ namespace visad {
         if (useNewInvoke) {
           // Newer protocol: the method hash picks the remote method, and the ints are boxed
           // because invoke takes an object array.
-          return (Data)@ref.invoke(this, xmk, new object[] { new java.lang.Integer( i1 ), new java.lang.Integer( i2 ) }, 4276007907399838538L);
+          return (Data)@ref.invoke(this, method_atanDegrees_2, new object[] { new java.lang.Integer( i1 ), new java.lang.Integer( i2 ) }, 4276007907399838538L);
         } else {
           // Older protocol: 21 is this method's slot in the operations table and must match the
           // server skeleton.

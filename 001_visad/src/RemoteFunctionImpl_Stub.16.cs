@@ -21,7 +21,7 @@ namespace visad
 				// index.
 				if (useNewInvoke)
 				{
-					object tmp = @ref.invoke(this, xmo, new object[4] {d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, 6084293407847821200L);
+					object tmp = @ref.invoke(this, method_binary_1, new object[4] {d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, 6084293407847821200L);
 					return (Data)tmp;
 				}
 				// Legacy path: operation 22 must match the server skeleton's numbering for this

@@ -17,7 +17,7 @@ namespace visad
 				{
 					// The newer protocol picks the remote method by this hash rather than by
 					// index, so the ints are boxed into an object array.
-					object @object = @ref.invoke(this, xmq, new object[] { d, new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, -6820719723619735707L);
+					object @object = @ref.invoke(this, method_binary_2, new object[] { d, new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, -6820719723619735707L);
 					return (Data)@object;
 				}
 				// Index 23 selects binary in the stub's operation table; it must match the server
@@ -91,7 +91,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object @object = @ref.invoke(this, xmr, null, -6934737681968615054L);
+					object @object = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (Data)@object;
 				}
 				// Index 24 selects ceil; no arguments are marshalled.

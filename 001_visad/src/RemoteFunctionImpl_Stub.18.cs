@@ -12,7 +12,7 @@ namespace visad
                 // hash instead of by operation index.
                 if (useNewInvoke)
                 {
-                    object objectValue = @ref.invoke(this, xms, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
+                    object objectValue = @ref.invoke(this, method_ceil_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
                     Data dataValue = (Data)objectValue;
                     return dataValue;
                 }

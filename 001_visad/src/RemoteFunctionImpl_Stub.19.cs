@@ -15,7 +15,7 @@ namespace visad
 					// Newer protocol path: the method object and the fixed 64-bit method hash
 					// identify changeMathType on the server, so the hash must match the remote
 					// side.
-					object obj = @ref.invoke(this, visad.RemoteFunctionImpl_Stub.xmt, new object[]{mt}, -4403276985807835839L);
+					object obj = @ref.invoke(this, visad.RemoteFunctionImpl_Stub.method_changeMathType_1, new object[]{mt}, -4403276985807835839L);
 					return (Data)obj;
 				}
 				// Older protocol path: operation index 26 and the interface hash must match the

@@ -38,7 +38,7 @@ namespace visad
                     // The long constant is the method hash that selects the remote abs() overload
                     // on the server; it must match the server's value for this signature, or the
                     // call is rejected.
-                    object __dispatchResult = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.xlr, null, 8691952322373957808L);
+                    object __dispatchResult = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.method_abs_1, null, 8691952322373957808L);
                     return (global::visad.Data)__dispatchResult;
                 }
                 else {
@@ -90,7 +90,7 @@ interfaceHash);
                 if (global::visad.RemoteFunctionImpl_Stub.useNewInvoke) {
                     // The int arguments are boxed into java.lang.Integer because invoke takes an
                     // object array; the argument order (i1, then i2) must match the server method.
-                    object __dispatchResult = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.xls, 
+                    object __dispatchResult = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.method_abs_2, 
 new object[2] {
                         (object)new global::java.lang.Integer(i1),
                         (object)new global::java.lang.Integer(i2)}, -6365437361670923493L);

@@ -20,7 +20,7 @@ namespace visad
 				{
 					// The long constant identifies this method to the remote side; changing it
 					// breaks the call.
-					object obj3 = @ref.invoke(this, xmu, new object[2]
+					object obj3 = @ref.invoke(this, method_computeRanges_1, new object[2]
 					{
 						st,
 						new java.lang.Integer(i)

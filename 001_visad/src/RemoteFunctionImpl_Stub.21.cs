@@ -18,7 +18,7 @@ namespace visad
 				{
 					// The long constant is the method hash identifying computeRanges on the
 					// server; it must match the remote interface's signature.
-					object obj = base.@ref.invoke(this, RemoteFunctionImpl_Stub.xmv, new object[]
+					object obj = base.@ref.invoke(this, RemoteFunctionImpl_Stub.method_computeRanges_2, new object[]
 					{
 						st,
 						ds

@@ -19,7 +19,7 @@ namespace visad {
 				// operation-number protocol below, where 29 must match this method's slot in the
 				// operations table.
 				if (RemoteFunctionImpl_Stub.useNewInvoke) {
-					object ret = this.@ref.invoke(this, RemoteFunctionImpl_Stub.xmw, new object[] {rtarr}, 8110765144350866332L);
+					object ret = this.@ref.invoke(this, RemoteFunctionImpl_Stub.method_computeRanges_3, new object[] {rtarr}, 8110765144350866332L);
 					return (double[][])ret;
 				}
 				java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteFunctionImpl_Stub.operations, 29, RemoteFunctionImpl_Stub.interfaceHash);
@@ -62,7 +62,7 @@ namespace visad {
 			try {
 				if (RemoteFunctionImpl_Stub.useNewInvoke) {
 					// Takes no arguments, so null is passed instead of an argument array.
-					object ret = this.@ref.invoke(this, RemoteFunctionImpl_Stub.xmz, null, -5504528694870025732L);
+					object ret = this.@ref.invoke(this, RemoteFunctionImpl_Stub.method_cos_1, null, -5504528694870025732L);
 					return (Data)ret;
 				}
 				java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteFunctionImpl_Stub.operations, 30, RemoteFunctionImpl_Stub.interfaceHash);

@@ -22,7 +22,7 @@ namespace visad
                     // The long constant is the method hash the server uses to pick the method in
                     // the newer invoke path, so it must stay paired with the method object passed
                     // beside it.
-                    obj = @ref.invoke(this, xna, new object[] {
+                    obj = @ref.invoke(this, method_cos_2, new object[] {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     }, -1949408528764650179L);
@@ -116,7 +116,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // A null argument array is passed because the remote method has no parameters.
-                    obj = @ref.invoke(this, xmx, null, -7709086004114517520L);
+                    obj = @ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
                 }
                 else
                 {

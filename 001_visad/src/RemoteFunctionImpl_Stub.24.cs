@@ -19,7 +19,7 @@ namespace visad
                 // operation index on the old path must both match the server's skeleton, or the
                 // call reaches the wrong method.
                 if (useNewInvoke) {
-                    object result = base.@ref.invoke((java.rmi.Remote)this, xmy, new object[] {
+                    object result = base.@ref.invoke((java.rmi.Remote)this, method_cosDegrees_2, new object[] {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     }, 4720890691269004655L);
@@ -72,7 +72,7 @@ namespace visad
             try {
                 if (useNewInvoke) {
                     // A null argument array is sent because this method takes no parameters.
-                    object result = base.@ref.invoke((java.rmi.Remote)this, xnb, (object[])null, 5458840596250857495L);
+                    object result = base.@ref.invoke((java.rmi.Remote)this, method_dataClone_1, (object[])null, 5458840596250857495L);
                     object copy = result;
                     return copy;
                 }

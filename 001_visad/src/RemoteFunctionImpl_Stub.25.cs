@@ -18,7 +18,7 @@ namespace visad
 				{
 					// The argument is boxed because invoke takes an object array; the long
 					// constant is the method hash sent with the call.
-					return (Data)@ref.invoke(this, xnd, new object[] { new java.lang.Integer(i) }, 7900248624068969209L);
+					return (Data)@ref.invoke(this, method_derivative_1, new object[] { new java.lang.Integer(i) }, 7900248624068969209L);
 				}
 				// The older call path names the operation by index 35 and the interface hash.
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 35, interfaceHash);

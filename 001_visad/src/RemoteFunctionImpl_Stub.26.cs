@@ -14,7 +14,7 @@ namespace visad
 				{
 					// Argument order and the long method hash must match the server's method
 					// signature; the int is boxed because invoke takes only objects.
-					object obj = @ref.invoke(this, RemoteFunctionImpl_Stub.xne, new object[] { rt, rtarr, mtarr, new global::java.lang.Integer(i) }, -1821882082487089559L);
+					object obj = @ref.invoke(this, RemoteFunctionImpl_Stub.method_derivative_2, new object[] { rt, rtarr, mtarr, new global::java.lang.Integer(i) }, -1821882082487089559L);
 					return (global::visad.Data)obj;
 				}
 				// Older stub protocol: 36 is this method's index in the operations table, checked

@@ -16,7 +16,7 @@ namespace visad
 				{
 					// The argument order must match the remote signature; the int is boxed so it
 					// can travel as an object.
-					object result = (@ref).invoke((global::java.rmi.Remote)this, xnf, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
+					object result = (@ref).invoke((global::java.rmi.Remote)this, method_derivative_3, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
 					
 					return (global::visad.Function)result;
 				}

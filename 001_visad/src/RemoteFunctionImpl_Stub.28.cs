@@ -14,7 +14,7 @@ namespace visad
                 {
                     // Newer protocol: one call marshals the boxed arguments and returns the
                     // result, identified by the method hash rather than an operation number.
-                    return (global::visad.Function)this.@ref.invoke(this, RemoteFunctionImpl_Stub.xng, new object[3]
+                    return (global::visad.Function)this.@ref.invoke(this, RemoteFunctionImpl_Stub.method_derivative_4, new object[3]
                     {
                         (object) rt,
                         (object) mt,

@@ -22,7 +22,7 @@ namespace visad
 						mtarr,
 						new java.lang.Integer(i)
 					};
-					return (Data)base.@ref.invoke(this, RemoteFunctionImpl_Stub.xnh, @object, -8043924366018795671L);
+					return (Data)base.@ref.invoke(this, RemoteFunctionImpl_Stub.method_derivative_5, @object, -8043924366018795671L);
 				}
 				// Operation index 39 and the interface hash must match the server skeleton, or the
 				// call is rejected.

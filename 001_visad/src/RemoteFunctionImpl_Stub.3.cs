@@ -16,12 +16,12 @@ namespace visad
 		{
 			try
 			{
-				// The newer invoke names the method by @xlv and a per-method hash, while the older
+				// The newer invoke names the method by @method_acos_1 and a per-method hash, while the older
 				// path uses an operations index plus the interface hash; both must match the
 				// server.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, @xlv, (object[])null, 4736505247586646521L);
+					object obj = @ref.invoke((java.rmi.Remote)this, @method_acos_1, (object[])null, 4736505247586646521L);
 					return (global::visad.Data)obj;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, global::visad.RemoteFunctionImpl_Stub.operations, 2, global::visad.RemoteFunctionImpl_Stub.interfaceHash);
@@ -76,7 +76,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, @xlw, new object[2]
+					object obj = @ref.invoke((java.rmi.Remote)this, @method_acos_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

@@ -13,7 +13,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// The long constant is the method hash the server uses to pick divide.
-					return (Data)@ref.invoke(this, xni, new object[]
+					return (Data)@ref.invoke(this, method_divide_1, new object[]
 {
 d
 }, -6788166274195434284L);

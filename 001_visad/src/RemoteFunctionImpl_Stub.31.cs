@@ -18,7 +18,7 @@ namespace visad
                     // The long literal is the method hash that identifies divide to the server on
                     // the newer invoke path, so it must match the server's method signature or the
                     // call is rejected.
-                    object obj = @ref.invoke(this, xnj, new object[] { d, global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2) }, -8857308671750299958L);
+                    object obj = @ref.invoke(this, method_divide_2, new object[] { d, global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2) }, -8857308671750299958L);
                     return (global::visad.Data)obj;
                 }
                 // Legacy path: 41 is this method's index in the operations table and must stay in

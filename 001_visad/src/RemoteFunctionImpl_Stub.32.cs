@@ -16,7 +16,7 @@ namespace visad
 				if (global::visad.RemoteFunctionImpl_Stub.useNewInvoke)
 				{
 					// The long constant is the method hash the server uses to pick evaluate.
-					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.xnk, new object[] { r }, -6325519466348404014L);
+					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.method_evaluate_1, new object[] { r }, -6325519466348404014L);
 					return (global::visad.Data)obj;
 				}
 				// Older protocol: 42 is this method's index in operations and must match the

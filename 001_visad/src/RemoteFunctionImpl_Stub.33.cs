@@ -21,7 +21,7 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    object result = this.@ref.invoke(this, xnl, new object[]
+                    object result = this.@ref.invoke(this, method_evaluate_2, new object[]
                     {
                         r, 
                         new global::java.lang.Integer(i1), 

@@ -10,7 +10,7 @@ namespace visad
 	/// </summary>
 	public sealed partial class RemoteFunctionImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, Function, RemoteThing, RemoteData, RemoteFunction
 	{
-		private static java.lang.reflect.Method xnm;
+		private static java.lang.reflect.Method method_evaluate_3;
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[Throws(new String[] { "java.rmi.RemoteException", "visad.VisADException" })]
 		public Data evaluate(RealTuple rt)
@@ -21,7 +21,7 @@ namespace visad
 				{
 					// Newer invocation path: the reference marshals the point and reads the result
 					// itself, keyed by this method's hash.
-					return (Data)@ref.invoke(this, xnm, (object[])new object[1] { rt }, -8870146035409735600L);
+					return (Data)@ref.invoke(this, method_evaluate_3, (object[])new object[1] { rt }, -8870146035409735600L);
 				}
 				// Older protocol selects the operation by index 44 and checks the interface hash,
 				// so both must match the server skeleton.

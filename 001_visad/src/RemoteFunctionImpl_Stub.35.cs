@@ -23,7 +23,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to pick the remote
 					// method, so it must match the server's signature for evaluate.
-					object obj = @ref.invoke(this, RemoteFunctionImpl_Stub.xnn, new object[]
+					object obj = @ref.invoke(this, RemoteFunctionImpl_Stub.method_evaluate_4, new object[]
 					{
 						rt,
 						new Integer(i1),
@@ -118,7 +118,7 @@ namespace visad
 				{
 					// No arguments are sent, so null is passed; the hash must match the server's
 					// exp signature.
-					object obj = @ref.invoke(this, RemoteFunctionImpl_Stub.xno, null, 6447504624347225624L);
+					object obj = @ref.invoke(this, RemoteFunctionImpl_Stub.method_exp_1, null, 6447504624347225624L);
 					Data data3 = (Data)obj;
 					return data3;
 				}

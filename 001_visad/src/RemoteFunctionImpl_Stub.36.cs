@@ -10,7 +10,7 @@ namespace visad {
                 // useNewInvoke selects the hash-based call; the long constant identifies the
                 // method on the server and must stay in step with the remote interface.
                 if (useNewInvoke) {
-                    object obj = @ref.invoke((java.rmi.Remote)this, xnp, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6743913341816689576L);
+                    object obj = @ref.invoke((java.rmi.Remote)this, method_exp_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6743913341816689576L);
                     return (Data)obj;
                 }
                 // Older protocol path: 47 is this method's index in the operations table and must
@@ -56,7 +56,7 @@ namespace visad {
             try {
                 if (useNewInvoke) {
                     // Passing null as the argument array matches a method with no parameters.
-                    object obj = @ref.invoke((java.rmi.Remote)this, xnq, null, 8619301486481035132L);
+                    object obj = @ref.invoke((java.rmi.Remote)this, method_floor_1, null, 8619301486481035132L);
                     return (Data)obj;
                 }
                 // Operation index 48 selects floor; it takes no arguments, so nothing is

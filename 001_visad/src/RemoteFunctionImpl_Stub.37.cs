@@ -14,7 +14,7 @@ namespace visad
                         // Arguments are boxed as java.lang.Integer because this path takes an
                         // object array; the long constant is the method hash identifying
                         // floor(int,int) to the server.
-                        object __result = @ref.invoke((java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.xns, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 1872165796565370308L);
+                        object __result = @ref.invoke((java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.method_floor_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 1872165796565370308L);
                         return (visad.Data)__result;
                     }
                     // Legacy stub protocol: 49 is this method's index in the operations table, and
@@ -91,7 +91,7 @@ namespace visad
                     {
                         // A null argument array marks a call with no parameters; the long constant
                         // identifies getDomainCoordinateSystem.
-                        object __result = @ref.invoke((java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.xnt, (object[])null, 7322877156037146044L);
+                        object __result = @ref.invoke((java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.method_getDomainCoordinateSystem_1, (object[])null, 7322877156037146044L);
                         return (visad.CoordinateSystem)__result;
                     }
                     java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 50, interfaceHash);

@@ -14,7 +14,7 @@ namespace visad {
                     // The long constant identifies this method on the server and must match the
                     // server's method hash; the result arrives boxed as a java.lang.Integer and is
                     // unboxed here.
-                    object __ret = @ref.invoke(this, xnu, null, -7816742037542335653L);
+                    object __ret = @ref.invoke(this, method_getDomainDimension_1, null, -7816742037542335653L);
                     return ((java.lang.Integer)__ret).intValue();
                 }
                 // The operation number selects the method in the operations table, so 51, 52 and
@@ -51,7 +51,7 @@ namespace visad {
         public visad.Unit[] getDomainUnits() {
             try {
                 if (useNewInvoke) {
-                    object __ret = @ref.invoke(this, xnv, null, -1412240072649026708L);
+                    object __ret = @ref.invoke(this, method_getDomainUnits_1, null, -1412240072649026708L);
                     return (visad.Unit[])__ret;
                 }
                 java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 52, interfaceHash);
@@ -90,7 +90,7 @@ namespace visad {
         public long getTick() {
             try {
                 if (useNewInvoke) {
-                    object __ret = @ref.invoke(this, xnw, null, 6108167049885288639L);
+                    object __ret = @ref.invoke(this, method_getTick_1, null, 6108167049885288639L);
                     return ((java.lang.Long)__ret).longValue();
                 }
                 java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 53, interfaceHash);

@@ -16,7 +16,7 @@ namespace visad
           object __result;
           // No arguments go with this call, so null is passed; the constant names acosDegrees() to
           // the server.
-          __result = @ref.invoke(this, xlt, null, 423527243863266823L);
+          __result = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
           return (visad.Data)__result;
         }
         java.rmi.server.RemoteCall __call;
@@ -93,7 +93,7 @@ namespace visad
           // Under the newer protocol the ints are boxed as Integer objects and the method is named
           // by this constant, which must match the server's value for acosDegrees(int, int), or
           // the call fails remotely.
-          __result = @ref.invoke(this, xlu, acosDegrees_params, 2264316195531431150L);
+          __result = @ref.invoke(this, method_acosDegrees_2, acosDegrees_params, 2264316195531431150L);
           return (visad.Data)__result;
         }
         java.rmi.server.RemoteCall __call;

@@ -17,7 +17,7 @@ namespace visad
                 {
                     // The newer invoke form names the method by its Method object and hash, takes
                     // no arguments (null), and performs the whole call itself.
-                    object result = this.@ref.invoke(this, visad.RemoteFunctionImpl_Stub.xoa, null, -735790164615723135L);
+                    object result = this.@ref.invoke(this, visad.RemoteFunctionImpl_Stub.method_local_1, null, -735790164615723135L);
                     return (visad.DataImpl)result;
                 }
 
@@ -84,7 +84,7 @@ namespace visad
             {
                 if (visad.RemoteFunctionImpl_Stub.useNewInvoke)
                 {
-                    object result = this.@ref.invoke(this, visad.RemoteFunctionImpl_Stub.xob, null, -2373990751544381448L);
+                    object result = this.@ref.invoke(this, visad.RemoteFunctionImpl_Stub.method_log_1, null, -2373990751544381448L);
                     return (visad.Data)result;
                 }
 

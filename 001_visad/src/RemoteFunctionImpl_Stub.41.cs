@@ -19,7 +19,7 @@ namespace visad
 				// hash, or the older call built from an operation index and an interface hash.
 				if (RemoteFunctionImpl_Stub.useNewInvoke)
 				{
-					object result = @ref.invoke(this, RemoteFunctionImpl_Stub.xoc, new object[2] {
+					object result = @ref.invoke(this, RemoteFunctionImpl_Stub.method_log_2, new object[2] {
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					}, -1418452661757840232L);
@@ -97,7 +97,7 @@ namespace visad
 				if (RemoteFunctionImpl_Stub.useNewInvoke)
 				{
 					// No arguments are passed, so the argument array is null.
-					object result = @ref.invoke(this, RemoteFunctionImpl_Stub.xod, null, 2215666231194770749L);
+					object result = @ref.invoke(this, RemoteFunctionImpl_Stub.method_longString_1, null, 2215666231194770749L);
 					return (string)result;
 				}
 

@@ -14,7 +14,7 @@ namespace visad
                     // The long constant identifies this method to the server under the newer
                     // invocation path and must match the server side; the string argument is
                     // passed unchanged.
-                    object result = @ref.invoke((java.rmi.Remote)this, xoe, new object[] { str }, -5032332836903477778L);
+                    object result = @ref.invoke((java.rmi.Remote)this, method_longString_2, new object[] { str }, -5032332836903477778L);
                     return (string)result;
                 }
 

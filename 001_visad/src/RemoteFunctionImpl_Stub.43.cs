@@ -15,7 +15,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object ret = ((java.rmi.server.RemoteRef)@ref).invoke((java.rmi.Remote)(object)this, xof, new object[] { d }, 8373913580134036534L);
+					object ret = ((java.rmi.server.RemoteRef)@ref).invoke((java.rmi.Remote)(object)this, method_max_1, new object[] { d }, 8373913580134036534L);
 					return (Data)ret;
 				}
 

@@ -15,7 +15,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object invokeResult = this.@ref.invoke(this, xog, new object[]
+					object invokeResult = this.@ref.invoke(this, method_max_2, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),

@@ -22,7 +22,7 @@ namespace visad
 				{
 					// The long constant is the method hash and must match the server's, or
 					// dispatch fails.
-					object ret = @ref.invoke(this, xoh, new object[] { d }, 7740972018211642196L);
+					object ret = @ref.invoke(this, method_min_1, new object[] { d }, 7740972018211642196L);
 					return (Data) ret;
 				}
 

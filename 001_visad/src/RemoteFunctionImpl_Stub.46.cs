@@ -12,7 +12,7 @@ namespace visad
 				{
 					// Newer invocation path: the reference marshals the arguments itself, boxing
 					// the ints, and the long constant identifies this method to the server.
-					object result = @ref.invoke(this, xoi, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
+					object result = @ref.invoke(this, method_min_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
 					return (Data)result;
 				}
 

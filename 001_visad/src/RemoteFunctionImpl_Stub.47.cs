@@ -24,7 +24,7 @@ namespace visad
                 {
                     // Newer invocation path: the method object and its hash pick the remote
                     // method, so no operation index is sent.
-                    object obj2 = @ref.invoke((java.rmi.Remote) this, xoj, new object[] { d }, -8401961318751753840L);
+                    object obj2 = @ref.invoke((java.rmi.Remote) this, method_multiply_1, new object[] { d }, -8401961318751753840L);
                     return (Data) obj2;
                 }
                 // Older protocol: operation number 0x42 and interfaceHash must match the server

@@ -25,7 +25,7 @@ namespace visad
 				{
 					// The ints are boxed as java.lang.Integer because this invoke takes only an
 					// object array.
-					object invokeResult = @ref.invoke(this, RemoteFunctionImpl_Stub.xok,
+					object invokeResult = @ref.invoke(this, RemoteFunctionImpl_Stub.method_multiply_2,
 					                                  new object[] {
 						d,
 						new java.lang.Integer(i1),
@@ -101,7 +101,7 @@ namespace visad
 				// the old one writes nothing before invoking.
 				if (RemoteFunctionImpl_Stub.useNewInvoke)
 				{
-					object invokeResult = @ref.invoke(this, RemoteFunctionImpl_Stub.xol, null, -3368254702551918144L);
+					object invokeResult = @ref.invoke(this, RemoteFunctionImpl_Stub.method_negate_1, null, -3368254702551918144L);
 					return (Data)invokeResult;
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, RemoteFunctionImpl_Stub.operations, 68, RemoteFunctionImpl_Stub.interfaceHash);

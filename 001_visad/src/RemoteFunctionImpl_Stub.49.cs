@@ -16,7 +16,7 @@ namespace visad {
                 // The newer path boxes the ints and names the method by hash; the legacy path uses
                 // operation 69 plus the interface hash, so both must match the server's skeleton.
                 if (useNewInvoke) {
-                    object result = @ref.invoke(this, xom, new object[] {
+                    object result = @ref.invoke(this, method_negate_2, new object[] {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     }, 1746234482929777326L);

@@ -9,9 +9,9 @@ public sealed partial class RemoteFunctionImpl_Stub : java.rmi.server.RemoteStub
 	public Data? add(Data d){
 		try{
 			if(useNewInvoke){
-				// Newer protocol: the method object xly plus the long method hash identify add on
+				// Newer protocol: the method object method_add_1 plus the long method hash identify add on
 				// the server, so no operation number or stream handling is needed here.
-				object? obj = @ref.invoke(this, xly, new object?[1]{
+				object? obj = @ref.invoke(this, method_add_1, new object?[1]{
 					d
 				}, -3842694269792816553L);
 				return (Data?)obj;

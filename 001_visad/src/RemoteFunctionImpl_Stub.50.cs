@@ -21,7 +21,7 @@ namespace visad
 			try {
 				if (useNewInvoke)
 				{
-					object ret = @ref.invoke(this, xon, new object[] { data }, 4290657723077833894L);
+					object ret = @ref.invoke(this, method_pow_1, new object[] { data }, 4290657723077833894L);
 					return (Data)ret;
 				}
 				else

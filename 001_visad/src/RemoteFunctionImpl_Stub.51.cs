@@ -26,7 +26,7 @@ namespace visad
 						global::java.lang.Integer.valueOf(i1),
 						global::java.lang.Integer.valueOf(i2)
 					};
-					object result = @ref.invoke(this, xoo, args, 6144308206904813926L);
+					object result = @ref.invoke(this, method_pow_2, args, 6144308206904813926L);
 					return (Data)result;
 				}
 				// Older invocation path: the operation index and the long hash must match the

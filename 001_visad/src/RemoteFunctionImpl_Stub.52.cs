@@ -14,7 +14,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object ret = this.@ref.invoke(this, global::visad.RemoteFunctionImpl_Stub.xop, new object[1] { d }, -7097280619380412791L);
+					object ret = this.@ref.invoke(this, global::visad.RemoteFunctionImpl_Stub.method_remainder_1, new object[1] { d }, -7097280619380412791L);
 					return (global::visad.Data)ret;
 				}
 				// Older protocol path: 72 selects this method in operations and interfaceHash must

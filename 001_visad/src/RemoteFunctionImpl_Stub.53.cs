@@ -18,7 +18,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object tempObject = @ref.invoke(this, xoq, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
+					object tempObject = @ref.invoke(this, method_remainder_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
 					global::visad.Data result = (global::visad.Data)tempObject;
 					return result;
 				}
@@ -90,7 +90,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// The hash identifies removeReference on the server and must match it.
-					@ref.invoke(this, xos, new object[] { tr }, -6013628563625396145L);
+					@ref.invoke(this, method_removeReference_1, new object[] { tr }, -6013628563625396145L);
 				}
 				else
 				{

@@ -17,7 +17,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object @object = @ref.invoke(this, xot, new object[]
+					object @object = @ref.invoke(this, method_resample_1, new object[]
 					{
 						s
 					}, 5114134734987297349L);

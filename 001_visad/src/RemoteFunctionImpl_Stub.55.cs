@@ -22,7 +22,7 @@ namespace visad
 				// operation index 78 plus interfaceHash. Both must match the server's skeleton.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xow, new object[]
+					object obj = @ref.invoke(this, method_rint_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -97,7 +97,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, xox, null, -1482223966742048192L);
+					object obj = @ref.invoke(this, method_round_1, null, -1482223966742048192L);
 					return (Data)obj;
 				}
 				// round takes no arguments, so it writes nothing between newCall and invoke.

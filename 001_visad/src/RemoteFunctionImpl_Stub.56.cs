@@ -25,7 +25,7 @@ namespace visad
 					// Arguments are boxed as Integer because this invoke path takes an object
 					// array; the long is the method hash the server matches on, so it must stay
 					// paired with this signature.
-					object result = this.@ref.invoke(this, xoy, new object[2]
+					object result = this.@ref.invoke(this, method_round_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -97,7 +97,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, xpb, null, -3384044379426697065L);
+					object result = this.@ref.invoke(this, method_sin_1, null, -3384044379426697065L);
 					return (Data)result;
 				}
 				// Same legacy scheme with operation index 81; no arguments are written because sin

@@ -20,7 +20,7 @@ public sealed partial class RemoteFunctionImpl_Stub : global::java.rmi.server.Re
             // below selects the operation by index and interface hash.
             if (useNewInvoke)
             {
-                return (global::visad.Data)@ref.invoke(this, xpc, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1056452493448059406L);
+                return (global::visad.Data)@ref.invoke(this, method_sin_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1056452493448059406L);
             }
 
             global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 82, interfaceHash);
@@ -96,7 +96,7 @@ public sealed partial class RemoteFunctionImpl_Stub : global::java.rmi.server.Re
         {
             if (useNewInvoke)
             {
-                return (global::visad.Data)@ref.invoke(this, xoz, null, 7014060724787244573L);
+                return (global::visad.Data)@ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
             }
 
             // There are no arguments, so nothing is written before the call is sent.

@@ -19,7 +19,7 @@ namespace visad
 				// the server skeleton.
 				if (RemoteFunctionImpl_Stub.useNewInvoke)
 				{
-					global::System.Object retvalNew = @ref.invoke(this, RemoteFunctionImpl_Stub.xpf, new object[] {
+					global::System.Object retvalNew = @ref.invoke(this, RemoteFunctionImpl_Stub.method_subtract_1, new object[] {
 							d}, -3200443635520753931L);
 					return ((Data)retvalNew);
 				}

@@ -17,7 +17,7 @@ namespace visad
                 {
                     // Newer invoke path: the long constant identifies this method signature to the
                     // server, so it must change whenever the parameter list changes.
-                    object obj2 = this.@ref.invoke(this, xlz, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) },
+                    object obj2 = this.@ref.invoke(this, method_add_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) },
                         3844020589018781368L);
                     return (Data) obj2;
                 }
@@ -89,7 +89,7 @@ namespace visad
                 {
                     // The void method ignores the result and only needs the method hash for
                     // dispatch.
-                    this.@ref.invoke(this, xlx, new object[] { tr }, -4793244799131933661L);
+                    this.@ref.invoke(this, method_addReference_1, new object[] { tr }, -4793244799131933661L);
                 }
                 else
                 {

@@ -15,7 +15,7 @@ namespace visad
 					// The ints are boxed because the new invoke takes an object array. The long is
 					// the method hash the server uses to pick the method, so it must match the
 					// server side.
-					result = @ref.invoke((java.rmi.Remote)this, xpg, new object[]{ d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -504137853518756627L);
+					result = @ref.invoke((java.rmi.Remote)this, method_subtract_2, new object[]{ d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -504137853518756627L);
 					return (Data)result;
 				}
 				java.rmi.server.RemoteCall call;
@@ -85,7 +85,7 @@ namespace visad
 			{
 				if (useNewInvoke){
 					object result;
-					result = @ref.invoke((java.rmi.Remote)this, xpj, (object[])null, 3534526324087627929L);
+					result = @ref.invoke((java.rmi.Remote)this, method_tan_1, (object[])null, 3534526324087627929L);
 					return (Data)result;
 				}
 				java.rmi.server.RemoteCall call;

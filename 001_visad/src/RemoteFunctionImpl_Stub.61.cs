@@ -19,7 +19,7 @@ namespace visad
 				{
 					// The trailing long is the method hash that identifies this remote method to
 					// the server; it must match the server's method or the call fails.
-					object returned = @ref.invoke(this, xpk, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
+					object returned = @ref.invoke(this, method_tan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
 					return (Data)returned;
 				}
 				// Legacy stub protocol: 90 is this method's operation index and interfaceHash must
@@ -88,7 +88,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object returned = @ref.invoke(this, xph, null, 1270890538341703942L);
+					object returned = @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
 					return (Data)returned;
 				}
 				// Operation index 91 differs from tan's 90; no arguments are marshalled.

@@ -22,7 +22,7 @@ namespace visad
 				{
 					// The long constant is the method hash identifying tanDegrees to the server;
 					// it must match the server side.
-					object tmp1 = ((RemoteRef) @ref).invoke(this, xpi, new object[2]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 4536457639183393600L);
+					object tmp1 = ((RemoteRef) @ref).invoke(this, method_tanDegrees_2, new object[2]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 4536457639183393600L);
 					return (Data) tmp1;
 				}
 

@@ -5,7 +5,7 @@ namespace visad
     /// </summary>
     public sealed partial class RemoteFunctionImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.RemoteThing, global::visad.RemoteData, global::visad.RemoteFunction
     {
-        private static global::java.lang.reflect.Method xpl;
+        private static global::java.lang.reflect.Method method_unary_1;
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::IKVM.Attributes.ThrowsAttribute(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
         public global::visad.Data unary(int i1, int i2, int i3)
@@ -16,7 +16,7 @@ namespace visad
                 {
                     // New-style invocation identifies the method by its per-method hash rather
                     // than an operation index; arguments are boxed because invoke takes objects.
-                    object obj = base.@ref.invoke(this, xpl, new object[3]
+                    object obj = base.@ref.invoke(this, method_unary_1, new object[3]
                     {
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2),

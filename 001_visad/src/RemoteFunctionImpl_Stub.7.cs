@@ -17,7 +17,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to pick the method;
 					// changing the signature without changing it breaks dispatch.
-					object result = @ref.invoke(this, xma, new object[] {
+					object result = @ref.invoke(this, method_adjustSamplingError_1, new object[] {
 						d,
 						new java.lang.Integer(i)
 					}, 2257284294782314184L);
@@ -90,7 +90,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// No arguments, so null is passed instead of an empty array.
-					object result = @ref.invoke(this, xmd, null, 1486327058799074916L);
+					object result = @ref.invoke(this, method_asin_1, null, 1486327058799074916L);
 					return (global::visad.Data)result;
 				}
 				// Operation 10 has no arguments, so nothing is written before invoke.

@@ -19,7 +19,7 @@ namespace visad
                 // object and hash; the other path uses the operation index and interface hash.
                 if (useNewInvoke)
                 {
-                    object invokeResult = this.@ref.invoke(this, RemoteFunctionImpl_Stub.xme, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6100006886525646814L);
+                    object invokeResult = this.@ref.invoke(this, RemoteFunctionImpl_Stub.method_asin_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6100006886525646814L);
                     return (global::visad.Data)invokeResult;
                 }
 
@@ -96,7 +96,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // A null argument array is passed because asinDegrees has no parameters.
-                    object invokeResult = this.@ref.invoke(this, RemoteFunctionImpl_Stub.xmb, null, 7327153648916729569L);
+                    object invokeResult = this.@ref.invoke(this, RemoteFunctionImpl_Stub.method_asinDegrees_1, null, 7327153648916729569L);
                     return (global::visad.Data)invokeResult;
                 }
 

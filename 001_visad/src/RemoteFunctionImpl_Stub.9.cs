@@ -14,7 +14,7 @@ namespace visad
 				{
 					// Newer RMI path: the two ints are boxed because the method-hash invoke takes
 					// an object array, and the long hash identifies the remote method signature.
-					object obj = base.@ref.invoke((global::java.rmi.Remote)this, xmc, new object[2]
+					object obj = base.@ref.invoke((global::java.rmi.Remote)this, method_asinDegrees_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -98,7 +98,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// No arguments, so null is passed instead of an empty array.
-					object obj = base.@ref.invoke((global::java.rmi.Remote)this, xmm, null, -7552488491011348165L);
+					object obj = base.@ref.invoke((global::java.rmi.Remote)this, method_atan_1, null, -7552488491011348165L);
 					return (global::visad.Data)obj;
 				}
 				// Same legacy protocol with operation index 14; there is nothing to marshal before

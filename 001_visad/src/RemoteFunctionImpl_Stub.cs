@@ -8,192 +8,192 @@ namespace visad
 	{
 		// Reflected remote methods, one per operation. They are static, so they are shared by all
 		// stub instances and should be filled in once before any remote call uses them.
-		private static java.lang.reflect.Method xlr;
+		private static java.lang.reflect.Method method_abs_1;
 
-		private static java.lang.reflect.Method xls;
+		private static java.lang.reflect.Method method_abs_2;
 
-		private static java.lang.reflect.Method xlt;
+		private static java.lang.reflect.Method method_acosDegrees_1;
 
-		private static java.lang.reflect.Method xlu;
+		private static java.lang.reflect.Method method_acosDegrees_2;
 
-		private static java.lang.reflect.Method xlv;
+		private static java.lang.reflect.Method method_acos_1;
 
-		private static java.lang.reflect.Method xlw;
+		private static java.lang.reflect.Method method_acos_2;
 
-		private static java.lang.reflect.Method xlx;
+		private static java.lang.reflect.Method method_addReference_1;
 
-		private static java.lang.reflect.Method xly;
+		private static java.lang.reflect.Method method_add_1;
 
-		private static java.lang.reflect.Method xlz;
+		private static java.lang.reflect.Method method_add_2;
 
-		private static java.lang.reflect.Method xma;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
 
-		private static java.lang.reflect.Method xmb;
+		private static java.lang.reflect.Method method_asinDegrees_1;
 
-		private static java.lang.reflect.Method xmc;
+		private static java.lang.reflect.Method method_asinDegrees_2;
 
-		private static java.lang.reflect.Method xmd;
+		private static java.lang.reflect.Method method_asin_1;
 
-		private static java.lang.reflect.Method xme;
+		private static java.lang.reflect.Method method_asin_2;
 
-		private static java.lang.reflect.Method xmf;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
 
-		private static java.lang.reflect.Method xmg;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
 
-		private static java.lang.reflect.Method xmh;
+		private static java.lang.reflect.Method method_atan2_1;
 
 
-		private static java.lang.reflect.Method xmj;
+		private static java.lang.reflect.Method method_atanDegrees_1;
 
-		private static java.lang.reflect.Method xmk;
+		private static java.lang.reflect.Method method_atanDegrees_2;
 
-		private static java.lang.reflect.Method xmm;
+		private static java.lang.reflect.Method method_atan_1;
 
-		private static java.lang.reflect.Method xmn;
+		private static java.lang.reflect.Method method_atan_2;
 
-		private static java.lang.reflect.Method xmo;
+		private static java.lang.reflect.Method method_binary_1;
 
-		private static java.lang.reflect.Method xmq;
+		private static java.lang.reflect.Method method_binary_2;
 
-		private static java.lang.reflect.Method xmr;
+		private static java.lang.reflect.Method method_ceil_1;
 
-		private static java.lang.reflect.Method xms;
+		private static java.lang.reflect.Method method_ceil_2;
 
-		private static java.lang.reflect.Method xmt;
+		private static java.lang.reflect.Method method_changeMathType_1;
 
-		private static java.lang.reflect.Method xmu;
+		private static java.lang.reflect.Method method_computeRanges_1;
 
-		private static java.lang.reflect.Method xmv;
+		private static java.lang.reflect.Method method_computeRanges_2;
 
-		private static java.lang.reflect.Method xmw;
+		private static java.lang.reflect.Method method_computeRanges_3;
 
-		private static java.lang.reflect.Method xmx;
+		private static java.lang.reflect.Method method_cosDegrees_1;
 
-		private static java.lang.reflect.Method xmy;
+		private static java.lang.reflect.Method method_cosDegrees_2;
 
-		private static java.lang.reflect.Method xmz;
+		private static java.lang.reflect.Method method_cos_1;
 
-		private static java.lang.reflect.Method xna;
+		private static java.lang.reflect.Method method_cos_2;
 
-		private static java.lang.reflect.Method xnb;
+		private static java.lang.reflect.Method method_dataClone_1;
 
-		private static java.lang.reflect.Method xnd;
+		private static java.lang.reflect.Method method_derivative_1;
 
-		private static java.lang.reflect.Method xne;
+		private static java.lang.reflect.Method method_derivative_2;
 
-		private static java.lang.reflect.Method xnf;
+		private static java.lang.reflect.Method method_derivative_3;
 
-		private static java.lang.reflect.Method xng;
+		private static java.lang.reflect.Method method_derivative_4;
 
-		private static java.lang.reflect.Method xnh;
+		private static java.lang.reflect.Method method_derivative_5;
 
-		private static java.lang.reflect.Method xni;
+		private static java.lang.reflect.Method method_divide_1;
 
-		private static java.lang.reflect.Method xnj;
+		private static java.lang.reflect.Method method_divide_2;
 
-		private static java.lang.reflect.Method xnk;
+		private static java.lang.reflect.Method method_evaluate_1;
 
-		private static java.lang.reflect.Method xnl;
+		private static java.lang.reflect.Method method_evaluate_2;
 
 
-		private static java.lang.reflect.Method xnn;
+		private static java.lang.reflect.Method method_evaluate_4;
 
-		private static java.lang.reflect.Method xno;
+		private static java.lang.reflect.Method method_exp_1;
 
-		private static java.lang.reflect.Method xnp;
+		private static java.lang.reflect.Method method_exp_2;
 
-		private static java.lang.reflect.Method xnq;
+		private static java.lang.reflect.Method method_floor_1;
 
-		private static java.lang.reflect.Method xns;
+		private static java.lang.reflect.Method method_floor_2;
 
-		private static java.lang.reflect.Method xnt;
+		private static java.lang.reflect.Method method_getDomainCoordinateSystem_1;
 
-		private static java.lang.reflect.Method xnu;
+		private static java.lang.reflect.Method method_getDomainDimension_1;
 
-		private static java.lang.reflect.Method xnv;
+		private static java.lang.reflect.Method method_getDomainUnits_1;
 
-		private static java.lang.reflect.Method xnw;
+		private static java.lang.reflect.Method method_getTick_1;
 
-		private static java.lang.reflect.Method xnx;
+		private static java.lang.reflect.Method method_getType_1;
 
-		private static java.lang.reflect.Method xny;
+		private static java.lang.reflect.Method method_incTick_1;
 
-		private static java.lang.reflect.Method xnz;
+		private static java.lang.reflect.Method method_isMissing_1;
 
-		private static java.lang.reflect.Method xoa;
+		private static java.lang.reflect.Method method_local_1;
 
-		private static java.lang.reflect.Method xob;
+		private static java.lang.reflect.Method method_log_1;
 
-		private static java.lang.reflect.Method xoc;
+		private static java.lang.reflect.Method method_log_2;
 
-		private static java.lang.reflect.Method xod;
+		private static java.lang.reflect.Method method_longString_1;
 
-		private static java.lang.reflect.Method xoe;
+		private static java.lang.reflect.Method method_longString_2;
 
-		private static java.lang.reflect.Method xof;
+		private static java.lang.reflect.Method method_max_1;
 
-		private static java.lang.reflect.Method xog;
+		private static java.lang.reflect.Method method_max_2;
 
-		private static java.lang.reflect.Method xoh;
+		private static java.lang.reflect.Method method_min_1;
 
-		private static java.lang.reflect.Method xoi;
+		private static java.lang.reflect.Method method_min_2;
 
-		private static java.lang.reflect.Method xoj;
+		private static java.lang.reflect.Method method_multiply_1;
 
-		private static java.lang.reflect.Method xok;
+		private static java.lang.reflect.Method method_multiply_2;
 
-		private static java.lang.reflect.Method xol;
+		private static java.lang.reflect.Method method_negate_1;
 
-		private static java.lang.reflect.Method xom;
+		private static java.lang.reflect.Method method_negate_2;
 
-		private static java.lang.reflect.Method xon;
+		private static java.lang.reflect.Method method_pow_1;
 
-		private static java.lang.reflect.Method xoo;
+		private static java.lang.reflect.Method method_pow_2;
 
-		private static java.lang.reflect.Method xop;
+		private static java.lang.reflect.Method method_remainder_1;
 
-		private static java.lang.reflect.Method xoq;
+		private static java.lang.reflect.Method method_remainder_2;
 
-		private static java.lang.reflect.Method xos;
+		private static java.lang.reflect.Method method_removeReference_1;
 
-		private static java.lang.reflect.Method xot;
+		private static java.lang.reflect.Method method_resample_1;
 
-		private static java.lang.reflect.Method xou;
+		private static java.lang.reflect.Method method_resample_2;
 
-		private static java.lang.reflect.Method xov;
+		private static java.lang.reflect.Method method_rint_1;
 
-		private static java.lang.reflect.Method xow;
+		private static java.lang.reflect.Method method_rint_2;
 
-		private static java.lang.reflect.Method xox;
+		private static java.lang.reflect.Method method_round_1;
 
-		private static java.lang.reflect.Method xoy;
+		private static java.lang.reflect.Method method_round_2;
 
-		private static java.lang.reflect.Method xoz;
+		private static java.lang.reflect.Method method_sinDegrees_1;
 
-		private static java.lang.reflect.Method xpa;
+		private static java.lang.reflect.Method method_sinDegrees_2;
 
-		private static java.lang.reflect.Method xpb;
+		private static java.lang.reflect.Method method_sin_1;
 
-		private static java.lang.reflect.Method xpc;
+		private static java.lang.reflect.Method method_sin_2;
 
-		private static java.lang.reflect.Method xpd;
+		private static java.lang.reflect.Method method_sqrt_1;
 
-		private static java.lang.reflect.Method xpe;
+		private static java.lang.reflect.Method method_sqrt_2;
 
-		private static java.lang.reflect.Method xpf;
+		private static java.lang.reflect.Method method_subtract_1;
 
-		private static java.lang.reflect.Method xpg;
+		private static java.lang.reflect.Method method_subtract_2;
 
-		private static java.lang.reflect.Method xph;
+		private static java.lang.reflect.Method method_tanDegrees_1;
 
-		private static java.lang.reflect.Method xpi;
+		private static java.lang.reflect.Method method_tanDegrees_2;
 
-		private static java.lang.reflect.Method xpj;
+		private static java.lang.reflect.Method method_tan_1;
 
-		private static java.lang.reflect.Method xpk;
+		private static java.lang.reflect.Method method_tan_2;
 
 
-		private static java.lang.reflect.Method xpm;
+		private static java.lang.reflect.Method method_unary_2;
 
 		// Cached Class objects, resolved by name through xqi.
 		internal static java.lang.Class xpn;
@@ -378,101 +378,101 @@ namespace visad
 			{
 				xqi("java.rmi.server.RemoteRef").getMethod("invoke", new java.lang.Class[] { xqi("java.rmi.Remote"), xqi("java.lang.reflect.Method"), xqi("[Ljava.lang.Object;"), java.lang.Long.TYPE }, xqj());
 				useNewInvoke = true;
-				xlr = xqi("visad.Data").getMethod("abs", new java.lang.Class[] { }, xqj());
-				xls = xqi("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xlv = xqi("visad.Data").getMethod("acos", new java.lang.Class[] { }, xqj());
-				xlw = xqi("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xlt = xqi("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, xqj());
-				xlu = xqi("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xly = xqi("visad.Data").getMethod("add", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xlz = xqi("visad.Data").getMethod("add", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xlx = xqi("visad.Thing").getMethod("addReference", new java.lang.Class[] { xqi("visad.ThingReference") }, xqj());
-				xma = xqi("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE }, xqj());
-				xmd = xqi("visad.Data").getMethod("asin", new java.lang.Class[] { }, xqj());
-				xme = xqi("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmb = xqi("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, xqj());
-				xmc = xqi("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmm = xqi("visad.Data").getMethod("atan", new java.lang.Class[] { }, xqj());
-				xmn = xqi("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmh = xqi("visad.Data").getMethod("atan2", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xmi = xqi("visad.Data").getMethod("atan2", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmf = xqi("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xmg = xqi("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmj = xqi("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, xqj());
-				xmk = xqi("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmo = xqi("visad.Data").getMethod("binary", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmq = xqi("visad.Data").getMethod("binary", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, xqi("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmr = xqi("visad.Data").getMethod("ceil", new java.lang.Class[] { }, xqj());
-				xms = xqi("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmt = xqi("visad.Data").getMethod("changeMathType", new java.lang.Class[] { xqi("visad.MathType") }, xqj());
-				xmu = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("visad.ShadowType"), java.lang.Integer.TYPE }, xqj());
-				xmv = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("visad.ShadowType"), xqi("visad.DataShadow") }, xqj());
-				xmw = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("[Lvisad.RealType;") }, xqj());
-				xmz = xqi("visad.Data").getMethod("cos", new java.lang.Class[] { }, xqj());
-				xna = xqi("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xmx = xqi("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, xqj());
-				xmy = xqi("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xnb = xqi("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, xqj());
-				xnd = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, xqj());
-				xne = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealTuple"), xqi("[Lvisad.RealType;"), xqi("[Lvisad.MathType;"), java.lang.Integer.TYPE }, xqj());
-				xnf = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealType"), java.lang.Integer.TYPE }, xqj());
-				xng = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealType"), xqi("visad.MathType"), java.lang.Integer.TYPE }, xqj());
-				xnh = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("[Lvisad.MathType;"), java.lang.Integer.TYPE }, xqj());
-				xni = xqi("visad.Data").getMethod("divide", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xnj = xqi("visad.Data").getMethod("divide", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xnk = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.Real") }, xqj());
-				xnl = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.Real"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xnm = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.RealTuple") }, xqj());
-				xnn = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.RealTuple"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xno = xqi("visad.Data").getMethod("exp", new java.lang.Class[] { }, xqj());
-				xnp = xqi("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xnq = xqi("visad.Data").getMethod("floor", new java.lang.Class[] { }, xqj());
-				xns = xqi("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xnt = xqi("visad.Function").getMethod("getDomainCoordinateSystem", new java.lang.Class[] { }, xqj());
-				xnu = xqi("visad.Function").getMethod("getDomainDimension", new java.lang.Class[] { }, xqj());
-				xnv = xqi("visad.Function").getMethod("getDomainUnits", new java.lang.Class[] { }, xqj());
-				xnw = xqi("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, xqj());
-				xnx = xqi("visad.Data").getMethod("getType", new java.lang.Class[] { }, xqj());
-				xny = xqi("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, xqj());
-				xnz = xqi("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, xqj());
-				xoa = xqi("visad.Data").getMethod("local", new java.lang.Class[] { }, xqj());
-				xob = xqi("visad.Data").getMethod("log", new java.lang.Class[] { }, xqj());
-				xoc = xqi("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xod = xqi("visad.Data").getMethod("longString", new java.lang.Class[] { }, xqj());
-				xoe = xqi("visad.Data").getMethod("longString", new java.lang.Class[] { xqi("java.lang.String") }, xqj());
-				xof = xqi("visad.Data").getMethod("max", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xog = xqi("visad.Data").getMethod("max", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xoh = xqi("visad.Data").getMethod("min", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xoi = xqi("visad.Data").getMethod("min", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xoj = xqi("visad.Data").getMethod("multiply", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xok = xqi("visad.Data").getMethod("multiply", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xol = xqi("visad.Data").getMethod("negate", new java.lang.Class[] { }, xqj());
-				xom = xqi("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xon = xqi("visad.Data").getMethod("pow", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xoo = xqi("visad.Data").getMethod("pow", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xop = xqi("visad.Data").getMethod("remainder", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xoq = xqi("visad.Data").getMethod("remainder", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xos = xqi("visad.Thing").getMethod("removeReference", new java.lang.Class[] { xqi("visad.ThingReference") }, xqj());
-				xot = xqi("visad.Function").getMethod("resample", new java.lang.Class[] { xqi("visad.Set") }, xqj());
-				xou = xqi("visad.Function").getMethod("resample", new java.lang.Class[] { xqi("visad.Set"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xov = xqi("visad.Data").getMethod("rint", new java.lang.Class[] { }, xqj());
-				xow = xqi("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xox = xqi("visad.Data").getMethod("round", new java.lang.Class[] { }, xqj());
-				xoy = xqi("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xpb = xqi("visad.Data").getMethod("sin", new java.lang.Class[] { }, xqj());
-				xpc = xqi("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xoz = xqi("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, xqj());
-				xpa = xqi("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xpd = xqi("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, xqj());
-				xpe = xqi("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xpf = xqi("visad.Data").getMethod("subtract", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				xpg = xqi("visad.Data").getMethod("subtract", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xpj = xqi("visad.Data").getMethod("tan", new java.lang.Class[] { }, xqj());
-				xpk = xqi("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xph = xqi("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, xqj());
-				xpi = xqi("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xpl = xqi("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				xpm = xqi("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, xqi("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_abs_1 = xqi("visad.Data").getMethod("abs", new java.lang.Class[] { }, xqj());
+				method_abs_2 = xqi("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_acos_1 = xqi("visad.Data").getMethod("acos", new java.lang.Class[] { }, xqj());
+				method_acos_2 = xqi("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_acosDegrees_1 = xqi("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, xqj());
+				method_acosDegrees_2 = xqi("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_add_1 = xqi("visad.Data").getMethod("add", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_add_2 = xqi("visad.Data").getMethod("add", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_addReference_1 = xqi("visad.Thing").getMethod("addReference", new java.lang.Class[] { xqi("visad.ThingReference") }, xqj());
+				method_adjustSamplingError_1 = xqi("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE }, xqj());
+				method_asin_1 = xqi("visad.Data").getMethod("asin", new java.lang.Class[] { }, xqj());
+				method_asin_2 = xqi("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_asinDegrees_1 = xqi("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, xqj());
+				method_asinDegrees_2 = xqi("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_atan_1 = xqi("visad.Data").getMethod("atan", new java.lang.Class[] { }, xqj());
+				method_atan_2 = xqi("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_atan2_1 = xqi("visad.Data").getMethod("atan2", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_atan2_2 = xqi("visad.Data").getMethod("atan2", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_atan2Degrees_1 = xqi("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_atan2Degrees_2 = xqi("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_atanDegrees_1 = xqi("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, xqj());
+				method_atanDegrees_2 = xqi("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_binary_1 = xqi("visad.Data").getMethod("binary", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_binary_2 = xqi("visad.Data").getMethod("binary", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, xqi("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_ceil_1 = xqi("visad.Data").getMethod("ceil", new java.lang.Class[] { }, xqj());
+				method_ceil_2 = xqi("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_changeMathType_1 = xqi("visad.Data").getMethod("changeMathType", new java.lang.Class[] { xqi("visad.MathType") }, xqj());
+				method_computeRanges_1 = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("visad.ShadowType"), java.lang.Integer.TYPE }, xqj());
+				method_computeRanges_2 = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("visad.ShadowType"), xqi("visad.DataShadow") }, xqj());
+				method_computeRanges_3 = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("[Lvisad.RealType;") }, xqj());
+				method_cos_1 = xqi("visad.Data").getMethod("cos", new java.lang.Class[] { }, xqj());
+				method_cos_2 = xqi("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_cosDegrees_1 = xqi("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, xqj());
+				method_cosDegrees_2 = xqi("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_dataClone_1 = xqi("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, xqj());
+				method_derivative_1 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, xqj());
+				method_derivative_2 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealTuple"), xqi("[Lvisad.RealType;"), xqi("[Lvisad.MathType;"), java.lang.Integer.TYPE }, xqj());
+				method_derivative_3 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealType"), java.lang.Integer.TYPE }, xqj());
+				method_derivative_4 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealType"), xqi("visad.MathType"), java.lang.Integer.TYPE }, xqj());
+				method_derivative_5 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("[Lvisad.MathType;"), java.lang.Integer.TYPE }, xqj());
+				method_divide_1 = xqi("visad.Data").getMethod("divide", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_divide_2 = xqi("visad.Data").getMethod("divide", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_evaluate_1 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.Real") }, xqj());
+				method_evaluate_2 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.Real"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_evaluate_3 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.RealTuple") }, xqj());
+				method_evaluate_4 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.RealTuple"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_exp_1 = xqi("visad.Data").getMethod("exp", new java.lang.Class[] { }, xqj());
+				method_exp_2 = xqi("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_floor_1 = xqi("visad.Data").getMethod("floor", new java.lang.Class[] { }, xqj());
+				method_floor_2 = xqi("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_getDomainCoordinateSystem_1 = xqi("visad.Function").getMethod("getDomainCoordinateSystem", new java.lang.Class[] { }, xqj());
+				method_getDomainDimension_1 = xqi("visad.Function").getMethod("getDomainDimension", new java.lang.Class[] { }, xqj());
+				method_getDomainUnits_1 = xqi("visad.Function").getMethod("getDomainUnits", new java.lang.Class[] { }, xqj());
+				method_getTick_1 = xqi("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, xqj());
+				method_getType_1 = xqi("visad.Data").getMethod("getType", new java.lang.Class[] { }, xqj());
+				method_incTick_1 = xqi("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, xqj());
+				method_isMissing_1 = xqi("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, xqj());
+				method_local_1 = xqi("visad.Data").getMethod("local", new java.lang.Class[] { }, xqj());
+				method_log_1 = xqi("visad.Data").getMethod("log", new java.lang.Class[] { }, xqj());
+				method_log_2 = xqi("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_longString_1 = xqi("visad.Data").getMethod("longString", new java.lang.Class[] { }, xqj());
+				method_longString_2 = xqi("visad.Data").getMethod("longString", new java.lang.Class[] { xqi("java.lang.String") }, xqj());
+				method_max_1 = xqi("visad.Data").getMethod("max", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_max_2 = xqi("visad.Data").getMethod("max", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_min_1 = xqi("visad.Data").getMethod("min", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_min_2 = xqi("visad.Data").getMethod("min", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_multiply_1 = xqi("visad.Data").getMethod("multiply", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_multiply_2 = xqi("visad.Data").getMethod("multiply", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_negate_1 = xqi("visad.Data").getMethod("negate", new java.lang.Class[] { }, xqj());
+				method_negate_2 = xqi("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_pow_1 = xqi("visad.Data").getMethod("pow", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_pow_2 = xqi("visad.Data").getMethod("pow", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_remainder_1 = xqi("visad.Data").getMethod("remainder", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_remainder_2 = xqi("visad.Data").getMethod("remainder", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_removeReference_1 = xqi("visad.Thing").getMethod("removeReference", new java.lang.Class[] { xqi("visad.ThingReference") }, xqj());
+				method_resample_1 = xqi("visad.Function").getMethod("resample", new java.lang.Class[] { xqi("visad.Set") }, xqj());
+				method_resample_2 = xqi("visad.Function").getMethod("resample", new java.lang.Class[] { xqi("visad.Set"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_rint_1 = xqi("visad.Data").getMethod("rint", new java.lang.Class[] { }, xqj());
+				method_rint_2 = xqi("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_round_1 = xqi("visad.Data").getMethod("round", new java.lang.Class[] { }, xqj());
+				method_round_2 = xqi("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_sin_1 = xqi("visad.Data").getMethod("sin", new java.lang.Class[] { }, xqj());
+				method_sin_2 = xqi("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_sinDegrees_1 = xqi("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, xqj());
+				method_sinDegrees_2 = xqi("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_sqrt_1 = xqi("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, xqj());
+				method_sqrt_2 = xqi("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_subtract_1 = xqi("visad.Data").getMethod("subtract", new java.lang.Class[] { xqi("visad.Data") }, xqj());
+				method_subtract_2 = xqi("visad.Data").getMethod("subtract", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_tan_1 = xqi("visad.Data").getMethod("tan", new java.lang.Class[] { }, xqj());
+				method_tan_2 = xqi("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_tanDegrees_1 = xqi("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, xqj());
+				method_tanDegrees_2 = xqi("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_unary_1 = xqi("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_unary_2 = xqi("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, xqi("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
 			}
 			catch (java.lang.NoSuchMethodException)
 			{

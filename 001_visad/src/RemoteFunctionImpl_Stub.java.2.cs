@@ -20,7 +20,7 @@ namespace visad
                     // The long constant is the method hash the server uses to select sqrt on the
                     // newer invoke path; it must match the server side or the call is not
                     // dispatched.
-                    object result = this.@ref.invoke(this, RemoteFunctionImpl_Stub.xpe, new object[] {
+                    object result = this.@ref.invoke(this, RemoteFunctionImpl_Stub.method_sqrt_2, new object[] {
                                 new java.lang.Integer(i1),
                                 new java.lang.Integer(i2)
                             }, 165413145209079781L);

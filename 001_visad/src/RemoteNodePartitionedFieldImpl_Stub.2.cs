@@ -17,7 +17,7 @@ namespace visad {
 						// Primitive ints are boxed as java.lang.Integer because this invoke path
 						// takes an object array; the long is the method hash the server uses to
 						// pick the method.
-						object obj = @ref.invoke(this, zyj, new object[] { (object)d, (object)new global::java.lang.Integer(i1), (object)new global::java.lang.Integer(i2) }, 1420249523840267989L);
+						object obj = @ref.invoke(this, method_atan2Degrees_2, new object[] { (object)d, (object)new global::java.lang.Integer(i1), (object)new global::java.lang.Integer(i2) }, 1420249523840267989L);
 						global::visad.Data result = (global::visad.Data)obj;
 						return result;
 					}
@@ -102,7 +102,7 @@ namespace visad {
 				{
 					if (useNewInvoke)
 					{
-						object obj = @ref.invoke(this, zym, null, 6041539120830504922L);
+						object obj = @ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
 						global::visad.Data result = (global::visad.Data)obj;
 						return result;
 					}

@@ -23,7 +23,7 @@ namespace cluster
 					// identifies this method to the remote side.
 					if (useNewInvoke)
 					{
-						object @object = @ref.invoke(this, zyw, new object[]{st, new java.lang.Integer(i)}, -3219905167147124713L);
+						object @object = @ref.invoke(this, method_computeRanges_1, new object[]{st, new java.lang.Integer(i)}, -3219905167147124713L);
 						visad.DataShadow var_DataShadow = (visad.DataShadow)@object;
 						return var_DataShadow;
 					}

@@ -22,7 +22,7 @@ namespace visad
 						// Newer invoke path boxes the ints as Integer objects and passes the
 						// method hash instead of the operation index 55 and interface hash used
 						// below.
-						object @__obj = @ref.invoke((global::java.rmi.Remote)(RemoteNodePartitionedFieldImpl_Stub)this, zzx, new object[] { global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2) }, 1872165796565370308L);
+						object @__obj = @ref.invoke((global::java.rmi.Remote)(RemoteNodePartitionedFieldImpl_Stub)this, method_floor_2, new object[] { global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2) }, 1872165796565370308L);
 						return (Data)@__obj;
 					}
 					global::java.rmi.server.RemoteCall @__call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 55, interfaceHash);

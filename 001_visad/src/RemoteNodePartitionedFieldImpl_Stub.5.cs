@@ -17,7 +17,7 @@ namespace visad
 					// interface hash.
 					if (useNewInvoke)
 					{
-						object result = @ref.invoke((global::java.rmi.Remote)this, aabg, new object[] { d }, 4290657723077833894L);
+						object result = @ref.invoke((global::java.rmi.Remote)this, method_pow_1, new object[] { d }, 4290657723077833894L);
 						return (global::visad.Data)result;
 					}
 

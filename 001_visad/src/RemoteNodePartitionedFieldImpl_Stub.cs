@@ -16,7 +16,7 @@ namespace visad
 					// reference, the other opens a call by operation index and interface hash.
 					if (useNewInvoke)
 					{
-						object invokeResult = @ref.invoke(this, zxy, (object[])null, 4736505247586646521L);
+						object invokeResult = @ref.invoke(this, method_acos_1, (object[])null, 4736505247586646521L);
 						return (Data)invokeResult;
 					}
 					// Operation index 2 must match this method's place in the operations table
@@ -76,7 +76,7 @@ namespace visad
 							new global::java.lang.Integer(i1),
 							new global::java.lang.Integer(i2)
 						};
-						object invokeResult = @ref.invoke(this, zxz, args, -6388146871551903518L);
+						object invokeResult = @ref.invoke(this, method_acos_2, args, -6388146871551903518L);
 						return (Data)invokeResult;
 					}
 					// Operation index 3 selects this overload in the operations table.

@@ -21,7 +21,7 @@ namespace visad
 					// built from an operation index and interface hash.
 					if (useNewInvoke)
 					{
-						object obj17 = @ref.invoke(this, zns, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, 3844020589018781368L);
+						object obj17 = @ref.invoke(this, method_add_2, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, 3844020589018781368L);
 						return (Data) obj17;
 					}
 					// Operation index 7 and the interface hash must match the server-side dispatch
@@ -90,7 +90,7 @@ namespace visad
 				{
 					if (useNewInvoke)
 					{
-						@ref.invoke(this, znq, new object[]{tr}, -4793244799131933661L);
+						@ref.invoke(this, method_addReference_1, new object[]{tr}, -4793244799131933661L);
 					}
 					else
 					{

@@ -19,7 +19,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object invokeResult = @ref.invoke(this, aabb, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
+					object invokeResult = @ref.invoke(this, method_min_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
 					return (Data)invokeResult;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 85, interfaceHash);

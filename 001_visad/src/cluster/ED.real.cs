@@ -11,7 +11,7 @@ namespace visad.cluster {
                     // Newer protocol: the long constant is the method hash identifying
                     // atan2Degrees on the server, so it must not change independently of the
                     // skeleton.
-                    object result = this.@ref.invoke(this, RemoteNodeDataImpl_Stub.zny, new object[]{d}, -3200297687862905739L);
+                    object result = this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_atan2Degrees_1, new object[]{d}, -3200297687862905739L);
                     return (Data)result;
                 }
 

@@ -22,7 +22,7 @@ namespace visad.cluster
 				{
 					// Primitive ints are boxed as java.lang.Integer because this invoke form takes
 					// an object array; the long is the method hash the server matches.
-					obj = @ref.invoke((java.rmi.Remote)(object)this, ywh, new object[3]{(object)d, (object)new java.lang.Integer(i1), (object)new java.lang.Integer(i2)}, -2417801187701224594L);
+					obj = @ref.invoke((java.rmi.Remote)(object)this, method_min_2, new object[3]{(object)d, (object)new java.lang.Integer(i1), (object)new java.lang.Integer(i2)}, -2417801187701224594L);
 					result = (Data)obj;
 					return result;
 				}

@@ -15,7 +15,7 @@ namespace visad.cluster {
                     // The long constant is the method hash that identifies atan2(Data, int, int)
                     // to the server under the newer invoke path; it must match the remote side's
                     // computed hash.
-                    object result = this.@ref.invoke(this, RemoteClientDataImpl_Stub.ypo, args, -5274520202495695915L);
+                    object result = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_atan2_2, args, -5274520202495695915L);
                     return (global::visad.Data)result;
                 }
 

@@ -18,8 +18,8 @@ namespace visad.cluster
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
 					// The long constant is the method hash the server uses to find atan2Degrees;
-					// it must stay paired with ypl.
-					object result = this.@ref.invoke(this, RemoteClientDataImpl_Stub.ypl, new object[]
+					// it must stay paired with method_atan2Degrees_1.
+					object result = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_atan2Degrees_1, new object[]
 					{
 						d
 					}, -3200297687862905739L);

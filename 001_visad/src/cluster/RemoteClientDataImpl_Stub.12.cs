@@ -15,7 +15,7 @@ namespace visad.cluster
 			{
 				// The trailing long is the method hash that identifies atan2Degrees to the remote
 				// side; it must match the server's value or the call is rejected.
-				object result = @ref.invoke(this, ypm, new object[3]
+				object result = @ref.invoke(this, method_atan2Degrees_2, new object[3]
 				{
 					d,
 					new global::java.lang.Integer(i1),
@@ -93,7 +93,7 @@ namespace visad.cluster
 			{
 				// No arguments are sent, so null is passed; the hash identifies atanDegrees on the
 				// remote side.
-				object result = @ref.invoke(this, ypp, null, 6041539120830504922L);
+				object result = @ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
 				return (Data)result;
 			}
 			global::java.rmi.server.RemoteCall remoteCall;

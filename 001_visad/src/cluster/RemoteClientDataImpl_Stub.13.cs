@@ -22,7 +22,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to pick atanDegrees; it
 					// must match the remote interface's method signature, or the call fails to
 					// dispatch.
-					obj = @ref.invoke(this, RemoteClientDataImpl_Stub.ypq, array, 4276007907399838538L);
+					obj = @ref.invoke(this, RemoteClientDataImpl_Stub.method_atanDegrees_2, array, 4276007907399838538L);
 					Data data = (Data)obj;
 					result = data;
 				}

@@ -14,7 +14,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// This path picks the remote method by hash instead of by operation index.
-					object result = @ref.invoke(this, ypt, new object[4]
+					object result = @ref.invoke(this, method_binary_1, new object[4]
 					{
 						d,
 						new java.lang.Integer(i1),

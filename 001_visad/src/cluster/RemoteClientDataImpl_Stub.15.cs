@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// Primitive ints are boxed as Integer because this invoke takes an object
 					// array; the long is the method hash the server uses to pick the method.
-					object invokeResult = @ref.invoke(this, ypu, new object[] { d, new global::java.lang.Integer(i1), mt, new global::java.lang.Integer(i2), new global::java.lang.Integer(i3) }, -6820719723619735707L);
+					object invokeResult = @ref.invoke(this, method_binary_2, new object[] { d, new global::java.lang.Integer(i1), mt, new global::java.lang.Integer(i2), new global::java.lang.Integer(i3) }, -6820719723619735707L);
 					return (global::visad.Data)invokeResult;
 				}
 				// The legacy path selects the remote method by index into operations (23 here) and
@@ -85,7 +85,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// Null is passed as the argument array because the method has no parameters.
-					object invokeResult = @ref.invoke(this, ypv, null, -6934737681968615054L);
+					object invokeResult = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (global::visad.Data)invokeResult;
 				}
 				// ceil takes no arguments, so nothing is written before invoking and the call goes

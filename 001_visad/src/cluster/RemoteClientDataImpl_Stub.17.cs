@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to select
 					// changeMathType in the newer invocation protocol; it must match the server's
 					// computed value or the call fails.
-					object obj = @ref.invoke(this, ypx, new object[1]
+					object obj = @ref.invoke(this, method_changeMathType_1, new object[1]
 					{
 						mt
 					}, -4403276985807835839L);
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, ypy, new object[1]
+					object obj = @ref.invoke(this, method_clusterDataEquals_1, new object[1]
 					{
 						rcd
 					}, 4655851848346937196L);

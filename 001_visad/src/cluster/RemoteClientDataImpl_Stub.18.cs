@@ -25,7 +25,7 @@ namespace visad.cluster
 					// The int is boxed because invoke takes an object array, and the array order
 					// must match the remote method's parameters.
 					array[1] = new global::java.lang.Integer(i);
-					object result = @ref.invoke(this, RemoteClientDataImpl_Stub.ypz, array, -3219905167147124713L);
+					object result = @ref.invoke(this, RemoteClientDataImpl_Stub.method_computeRanges_1, array, -3219905167147124713L);
 					return (DataShadow)result;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, RemoteClientDataImpl_Stub.operations, 28, RemoteClientDataImpl_Stub.interfaceHash);

@@ -16,7 +16,7 @@ namespace visad.cluster
 				// that writes the arguments to the stream itself.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, yqa, new object[]{st, ds}, -3069863484011011837L);
+					object result = @ref.invoke(this, method_computeRanges_2, new object[]{st, ds}, -3069863484011011837L);
 					return (DataShadow)result;
 				}
 				else

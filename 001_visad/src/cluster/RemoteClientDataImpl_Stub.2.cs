@@ -34,7 +34,7 @@ namespace visad.cluster
                 // same result.
                 if (useNewInvoke)
                 {
-                        object obj1 = this.@ref.invoke((Remote)(RemoteObject)this, yox, (object[])null, 8691952322373957808L);
+                        object obj1 = this.@ref.invoke((Remote)(RemoteObject)this, method_abs_1, (object[])null, 8691952322373957808L);
 						return (Data)obj1;
                 }
                 else
@@ -97,7 +97,7 @@ namespace visad.cluster
                         // The two ints are boxed as Integer for the argument array; the long is
                         // the method hash and must match the one the server expects for abs(int,
                         // int).
-                        object obj1 = this.@ref.invoke((Remote)(RemoteObject)this, yoy, new object[2]
+                        object obj1 = this.@ref.invoke((Remote)(RemoteObject)this, method_abs_2, new object[2]
 					{
 						(object) new Integer(i1),
 						(object) new Integer(i2)

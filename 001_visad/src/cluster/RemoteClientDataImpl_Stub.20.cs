@@ -14,9 +14,9 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					// Newer path: the remote method is identified by yqb and this fixed hash
+					// Newer path: the remote method is identified by method_computeRanges_3 and this fixed hash
 					// instead of an index; the hash must match the server's method signature.
-					object _retval_ = this.@ref.invoke((global::java.rmi.Remote)this, yqb, new object[]{rtarr}, 8110765144350866332L);
+					object _retval_ = this.@ref.invoke((global::java.rmi.Remote)this, method_computeRanges_3, new object[]{rtarr}, 8110765144350866332L);
 					return (double[][])_retval_;
 				}
 				// Legacy path: the operation is chosen by its index in operations (30 here) plus
@@ -84,7 +84,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// No arguments, so a null array is passed rather than an empty one.
-					object _retval_ = this.@ref.invoke((global::java.rmi.Remote)this, yqe, (object[])null, -5504528694870025732L);
+					object _retval_ = this.@ref.invoke((global::java.rmi.Remote)this, method_cos_1, (object[])null, -5504528694870025732L);
 					return (global::visad.Data)_retval_;
 				}
 				// cos takes no arguments, so nothing is written to the output stream before

@@ -12,7 +12,7 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The long constant is the method hash the server uses to pick cos(int,int);
                     // it must stay in step with the remote interface signature.
-                    object result = @ref.invoke((java.rmi.Remote)this, yqf, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
+                    object result = @ref.invoke((java.rmi.Remote)this, method_cos_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
                     return (visad.Data)result;
                 }
                 // Legacy stub protocol: operation index 32 and the interface hash must match the
@@ -61,7 +61,7 @@ namespace visad.cluster
             try {
                 if (useNewInvoke) {
                     // Null argument array because cosDegrees has no parameters.
-                    object result = @ref.invoke((java.rmi.Remote)this, yqc, null, -7709086004114517520L);
+                    object result = @ref.invoke((java.rmi.Remote)this, method_cosDegrees_1, null, -7709086004114517520L);
                     return (visad.Data)result;
                 }
                 // Operation index 33 selects cosDegrees in the legacy table; it takes no

@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// Newer call path: the method is named by a per-method hash and the argument
 					// array is marshalled by the reference, so no stream handling happens here.
-					object obj = @ref.invoke(this, yqh, new object[1] { d }, -6788166274195434284L);
+					object obj = @ref.invoke(this, method_divide_1, new object[1] { d }, -6788166274195434284L);
 					return (Data)obj;
 				}
 				// Older call path: 36 selects divide in the operations table and interfaceHash

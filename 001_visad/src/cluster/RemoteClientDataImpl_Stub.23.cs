@@ -22,7 +22,7 @@ namespace visad.cluster
                 {
                     // The two ints are boxed as java.lang.Integer because this invoke takes an
                     // object array; the long is the method hash the server uses to find divide.
-                    object result = this.@ref.invoke((Remote)this, yqi, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -8857308671750299958L);
+                    object result = this.@ref.invoke((Remote)this, method_divide_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -8857308671750299958L);
                     return (Data)result;
                 }
                 else
@@ -98,7 +98,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // exp takes no arguments, so null is passed instead of an empty array.
-                    object result = this.@ref.invoke((Remote)this, yqj, (object[])null, 6447504624347225624L);
+                    object result = this.@ref.invoke((Remote)this, method_exp_1, (object[])null, 6447504624347225624L);
                     return (Data)result;
                 }
                 else

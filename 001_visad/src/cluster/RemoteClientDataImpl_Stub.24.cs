@@ -14,7 +14,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to select exp; it must
 					// match the remote interface's method signature, so renaming or changing
 					// parameter types breaks dispatch.
-					object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.yqk, arguments, -6743913341816689576L);
+					object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_exp_2, arguments, -6743913341816689576L);
 					return (global::visad.Data)invokeResult;
 				}
 				// Legacy protocol selects the method by index 39 in operations plus the interface
@@ -82,7 +82,7 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteClientDataImpl_Stub.useNewInvoke)
 				{
 					// floor takes no arguments, so null is passed instead of an empty array.
-					object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.yql, (object[])null, 8619301486481035132L);
+					object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_floor_1, (object[])null, 8619301486481035132L);
 					return (global::visad.Data)invokeResult;
 				}
 				// Index 40 must stay the position of floor in operations.

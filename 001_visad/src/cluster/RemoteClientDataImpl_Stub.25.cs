@@ -17,7 +17,7 @@ namespace visad.cluster
                     // The long constant is the method hash the remote side matches against; it
                     // must stay equal to the server's value for this signature, or the call cannot
                     // be dispatched.
-                    object ret = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.yqn, new global::System.Object[] { rt }, 5282351427193543290L);
+                    object ret = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_getClusterData_1, new global::System.Object[] { rt }, 5282351427193543290L);
                     return ((global::visad.cluster.RemoteClusterData)ret);
                 }
                 else
@@ -87,7 +87,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object ret = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.yqo, null, 6108167049885288639L);
+                    object ret = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_getTick_1, null, 6108167049885288639L);
                     // The newer protocol returns the primitive boxed as a java.lang.Long, so it
                     // must be unboxed here rather than cast to Int64.
                     return ((global::java.lang.Long)ret).longValue();

@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					// The long literal is the method hash the server uses to pick getType; it must
 					// match the server side or the call fails.
-					object res = @ref.invoke(this, yqp, null, 766501807689741836L);
+					object res = @ref.invoke(this, method_getType_1, null, 766501807689741836L);
 					return (MathType)res;
 				}
 				RemoteCall call = @ref.newCall(this, operations, 44, interfaceHash);
@@ -79,7 +79,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object res = @ref.invoke(this, yqq, null, -4883099361149650273L);
+					object res = @ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
 					// The new-style invoke returns the primitive boxed, so it is unwrapped here;
 					// the legacy path reads it straight from the stream.
 					return ((Long)res).longValue();
@@ -126,7 +126,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object res = @ref.invoke(this, yqr, null, 8157335936015754423L);
+					object res = @ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
 					return ((java.lang.Boolean)res).booleanValue();
 				}
 				RemoteCall call = @ref.newCall(this, operations, 46, interfaceHash);

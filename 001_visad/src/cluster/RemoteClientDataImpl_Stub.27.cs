@@ -21,7 +21,7 @@ namespace visad.cluster
 					
 // The long constant is the method hash that identifies this operation to the remote side, so it
 // must match the server's method.
-returned = @ref.invoke(this, yqs, null, -735790164615723135L);
+returned = @ref.invoke(this, method_local_1, null, -735790164615723135L);
 					return ((global::visad.DataImpl)returned);
 				}
 				// Index 47 selects this method in the operations table for the older call
@@ -84,7 +84,7 @@ returned = @ref.invoke(this, yqs, null, -735790164615723135L);
 				{
 					object returned;
 					
-returned = @ref.invoke(this, yqt, null, -2373990751544381448L);
+returned = @ref.invoke(this, method_log_1, null, -2373990751544381448L);
 					return ((global::visad.Data)returned);
 				}
 				// Index 48 must stay one past local()'s 47 in the operations table.

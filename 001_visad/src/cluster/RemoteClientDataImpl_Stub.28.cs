@@ -24,11 +24,11 @@ namespace visad.cluster
 					{
 						try
 						{
-							// This path identifies the method by yqu plus a fixed 64-bit hash. The
+							// This path identifies the method by method_log_2 plus a fixed 64-bit hash. The
 							// ints are boxed because invoke takes an object array.
 							if (useNewInvoke)
 							{
-								object returned = @ref.invoke(this, yqu, new object[2]
+								object returned = @ref.invoke(this, method_log_2, new object[2]
 								{
 									new java.lang.Integer(i1),
 									new java.lang.Integer(i2)
@@ -109,7 +109,7 @@ namespace visad.cluster
 						{
 							if (useNewInvoke)
 							{
-								object returned = @ref.invoke(this, yqv, null, 2215666231194770749L);
+								object returned = @ref.invoke(this, method_longString_1, null, 2215666231194770749L);
 								return (string)returned;
 							}
 							// Index 50 with no arguments, so nothing is written before invoke.

@@ -18,7 +18,7 @@ namespace visad.cluster
                 {
                     // The newer protocol identifies the method by this fixed hash instead of an
                     // operation index; it must match the server's method.
-                    object result = @ref.invoke(((global::java.rmi.Remote)(this)), yqw, new object[] {
+                    object result = @ref.invoke(((global::java.rmi.Remote)(this)), method_longString_2, new object[] {
                                 str}, -5032332836903477778L);
                     return ((string)(result));
                 }

@@ -23,7 +23,7 @@ namespace visad.cluster
 				// otherwise the call goes through the operation-number protocol.
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke((java.rmi.Remote)this, RemoteClientDataImpl_Stub.ypb, null, 4736505247586646521L);
+					object obj = this.@ref.invoke((java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_acos_1, null, 4736505247586646521L);
 					return (Data)obj;
 				}
 				// Operation number 2 and interfaceHash must match the server's entry for this
@@ -81,7 +81,7 @@ namespace visad.cluster
 				{
 					RemoteRef remoteRef = this.@ref;
 					RemoteClientDataImpl_Stub remoteClientDataImpl_Stub = this;
-					java.lang.reflect.Method method = RemoteClientDataImpl_Stub.ypc;
+					java.lang.reflect.Method method = RemoteClientDataImpl_Stub.method_acos_2;
 					object[] array = new object[2];
 					array[0] = new java.lang.Integer(i1);
 					array[1] = new java.lang.Integer(i2);

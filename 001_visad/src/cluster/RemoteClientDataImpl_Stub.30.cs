@@ -16,7 +16,7 @@ namespace visad.cluster
 				{
 					// Single-call protocol: the method is identified by its hash, so no operation
 					// index or interface hash is sent.
-					object result = @ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.yqx, new object[1] { d }, 8373913580134036534L);
+					object result = @ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_max_1, new object[1] { d }, 8373913580134036534L);
 					return (global::visad.Data)result;
 				}
 				// Older protocol: 52 is this method's index in the operations table, checked

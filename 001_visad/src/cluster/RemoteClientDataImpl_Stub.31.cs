@@ -28,7 +28,7 @@ namespace visad.cluster
 					array[0] = (object)d;
 					array[1] = new java.lang.Integer(i1);
 					array[2] = new java.lang.Integer(i2);
-					object obj = @ref.invoke(this, yqy, array, 4900927220806354121L);
+					object obj = @ref.invoke(this, method_max_2, array, 4900927220806354121L);
 					return (Data)obj;
 				}
 				// Operation index 53 and interfaceHash must match the server skeleton, or the call

@@ -21,7 +21,7 @@ namespace visad.cluster
                     // The long literal is the method hash that identifies min on the server for
                     // the newer invoke path; it must match the server side or the call will not
                     // resolve.
-                    obj = @ref.invoke(this, yqz, new object[] { d }, 7740972018211642196L);
+                    obj = @ref.invoke(this, method_min_1, new object[] { d }, 7740972018211642196L);
                     return (Data)obj;
                 }
                 // Older protocol path: 54 is this method's index in the operations table and must

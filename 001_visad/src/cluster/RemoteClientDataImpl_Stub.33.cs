@@ -17,7 +17,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yra, new object[]
+					object obj = @ref.invoke(this, method_min_2, new object[]
 					{
 						d,
 						new Integer(i1),

@@ -9,7 +9,7 @@ namespace visad.cluster
 	[global::IKVM.Attributes.SourceFileAttribute(null)]
 	public sealed partial class RemoteClientDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.RemoteThing, global::visad.RemoteData, global::visad.cluster.RemoteClusterData, global::visad.cluster.RemoteClientData
 	{
-		private static global::java.lang.reflect.Method yrb;
+		private static global::java.lang.reflect.Method method_multiply_1;
 
 
 
@@ -24,7 +24,7 @@ namespace visad.cluster
 				// otherwise the operations table, index 56 and interfaceHash are used.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, yrb, new object[] { d }, -8401961318751753840L);
+					object result = @ref.invoke(this, method_multiply_1, new object[] { d }, -8401961318751753840L);
 					return (global::visad.Data)result;
 				}
 				global::java.rmi.server.RemoteCall _call = @ref.newCall(this, operations, 56, interfaceHash);

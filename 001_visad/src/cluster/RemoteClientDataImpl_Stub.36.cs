@@ -21,7 +21,7 @@ namespace visad.cluster
 				// server skeleton.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, yre, new object[2]
+					object obj = @ref.invoke((global::java.rmi.Remote)this, method_negate_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

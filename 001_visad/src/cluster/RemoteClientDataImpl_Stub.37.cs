@@ -22,7 +22,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					object o = base.@ref.@invoke((Remote)this, RemoteClientDataImpl_Stub.yrf, new object[]
+					object o = base.@ref.@invoke((Remote)this, RemoteClientDataImpl_Stub.method_pow_1, new object[]
 					{
 						d
 					}, 4290657723077833894L);

@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// Newer protocol: the long is the method hash identifying pow on the server;
 					// the ints are boxed because invoke takes an object array.
-					object result = @ref.invoke(this, yrg, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 6144308206904813926L);
+					object result = @ref.invoke(this, method_pow_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 6144308206904813926L);
 					return (global::visad.Data)result;
 				}
 				// Older protocol: 61 is the operation index into operations, checked together with

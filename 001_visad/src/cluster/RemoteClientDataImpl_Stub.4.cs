@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // Under the newer protocol the server picks the method by this hash; it must
                     // match the remote interface's method signature, or the call fails.
-                    object __result = @ref.invoke(this, yoz, null, 423527243863266823L);
+                    object __result = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
                     return ((visad.Data)__result);
                 }
                 else
@@ -81,7 +81,7 @@ namespace visad.cluster
                 {
                     // The ints are boxed because the newer protocol takes an object array of
                     // arguments.
-                    object __result = @ref.invoke(this, ypa, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 2264316195531431150L);
+                    object __result = @ref.invoke(this, method_acosDegrees_2, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 2264316195531431150L);
                     return ((visad.Data)__result);
                 }
                 else

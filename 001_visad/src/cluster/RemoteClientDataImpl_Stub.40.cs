@@ -15,7 +15,7 @@ namespace visad.cluster
 					// Newer RMI protocol: the method is named by the reflected method object and
 					// its hash, not by an index; the two ints are boxed as Integer for the
 					// reflective call.
-					object ret = this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.yri, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
+					object ret = this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.method_remainder_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
 					return (global::visad.Data)ret;
 				}
 				// Legacy stub protocol: the operation index (63 here) and interfaceHash must match
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (global::visad.cluster.RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.yrj, new object[] { tr }, -6013628563625396145L);
+					this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.method_removeReference_1, new object[] { tr }, -6013628563625396145L);
 				}
 				else
 				{

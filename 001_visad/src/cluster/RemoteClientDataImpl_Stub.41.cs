@@ -14,7 +14,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // The stub (v1.2) protocol identifies the remote method by its Method object
                     // and this hash; the hash must match the server's method or the call fails.
-                    obj = @ref.invoke(this, yrk, null, 5052397686161153633L);
+                    obj = @ref.invoke(this, method_rint_1, null, 5052397686161153633L);
                     return (global::visad.Data) obj;
                 }
                 // The older (v1.1) protocol selects the method by index into operations (65 here)
@@ -69,7 +69,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // The new protocol takes arguments as objects, so the ints are boxed as
                     // java.lang.Integer.
-                    obj = @ref.invoke(this, yrl, (new object[] {
+                    obj = @ref.invoke(this, method_rint_2, (new object[] {
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2)}),
                                     2194058881355989436L);

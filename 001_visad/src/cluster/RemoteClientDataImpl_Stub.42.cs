@@ -25,7 +25,7 @@ namespace visad.cluster
                 // must match the server.
                 if (RemoteClientDataImpl_Stub.useNewInvoke)
                 {
-                    object obj = base.@ref.invoke((java.rmi.Remote) this, RemoteClientDataImpl_Stub.yrm, (object[]) null, -1482223966742048192L);
+                    object obj = base.@ref.invoke((java.rmi.Remote) this, RemoteClientDataImpl_Stub.method_round_1, (object[]) null, -1482223966742048192L);
                     Data data = (Data) obj;
                     return data;
                 }
@@ -87,7 +87,7 @@ namespace visad.cluster
                 {
                     // The two ints are boxed as java.lang.Integer because the object array carries
                     // only reference values.
-                    object obj = base.@ref.invoke((java.rmi.Remote) this, RemoteClientDataImpl_Stub.yrn, new object[2]
+                    object obj = base.@ref.invoke((java.rmi.Remote) this, RemoteClientDataImpl_Stub.method_round_2, new object[2]
                     {
                         (object) new java.lang.Integer(i1),
                         (object) new java.lang.Integer(i2)

@@ -7,7 +7,7 @@ namespace visad.cluster
 	public sealed partial class RemoteClientDataImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.cluster.RemoteClientData
 	{
 		/// <summary>
-		/// Partial class: the ref, useNewInvoke, yro/yrr, operations and interfaceHash members are
+		/// Partial class: the ref, useNewInvoke, method_setupClusterData_1/method_sin_1, operations and interfaceHash members are
 		/// declared in the other part of this type.
 		/// </summary>
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash the server uses to pick setupClusterData; it
 					// must match the remote side.
-					this.@ref.invoke(this, RemoteClientDataImpl_Stub.yro, new object[]{ s, rcdarr }, -7450973954063336742L);
+					this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_setupClusterData_1, new object[]{ s, rcdarr }, -7450973954063336742L);
 				}
 				else
 				{
@@ -73,7 +73,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.yrr, (object[])null, -3384044379426697065L);
+					object obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_sin_1, (object[])null, -3384044379426697065L);
 					return (global::visad.Data)obj;
 				}
 				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteClientDataImpl_Stub.operations, 70, interfaceHash);

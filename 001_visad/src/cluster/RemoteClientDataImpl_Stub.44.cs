@@ -26,7 +26,7 @@ namespace visad.cluster
 				// not be found.
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.yrs, new object[]
+					obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_sin_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -106,7 +106,7 @@ namespace visad.cluster
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
 					// A null argument array stands for a call with no parameters.
-					obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.yrp, null, 7014060724787244573L);
+					obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_sinDegrees_1, null, 7014060724787244573L);
 					return (global::visad.Data)obj;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, RemoteClientDataImpl_Stub.operations, 72, RemoteClientDataImpl_Stub.interfaceHash);

@@ -16,7 +16,7 @@ namespace visad.cluster
 					// The long literal is the method hash the server uses to pick the target
 					// method; it must match the remote interface's sinDegrees(int,int) signature
 					// or dispatch fails.
-					object result = @ref.invoke((java.rmi.Remote)this, yrq, args, 3020121973650823464L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_sinDegrees_2, args, 3020121973650823464L);
 					return (visad.Data)result;
 				}
 				// In the older protocol, 73 is this method's index in the operations table and
@@ -83,7 +83,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, yrt, (object[])null, 4631419413633480903L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_sqrt_1, (object[])null, 4631419413633480903L);
 					return (visad.Data)result;
 				}
 				// Index 74 selects sqrt in the operations table; no arguments are written, so

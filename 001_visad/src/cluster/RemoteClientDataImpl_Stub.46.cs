@@ -25,7 +25,7 @@ namespace visad.cluster
 				{
 					// Arguments are boxed as Integer because invoke takes an object array; the
 					// long must match the method hash the server expects.
-					object obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.yru, new object[]
+					object obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_sqrt_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)

@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server uses to pick subtract; it
                     // must match the remote interface's signature.
-                    object _result = this.@ref.invoke((global::java.rmi.Remote)this, yrv, new object[] {d}, -3200443635520753931L);
+                    object _result = this.@ref.invoke((global::java.rmi.Remote)this, method_subtract_1, new object[] {d}, -3200443635520753931L);
                     return (global::visad.Data)_result;
                 }
 

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Boxes both ints as java.lang.Integer because the reflective invoke takes an
 					// object array; the long is the method hash the server uses to pick subtract.
-					global::System.Object value = base.@ref.invoke(this, yrw, new object[]
+					global::System.Object value = base.@ref.invoke(this, method_subtract_2, new object[]
 					{
 						d,
 						new global::java.lang.Integer(i1),
@@ -102,7 +102,7 @@ namespace visad.cluster
 				{
 					// No arguments, so null is passed instead of an array; the hash identifies tan
 					// on the server.
-					global::System.Object value = base.@ref.invoke(this, yrz, null, 3534526324087627929L);
+					global::System.Object value = base.@ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 					Data result = (Data)value;
 					return result;
 				}

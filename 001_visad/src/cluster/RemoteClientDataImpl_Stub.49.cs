@@ -12,7 +12,7 @@ namespace visad.cluster
                     // Newer protocol: the method is identified by its object and a fixed 64-bit
                     // hash rather than a table index, and the ints are boxed because this path
                     // takes an object array.
-                    object result = @ref.invoke(this, ysa, new object[] {
+                    object result = @ref.invoke(this, method_tan_2, new object[] {
                             new global::java.lang.Integer(i1),
                             new global::java.lang.Integer(i2)}, -6169357837692146822L);
                     return ((global::visad.Data)result);
@@ -75,7 +75,7 @@ namespace visad.cluster
             try {
                 if (useNewInvoke) {
                     // A null argument array stands for a call with no parameters.
-                    object result = @ref.invoke(this, yrx, null, 1270890538341703942L);
+                    object result = @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
                     return ((global::visad.Data)result);
                 }
                 // Same older-protocol scheme as tan, at operation 80. There are no arguments, so

@@ -12,7 +12,7 @@ namespace visad.cluster
                 {
                     // This path sends the arguments as boxed Integers, keyed by the method hash,
                     // instead of the operation index and interface hash.
-                    object invokeResult = this.@ref.invoke(this, yry, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4536457639183393600L);
+                    object invokeResult = this.@ref.invoke(this, method_tanDegrees_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4536457639183393600L);
                     return (global::visad.Data)invokeResult;
                 }
                 // Operation number 81 and interfaceHash must match the server skeleton, or the

@@ -24,7 +24,7 @@ namespace visad.cluster
 						new global::java.lang.Integer(i2),
 						new global::java.lang.Integer(i3)
 					};
-					object result = this.@ref.invoke(this, ysb, arguments, -5493945804350432568L);
+					object result = this.@ref.invoke(this, method_unary_1, arguments, -5493945804350432568L);
 					return (global::visad.Data)result;
 				}
 

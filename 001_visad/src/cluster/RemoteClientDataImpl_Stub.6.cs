@@ -27,7 +27,7 @@ namespace visad.cluster
 					// java.lang.Integer.
 					arguments[1] = new java.lang.Integer(i1);
 					arguments[2] = new java.lang.Integer(i2);
-					object obj = @ref.invoke(this, RemoteClientDataImpl_Stub.ypf, arguments, 3844020589018781368L);
+					object obj = @ref.invoke(this, RemoteClientDataImpl_Stub.method_add_2, arguments, 3844020589018781368L);
 					return (Data)obj;
 				}
 				// Operation number 7 must match the server's operation table for this interface.
@@ -91,7 +91,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					@ref.invoke(this, RemoteClientDataImpl_Stub.ypd, new object[]
+					@ref.invoke(this, RemoteClientDataImpl_Stub.method_addReference_1, new object[]
 					{
 						tr
 					}, -4793244799131933661L);

@@ -27,7 +27,7 @@ namespace visad.cluster
 					args[0] = d;
 					// The int is boxed because the reflective invoke takes an object array.
 					args[1] = new java.lang.Integer(i);
-					object result = @ref.invoke(this, ypg, args, 2257284294782314184L);
+					object result = @ref.invoke(this, method_adjustSamplingError_1, args, 2257284294782314184L);
 					return (Data)result;
 				}
 
@@ -99,7 +99,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// asin takes no arguments, so null is passed in place of an argument array.
-					object result = @ref.invoke(this, ypj, null, 1486327058799074916L);
+					object result = @ref.invoke(this, method_asin_1, null, 1486327058799074916L);
 					return (Data)result;
 				}
 

@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// Newer protocol identifies the method by this hash instead of an operation
 					// number; ints are boxed because invoke takes objects.
-					object obj = @ref.invoke((Remote)this, ypi, new object[2]
+					object obj = @ref.invoke((Remote)this, method_asinDegrees_2, new object[2]
 					{
 						new Integer(i1),
 						new Integer(i2)
@@ -93,7 +93,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((Remote)this, ypr, null, -7552488491011348165L);
+					object obj = @ref.invoke((Remote)this, method_atan_1, null, -7552488491011348165L);
 					return (Data)obj;
 				}
 				// Operation 14 takes no arguments, so nothing is written before invoke.

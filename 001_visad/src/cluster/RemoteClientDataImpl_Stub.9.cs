@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that the remote side uses to pick the
 					// method. It must stay the same as the server's value.
-					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.yps, new object[]
+					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.method_atan_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

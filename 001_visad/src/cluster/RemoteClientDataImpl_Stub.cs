@@ -124,132 +124,132 @@ namespace visad.cluster
 				Class dataClass = ysk ?? (ysk = ysw("visad.Data"));
 				// An empty Class array selects the no-argument overload. The (int, int) overload
 				// on the next line is a separate Method and needs its own handle.
-				yox = dataClass.getMethod("abs", new Class[0]);
-				yoy = dataClass.getMethod("abs", new Class[] { Integer.TYPE, Integer.TYPE });
-				ypb = dataClass.getMethod("acos", new Class[0]);
-				ypc = dataClass.getMethod("acos", new Class[] { Integer.TYPE, Integer.TYPE });
-				yoz = dataClass.getMethod("acosDegrees", new Class[0]);
-				ypa = dataClass.getMethod("acosDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_abs_1 = dataClass.getMethod("abs", new Class[0]);
+				method_abs_2 = dataClass.getMethod("abs", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_acos_1 = dataClass.getMethod("acos", new Class[0]);
+				method_acos_2 = dataClass.getMethod("acos", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_acosDegrees_1 = dataClass.getMethod("acosDegrees", new Class[0]);
+				method_acosDegrees_2 = dataClass.getMethod("acosDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
 				// The operand type is the Data interface itself, so the lookup matches the
 				// declared parameter type rather than any implementing class.
-				ype = dataClass.getMethod("add", new Class[] { dataClass });
-				ypf = dataClass.getMethod("add", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_add_1 = dataClass.getMethod("add", new Class[] { dataClass });
+				method_add_2 = dataClass.getMethod("add", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
 
 				Class thingClass = ysr ?? (ysr = ysw("visad.Thing"));
 				Class thingReferenceClass = yss ?? (yss = ysw("visad.ThingReference"));
 				// addReference and removeReference are looked up on Thing, the interface whose
 				// handle is used for them here. Data-level operations go through dataClass.
-				ypd = thingClass.getMethod("addReference", new Class[] { thingReferenceClass });
+				method_addReference_1 = thingClass.getMethod("addReference", new Class[] { thingReferenceClass });
 
-				ypg = dataClass.getMethod("adjustSamplingError", new Class[] { dataClass, Integer.TYPE });
-				ypj = dataClass.getMethod("asin", new Class[0]);
-				ypk = dataClass.getMethod("asin", new Class[] { Integer.TYPE, Integer.TYPE });
-				yph = dataClass.getMethod("asinDegrees", new Class[0]);
-				ypi = dataClass.getMethod("asinDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
-				ypr = dataClass.getMethod("atan", new Class[0]);
-				yps = dataClass.getMethod("atan", new Class[] { Integer.TYPE, Integer.TYPE });
-				ypn = dataClass.getMethod("atan2", new Class[] { dataClass });
-				ypo = dataClass.getMethod("atan2", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				ypl = dataClass.getMethod("atan2Degrees", new Class[] { dataClass });
-				ypm = dataClass.getMethod("atan2Degrees", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				ypp = dataClass.getMethod("atanDegrees", new Class[0]);
-				ypq = dataClass.getMethod("atanDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_adjustSamplingError_1 = dataClass.getMethod("adjustSamplingError", new Class[] { dataClass, Integer.TYPE });
+				method_asin_1 = dataClass.getMethod("asin", new Class[0]);
+				method_asin_2 = dataClass.getMethod("asin", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_asinDegrees_1 = dataClass.getMethod("asinDegrees", new Class[0]);
+				method_asinDegrees_2 = dataClass.getMethod("asinDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_atan_1 = dataClass.getMethod("atan", new Class[0]);
+				method_atan_2 = dataClass.getMethod("atan", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_atan2_1 = dataClass.getMethod("atan2", new Class[] { dataClass });
+				method_atan2_2 = dataClass.getMethod("atan2", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_atan2Degrees_1 = dataClass.getMethod("atan2Degrees", new Class[] { dataClass });
+				method_atan2Degrees_2 = dataClass.getMethod("atan2Degrees", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_atanDegrees_1 = dataClass.getMethod("atanDegrees", new Class[0]);
+				method_atanDegrees_2 = dataClass.getMethod("atanDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
 				// The two binary overloads differ only by the extra MathType parameter. That Class
 				// must be resolved before the second lookup can be written.
-				ypt = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, Integer.TYPE, Integer.TYPE });
+				method_binary_1 = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, Integer.TYPE, Integer.TYPE });
 
 				Class mathTypeClass = ysm ?? (ysm = ysw("visad.MathType"));
-				ypu = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, mathTypeClass, Integer.TYPE, Integer.TYPE });
-				ypv = dataClass.getMethod("ceil", new Class[0]);
-				ypw = dataClass.getMethod("ceil", new Class[] { Integer.TYPE, Integer.TYPE });
-				ypx = dataClass.getMethod("changeMathType", new Class[] { mathTypeClass });
+				method_binary_2 = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, mathTypeClass, Integer.TYPE, Integer.TYPE });
+				method_ceil_1 = dataClass.getMethod("ceil", new Class[0]);
+				method_ceil_2 = dataClass.getMethod("ceil", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_changeMathType_1 = dataClass.getMethod("changeMathType", new Class[] { mathTypeClass });
 
 				Class remoteClusterDataClass = yst ?? (yst = ysw("visad.cluster.RemoteClusterData"));
 				// clusterDataEquals, getClusterData and setupClusterData are resolved on
 				// RemoteClusterData rather than Data.
-				ypy = remoteClusterDataClass.getMethod("clusterDataEquals", new Class[] { remoteClusterDataClass });
+				method_clusterDataEquals_1 = remoteClusterDataClass.getMethod("clusterDataEquals", new Class[] { remoteClusterDataClass });
 
 				Class shadowTypeClass = ysq ?? (ysq = ysw("visad.ShadowType"));
 				// The three computeRanges overloads are told apart only by parameter types:
 				// (ShadowType, int), (ShadowType, DataShadow) and (RealType[]). Each must keep its
 				// own handle.
-				ypz = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, Integer.TYPE });
+				method_computeRanges_1 = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, Integer.TYPE });
 				Class dataShadowClass = ysl ?? (ysl = ysw("visad.DataShadow"));
-				yqa = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, dataShadowClass });
+				method_computeRanges_2 = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, dataShadowClass });
 				Class realTypeArrayClass = yse ?? (yse = ysw("[Lvisad.RealType;"));
-				yqb = dataClass.getMethod("computeRanges", new Class[] { realTypeArrayClass });
+				method_computeRanges_3 = dataClass.getMethod("computeRanges", new Class[] { realTypeArrayClass });
 
-				yqe = dataClass.getMethod("cos", new Class[0]);
-				yqf = dataClass.getMethod("cos", new Class[] { Integer.TYPE, Integer.TYPE });
-				yqc = dataClass.getMethod("cosDegrees", new Class[0]);
-				yqd = dataClass.getMethod("cosDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
-				yqg = dataClass.getMethod("dataClone", new Class[0]);
-				yqh = dataClass.getMethod("divide", new Class[] { dataClass });
-				yqi = dataClass.getMethod("divide", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				yqj = dataClass.getMethod("exp", new Class[0]);
-				yqk = dataClass.getMethod("exp", new Class[] { Integer.TYPE, Integer.TYPE });
-				yql = dataClass.getMethod("floor", new Class[0]);
-				yqm = dataClass.getMethod("floor", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_cos_1 = dataClass.getMethod("cos", new Class[0]);
+				method_cos_2 = dataClass.getMethod("cos", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_cosDegrees_1 = dataClass.getMethod("cosDegrees", new Class[0]);
+				method_cosDegrees_2 = dataClass.getMethod("cosDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_dataClone_1 = dataClass.getMethod("dataClone", new Class[0]);
+				method_divide_1 = dataClass.getMethod("divide", new Class[] { dataClass });
+				method_divide_2 = dataClass.getMethod("divide", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_exp_1 = dataClass.getMethod("exp", new Class[0]);
+				method_exp_2 = dataClass.getMethod("exp", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_floor_1 = dataClass.getMethod("floor", new Class[0]);
+				method_floor_2 = dataClass.getMethod("floor", new Class[] { Integer.TYPE, Integer.TYPE });
 
 				Class realTupleClass = ysn ?? (ysn = ysw("visad.RealTuple"));
-				yqn = remoteClusterDataClass.getMethod("getClusterData", new Class[] { realTupleClass });
+				method_getClusterData_1 = remoteClusterDataClass.getMethod("getClusterData", new Class[] { realTupleClass });
 
 				Class remoteThingClass = yso ?? (yso = ysw("visad.RemoteThing"));
 				// getTick and incTick are looked up on RemoteThing. Their signature strings above
 				// are declared with a long return.
-				yqo = remoteThingClass.getMethod("getTick", new Class[0]);
-				yqp = dataClass.getMethod("getType", new Class[0]);
-				yqq = remoteThingClass.getMethod("incTick", new Class[0]);
-				yqr = dataClass.getMethod("isMissing", new Class[0]);
-				yqs = dataClass.getMethod("local", new Class[0]);
-				yqt = dataClass.getMethod("log", new Class[0]);
-				yqu = dataClass.getMethod("log", new Class[] { Integer.TYPE, Integer.TYPE });
-				yqv = dataClass.getMethod("longString", new Class[0]);
+				method_getTick_1 = remoteThingClass.getMethod("getTick", new Class[0]);
+				method_getType_1 = dataClass.getMethod("getType", new Class[0]);
+				method_incTick_1 = remoteThingClass.getMethod("incTick", new Class[0]);
+				method_isMissing_1 = dataClass.getMethod("isMissing", new Class[0]);
+				method_local_1 = dataClass.getMethod("local", new Class[0]);
+				method_log_1 = dataClass.getMethod("log", new Class[0]);
+				method_log_2 = dataClass.getMethod("log", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_longString_1 = dataClass.getMethod("longString", new Class[0]);
 
 				Class stringClass = ysg ?? (ysg = ysw("java.lang.String"));
 				// This is the overload with a String parameter. The no-argument longString is
 				// resolved just above.
-				yqw = dataClass.getMethod("longString", new Class[] { stringClass });
-				yqx = dataClass.getMethod("max", new Class[] { dataClass });
-				yqy = dataClass.getMethod("max", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				yqz = dataClass.getMethod("min", new Class[] { dataClass });
-				yra = dataClass.getMethod("min", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				yrb = dataClass.getMethod("multiply", new Class[] { dataClass });
-				yrc = dataClass.getMethod("multiply", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				yrd = dataClass.getMethod("negate", new Class[0]);
-				yre = dataClass.getMethod("negate", new Class[] { Integer.TYPE, Integer.TYPE });
-				yrf = dataClass.getMethod("pow", new Class[] { dataClass });
-				yrg = dataClass.getMethod("pow", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_longString_2 = dataClass.getMethod("longString", new Class[] { stringClass });
+				method_max_1 = dataClass.getMethod("max", new Class[] { dataClass });
+				method_max_2 = dataClass.getMethod("max", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_min_1 = dataClass.getMethod("min", new Class[] { dataClass });
+				method_min_2 = dataClass.getMethod("min", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_multiply_1 = dataClass.getMethod("multiply", new Class[] { dataClass });
+				method_multiply_2 = dataClass.getMethod("multiply", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_negate_1 = dataClass.getMethod("negate", new Class[0]);
+				method_negate_2 = dataClass.getMethod("negate", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_pow_1 = dataClass.getMethod("pow", new Class[] { dataClass });
+				method_pow_2 = dataClass.getMethod("pow", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
 				remainderMethod = dataClass.getMethod("remainder", new Class[] { dataClass });
-				yri = dataClass.getMethod("remainder", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				yrj = thingClass.getMethod("removeReference", new Class[] { thingReferenceClass });
-				yrk = dataClass.getMethod("rint", new Class[0]);
-				yrl = dataClass.getMethod("rint", new Class[] { Integer.TYPE, Integer.TYPE });
-				yrm = dataClass.getMethod("round", new Class[0]);
-				yrn = dataClass.getMethod("round", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_remainder_2 = dataClass.getMethod("remainder", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_removeReference_1 = thingClass.getMethod("removeReference", new Class[] { thingReferenceClass });
+				method_rint_1 = dataClass.getMethod("rint", new Class[0]);
+				method_rint_2 = dataClass.getMethod("rint", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_round_1 = dataClass.getMethod("round", new Class[0]);
+				method_round_2 = dataClass.getMethod("round", new Class[] { Integer.TYPE, Integer.TYPE });
 
 				Class setClass = ysp ?? (ysp = ysw("visad.Set"));
 				Class remoteClusterDataArrayClass = ysf ?? (ysf = ysw("[Lvisad.cluster.RemoteClusterData;"));
 				// The second parameter is an array of RemoteClusterData, so its Class comes from
 				// the descriptor-form name, not from remoteClusterDataClass.
-				yro = remoteClusterDataClass.getMethod("setupClusterData", new Class[] { setClass, remoteClusterDataArrayClass });
+				method_setupClusterData_1 = remoteClusterDataClass.getMethod("setupClusterData", new Class[] { setClass, remoteClusterDataArrayClass });
 
-				yrr = dataClass.getMethod("sin", new Class[0]);
-				yrs = dataClass.getMethod("sin", new Class[] { Integer.TYPE, Integer.TYPE });
-				yrp = dataClass.getMethod("sinDegrees", new Class[0]);
-				yrq = dataClass.getMethod("sinDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
-				yrt = dataClass.getMethod("sqrt", new Class[0]);
-				yru = dataClass.getMethod("sqrt", new Class[] { Integer.TYPE, Integer.TYPE });
-				yrv = dataClass.getMethod("subtract", new Class[] { dataClass });
-				yrw = dataClass.getMethod("subtract", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
-				yrz = dataClass.getMethod("tan", new Class[0]);
-				ysa = dataClass.getMethod("tan", new Class[] { Integer.TYPE, Integer.TYPE });
-				yrx = dataClass.getMethod("tanDegrees", new Class[0]);
-				yry = dataClass.getMethod("tanDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_sin_1 = dataClass.getMethod("sin", new Class[0]);
+				method_sin_2 = dataClass.getMethod("sin", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_sinDegrees_1 = dataClass.getMethod("sinDegrees", new Class[0]);
+				method_sinDegrees_2 = dataClass.getMethod("sinDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_sqrt_1 = dataClass.getMethod("sqrt", new Class[0]);
+				method_sqrt_2 = dataClass.getMethod("sqrt", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_subtract_1 = dataClass.getMethod("subtract", new Class[] { dataClass });
+				method_subtract_2 = dataClass.getMethod("subtract", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
+				method_tan_1 = dataClass.getMethod("tan", new Class[0]);
+				method_tan_2 = dataClass.getMethod("tan", new Class[] { Integer.TYPE, Integer.TYPE });
+				method_tanDegrees_1 = dataClass.getMethod("tanDegrees", new Class[0]);
+				method_tanDegrees_2 = dataClass.getMethod("tanDegrees", new Class[] { Integer.TYPE, Integer.TYPE });
 				// The two unary overloads differ by a MathType parameter inserted after the first
 				// int, matching the last two operation strings above.
-				ysb = dataClass.getMethod("unary", new Class[] { Integer.TYPE, Integer.TYPE, Integer.TYPE });
-				ysc = dataClass.getMethod("unary", new Class[] { Integer.TYPE, mathTypeClass, Integer.TYPE, Integer.TYPE });
+				method_unary_1 = dataClass.getMethod("unary", new Class[] { Integer.TYPE, Integer.TYPE, Integer.TYPE });
+				method_unary_2 = dataClass.getMethod("unary", new Class[] { Integer.TYPE, mathTypeClass, Integer.TYPE, Integer.TYPE });
 			}
 			catch (NoSuchMethodException)
 			{
@@ -262,87 +262,87 @@ namespace visad.cluster
 
 		// The fields and helpers the pieces of this class read.
 		private static java.lang.reflect.Method remainderMethod;
-		private static java.lang.reflect.Method yox;
-		private static java.lang.reflect.Method yoy;
-		private static java.lang.reflect.Method yoz;
-		private static java.lang.reflect.Method ypa;
-		private static java.lang.reflect.Method ypb;
-		private static java.lang.reflect.Method ypc;
-		private static java.lang.reflect.Method ypd;
-		private static java.lang.reflect.Method ype;
-		private static java.lang.reflect.Method ypf;
-		private static java.lang.reflect.Method ypg;
-		private static java.lang.reflect.Method yph;
-		private static java.lang.reflect.Method ypi;
-		private static java.lang.reflect.Method ypj;
-		private static java.lang.reflect.Method ypk;
-		private static java.lang.reflect.Method ypl;
-		private static java.lang.reflect.Method ypm;
-		private static java.lang.reflect.Method ypo;
-		private static java.lang.reflect.Method ypp;
-		private static java.lang.reflect.Method ypq;
-		private static java.lang.reflect.Method ypr;
-		private static java.lang.reflect.Method yps;
-		private static java.lang.reflect.Method ypt;
-		private static java.lang.reflect.Method ypu;
-		private static java.lang.reflect.Method ypv;
-		private static java.lang.reflect.Method ypw;
-		private static java.lang.reflect.Method ypx;
-		private static java.lang.reflect.Method ypy;
-		private static java.lang.reflect.Method ypz;
-		private static java.lang.reflect.Method yqa;
-		private static java.lang.reflect.Method yqb;
-		private static java.lang.reflect.Method yqc;
-		private static java.lang.reflect.Method yqd;
-		private static java.lang.reflect.Method yqe;
-		private static java.lang.reflect.Method yqf;
-		private static java.lang.reflect.Method yqg;
-		private static java.lang.reflect.Method yqh;
-		private static java.lang.reflect.Method yqi;
-		private static java.lang.reflect.Method yqj;
-		private static java.lang.reflect.Method yqk;
-		private static java.lang.reflect.Method yql;
-		private static java.lang.reflect.Method yqm;
-		private static java.lang.reflect.Method yqn;
-		private static java.lang.reflect.Method yqo;
-		private static java.lang.reflect.Method yqp;
-		private static java.lang.reflect.Method yqq;
-		private static java.lang.reflect.Method yqr;
-		private static java.lang.reflect.Method yqs;
-		private static java.lang.reflect.Method yqt;
-		private static java.lang.reflect.Method yqu;
-		private static java.lang.reflect.Method yqv;
-		private static java.lang.reflect.Method yqw;
-		private static java.lang.reflect.Method yqx;
-		private static java.lang.reflect.Method yqy;
-		private static java.lang.reflect.Method yqz;
-		private static java.lang.reflect.Method yra;
-		private static java.lang.reflect.Method yrc;
-		private static java.lang.reflect.Method yrd;
-		private static java.lang.reflect.Method yre;
-		private static java.lang.reflect.Method yrf;
-		private static java.lang.reflect.Method yrg;
-		private static java.lang.reflect.Method yri;
-		private static java.lang.reflect.Method yrj;
-		private static java.lang.reflect.Method yrk;
-		private static java.lang.reflect.Method yrl;
-		private static java.lang.reflect.Method yrm;
-		private static java.lang.reflect.Method yrn;
-		private static java.lang.reflect.Method yro;
-		private static java.lang.reflect.Method yrp;
-		private static java.lang.reflect.Method yrq;
-		private static java.lang.reflect.Method yrr;
-		private static java.lang.reflect.Method yrs;
-		private static java.lang.reflect.Method yrt;
-		private static java.lang.reflect.Method yru;
-		private static java.lang.reflect.Method yrv;
-		private static java.lang.reflect.Method yrw;
-		private static java.lang.reflect.Method yrx;
-		private static java.lang.reflect.Method yry;
-		private static java.lang.reflect.Method yrz;
-		private static java.lang.reflect.Method ysa;
-		private static java.lang.reflect.Method ysb;
-		private static java.lang.reflect.Method ysc;
+		private static java.lang.reflect.Method method_abs_1;
+		private static java.lang.reflect.Method method_abs_2;
+		private static java.lang.reflect.Method method_acosDegrees_1;
+		private static java.lang.reflect.Method method_acosDegrees_2;
+		private static java.lang.reflect.Method method_acos_1;
+		private static java.lang.reflect.Method method_acos_2;
+		private static java.lang.reflect.Method method_addReference_1;
+		private static java.lang.reflect.Method method_add_1;
+		private static java.lang.reflect.Method method_add_2;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
+		private static java.lang.reflect.Method method_asinDegrees_1;
+		private static java.lang.reflect.Method method_asinDegrees_2;
+		private static java.lang.reflect.Method method_asin_1;
+		private static java.lang.reflect.Method method_asin_2;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
+		private static java.lang.reflect.Method method_atan2_2;
+		private static java.lang.reflect.Method method_atanDegrees_1;
+		private static java.lang.reflect.Method method_atanDegrees_2;
+		private static java.lang.reflect.Method method_atan_1;
+		private static java.lang.reflect.Method method_atan_2;
+		private static java.lang.reflect.Method method_binary_1;
+		private static java.lang.reflect.Method method_binary_2;
+		private static java.lang.reflect.Method method_ceil_1;
+		private static java.lang.reflect.Method method_ceil_2;
+		private static java.lang.reflect.Method method_changeMathType_1;
+		private static java.lang.reflect.Method method_clusterDataEquals_1;
+		private static java.lang.reflect.Method method_computeRanges_1;
+		private static java.lang.reflect.Method method_computeRanges_2;
+		private static java.lang.reflect.Method method_computeRanges_3;
+		private static java.lang.reflect.Method method_cosDegrees_1;
+		private static java.lang.reflect.Method method_cosDegrees_2;
+		private static java.lang.reflect.Method method_cos_1;
+		private static java.lang.reflect.Method method_cos_2;
+		private static java.lang.reflect.Method method_dataClone_1;
+		private static java.lang.reflect.Method method_divide_1;
+		private static java.lang.reflect.Method method_divide_2;
+		private static java.lang.reflect.Method method_exp_1;
+		private static java.lang.reflect.Method method_exp_2;
+		private static java.lang.reflect.Method method_floor_1;
+		private static java.lang.reflect.Method method_floor_2;
+		private static java.lang.reflect.Method method_getClusterData_1;
+		private static java.lang.reflect.Method method_getTick_1;
+		private static java.lang.reflect.Method method_getType_1;
+		private static java.lang.reflect.Method method_incTick_1;
+		private static java.lang.reflect.Method method_isMissing_1;
+		private static java.lang.reflect.Method method_local_1;
+		private static java.lang.reflect.Method method_log_1;
+		private static java.lang.reflect.Method method_log_2;
+		private static java.lang.reflect.Method method_longString_1;
+		private static java.lang.reflect.Method method_longString_2;
+		private static java.lang.reflect.Method method_max_1;
+		private static java.lang.reflect.Method method_max_2;
+		private static java.lang.reflect.Method method_min_1;
+		private static java.lang.reflect.Method method_min_2;
+		private static java.lang.reflect.Method method_multiply_2;
+		private static java.lang.reflect.Method method_negate_1;
+		private static java.lang.reflect.Method method_negate_2;
+		private static java.lang.reflect.Method method_pow_1;
+		private static java.lang.reflect.Method method_pow_2;
+		private static java.lang.reflect.Method method_remainder_2;
+		private static java.lang.reflect.Method method_removeReference_1;
+		private static java.lang.reflect.Method method_rint_1;
+		private static java.lang.reflect.Method method_rint_2;
+		private static java.lang.reflect.Method method_round_1;
+		private static java.lang.reflect.Method method_round_2;
+		private static java.lang.reflect.Method method_setupClusterData_1;
+		private static java.lang.reflect.Method method_sinDegrees_1;
+		private static java.lang.reflect.Method method_sinDegrees_2;
+		private static java.lang.reflect.Method method_sin_1;
+		private static java.lang.reflect.Method method_sin_2;
+		private static java.lang.reflect.Method method_sqrt_1;
+		private static java.lang.reflect.Method method_sqrt_2;
+		private static java.lang.reflect.Method method_subtract_1;
+		private static java.lang.reflect.Method method_subtract_2;
+		private static java.lang.reflect.Method method_tanDegrees_1;
+		private static java.lang.reflect.Method method_tanDegrees_2;
+		private static java.lang.reflect.Method method_tan_1;
+		private static java.lang.reflect.Method method_tan_2;
+		private static java.lang.reflect.Method method_unary_1;
+		private static java.lang.reflect.Method method_unary_2;
 		private static java.lang.Class ysd;
 		private static java.lang.Class yse;
 		private static java.lang.Class ysf;

@@ -16,7 +16,7 @@ namespace visad.cluster
 					// Newer protocol path: the method object plus this per-method hash identify
 					// the call, and the ints are boxed as java.lang.Integer because invoke takes
 					// an object array.
-					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.yqd, new object[2]
+					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_cosDegrees_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -98,7 +98,7 @@ namespace visad.cluster
 				object result;
 				if (global::visad.cluster.RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.yqg, null, 5458840596250857495L);
+					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_dataClone_1, null, 5458840596250857495L);
 					result = obj;
 				}
 				else

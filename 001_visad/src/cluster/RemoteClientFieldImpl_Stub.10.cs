@@ -15,7 +15,7 @@ namespace visad.cluster
 					object[] arguments = new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)};
 					// The long literal is the method hash, which must match the server's hash for
 					// atan(int, int).
-					object obj = @ref.invoke((java.rmi.Remote)this, ytv, arguments, 1052628226794787227L);
+					object obj = @ref.invoke((java.rmi.Remote)this, method_atan_2, arguments, 1052628226794787227L);
 					return (Data)obj;
 				}
 				// Older call path: operation 15 in operations with interfaceHash. The argument

@@ -23,7 +23,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick the method, so
 					// it has to stay in step with the server side.
-					object obj = @ref.invoke(this, ytq, new object[] { data }, -3760034453392252002L);
+					object obj = @ref.invoke(this, method_atan2_1, new object[] { data }, -3760034453392252002L);
 					return (Data)obj;
 				}
 				// 16 is the operation index used by the older call protocol; it must match the

@@ -7,7 +7,7 @@ namespace visad.cluster
 	[global::IKVM.Attributes.SourceFile(null)]
 	public sealed partial class RemoteClientFieldImpl_Stub : global::java.rmi.server.RemoteStub, global::visad.Thing, global::visad.Data, global::java.rmi.Remote, global::visad.Function, global::visad.Field, global::visad.RemoteThing, global::visad.RemoteData, global::visad.RemoteField, global::visad.cluster.RemoteClusterData, global::visad.cluster.RemoteClientData, global::visad.cluster.RemoteClientField
 	{
-		private static global::java.lang.reflect.Method ytr;
+		private static global::java.lang.reflect.Method method_atan2_2;
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static global::java.rmi.server.Operation[] operations;
 		private static bool useNewInvoke;
@@ -24,7 +24,7 @@ namespace visad.cluster
 					// Newer invoke path: the long is this method's hash, which must match the
 					// server's, and the ints are boxed because the arguments travel as an object
 					// array.
-					object obj = base.@ref.invoke(this, ytr, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -5274520202495695915L);
+					object obj = base.@ref.invoke(this, method_atan2_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -5274520202495695915L);
 					return (visad.Data)obj;
 				}
 				else

@@ -26,7 +26,7 @@ namespace visad.cluster
                 {
                     // The stub-wide flag decides between the single-call invoke with a fixed
                     // method hash and the older operation-number protocol below.
-                    object ret = @ref.invoke(this, yto, new object[] { d }, -3200297687862905739L);
+                    object ret = @ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
                     return (global::visad.Data)ret;
                 }
                 // Operation index 18 and interfaceHash must match the server skeleton's table, or

@@ -30,7 +30,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the remote end uses to find
 					// atan2Degrees; it must match the server's value.
-					object result = @ref.invoke(this, ytp, new object[] { d, new Integer(i1), new Integer(i2) }, 1420249523840267989L);
+					object result = @ref.invoke(this, method_atan2Degrees_2, new object[] { d, new Integer(i1), new Integer(i2) }, 1420249523840267989L);
 					return (Data)result;
 				}
 				else
@@ -103,7 +103,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, yts, null, 6041539120830504922L);
+					object result = @ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
 					return (Data)result;
 				}
 				else

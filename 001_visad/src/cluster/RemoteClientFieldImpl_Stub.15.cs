@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The newer protocol identifies the method by the fixed hash, and the
                     // arguments must be boxed as Integer objects.
-                    object result = base.@ref.invoke((java.rmi.Remote)this, ytt, new object[]
+                    object result = base.@ref.invoke((java.rmi.Remote)this, method_atanDegrees_2, new object[]
                     {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)

@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed because this invoke takes an object array; the long
 					// constant identifies the remote method, so it must match the server.
-					System.Object __retval = this.@ref.invoke(this, RemoteClientFieldImpl_Stub.ytw, new System.Object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, 6084293407847821200L);
+					System.Object __retval = this.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_binary_1, new System.Object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, 6084293407847821200L);
 					return (Data)__retval;
 				}
 				else

@@ -23,7 +23,7 @@ namespace visad.cluster
 					// The long constant is the method hash identifying this operation to the
 					// server under the newer invocation path; it must match the server's value for
 					// the same method.
-					object result = @ref.invoke(this, ytx, args, -6820719723619735707L);
+					object result = @ref.invoke(this, method_binary_2, args, -6820719723619735707L);
 					return (Data)result;
 				}
 				// Older protocol path: 23 is this operation's index in the operations table, and
@@ -93,7 +93,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, yty, null, -6934737681968615054L);
+					object result = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (Data)result;
 				}
 				// 24 is the operations index for this call; no arguments are sent.

@@ -23,7 +23,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object @object = @ref.invoke(this, ytz, new object[]
+					object @object = @ref.invoke(this, method_ceil_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

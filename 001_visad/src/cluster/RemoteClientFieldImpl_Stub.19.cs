@@ -28,7 +28,7 @@ namespace visad.cluster
 				{
 					// The long literal is the method hash the server uses to dispatch this call,
 					// so it must match the server's method signature.
-					object obj = @ref.invoke(this, yua, new object[1] { mt }, -4403276985807835839L);
+					object obj = @ref.invoke(this, method_changeMathType_1, new object[1] { mt }, -4403276985807835839L);
 					return (Data)obj;
 				}
 				// Operation number 26 and interfaceHash select the method in the older call
@@ -96,7 +96,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yub, new object[1] { rcd }, 4655851848346937196L);
+					object obj = @ref.invoke(this, method_clusterDataEquals_1, new object[1] { rcd }, 4655851848346937196L);
 					// The server returns a boxed Boolean here, while the older protocol below
 					// writes a primitive boolean.
 					return ((java.lang.Boolean)obj).booleanValue();

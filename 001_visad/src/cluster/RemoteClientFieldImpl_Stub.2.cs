@@ -168,145 +168,145 @@ namespace visad.cluster
                 // the most derived one this stub implements. getMethod needs the exact parameter
                 // classes, so primitive parameters are given as Integer.TYPE or Boolean.TYPE. The
                 // boxed Integer or Boolean classes would not match and would throw.
-                yta = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {});
-                ytb = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yte = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {});
-                ytf = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ytc = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {});
-                ytd = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yth = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>()});
-                yti = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_abs_1 = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {});
+                method_abs_2 = ClassOf<visad.Data>().getMethod("abs", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_acos_1 = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {});
+                method_acos_2 = ClassOf<visad.Data>().getMethod("acos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_acosDegrees_1 = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {});
+                method_acosDegrees_2 = ClassOf<visad.Data>().getMethod("acosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_add_1 = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_add_2 = ClassOf<visad.Data>().getMethod("add", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 // addReference and removeReference are taken from visad.Thing, not from Data.
-                ytg = ClassOf<visad.Thing>().getMethod("addReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
-                ytj = ClassOf<visad.Data>().getMethod("adjustSamplingError", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE});
-                ytm = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {});
-                ytn = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ytk = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {});
-                ytl = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ytu = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {});
-                ytv = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ytq = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>()});
-                ytr = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yto = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>()});
-                ytp = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yts = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {});
-                ytt = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ytw = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ytx = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, ClassOf<visad.MathType>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yty = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {});
-                ytz = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yua = ClassOf<visad.Data>().getMethod("changeMathType", new java.lang.Class[] {ClassOf<visad.MathType>()});
+                method_addReference_1 = ClassOf<visad.Thing>().getMethod("addReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
+                method_adjustSamplingError_1 = ClassOf<visad.Data>().getMethod("adjustSamplingError", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE});
+                method_asin_1 = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {});
+                method_asin_2 = ClassOf<visad.Data>().getMethod("asin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_asinDegrees_1 = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {});
+                method_asinDegrees_2 = ClassOf<visad.Data>().getMethod("asinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_atan_1 = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {});
+                method_atan_2 = ClassOf<visad.Data>().getMethod("atan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_atan2_1 = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_atan2_2 = ClassOf<visad.Data>().getMethod("atan2", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_atan2Degrees_1 = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_atan2Degrees_2 = ClassOf<visad.Data>().getMethod("atan2Degrees", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_atanDegrees_1 = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {});
+                method_atanDegrees_2 = ClassOf<visad.Data>().getMethod("atanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_binary_1 = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_binary_2 = ClassOf<visad.Data>().getMethod("binary", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, ClassOf<visad.MathType>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_ceil_1 = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {});
+                method_ceil_2 = ClassOf<visad.Data>().getMethod("ceil", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_changeMathType_1 = ClassOf<visad.Data>().getMethod("changeMathType", new java.lang.Class[] {ClassOf<visad.MathType>()});
                 // The cluster operations (clusterDataEquals, getClusterData, setupClusterData)
                 // come from RemoteClusterData. They are not part of the Data or Field interfaces.
-                yub = ClassOf<visad.cluster.RemoteClusterData>().getMethod("clusterDataEquals", new java.lang.Class[] {ClassOf<visad.cluster.RemoteClusterData>()});
-                yuc = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), java.lang.Integer.TYPE});
-                yud = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), ClassOf<visad.DataShadow>()});
+                method_clusterDataEquals_1 = ClassOf<visad.cluster.RemoteClusterData>().getMethod("clusterDataEquals", new java.lang.Class[] {ClassOf<visad.cluster.RemoteClusterData>()});
+                method_computeRanges_1 = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), java.lang.Integer.TYPE});
+                method_computeRanges_2 = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.ShadowType>(), ClassOf<visad.DataShadow>()});
                 // The parameter is an array class. ClassOf on a .NET array type gives the Java
                 // class for RealType[], which must match the declared parameter exactly for the
                 // lookup to succeed.
-                yue = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.RealType[]>()});
-                yuh = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {});
-                yui = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yuf = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {});
-                yug = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yuj = ClassOf<visad.Data>().getMethod("dataClone", new java.lang.Class[] {});
+                method_computeRanges_3 = ClassOf<visad.Data>().getMethod("computeRanges", new java.lang.Class[] {ClassOf<visad.RealType[]>()});
+                method_cos_1 = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {});
+                method_cos_2 = ClassOf<visad.Data>().getMethod("cos", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_cosDegrees_1 = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {});
+                method_cosDegrees_2 = ClassOf<visad.Data>().getMethod("cosDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_dataClone_1 = ClassOf<visad.Data>().getMethod("dataClone", new java.lang.Class[] {});
                 // All five derivative overloads are looked up on Function. Their order here
                 // follows the operation table, not the order of their parameter lists.
-                yuk = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {java.lang.Integer.TYPE});
-                yul = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.RealType[]>(), ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
-                yum = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), java.lang.Integer.TYPE});
-                yun = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), ClassOf<visad.MathType>(), java.lang.Integer.TYPE});
-                yuo = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
-                yup = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>()});
-                yuq = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yur = ClassOf<visad.Field>().getMethod("domainEnumeration", new java.lang.Class[] {});
-                yus = ClassOf<visad.Field>().getMethod("domainFactor", new java.lang.Class[] {ClassOf<visad.RealType>()});
-                yut = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {});
-                yuu = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {java.lang.Integer.TYPE});
-                yuv = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>()});
-                yuw = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yux = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
-                yuy = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yuz = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {});
-                yva = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yvb = ClassOf<visad.Field>().getMethod("extract", new java.lang.Class[] {java.lang.Integer.TYPE});
-                yvc = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {});
-                yvd = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yve = ClassOf<visad.cluster.RemoteClusterData>().getMethod("getClusterData", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
-                yvf = ClassOf<visad.Field>().getMethod("getDefaultRangeUnits", new java.lang.Class[] {});
-                yvg = ClassOf<visad.Function>().getMethod("getDomainCoordinateSystem", new java.lang.Class[] {});
-                yvh = ClassOf<visad.Function>().getMethod("getDomainDimension", new java.lang.Class[] {});
-                yvi = ClassOf<visad.Field>().getMethod("getDomainSet", new java.lang.Class[] {});
-                yvj = ClassOf<visad.Function>().getMethod("getDomainUnits", new java.lang.Class[] {});
-                yvk = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {});
-                yvl = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {java.lang.Boolean.TYPE});
-                yvm = ClassOf<visad.Field>().getMethod("getLength", new java.lang.Class[] {});
-                yvn = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {});
-                yvo = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {java.lang.Integer.TYPE});
-                yvp = ClassOf<visad.Field>().getMethod("getRangeUnits", new java.lang.Class[] {});
-                yvq = ClassOf<visad.Field>().getMethod("getSample", new java.lang.Class[] {java.lang.Integer.TYPE});
-                yvr = ClassOf<visad.Field>().getMethod("getStringValues", new java.lang.Class[] {});
+                method_derivative_1 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {java.lang.Integer.TYPE});
+                method_derivative_2 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.RealType[]>(), ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
+                method_derivative_3 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), java.lang.Integer.TYPE});
+                method_derivative_4 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.RealType>(), ClassOf<visad.MathType>(), java.lang.Integer.TYPE});
+                method_derivative_5 = ClassOf<visad.Function>().getMethod("derivative", new java.lang.Class[] {ClassOf<visad.MathType[]>(), java.lang.Integer.TYPE});
+                method_divide_1 = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_divide_2 = ClassOf<visad.Data>().getMethod("divide", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_domainEnumeration_1 = ClassOf<visad.Field>().getMethod("domainEnumeration", new java.lang.Class[] {});
+                method_domainFactor_1 = ClassOf<visad.Field>().getMethod("domainFactor", new java.lang.Class[] {ClassOf<visad.RealType>()});
+                method_domainMultiply_1 = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {});
+                method_domainMultiply_2 = ClassOf<visad.Field>().getMethod("domainMultiply", new java.lang.Class[] {java.lang.Integer.TYPE});
+                method_evaluate_1 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>()});
+                method_evaluate_2 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.Real>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_evaluate_3 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
+                method_evaluate_4 = ClassOf<visad.Function>().getMethod("evaluate", new java.lang.Class[] {ClassOf<visad.RealTuple>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_exp_1 = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {});
+                method_exp_2 = ClassOf<visad.Data>().getMethod("exp", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_extract_1 = ClassOf<visad.Field>().getMethod("extract", new java.lang.Class[] {java.lang.Integer.TYPE});
+                method_floor_1 = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {});
+                method_floor_2 = ClassOf<visad.Data>().getMethod("floor", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_getClusterData_1 = ClassOf<visad.cluster.RemoteClusterData>().getMethod("getClusterData", new java.lang.Class[] {ClassOf<visad.RealTuple>()});
+                method_getDefaultRangeUnits_1 = ClassOf<visad.Field>().getMethod("getDefaultRangeUnits", new java.lang.Class[] {});
+                method_getDomainCoordinateSystem_1 = ClassOf<visad.Function>().getMethod("getDomainCoordinateSystem", new java.lang.Class[] {});
+                method_getDomainDimension_1 = ClassOf<visad.Function>().getMethod("getDomainDimension", new java.lang.Class[] {});
+                method_getDomainSet_1 = ClassOf<visad.Field>().getMethod("getDomainSet", new java.lang.Class[] {});
+                method_getDomainUnits_1 = ClassOf<visad.Function>().getMethod("getDomainUnits", new java.lang.Class[] {});
+                method_getFloats_1 = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {});
+                method_getFloats_2 = ClassOf<visad.Field>().getMethod("getFloats", new java.lang.Class[] {java.lang.Boolean.TYPE});
+                method_getLength_1 = ClassOf<visad.Field>().getMethod("getLength", new java.lang.Class[] {});
+                method_getRangeCoordinateSystem_1 = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {});
+                method_getRangeCoordinateSystem_2 = ClassOf<visad.Field>().getMethod("getRangeCoordinateSystem", new java.lang.Class[] {java.lang.Integer.TYPE});
+                method_getRangeUnits_1 = ClassOf<visad.Field>().getMethod("getRangeUnits", new java.lang.Class[] {});
+                method_getSample_1 = ClassOf<visad.Field>().getMethod("getSample", new java.lang.Class[] {java.lang.Integer.TYPE});
+                method_getStringValues_1 = ClassOf<visad.Field>().getMethod("getStringValues", new java.lang.Class[] {});
                 // getTick and incTick are declared on RemoteThing. They are looked up there rather
                 // than on Data.
-                yvs = ClassOf<visad.RemoteThing>().getMethod("getTick", new java.lang.Class[] {});
-                yvt = ClassOf<visad.Data>().getMethod("getType", new java.lang.Class[] {});
-                yvu = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {});
-                yvv = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {java.lang.Boolean.TYPE});
-                yvw = ClassOf<visad.RemoteThing>().getMethod("incTick", new java.lang.Class[] {});
-                yvx = ClassOf<visad.Field>().getMethod("isFlatField", new java.lang.Class[] {});
-                yvy = ClassOf<visad.Data>().getMethod("isMissing", new java.lang.Class[] {});
-                yvz = ClassOf<visad.Data>().getMethod("local", new java.lang.Class[] {});
-                ywa = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {});
-                ywb = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywc = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {});
+                method_getTick_1 = ClassOf<visad.RemoteThing>().getMethod("getTick", new java.lang.Class[] {});
+                method_getType_1 = ClassOf<visad.Data>().getMethod("getType", new java.lang.Class[] {});
+                method_getValues_1 = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {});
+                method_getValues_2 = ClassOf<visad.Field>().getMethod("getValues", new java.lang.Class[] {java.lang.Boolean.TYPE});
+                method_incTick_1 = ClassOf<visad.RemoteThing>().getMethod("incTick", new java.lang.Class[] {});
+                method_isFlatField_1 = ClassOf<visad.Field>().getMethod("isFlatField", new java.lang.Class[] {});
+                method_isMissing_1 = ClassOf<visad.Data>().getMethod("isMissing", new java.lang.Class[] {});
+                method_local_1 = ClassOf<visad.Data>().getMethod("local", new java.lang.Class[] {});
+                method_log_1 = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {});
+                method_log_2 = ClassOf<visad.Data>().getMethod("log", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_longString_1 = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {});
                 // ClassOf<string> resolves to java.lang.String under IKVM, so this finds
                 // longString(String).
-                ywd = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {ClassOf<string>()});
-                ywe = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>()});
-                ywf = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywg = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>()});
-                ywh = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywi = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>()});
-                ywj = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywk = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {});
-                ywl = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywm = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>()});
-                ywn = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywo = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>()});
-                ywp = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywq = ClassOf<visad.Thing>().getMethod("removeReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
-                ywr = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>()});
-                yws = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywt = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {});
-                ywu = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yww = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {});
-                ywv = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                ywx = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>()});
-                ywy = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
-                ywz = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>()});
-                yxa = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
-                yxb = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<visad.Data[]>(), java.lang.Boolean.TYPE});
+                method_longString_2 = ClassOf<visad.Data>().getMethod("longString", new java.lang.Class[] {ClassOf<string>()});
+                method_max_1 = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_max_2 = ClassOf<visad.Data>().getMethod("max", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_min_1 = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_min_2 = ClassOf<visad.Data>().getMethod("min", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_multiply_1 = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_multiply_2 = ClassOf<visad.Data>().getMethod("multiply", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_negate_1 = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {});
+                method_negate_2 = ClassOf<visad.Data>().getMethod("negate", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_pow_1 = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_pow_2 = ClassOf<visad.Data>().getMethod("pow", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_remainder_1 = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_remainder_2 = ClassOf<visad.Data>().getMethod("remainder", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_removeReference_1 = ClassOf<visad.Thing>().getMethod("removeReference", new java.lang.Class[] {ClassOf<visad.ThingReference>()});
+                method_resample_1 = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>()});
+                method_resample_2 = ClassOf<visad.Function>().getMethod("resample", new java.lang.Class[] {ClassOf<visad.Set>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_rint_1 = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {});
+                method_rint_2 = ClassOf<visad.Data>().getMethod("rint", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_round_1 = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {});
+                method_round_2 = ClassOf<visad.Data>().getMethod("round", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_setSample_1 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>()});
+                method_setSample_2 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
+                method_setSample_3 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>()});
+                method_setSample_4 = ClassOf<visad.Field>().getMethod("setSample", new java.lang.Class[] {ClassOf<visad.RealTuple>(), ClassOf<visad.Data>(), java.lang.Boolean.TYPE});
+                method_setSamples_1 = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<visad.Data[]>(), java.lang.Boolean.TYPE});
                 // The double[][] and float[][] overloads of setSamples differ only by their
                 // element type. Each one needs its own array class here.
-                yxc = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<double[][]>()});
-                yxd = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<float[][]>()});
-                yxe = ClassOf<visad.cluster.RemoteClusterData>().getMethod("setupClusterData", new java.lang.Class[] {ClassOf<visad.Set>(), ClassOf<visad.cluster.RemoteClusterData[]>()});
-                yxh = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {});
-                yxi = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yxf = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {});
-                yxg = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yxj = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {});
-                yxk = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yxl = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>()});
-                yxm = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yxp = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {});
-                yxq = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yxn = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {});
-                yxo = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
-                yxr = ClassOf<visad.Data>().getMethod("unary", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_setSamples_2 = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<double[][]>()});
+                method_setSamples_3 = ClassOf<visad.Field>().getMethod("setSamples", new java.lang.Class[] {ClassOf<float[][]>()});
+                method_setupClusterData_1 = ClassOf<visad.cluster.RemoteClusterData>().getMethod("setupClusterData", new java.lang.Class[] {ClassOf<visad.Set>(), ClassOf<visad.cluster.RemoteClusterData[]>()});
+                method_sin_1 = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {});
+                method_sin_2 = ClassOf<visad.Data>().getMethod("sin", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_sinDegrees_1 = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {});
+                method_sinDegrees_2 = ClassOf<visad.Data>().getMethod("sinDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_sqrt_1 = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {});
+                method_sqrt_2 = ClassOf<visad.Data>().getMethod("sqrt", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_subtract_1 = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>()});
+                method_subtract_2 = ClassOf<visad.Data>().getMethod("subtract", new java.lang.Class[] {ClassOf<visad.Data>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_tan_1 = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {});
+                method_tan_2 = ClassOf<visad.Data>().getMethod("tan", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_tanDegrees_1 = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {});
+                method_tanDegrees_2 = ClassOf<visad.Data>().getMethod("tanDegrees", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_unary_1 = ClassOf<visad.Data>().getMethod("unary", new java.lang.Class[] {java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE});
                 // This is the last lookup. A failure at any step up to this point leaves
                 // useNewInvoke false.
-                method_unary_122 = ClassOf<visad.Data>().getMethod("unary", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.MathType>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
+                method_unary_2 = ClassOf<visad.Data>().getMethod("unary", new java.lang.Class[] {java.lang.Integer.TYPE, ClassOf<visad.MathType>(), java.lang.Integer.TYPE, java.lang.Integer.TYPE});
             } catch (java.lang.NoSuchMethodException) {
                 // Reached when the new-style invoke is missing or any interface method below
                 // cannot be found. The operations table was filled before the try, so the older
@@ -327,7 +327,7 @@ namespace visad.cluster
         }
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method method_unary_122;
+		private static java.lang.reflect.Method method_unary_2;
 
 		private static ikvm.@internal.CallerID yyy()
 		{

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that the server uses to pick this
 					// method; it must match the remote interface.
-					global::System.Object @object = base.@ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.yud, new object[]{st, ds}, -3069863484011011837L);
+					global::System.Object @object = base.@ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.method_computeRanges_2, new object[]{st, ds}, -3069863484011011837L);
 					return (global::visad.DataShadow) @object;
 				}
 				else

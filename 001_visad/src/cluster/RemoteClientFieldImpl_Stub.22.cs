@@ -23,7 +23,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object a = @ref.invoke(this, yue, new object[] {rtarr}, 8110765144350866332L);
+					object a = @ref.invoke(this, method_computeRanges_3, new object[] {rtarr}, 8110765144350866332L);
 					return (double[][]) a;
 				}
 				// Older stream protocol: operation 30 in the operations table must match the
@@ -86,7 +86,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object a = @ref.invoke(this, yuh, null, -5504528694870025732L);
+					object a = @ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (Data) a;
 				}
 				// Operation 31 is the cosine call. It has no arguments, so nothing is written

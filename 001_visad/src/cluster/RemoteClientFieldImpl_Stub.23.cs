@@ -13,7 +13,7 @@ namespace visad.cluster {
                 // path below uses an operation index plus the interface hash, so both numbers must
                 // match the server's skeleton.
                 if (useNewInvoke) {
-                    object invokeResult = @ref.invoke(this, yui, new object[] {
+                    object invokeResult = @ref.invoke(this, method_cos_2, new object[] {
                                 new java.lang.Integer(i1),
                                 new java.lang.Integer(i2)}, -1949408528764650179L);
                     return (visad.Data)invokeResult;
@@ -71,7 +71,7 @@ namespace visad.cluster {
         public visad.Data cosDegrees() {
             try {
                 if (useNewInvoke) {
-                    object invokeResult = @ref.invoke(this, yuf, null, -7709086004114517520L);
+                    object invokeResult = @ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
                     return (visad.Data)invokeResult;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(((java.rmi.server.RemoteObject)(this)), operations, 33, interfaceHash);

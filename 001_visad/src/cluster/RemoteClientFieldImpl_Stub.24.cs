@@ -19,7 +19,7 @@ namespace visad.cluster
 				// by operation index plus interface hash; both must match the server side.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((Remote)this, yug, new object[2]
+					object obj = @ref.invoke((Remote)this, method_cosDegrees_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -96,7 +96,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((Remote)(object)this, yuj, null, 5458840596250857495L);
+					object obj = @ref.invoke((Remote)(object)this, method_dataClone_1, null, 5458840596250857495L);
 					return obj;
 				}
 				// Older-protocol operation number 35 selects this method and sends no arguments.

@@ -24,7 +24,7 @@ namespace visad.cluster
 				// skeleton.
 				if (useNewInvoke)
 				{
-					object result = base.@ref.invoke(this, yuk, new object[1] { new java.lang.Integer(i) }, 7900248624068969209L);
+					object result = base.@ref.invoke(this, method_derivative_1, new object[1] { new java.lang.Integer(i) }, 7900248624068969209L);
 					return (Data)result;
 				}
 				RemoteCall remoteCall = base.@ref.newCall(this, operations, 36, interfaceHash);

@@ -32,7 +32,7 @@ public sealed partial class RemoteClientFieldImpl_Stub :
             // object array.
             if (useNewInvoke)
             {
-                return (Data)this.@ref.invoke(this, yul, new object[] {
+                return (Data)this.@ref.invoke(this, method_derivative_2, new object[] {
                             rt, 
                             rtarr, 
                             mtarr, 

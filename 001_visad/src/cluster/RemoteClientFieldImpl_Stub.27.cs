@@ -13,7 +13,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, yum, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_derivative_3, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
 					return (Function)result;
 				}
 				// Legacy stream protocol: the operation number 38 and interfaceHash must match the

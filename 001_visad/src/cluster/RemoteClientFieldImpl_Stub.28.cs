@@ -22,7 +22,7 @@ namespace visad.cluster
 					object[] args = new object[] { rt, mt, new global::java.lang.Integer(i) };
 					// The long is the method hash that identifies this method to the server under
 					// the newer protocol.
-					return (global::visad.Function)@ref.invoke(this, yun, args, -1744532888236873410L);
+					return (global::visad.Function)@ref.invoke(this, method_derivative_4, args, -1744532888236873410L);
 				}
 				else
 				{

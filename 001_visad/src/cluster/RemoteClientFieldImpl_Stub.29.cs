@@ -15,7 +15,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientFieldImpl_Stub.useNewInvoke)
 				{
-					object ret = @ref.invoke(this, RemoteClientFieldImpl_Stub.yuo, new object[]
+					object ret = @ref.invoke(this, RemoteClientFieldImpl_Stub.method_derivative_5, new object[]
 					{
 						mtarr,
 						new java.lang.Integer(i)

@@ -31,7 +31,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash identifying abs() to the server; it
                     // must stay in step with the remote interface or dispatch fails.
-                    object obj = this.@ref.invoke(this, yta, (object[])null, 8691952322373957808L);
+                    object obj = this.@ref.invoke(this, method_abs_1, (object[])null, 8691952322373957808L);
                     return (Data)obj;
                 }
                 // Older RMI path: operation index 0 in the shared operations table selects abs();
@@ -97,7 +97,7 @@ namespace visad.cluster
                     object[] objArray = new object[2];
                     objArray[0] = Integer.valueOf(i1);
                     objArray[1] = Integer.valueOf(i2);
-                    object obj = this.@ref.invoke(this, ytb, objArray, -6365437361670923493L);
+                    object obj = this.@ref.invoke(this, method_abs_2, objArray, -6365437361670923493L);
                     return (Data)obj;
                 }
                 // Operation index 1 selects the two-argument abs; indices follow the order of the

@@ -18,7 +18,7 @@ namespace visad.cluster
                 // method hash, the other an explicit call by operation index 41 with an interface
                 // hash.
                 if (visad.cluster.RemoteClientFieldImpl_Stub.useNewInvoke) {
-                    object result = @ref.invoke(this, visad.cluster.RemoteClientFieldImpl_Stub.yup, new object[] {d}, -6788166274195434284L);
+                    object result = @ref.invoke(this, visad.cluster.RemoteClientFieldImpl_Stub.method_divide_1, new object[] {d}, -6788166274195434284L);
                     return (Data) result;
                 } else {
                     // Index 41 and the interface hash must match the server skeleton's operation

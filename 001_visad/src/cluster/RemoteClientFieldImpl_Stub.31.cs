@@ -15,7 +15,7 @@ namespace visad.cluster
             {
                 // The two ints are boxed as java.lang.Integer because this invoke form takes an
                 // object array; the long is this method's hash and must match the server's.
-                try { return (visad.Data) @ref.invoke(this, yuq, new object[] {d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -8857308671750299958L); }
+                try { return (visad.Data) @ref.invoke(this, method_divide_2, new object[] {d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -8857308671750299958L); }
                 catch (Exception e_)
                 {
                     // RuntimeException, RemoteException and VisADException pass through unchanged
@@ -96,7 +96,7 @@ namespace visad.cluster
         {
             if (useNewInvoke)
             {
-                try { return (java.util.Enumeration) @ref.invoke(this, yur, null, 8570095365232217349L); }
+                try { return (java.util.Enumeration) @ref.invoke(this, method_domainEnumeration_1, null, 8570095365232217349L); }
                 catch (Exception e_)
                 {
                     if (e_ is java.lang.RuntimeException) throw;

@@ -13,8 +13,8 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The long constant is the method hash the server matches to select
-					// domainFactor; it must stay paired with the yus method object.
-					obj = @ref.invoke(this, yus, new object[] {rt}, 7001609674820893805L);
+					// domainFactor; it must stay paired with the method_domainFactor_1 method object.
+					obj = @ref.invoke(this, method_domainFactor_1, new object[] {rt}, 7001609674820893805L);
 					return (global::visad.Field)obj;
 				}
 				// Operation number 44 indexes the shared operations table and, with interfaceHash,
@@ -83,7 +83,7 @@ namespace visad.cluster
 				{
 					// Null argument array because domainMultiply takes no parameters; the hash
 					// must match the server's for this method.
-					obj = @ref.invoke(this, yut, null, 2513939959548903560L);
+					obj = @ref.invoke(this, method_domainMultiply_1, null, 2513939959548903560L);
 					return (global::visad.Field)obj;
 				}
 				// Operation 45 sits right after domainFactor's 44; no arguments are written, so

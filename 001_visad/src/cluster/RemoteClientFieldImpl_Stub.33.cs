@@ -23,7 +23,7 @@ namespace visad.cluster
 				{
 					java.rmi.server.RemoteRef remoteRef = this.@ref;
 					java.rmi.Remote remote = this;
-					java.lang.reflect.Method method = yuu;
+					java.lang.reflect.Method method = method_domainMultiply_2;
 					object[] obj2 = new object[1];
 					object[] obj3 = obj2;
 					int num = 0;

@@ -14,7 +14,7 @@ namespace visad.cluster
                 // the server expects, or the call is rejected.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, yuv, new object[] { r }, -6325519466348404014L);
+                    object obj = @ref.invoke(this, method_evaluate_1, new object[] { r }, -6325519466348404014L);
                     return (Data)obj;
                 }
                 java.rmi.server.RemoteCall c = @ref.newCall(this, operations, 47, interfaceHash);

@@ -28,7 +28,7 @@ namespace visad.cluster
 				// stream-based call keyed by operation index 48 and the interface hash.
 				if (useNewInvoke)
 				{
-					object obj = ((java.rmi.server.RemoteRef)this.@ref).invoke(this, yuw, new object[]
+					object obj = ((java.rmi.server.RemoteRef)this.@ref).invoke(this, method_evaluate_2, new object[]
 					{
 						(object)r,
 						(object)new java.lang.Integer(i1),

@@ -17,7 +17,7 @@ namespace visad.cluster
 				// these constants.
 				if (useNewInvoke)
 				{
-					object invokeResult = base.@ref.invoke(this, yux, new object[] { rt }, -8870146035409735600L);
+					object invokeResult = base.@ref.invoke(this, method_evaluate_3, new object[] { rt }, -8870146035409735600L);
 					return (global::visad.Data)invokeResult;
 				}
 				global::java.rmi.server.RemoteCall call = base.@ref.newCall(this, operations, 49, interfaceHash);

@@ -22,8 +22,8 @@ namespace visad.cluster
 				{
 					// New protocol: the two ints are boxed as Integer, and the long is the method
 					// hash the server uses to pick the target method, so it must stay paired with
-					// yuy.
-					result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.yuy, new object[]
+					// method_evaluate_4.
+					result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_evaluate_4, new object[]
 					{
 						rt,
 						new java.lang.Integer(i1),
@@ -105,7 +105,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientFieldImpl_Stub.useNewInvoke)
 				{
-					result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.yuz, null, 6447504624347225624L);
+					result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_exp_1, null, 6447504624347225624L);
 					result2  = (Data)result;
 					return result2;
 				}

@@ -34,7 +34,7 @@ namespace visad.cluster
 					};
 					// The long literal is the method hash that identifies exp on the server; it
 					// has to match what the server computes for this signature.
-					object result = @ref.invoke(this, yva, arguments, -6743913341816689576L);
+					object result = @ref.invoke(this, method_exp_2, arguments, -6743913341816689576L);
 					return (global::visad.Data)result;
 				}
 

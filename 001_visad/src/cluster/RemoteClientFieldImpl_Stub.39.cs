@@ -16,7 +16,7 @@ namespace visad.cluster
                 {
                     // New-style call: the method object and its per-method hash identify extract;
                     // the int is boxed because invoke takes an object array.
-                    object __result = @ref.invoke(this, RemoteClientFieldImpl_Stub.yvb, new object[]{new global::java.lang.Integer(i)}, -4327722273298407001L);
+                    object __result = @ref.invoke(this, RemoteClientFieldImpl_Stub.method_extract_1, new object[]{new global::java.lang.Integer(i)}, -4327722273298407001L);
                     return (global::visad.Field)__result;
                 }
                 // Old-style call: operation number 53 plus the interface hash shared by every
@@ -87,7 +87,7 @@ namespace visad.cluster
                 if(RemoteClientFieldImpl_Stub.useNewInvoke)
                 {
                     // A null argument array is passed because floor has no parameters.
-                    object __result = @ref.invoke(this, RemoteClientFieldImpl_Stub.yvc, null, 8619301486481035132L);
+                    object __result = @ref.invoke(this, RemoteClientFieldImpl_Stub.method_floor_1, null, 8619301486481035132L);
                     return (global::visad.Data)__result;
                 }
                 // Old-style call: operation number 54 and the shared interface hash pick floor on

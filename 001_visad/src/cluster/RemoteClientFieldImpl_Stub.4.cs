@@ -18,7 +18,7 @@ namespace visad.cluster
 					// Newer RMI protocol: the method is identified by this fixed hash rather than
 					// by an index into operations, so the hash must match the remote interface
 					// method.
-					ret = @ref.invoke(this, ytc, null, 423527243863266823L);
+					ret = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
 					return (visad.Data)ret;
 				}
 				// Older protocol: operation index 4 selects the no-argument overload in
@@ -81,7 +81,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The newer path boxes the ints, because invoke takes an object array.
-					ret = @ref.invoke(this, ytd, new object[] {
+					ret = @ref.invoke(this, method_acosDegrees_2, new object[] {
 							new java.lang.Integer(i1),
 							new java.lang.Integer(i2)
 						}, 2264316195531431150L);

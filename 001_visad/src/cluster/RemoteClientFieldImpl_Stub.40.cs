@@ -22,7 +22,7 @@ namespace visad.cluster {
 				if (useNewInvoke) {
 					java.rmi.server.RemoteRef remoteRef = @ref;
 					RemoteClientFieldImpl_Stub stub = this;
-					java.lang.reflect.Method method = yvd;
+					java.lang.reflect.Method method = method_floor_2;
 					object[] args = new object[2];
 					// Primitive ints are boxed because the reflective invoke takes an object
 					// array.

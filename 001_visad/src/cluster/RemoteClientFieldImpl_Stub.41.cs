@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick the method; it
 					// must match the server-side signature or the call fails.
-					object returnObject = @ref.invoke(this, yve, new object[]
+					object returnObject = @ref.invoke(this, method_getClusterData_1, new object[]
 					{
 						rt
 					}, 5282351427193543290L);
@@ -91,7 +91,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yvf, null, 8216029519974949765L);
+					object obj = @ref.invoke(this, method_getDefaultRangeUnits_1, null, 8216029519974949765L);
 					return (Unit[])obj;
 				}
 				// Operation number 57 has no arguments, so nothing is written to the output stream

@@ -21,7 +21,7 @@ namespace visad.cluster
 				// table.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, yvg, null, 7322877156037146044L);
+					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
 					return (global::visad.CoordinateSystem)obj;
 				}
 				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 58, interfaceHash);
@@ -81,7 +81,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, yvh, null, -7816742037542335653L);
+					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainDimension_1, null, -7816742037542335653L);
 					// The new protocol returns the int boxed as an Integer.
 					return ((global::java.lang.Integer)obj).intValue();
 				}

@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// In this form of Java RMI invoke, the long argument is the method hash the
 					// server uses to pick the remote method. It must match the server's interface.
-					object obj = @ref.invoke((global::java.rmi.Remote)this, yvi, (object[])null, 6323437502171615650L);
+					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainSet_1, (object[])null, 6323437502171615650L);
 					return (Set)obj;
 				}
 				// With the older call protocol, the operation index 60 and interfaceHash must line
@@ -71,7 +71,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, yvj, (object[])null, -1412240072649026708L);
+					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainUnits_1, (object[])null, -1412240072649026708L);
 					return (Unit[])obj;
 				}
 				// Operation index 61 pairs with getDomainUnits in the older skeleton. It must stay

@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that selects the remote method, so it
 					// must match the server side.
-					return (float[][])@ref.invoke(this, yvk, null, 8480659881383350269L);
+					return (float[][])@ref.invoke(this, method_getFloats_1, null, 8480659881383350269L);
 				}
 				// Operation number 62 and interfaceHash select the method in the older call
 				// protocol; they must agree with the server's table.
@@ -67,7 +67,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return (float[][])@ref.invoke(this, yvl, new object[] { b ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE }, 8046443056161395319L);
+					return (float[][])@ref.invoke(this, method_getFloats_2, new object[] { b ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE }, 8046443056161395319L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 63, interfaceHash);
 				try

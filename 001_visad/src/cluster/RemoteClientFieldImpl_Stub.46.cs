@@ -17,7 +17,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					object[] args = new object[] { new java.lang.Integer(i) };
-					object obj = @ref.invoke(this, yvo, args, 2350715087890759615L);
+					object obj = @ref.invoke(this, method_getRangeCoordinateSystem_2, args, 2350715087890759615L);
 					return (CoordinateSystem[])obj;
 				}
 				// The older protocol names the method by its index in operations (66 here) and
@@ -85,7 +85,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yvp, null, 1041670872150628118L);
+					object obj = @ref.invoke(this, method_getRangeUnits_1, null, 1041670872150628118L);
 					return (Unit[][])obj;
 				}
 				// This method takes no arguments, so nothing is written to the output stream

@@ -13,7 +13,7 @@ namespace visad.cluster
                     // The long constant is the method hash that identifies getSample on the server
                     // in the newer invocation path, and it must match the server's method or the
                     // call fails.
-                    object obj = @ref.invoke(this, yvq, new object[] { new global::java.lang.Integer(i) }, 6093607713125593905L);
+                    object obj = @ref.invoke(this, method_getSample_1, new object[] { new global::java.lang.Integer(i) }, 6093607713125593905L);
                     return (global::visad.Data)obj;
                 }
                 // The legacy path picks the operation by its number (68) and checks it against
@@ -83,7 +83,7 @@ namespace visad.cluster
                 {
                     // Null arguments are passed because getStringValues takes none, so nothing is
                     // written before invoke on the legacy path either.
-                    object obj = @ref.invoke(this, yvr, (object[])null, -8622647885107607514L);
+                    object obj = @ref.invoke(this, method_getStringValues_1, (object[])null, -8622647885107607514L);
                     return (string[][])obj;
                 }
                 // Operation 69 must match the server's index for getStringValues in the same

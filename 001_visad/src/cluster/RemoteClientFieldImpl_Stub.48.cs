@@ -35,7 +35,7 @@ namespace visad.cluster
                     // The long constant is the method hash that the newer protocol uses to pick
                     // the remote method. It must match the server's, or the call is not dispatched
                     // to getTick.
-                    result = @ref.invoke(this, yvs, null, 6108167049885288639L);
+                    result = @ref.invoke(this, method_getTick_1, null, 6108167049885288639L);
                     return ((java.lang.Long)result).longValue();
                 }
                 // Under the older protocol, 70 indexes the shared operations table and
@@ -109,7 +109,7 @@ namespace visad.cluster
 
                 if (useNewInvoke)
                 {
-                    result = @ref.invoke(this, yvt, null, 766501807689741836L);
+                    result = @ref.invoke(this, method_getType_1, null, 766501807689741836L);
                     return (MathType)result;
                 }
                 // Under the older protocol, 71 indexes the shared operations table for getType.

@@ -10,7 +10,7 @@ namespace visad.cluster{
                     // The long constant is the per-method hash the server uses to pick the target
                     // method; it must match the server's method signature, so changing the
                     // signature without regenerating it breaks dispatch.
-                    object @object = base.@ref.invoke(this, yvu, (object[])null, 182768621249356245L);
+                    object @object = base.@ref.invoke(this, method_getValues_1, (object[])null, 182768621249356245L);
                     return (double[][])@object;
                 }
                 // Legacy path: 72 is this method's index in the operations table and must stay in
@@ -60,7 +60,7 @@ namespace visad.cluster{
                 if (useNewInvoke) {
                     // The boolean must be boxed as a java.lang.Boolean, because the new invoke
                     // path takes arguments as objects.
-                    object @object = base.@ref.invoke(this, yvv, new object[1] {
+                    object @object = base.@ref.invoke(this, method_getValues_2, new object[1] {
                         num == 0 ? global::java.lang.Boolean.FALSE : global::java.lang.Boolean.TRUE
                     }, -2804455741694063171L);
                     return (double[][])@object;

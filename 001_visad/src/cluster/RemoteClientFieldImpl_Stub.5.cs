@@ -6,7 +6,7 @@ namespace visad.cluster
 
 
         [IKVM.Attributes.ModifiersAttribute(IKVM.Attributes.Modifiers.Private | IKVM.Attributes.Modifiers.Static)]
-        private static java.lang.reflect.Method yth;
+        private static java.lang.reflect.Method method_add_1;
 
 
 
@@ -20,7 +20,7 @@ namespace visad.cluster
                 // Two protocols: the newer one invokes by method object and a per-method hash, the
                 // older one by operation index plus the interface hash.
                 if (useNewInvoke) {
-                    object remoteResult = ((java.rmi.server.RemoteRef)@ref).invoke(this, yth, new object[] {
+                    object remoteResult = ((java.rmi.server.RemoteRef)@ref).invoke(this, method_add_1, new object[] {
                                 d
                             }, (long)-3842694269792816553L);
                     return ((visad.Data)remoteResult);

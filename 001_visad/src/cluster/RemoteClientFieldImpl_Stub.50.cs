@@ -16,7 +16,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // No arguments are sent, so null is passed as the argument array; the reply
                     // comes back boxed as a Long.
-                    object ret1 = @ref.invoke((java.rmi.Remote)this, yvw, (object[])null, -4883099361149650273L);
+                    object ret1 = @ref.invoke((java.rmi.Remote)this, method_incTick_1, (object[])null, -4883099361149650273L);
                     return ((java.lang.Long)ret1).longValue();
                 }
                 // Operation index 74 must be the slot for incTick in the operations table, or the
@@ -53,7 +53,7 @@ namespace visad.cluster {
         public bool isFlatField() {
             try {
                 if (useNewInvoke) {
-                    object ret2 = @ref.invoke((java.rmi.Remote)this, yvx, (object[])null, -8868955850280649621L);
+                    object ret2 = @ref.invoke((java.rmi.Remote)this, method_isFlatField_1, (object[])null, -8868955850280649621L);
                     return ((java.lang.Boolean)ret2).booleanValue();
                 }
                 // Index 75 is the isFlatField slot; 76 is used for isMissing.
@@ -87,7 +87,7 @@ namespace visad.cluster {
         public bool isMissing() {
             try {
                 if (useNewInvoke) {
-                    object ret3 = @ref.invoke((java.rmi.Remote)this, yvy, (object[])null, 8157335936015754423L);
+                    object ret3 = @ref.invoke((java.rmi.Remote)this, method_isMissing_1, (object[])null, 8157335936015754423L);
                     return ((java.lang.Boolean)ret3).booleanValue();
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// With the newer protocol the method is named by its 64-bit hash, not by an
 					// index, so the hash must match what the server computes for this method or
 					// the call fails.
-					object result = @ref.invoke(this, yvz, null, -735790164615723135L);
+					object result = @ref.invoke(this, method_local_1, null, -735790164615723135L);
 					return (DataImpl) result;
 				}
 				// With the older protocol, 77 is this method's index in operations and must line
@@ -72,7 +72,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, ywa, null, -2373990751544381448L);
+					object result = @ref.invoke(this, method_log_1, null, -2373990751544381448L);
 					return (Data) result;
 				}
 				// Index 78 selects log in operations; it is paired with 77 for local.

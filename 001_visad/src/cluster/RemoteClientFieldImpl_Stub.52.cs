@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// The new-style invoke identifies the method by its hash alone, so the ints
 					// are boxed here rather than written to a stream.
-					object ret = @ref.invoke(this, ywb, new object[2]
+					object ret = @ref.invoke(this, method_log_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -92,7 +92,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object ret = @ref.invoke(this, ywc, null, 2215666231194770749L);
+					object ret = @ref.invoke(this, method_longString_1, null, 2215666231194770749L);
 					return (string)ret;
 				}
 				// Same hash as log, operation 80; there are no arguments, so nothing is written

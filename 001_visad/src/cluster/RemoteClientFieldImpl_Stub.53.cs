@@ -16,7 +16,7 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The long constant is this method's hash, which the server uses to pick the
                     // method, so it must stay unchanged.
-                    result = @ref.invoke(this, ywd, new object[] {
+                    result = @ref.invoke(this, method_longString_2, new object[] {
                                 str}, -5032332836903477778L);
                     return ((string)(result));
                 }

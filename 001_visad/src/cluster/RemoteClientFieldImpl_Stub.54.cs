@@ -16,7 +16,7 @@ namespace visad.cluster
 				if (RemoteClientFieldImpl_Stub.useNewInvoke)
 				{
 					object[] args = new object[]{d};
-					global::java.lang.reflect.Method method = global::visad.cluster.RemoteClientFieldImpl_Stub.ywe;
+					global::java.lang.reflect.Method method = global::visad.cluster.RemoteClientFieldImpl_Stub.method_max_1;
 					// The long constant is the method hash that identifies this remote method to
 					// the server; it must match the server side or the call cannot be dispatched.
 					object result = this.@ref.invoke((global::java.rmi.Remote)this, method, args, 8373913580134036534L);

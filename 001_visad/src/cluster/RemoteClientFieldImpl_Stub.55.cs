@@ -23,7 +23,7 @@ namespace visad.cluster
                 if (RemoteClientFieldImpl_Stub.useNewInvoke)
                 {
                     // The ints are boxed as Integer because invoke takes an object array.
-                    object retVal = @ref.invoke((Remote) this, RemoteClientFieldImpl_Stub.ywf, new object[]
+                    object retVal = @ref.invoke((Remote) this, RemoteClientFieldImpl_Stub.method_max_2, new object[]
                                                                                                 {
                                                                                                     d,
                                                                                                     new Integer(i1),

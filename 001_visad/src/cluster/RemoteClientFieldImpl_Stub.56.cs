@@ -21,7 +21,7 @@ namespace visad.cluster {
 			// types.
 			try {
 				if (useNewInvoke) {
-					object result = @ref.invoke(this, ywg, new object[] { d },
+					object result = @ref.invoke(this, method_min_1, new object[] { d },
 						7740972018211642196L);
 					return (Data)result;
 				}

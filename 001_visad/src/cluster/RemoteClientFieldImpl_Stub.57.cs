@@ -16,7 +16,7 @@ namespace visad.cluster
                 // useNewInvoke flag, so both must stay in step with the server's operation table.
                 if (visad.cluster.RemoteClientFieldImpl_Stub.useNewInvoke)
                 {
-                    object @object = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteClientFieldImpl_Stub.ywi, new object[]
+                    object @object = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteClientFieldImpl_Stub.method_multiply_1, new object[]
                     {
                         d
                     }, -8401961318751753840L);

@@ -13,7 +13,7 @@ namespace visad.cluster
 					// New-style invoke: the argument order d, i1, i2 and the long method hash must
 					// match the remote method, or the call fails to resolve. The ints are boxed to
 					// Integer for the Object array.
-					object o = @ref.invoke(this, ywj, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, - 476180834970764752L);
+					object o = @ref.invoke(this, method_multiply_2, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, - 476180834970764752L);
 					return (global::visad.Data) o;
 				}
 				else
@@ -86,7 +86,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object o = @ref.invoke(this, ywk, null, - 3368254702551918144L);
+					object o = @ref.invoke(this, method_negate_1, null, - 3368254702551918144L);
 					return (global::visad.Data) o;
 				}
 				else

@@ -16,9 +16,9 @@ namespace visad.cluster
 				Data data;
 				if (useNewInvoke)
 				{
-					// Newer protocol: the method is named by ywl and its method hash, and the two
+					// Newer protocol: the method is named by method_negate_2 and its method hash, and the two
 					// options are boxed as Integer because invoke takes objects.
-					obj = base.@ref.invoke(this, ywl, new object[]
+					obj = base.@ref.invoke(this, method_negate_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -13,7 +13,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash that identifies add(Data, int, int) on the
 					// server; it must match the remote interface's method signature.
-					object result = this.@ref.invoke((java.rmi.Remote) this, visad.cluster.RemoteClientFieldImpl_Stub.yti, new object[]{ (object) d, (object) new java.lang.Integer(i1), (object) new java.lang.Integer(i2) }, 3844020589018781368L);
+					object result = this.@ref.invoke((java.rmi.Remote) this, visad.cluster.RemoteClientFieldImpl_Stub.method_add_2, new object[]{ (object) d, (object) new java.lang.Integer(i1), (object) new java.lang.Integer(i2) }, 3844020589018781368L);
 					return (visad.Data) result;
 				}
 				// The operation index 7 and the interface hash must match the server skeleton's
@@ -80,7 +80,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					this.@ref.invoke((java.rmi.Remote) this, visad.cluster.RemoteClientFieldImpl_Stub.ytg, new object[]{ (object) tr }, -4793244799131933661L);
+					this.@ref.invoke((java.rmi.Remote) this, visad.cluster.RemoteClientFieldImpl_Stub.method_addReference_1, new object[]{ (object) tr }, -4793244799131933661L);
 				}
 				else
 				{

@@ -16,7 +16,7 @@ namespace visad.cluster
                 // the older stream-based call keyed by operation index and interface hash.
                 if (useNewInvoke)
                 {
-                    object ret = @ref.invoke((java.rmi.Remote) this, ywm, new Object[] { d }, 4290657723077833894L);
+                    object ret = @ref.invoke((java.rmi.Remote) this, method_pow_1, new Object[] { d }, 4290657723077833894L);
                     return (Data) ret;
                 }
                 // Operation number 90 must match this method's position in the operations table,

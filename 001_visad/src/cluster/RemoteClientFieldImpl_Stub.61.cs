@@ -23,7 +23,7 @@ namespace visad.cluster
 					arguments[2] = new java.lang.Integer(i2);
 					// The long is the method hash the server uses to find pow; ints are boxed
 					// because invoke takes only objects.
-					object remoteResult = @ref.invoke(this, ywn, arguments, 6144308206904813926L);
+					object remoteResult = @ref.invoke(this, method_pow_2, arguments, 6144308206904813926L);
 					return (Data)remoteResult;
 				}
 				// Older protocol: operations index 91 and interfaceHash identify pow; the server

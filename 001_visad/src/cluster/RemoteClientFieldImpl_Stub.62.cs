@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// Newer protocol path: the method is named by its hash instead of the
 					// operation index, and the call object is handled inside invoke.
-					object result = @ref.invoke(this, ywo, new object[] { d }, -7097280619380412791L);
+					object result = @ref.invoke(this, method_remainder_1, new object[] { d }, -7097280619380412791L);
 					return (Data)result;
 				}
 				// Operation index 92 must match the server skeleton's numbering for the older

@@ -28,7 +28,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash used by the newer invoke path; it must
 					// match the one the server expects for remainder.
-					object returned = @ref.invoke(this, ywp, new object[] { d, new Integer(i1), new Integer(i2) }, 938781944621815841L);
+					object returned = @ref.invoke(this, method_remainder_2, new object[] { d, new Integer(i1), new Integer(i2) }, 938781944621815841L);
 					return (Data)returned;
 				}
 				// Opnum 93 and interfaceHash select the operation in the older call protocol.
@@ -94,7 +94,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, ywq, new object[] { tr }, -6013628563625396145L);
+					@ref.invoke(this, method_removeReference_1, new object[] { tr }, -6013628563625396145L);
 				}
 				else
 				{

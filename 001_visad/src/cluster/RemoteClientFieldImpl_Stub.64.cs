@@ -7,7 +7,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // Newer protocol: the long identifies this method's signature, and invoke does
                     // marshalling and unmarshalling itself.
-                    object @object = this.@ref.invoke(this, ywr, new object[] {
+                    object @object = this.@ref.invoke(this, method_resample_1, new object[] {
                             s
                         }, 5114134734987297349L);
                     return ((global::visad.Field)(@object));

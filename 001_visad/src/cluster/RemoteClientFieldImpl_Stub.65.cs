@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick resample; it
 					// must not change unless the remote signature changes.
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, yws, new object[] { s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 969115587709840606L);
+					object o = this.@ref.invoke((global::java.rmi.Remote)this, method_resample_2, new object[] { s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 969115587709840606L);
 					return (global::visad.Field)o;
 				}
 
@@ -89,7 +89,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// A null argument array means rint takes no parameters.
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, ywt, null, 5052397686161153633L);
+					object o = this.@ref.invoke((global::java.rmi.Remote)this, method_rint_1, null, 5052397686161153633L);
 					return (global::visad.Data)o;
 				}
 

@@ -18,7 +18,7 @@ namespace visad.cluster
                     // Newer protocol path: the long constant is the method hash the server uses to
                     // find rint, so it must stay in step with the remote interface signature. Ints
                     // are boxed because invoke takes an object array.
-                    object result = base.@ref.invoke(this, ywu, new object[2]
+                    object result = base.@ref.invoke(this, method_rint_2, new object[2]
                                                          {
                                                            new java.lang.Integer(i1), 
                                                            new java.lang.Integer(i2)
@@ -93,7 +93,7 @@ namespace visad.cluster
                 {
                     // round sends no arguments, so null stands for an empty argument list; the
                     // long constant is this method's hash.
-                    object result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.yww, (object[])null, -1482223966742048192L);
+                    object result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_round_1, (object[])null, -1482223966742048192L);
                     return (Data)result;
                 }
                 // Operation index 99 is the slot for round in the shared operations table.

@@ -21,7 +21,7 @@ namespace visad.cluster
 				// interfaceHash, so both must stay matched to the server skeleton.
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, ywz, new object[2] { rt, d }, 6698308466432541965L);
+					@ref.invoke(this, method_setSample_3, new object[2] { rt, d }, 6698308466432541965L);
 				}
 				else
 				{
@@ -76,7 +76,7 @@ namespace visad.cluster
 				{
 					// The bool is boxed as a java.lang.Boolean because this path takes an object
 					// array. The old path writes it as a primitive instead.
-					@ref.invoke(this, yxa, new object[3]
+					@ref.invoke(this, method_setSample_4, new object[3]
 					{
 						rt,
 						d,
@@ -129,7 +129,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, yxb, new object[2]
+					@ref.invoke(this, method_setSamples_1, new object[2]
 					{
 						darr,
 						(b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE)
@@ -179,7 +179,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, yxc, new object[1] { darr }, -4892296501499423717L);
+					@ref.invoke(this, method_setSamples_2, new object[1] { darr }, -4892296501499423717L);
 				}
 				else
 				{

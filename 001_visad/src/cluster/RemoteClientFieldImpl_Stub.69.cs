@@ -19,9 +19,9 @@ namespace visad.cluster
 			{
 				if (RemoteClientFieldImpl_Stub.useNewInvoke)
 				{
-					// Newer protocol identifies the remote method by yxd plus its method hash, so
+					// Newer protocol identifies the remote method by method_setSamples_3 plus its method hash, so
 					// no operation index is sent.
-					base.@ref.invoke(this, RemoteClientFieldImpl_Stub.yxd, new object[] { farr }, -8001117614500304249L);
+					base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_setSamples_3, new object[] { farr }, -8001117614500304249L);
 					return;
 				}
 				// Legacy protocol: 107 is this method's index in the operations table and the long
@@ -62,7 +62,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientFieldImpl_Stub.useNewInvoke)
 				{
-					base.@ref.invoke(this, RemoteClientFieldImpl_Stub.yxe, new object[] { s, rcdarr }, -7450973954063336742L);
+					base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_setupClusterData_1, new object[] { s, rcdarr }, -7450973954063336742L);
 					return;
 				}
 				RemoteCall remoteCall = base.@ref.newCall(this, RemoteClientFieldImpl_Stub.operations, 108, 7607176114793208655L);
@@ -100,7 +100,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.yxh, null, -3384044379426697065L);
+					object obj = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_sin_1, null, -3384044379426697065L);
 					return (Data)obj;
 				}
 				RemoteCall remoteCall = base.@ref.newCall(this, RemoteClientFieldImpl_Stub.operations, 109, 7607176114793208655L);

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// Newer RMI call path: the long constant is the method hash the server uses to
 					// find adjustSamplingError; the int is boxed because this call takes only
 					// objects.
-					object result = @ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.ytj, new object[] { d, new global::java.lang.Integer(i) }, 2257284294782314184L);
+					object result = @ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.method_adjustSamplingError_1, new object[] { d, new global::java.lang.Integer(i) }, 2257284294782314184L);
 					return (global::visad.Data)result;
 				}
 				// Legacy call path: operation index 9 and the interface hash select the method on
@@ -83,7 +83,7 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteClientFieldImpl_Stub.useNewInvoke)
 				{
 					// No arguments, so null is passed as the argument array.
-					object result = @ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.ytm, null, 1486327058799074916L);
+					object result = @ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.method_asin_1, null, 1486327058799074916L);
 					return (global::visad.Data)result;
 				}
 				// Operation index 10 selects asin; it takes no arguments, so nothing is written

@@ -23,7 +23,7 @@ namespace visad.cluster
 				// the server's hash for this method.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yxi, new object[2]
+					object obj = @ref.invoke(this, method_sin_2, new object[2]
 					{
 						new Integer(i1),
 						new Integer(i2)
@@ -99,7 +99,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yxf, null, 7014060724787244573L);
+					object obj = @ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
 					return (Data)obj;
 				}
 				// Takes no arguments, so nothing is written before invoking.

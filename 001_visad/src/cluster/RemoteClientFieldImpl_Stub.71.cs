@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // The newer invoke path boxes the ints as java.lang.Integer and identifies the
                     // method by its 64-bit hash instead of an operation index.
-                    object result = @ref.invoke(this, yxg, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3020121973650823464L);
+                    object result = @ref.invoke(this, method_sinDegrees_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3020121973650823464L);
                     return (global::visad.Data)result;
                 }
                 // The older path identifies the method by operation index 112 plus the interface
@@ -85,7 +85,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // This method takes no arguments, so null is passed as the argument array.
-                    object result = @ref.invoke(this, yxj, null, 4631419413633480903L);
+                    object result = @ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
                     return (global::visad.Data)result;
                 }
                 // Operation index 113 follows sinDegrees' 112; nothing is written before invoke

@@ -17,7 +17,7 @@ namespace visad.cluster
 					// The long constant identifies this method to the remote side, so it must
 					// match the server's expectation for sqrt(int, int); the ints are boxed
 					// because this path takes an object array.
-					object result = @ref.invoke(this, yxk, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 165413145209079781L);
+					object result = @ref.invoke(this, method_sqrt_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 165413145209079781L);
 					return (Data)result;
 				}
 				// The legacy path names the method by operation index 114 and the interface hash,

@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// Newer protocol: the remote reference marshals the argument itself,
 					// identified by the method object and its hash rather than an operation index.
-					object ret = base.@ref.invoke((java.rmi.Remote)this, RemoteClientFieldImpl_Stub.yxl, new object[1] { d }, -3200443635520753931L);
+					object ret = base.@ref.invoke((java.rmi.Remote)this, RemoteClientFieldImpl_Stub.method_subtract_1, new object[1] { d }, -3200443635520753931L);
 					return (Data)ret;
 				}
 				// Older protocol: operation index 115 and the interface hash must match the

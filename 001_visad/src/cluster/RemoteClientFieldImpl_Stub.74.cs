@@ -20,7 +20,7 @@ namespace visad.cluster
 				// expects.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yxm, new object[3]
+					object obj = @ref.invoke(this, method_subtract_2, new object[3]
 					{
 						d,
 						new Integer(i1),
@@ -91,7 +91,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// No arguments, so null is passed instead of an empty array.
-					object obj = @ref.invoke(this, yxp, null, 3534526324087627929L);
+					object obj = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 					return (Data)obj;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 117, interfaceHash);

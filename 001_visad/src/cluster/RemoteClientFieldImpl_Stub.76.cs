@@ -17,7 +17,7 @@ namespace visad.cluster
 					object[] arguments = new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) };
 					// The long constant identifies the remote method for this protocol and must
 					// match the server's value.
-					object invokeResult = @ref.invoke(this, yxo, arguments, 4536457639183393600L);
+					object invokeResult = @ref.invoke(this, method_tanDegrees_2, arguments, 4536457639183393600L);
 					return (global::visad.Data)invokeResult;
 				}
 				// The legacy protocol selects the method by operation number 120 together with the

@@ -16,7 +16,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to pick the method; it
 					// must match the remote interface's signature, or the call fails on the
 					// server.
-					object obj = @ref.invoke(this, ytn, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
+					object obj = @ref.invoke(this, method_asin_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
 					return (visad.Data)obj;
 				}
 				// Operation number 11 indexes the operations table and, with interfaceHash, must
@@ -83,7 +83,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, ytk, null, 7327153648916729569L);
+					object obj = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
 					return (visad.Data)obj;
 				}
 				// This method takes no arguments, so no output stream is written before invoking.

@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash; it must match the one the server
 					// computes for asinDegrees(int, int) or the call fails.
-					object obj = @ref.invoke(this, ytl, new object[2] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2679837338780737164L);
+					object obj = @ref.invoke(this, method_asinDegrees_2, new object[2] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2679837338780737164L);
 					return (Data)obj;
 				}
 				// Operation number 13 indexes the operations table and must stay aligned with the
@@ -81,7 +81,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, ytu, null, -7552488491011348165L);
+					object obj = @ref.invoke(this, method_atan_1, null, -7552488491011348165L);
 					return (Data)obj;
 				}
 				// Operation 14 is atan; it has no arguments, so nothing is written before

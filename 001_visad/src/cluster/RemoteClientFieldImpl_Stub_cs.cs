@@ -20,7 +20,7 @@ namespace visad.cluster
                 {
                     // No arguments are passed, so null is sent; the long is the method hash the
                     // server uses to pick this overload.
-                    __result = @ref.invoke(this, yte, null, 4736505247586646521L);
+                    __result = @ref.invoke(this, method_acos_1, null, 4736505247586646521L);
                     return ((Data)(__result));
                 }
                 
@@ -98,7 +98,7 @@ namespace visad.cluster
                 {
                     // The two ints are boxed as Integer for the reflective invoke; the hash
                     // selects the two-argument overload.
-                    __result = @ref.invoke(this, ytf, new object[] {
+                    __result = @ref.invoke(this, method_acos_2, new object[] {
                             new java.lang.Integer(i1), 
                             new java.lang.Integer(i2)}, -6388146871551903518L);
                     return ((Data)(__result));

@@ -16,8 +16,8 @@ namespace visad.cluster {
                 if (useNewInvoke)
                 {
                     // Newer invoke path: arguments are boxed as Integer and the method is
-                    // identified by yzm and its method hash rather than by opnum.
-                    var o = @ref.invoke(this, yzm, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 2679837338780737164L);
+                    // identified by method_asinDegrees_2 and its method hash rather than by opnum.
+                    var o = @ref.invoke(this, method_asinDegrees_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 2679837338780737164L);
                     return (Data)o;
                 }
 
@@ -88,9 +88,9 @@ namespace visad.cluster {
             {
                 if (useNewInvoke)
                 {
-                    // No arguments, so null is passed as the argument array; yzv and the hash
+                    // No arguments, so null is passed as the argument array; method_atan_1 and the hash
                     // identify atan.
-                    var o = @ref.invoke(this, yzv, null, (-7552488491011348165L));
+                    var o = @ref.invoke(this, method_atan_1, null, (-7552488491011348165L));
                     return (Data)o;
                 }
 

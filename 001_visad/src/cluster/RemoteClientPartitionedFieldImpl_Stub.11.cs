@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to find atan(int, int);
 					// it must match the server side, or the call is rejected.
-					object o = base.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.yzw, new object[]
+					object o = base.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_atan_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

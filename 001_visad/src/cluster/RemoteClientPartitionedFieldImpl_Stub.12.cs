@@ -17,7 +17,7 @@ namespace visad.cluster
                 {
                     // The long is the method hash for this operation; it must match what the
                     // server side expects for atan2.
-                    object ret = @ref.invoke(this, yzr, new object[] { d }, -3760034453392252002L);
+                    object ret = @ref.invoke(this, method_atan2_1, new object[] { d }, -3760034453392252002L);
                     return (global::visad.Data)ret;
                 }
                 else

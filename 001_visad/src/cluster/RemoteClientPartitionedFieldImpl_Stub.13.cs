@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// The method hash identifies atan2(Data, int, int) to the remote side, so it
 					// must stay paired with this exact signature and argument order.
-					object result = @ref.invoke(this, yzs, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -5274520202495695915L);
+					object result = @ref.invoke(this, method_atan2_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -5274520202495695915L);
 					return (visad.Data)result;
 				}
 				// Operation index 17 and interfaceHash select the method on the legacy call path.

@@ -30,7 +30,7 @@ namespace visad.cluster
                     // The trailing long is the method hash the server uses to pick this operation
                     // on the newer invocation path; it must match the server's value for
                     // atan2Degrees.
-                    object result = @ref.invoke(this, yzp, new object[] { d }, -3200297687862905739L);
+                    object result = @ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
                     return (global::visad.Data)result;
                 }
                 // Legacy path: 18 is this method's index in the operations table and must stay

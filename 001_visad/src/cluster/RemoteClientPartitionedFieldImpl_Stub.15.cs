@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server matches; it must equal the
 					// server's hash for this signature.
-					object obj = @ref.invoke(this, yzq, new object[] { d, new Integer(i1), new Integer(i2) }, 1420249523840267989L);
+					object obj = @ref.invoke(this, method_atan2Degrees_2, new object[] { d, new Integer(i1), new Integer(i2) }, 1420249523840267989L);
 					return (Data)obj;
 				}
 				// Legacy path: opnum 19 and the interface hash must match the server skeleton's
@@ -88,7 +88,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, yzt, null, 6041539120830504922L);
+					object obj = @ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
 					return (Data)obj;
 				}
 				// Opnum 20; no arguments are written because the call takes none.

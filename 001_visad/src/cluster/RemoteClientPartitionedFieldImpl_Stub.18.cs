@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to find binary, so it
 					// must match the remote interface exactly.
-					object result = @ref.invoke(this, yzy, new object[]
+					object result = @ref.invoke(this, method_binary_2, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),
@@ -104,7 +104,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, yzz, null, -6934737681968615054L);
+					object result = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (visad.Data)result;
 				}
 				// Position 24 in operations selects ceil; it has no arguments, so nothing is

@@ -19,7 +19,7 @@ namespace visad.cluster
 				// path, keyed by operation index 25 and the interface hash.
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					object result = base.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zaa, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, (long)-2827424723142879542L);
+					object result = base.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_ceil_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, (long)-2827424723142879542L);
 					return ((global::visad.Data)result);
 				}
 				global::java.rmi.server.RemoteCall call = base.@ref.newCall((global::java.rmi.server.RemoteObject)(this), RemoteClientPartitionedFieldImpl_Stub.operations, (int)25, (long)RemoteClientPartitionedFieldImpl_Stub.interfaceHash);

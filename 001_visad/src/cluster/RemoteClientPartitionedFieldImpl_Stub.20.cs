@@ -18,7 +18,7 @@ namespace visad.cluster
 				// hash, the older one by operation index 26 and the interface hash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zab, new object[]
+					object result = @ref.invoke(this, method_changeMathType_1, new object[]
 					{
 						mt
 					}, -4403276985807835839L);
@@ -89,7 +89,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zac, new object[]
+					object result = @ref.invoke(this, method_clusterDataEquals_1, new object[]
 					{
 						rcd
 					}, 4655851848346937196L);

@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The int is boxed into an Integer because this invoke takes an object array.
                     // The long constant must match the method hash the server expects.
-                    object temp = @ref.invoke(this, zad, new object[]{st, new global::java.lang.Integer(i)}, -3219905167147124713L);
+                    object temp = @ref.invoke(this, method_computeRanges_1, new object[]{st, new global::java.lang.Integer(i)}, -3219905167147124713L);
                     return (global::visad.DataShadow)temp;
                 }
                 else

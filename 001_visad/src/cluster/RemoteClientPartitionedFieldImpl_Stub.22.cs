@@ -11,11 +11,11 @@ namespace visad.cluster
         public global::visad.DataShadow computeRanges(global::visad.ShadowType st, global::visad.DataShadow ds)
         {
             try {
-                // The newer path names the method by zae and a method hash; the older path names
+                // The newer path names the method by method_computeRanges_2 and a method hash; the older path names
                 // it by operation index 29 plus the interface hash.
                 if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
                 {
-                    object @__ret = this.@ref.@invoke(this, zae, new object[]{(object)st, (object)ds}, -3069863484011011837L);
+                    object @__ret = this.@ref.@invoke(this, method_computeRanges_2, new object[]{(object)st, (object)ds}, -3069863484011011837L);
                     return (global::visad.DataShadow)@__ret;
                 }
                 else

@@ -32,7 +32,7 @@ namespace visad.cluster
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					};
-					object obj = @ref.invoke(this, zaj, array, -1949408528764650179L);
+					object obj = @ref.invoke(this, method_cos_2, array, -1949408528764650179L);
 					global::visad.Data data = (global::visad.Data)obj;
 					return data;
 				}
@@ -106,7 +106,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// Passes null arguments because cosDegrees takes no parameters.
-					obj = @ref.invoke(this, zag, null, -7709086004114517520L);
+					obj = @ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
 					data = (global::visad.Data)obj;
 					return data;
 				}

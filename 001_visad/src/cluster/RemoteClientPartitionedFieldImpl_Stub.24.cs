@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long literal is the method hash the server uses to pick the method in
 					// the newer invoke path; it must match the server side's signature.
-					object obj = @ref.invoke(this, zah, new object[]
+					object obj = @ref.invoke(this, method_cosDegrees_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)
@@ -92,7 +92,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zak, null, 5458840596250857495L);
+					object obj = @ref.invoke(this, method_dataClone_1, null, 5458840596250857495L);
 					return obj;
 				}
 				// Index 35 selects dataClone in the operations table; no arguments are written

@@ -23,7 +23,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zal, new object[] { new Integer(i) }, 7900248624068969209L);
+					object obj = @ref.invoke(this, method_derivative_1, new object[] { new Integer(i) }, 7900248624068969209L);
 					return (Data)obj;
 				}
 				// Older call path: operation index 36 and interfaceHash select the method on the

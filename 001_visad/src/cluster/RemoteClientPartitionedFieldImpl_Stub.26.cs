@@ -25,7 +25,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					Object ret = base.@ref.invoke(this, zam, new object[4]
+					Object ret = base.@ref.invoke(this, method_derivative_2, new object[4]
 					{
 						rt,
 						rtarr,

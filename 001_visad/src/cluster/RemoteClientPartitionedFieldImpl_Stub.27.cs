@@ -13,7 +13,7 @@ namespace visad.cluster
 		public global::visad.Function derivative(global::visad.RealType rt, int i) {
 			try {
 				if (useNewInvoke) {
-					object __obj = @ref.invoke(this, zan, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
+					object __obj = @ref.invoke(this, method_derivative_3, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
 					return (global::visad.Function)__obj;
 				}
 				global::java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 38, interfaceHash);

@@ -24,7 +24,7 @@ namespace visad.cluster
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
 					// The int is boxed because invoke takes only objects.
-					object o = base.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zao, new object[]
+					object o = base.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_derivative_4, new object[]
 					{
 						rt, 
 						mt, 

@@ -32,7 +32,7 @@ namespace visad.cluster
 				// older one passes an operation index with the interface hash.
 				if (useNewInvoke)
 				{
-					object o_y4 = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.yzb, (object[])null, 8691952322373957808L);
+					object o_y4 = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_abs_1, (object[])null, 8691952322373957808L);
 					return (Data)o_y4;
 				}
 				else
@@ -92,7 +92,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object o_y5 = this.@ref.invoke((java.rmi.Remote)(object)this, RemoteClientPartitionedFieldImpl_Stub.yzc, new object[] { (object)(new java.lang.Integer(i1)), (object)(new java.lang.Integer(i2)) }, -6365437361670923493L);
+					object o_y5 = this.@ref.invoke((java.rmi.Remote)(object)this, RemoteClientPartitionedFieldImpl_Stub.method_abs_2, new object[] { (object)(new java.lang.Integer(i1)), (object)(new java.lang.Integer(i2)) }, -6365437361670923493L);
 					return (Data)o_y5;
 				}
 				else

@@ -15,7 +15,7 @@ namespace visad.cluster
                             // The long value is the method hash that the server uses to pick the
                             // remote method. It must stay unchanged for the server to dispatch the
                             // call.
-                            object obj = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zar, new object[] {d}, -6788166274195434284L);
+                            object obj = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_divide_1, new object[] {d}, -6788166274195434284L);
                             return (visad.Data)obj;
                         }
                         java.rmi.server.RemoteCall call;

@@ -32,7 +32,7 @@ namespace visad.cluster
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
 					// The ints are boxed as Integer because this invoke takes an object array.
-					object obj = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zas, new object[] {
+					object obj = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_divide_2, new object[] {
 												d, 
 												new Integer(i1), new Integer(i2)
 											}, -8857308671750299958L);
@@ -102,7 +102,7 @@ namespace visad.cluster
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
 					// A null argument array stands for a call with no parameters.
-					object obj = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zat, null, 8570095365232217349L);
+					object obj = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_domainEnumeration_1, null, 8570095365232217349L);
 					return (Enumeration)obj;
 				}
 				// Operation 43 selects domainEnumeration; it takes no arguments, so nothing is

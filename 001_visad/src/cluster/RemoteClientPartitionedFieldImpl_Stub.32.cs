@@ -18,7 +18,7 @@ namespace visad.cluster
 				// agree on these values, or the remote end rejects or misroutes the call.
 				if(useNewInvoke) {
 					object __r;
-					__r = @ref.invoke((global::java.rmi.Remote)this, zau, new object[] {
+					__r = @ref.invoke((global::java.rmi.Remote)this, method_domainFactor_1, new object[] {
 				rt
 			}, 7001609674820893805L);
 					return (visad.Field)__r;
@@ -79,7 +79,7 @@ namespace visad.cluster
 				if(useNewInvoke) {
 					object __r;
 					// No arguments are sent, so null stands in for the argument array.
-					__r = @ref.invoke((global::java.rmi.Remote)this, zav, (object[])null, 2513939959548903560L);
+					__r = @ref.invoke((global::java.rmi.Remote)this, method_domainMultiply_1, (object[])null, 2513939959548903560L);
 					return (visad.Field)__r;
 				}
 				global::java.rmi.server.RemoteCall __c;

@@ -16,7 +16,7 @@ namespace visad.cluster
 				{
 					// The long constant is this method's hash and must match the server's, or the
 					// remote call will not resolve to domainMultiply.
-					object obj = @ref.invoke(this, zaw, new object[] { new java.lang.Integer(i) }, 2663176464650961585L);
+					object obj = @ref.invoke(this, method_domainMultiply_2, new object[] { new java.lang.Integer(i) }, 2663176464650961585L);
 					return (Field)obj;
 				}
 				// Legacy stub path: 46 is this method's index in operations, and interfaceHash

@@ -22,9 +22,9 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					// Single-call path: the long is this method's hash and zax its method object,
+					// Single-call path: the long is this method's hash and method_evaluate_1 its method object,
 					// identifying evaluate(Real) on the remote side.
-					object result = @ref.invoke(this, zax, new object[] { r }, -6325519466348404014L);
+					object result = @ref.invoke(this, method_evaluate_1, new object[] { r }, -6325519466348404014L);
 					return (Data) result;
 				}
 				// Older path: operation 47 plus interfaceHash must match the server's operation

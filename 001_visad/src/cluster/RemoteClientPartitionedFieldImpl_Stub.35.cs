@@ -27,7 +27,7 @@ namespace visad.cluster
 					args[0] = r;
 					args[1] = new java.lang.Integer(i1);
 					args[2] = new java.lang.Integer(i2);
-					object result = @ref.invoke(this, zay, args, 132827745363233793L);
+					object result = @ref.invoke(this, method_evaluate_2, args, 132827745363233793L);
 					return (Data)result;
 				}
 				// In this path arguments go on the wire by hand, in the same order the server

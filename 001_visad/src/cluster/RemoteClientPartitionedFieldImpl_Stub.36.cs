@@ -17,7 +17,7 @@ namespace visad.cluster {
                 // The newer invoke takes the method object and its hash in place of the operation
                 // number 49 and the interface hash.
                 if (useNewInvoke) {
-                    object result = @ref.invoke(this, zaz, new object[] { rt }, -8870146035409735600L);
+                    object result = @ref.invoke(this, method_evaluate_3, new object[] { rt }, -8870146035409735600L);
                     return (Data)result;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 49, interfaceHash);

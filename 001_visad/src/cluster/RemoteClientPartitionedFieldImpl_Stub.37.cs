@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // The two ints are boxed as java.lang.Integer because this invoke takes an
                     // object array; the long is the method hash the server uses to pick evaluate.
-                    object obj = @ref.invoke(this, zba, new object[] { rt, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -320082262536772651L);
+                    object obj = @ref.invoke(this, method_evaluate_4, new object[] { rt, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -320082262536772651L);
                     return (Data)obj;
                 }
                 // Older protocol: 50 is this method's index in the operations table and
@@ -81,7 +81,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, zbb, null, 6447504624347225624L);
+                    object obj = @ref.invoke(this, method_exp_1, null, 6447504624347225624L);
                     return (Data)obj;
                 }
                 // 51 is exp's index in the operations table; no arguments are written, so the call

@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // Newer protocol selects the method by its hash instead of an index; the int
                     // argument is boxed because invoke takes an object array.
-                    object result = this.@ref.invoke(this, zbd, new object[] { new java.lang.Integer(i) }, 
+                    object result = this.@ref.invoke(this, method_extract_1, new object[] { new java.lang.Integer(i) }, 
                     -4327722273298407001L);
                     return (visad.Field)result;
                 }
@@ -83,7 +83,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // A null argument array stands for a parameterless remote method.
-                    object result = this.@ref.invoke(this, zbe, null, 8619301486481035132L);
+                    object result = this.@ref.invoke(this, method_floor_1, null, 8619301486481035132L);
                     return (visad.Data)result;
                 }
                 java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 54, interfaceHash);

@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick the operation
 					// under the newer invoke protocol; it must match the server side.
-					object obj = base.@ref.invoke(this, yzf, null, 4736505247586646521L);
+					object obj = base.@ref.invoke(this, method_acos_1, null, 4736505247586646521L);
 					return (global::visad.Data) obj;
 				}
 				// Under the older protocol, 2 is this method's index in operations, and
@@ -74,7 +74,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed as Integer because the new invoke protocol takes an
 					// object array.
-					object obj = base.@ref.invoke(this, yzg, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, -6388146871551903518L);
+					object obj = base.@ref.invoke(this, method_acos_2, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, -6388146871551903518L);
 					return (global::visad.Data) obj;
 				}
 				// Operation index 3 selects this two-argument overload under the older protocol.

@@ -24,7 +24,7 @@ public sealed partial class RemoteClientPartitionedFieldImpl_Stub : RemoteStub, 
     {
       if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
       {
-        object obj = base.@ref.invoke((Remote) this, RemoteClientPartitionedFieldImpl_Stub.zbf, new object[2]
+        object obj = base.@ref.invoke((Remote) this, RemoteClientPartitionedFieldImpl_Stub.method_floor_2, new object[2]
         {
           (object) new java.lang.Integer(i1),
           (object) new java.lang.Integer(i2)

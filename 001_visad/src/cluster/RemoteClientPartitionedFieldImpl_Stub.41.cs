@@ -29,7 +29,7 @@ namespace visad.cluster
 				{
 					// Single-call invocation path; the long value is the method hash the server
 					// dispatches on, so it must match the remote interface.
-					object result = @ref.invoke(this, zbg, new object[] { rt }, 5282351427193543290L);
+					object result = @ref.invoke(this, method_getClusterData_1, new object[] { rt }, 5282351427193543290L);
 					return (RemoteClusterData)result;
 				}
 
@@ -98,7 +98,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zbh, null, 8216029519974949765L);
+					object result = @ref.invoke(this, method_getDefaultRangeUnits_1, null, 8216029519974949765L);
 					return (Unit[])result;
 				}
 

@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// New-style invoke identifies the method by this hash, not an index, so the
 					// hash must stay in step with the remote interface.
-					obj = @ref.invoke(this, zbk, null, 6323437502171615650L);
+					obj = @ref.invoke(this, method_getDomainSet_1, null, 6323437502171615650L);
 					return (Set)obj;
 				}
 				// Legacy path: the operation index and interface hash must match the server
@@ -78,7 +78,7 @@ namespace visad.cluster
 				object obj;
 				if (useNewInvoke)
 				{
-					obj = @ref.invoke(this, zbl, null, -1412240072649026708L);
+					obj = @ref.invoke(this, method_getDomainUnits_1, null, -1412240072649026708L);
 					return (Unit[])obj;
 				}
 				// Same legacy protocol as getDomainSet, with the next operation index.

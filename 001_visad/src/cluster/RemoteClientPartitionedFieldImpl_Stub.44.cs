@@ -13,7 +13,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to pick the method in
 					// the newer invoke path; it must match the remote side's signature for
 					// getFloats(), or the call fails.
-					object result = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.zbm, null, 8480659881383350269L);
+					object result = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getFloats_1, null, 8480659881383350269L);
 					return (float[][])result;
 				}
 				else
@@ -75,7 +75,7 @@ namespace visad.cluster
 				{
 					// The flag is boxed to a Boolean because the newer invoke path takes its
 					// arguments as an object array.
-					object result = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.zbn, new object[] { b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, 8046443056161395319L);
+					object result = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getFloats_2, new object[] { b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, 8046443056161395319L);
 					return (float[][])result;
 				}
 				else

@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// Newer RMI protocol: the method is identified by its hash, not by an index;
 					// the int result comes back boxed as an Integer.
-					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.zbo, null, 784008074621645241L);
+					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getLength_1, null, 784008074621645241L);
 					return ((global::java.lang.Integer)obj).intValue();
 				}
 				// Legacy stub protocol: operation index 64 selects getLength in the shared
@@ -67,7 +67,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.zbp, null, -212356739710117620L);
+					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getRangeCoordinateSystem_1, null, -212356739710117620L);
 					return (global::visad.CoordinateSystem[])obj;
 				}
 				// Index 65 is this method's slot in the operations table; it must stay in step

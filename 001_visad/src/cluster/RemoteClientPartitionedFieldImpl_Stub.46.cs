@@ -16,7 +16,7 @@ namespace visad.cluster
 				// Integer; the older one uses the operation number and interface hash instead.
 				if (useNewInvoke)
 				{
-					object @object = this.@ref.invoke(this, zbq, new object[] { new global::java.lang.Integer(i) }, 2350715087890759615L);
+					object @object = this.@ref.invoke(this, method_getRangeCoordinateSystem_2, new object[] { new global::java.lang.Integer(i) }, 2350715087890759615L);
 					return (global::visad.CoordinateSystem[])@object;
 				}
 				// Operation number 66 must match this method's position in the skeleton's
@@ -85,7 +85,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object @object = this.@ref.invoke(this, zbr, null, 1041670872150628118L);
+					object @object = this.@ref.invoke(this, method_getRangeUnits_1, null, 1041670872150628118L);
 					return (global::visad.Unit[][])@object;
 				}
 				// Operation number 67 must match this method's position in the skeleton's

@@ -9,7 +9,7 @@ namespace visad.cluster {
                     // Newer RMI path: the method object and its hash identify the remote method,
                     // so the argument is passed boxed and no call object or stream handling is
                     // needed here.
-                    object result = this.@ref.invoke(this, zbs, new object[] { new java.lang.Integer(i) }, 6093607713125593905L);
+                    object result = this.@ref.invoke(this, method_getSample_1, new object[] { new java.lang.Integer(i) }, 6093607713125593905L);
                     return (Data)result;
                 }
                 // Older RMI path: operation number 68 and the interface hash must match the
@@ -75,7 +75,7 @@ namespace visad.cluster {
                 {
                     // Null arguments because the remote method takes no parameters; the hash must
                     // match the server's method.
-                    object result = this.@ref.invoke(this, zbt, null, -8622647885107607514L);
+                    object result = this.@ref.invoke(this, method_getStringValues_1, null, -8622647885107607514L);
                     return (string[][])result;
                 }
                 // Operation 69 with nothing written: the call goes out with no argument data.

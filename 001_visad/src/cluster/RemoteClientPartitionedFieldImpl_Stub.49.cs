@@ -8,7 +8,7 @@ public sealed partial class RemoteClientPartitionedFieldImpl_Stub : java.rmi.ser
             if (useNewInvoke) {
                 // Newer protocol names the method by its hash; the long must match the one the
                 // server computes for this exact signature, or the call fails.
-                object __result = @ref.invoke(this, zbw, null, 182768621249356245L);
+                object __result = @ref.invoke(this, method_getValues_1, null, 182768621249356245L);
                 return (double[][])__result;
             }
             // Legacy stream protocol: the call is picked by its index in operations (72 here) and
@@ -49,7 +49,7 @@ public sealed partial class RemoteClientPartitionedFieldImpl_Stub : java.rmi.ser
         int temp = (transform ? 1 : 0);
         try {
             if (useNewInvoke) {
-                object __result = @ref.invoke(this, zbx, new object[]{(temp == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE)}, -2804455741694063171L);
+                object __result = @ref.invoke(this, method_getValues_2, new object[]{(temp == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE)}, -2804455741694063171L);
                 return (double[][])__result;
             }
             java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)(this), operations, 73, interfaceHash);

@@ -18,7 +18,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash that the server uses to dispatch; it
                     // has to match the server side, otherwise the call fails.
-                    object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.yzd, null, 423527243863266823L);
+                    object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_acosDegrees_1, null, 423527243863266823L);
                     return (global::visad.Data)result;
                 }
                 // Operation index 4 and interfaceHash are used by the legacy protocol, and both
@@ -85,7 +85,7 @@ namespace visad.cluster
                 {
                     // invoke takes an object array, so the ints are boxed as java.lang.Integer.
                     object[] args = new object[]{((object)(new global::java.lang.Integer(i1))), ((object)(new global::java.lang.Integer(i2)))};
-                    object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.yze, args, 2264316195531431150L);
+                    object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_acosDegrees_2, args, 2264316195531431150L);
                     return (global::visad.Data)result;
                 }
                 // Index 5 selects this overload in the legacy operations table.

@@ -8,7 +8,7 @@ namespace visad.cluster {
                 // Newer protocol names the method by a Method object plus a fixed 64-bit hash; the
                 // remote side must compute the same hash or the call fails.
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, zby, null, -4883099361149650273L);
+                    object result = this.@ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
                     // The result comes back boxed, so the unboxing cast assumes the remote method
                     // really returns a long.
                     return ((java.lang.Long)result).longValue();
@@ -51,7 +51,7 @@ namespace visad.cluster {
         public bool isFlatField() {
             try {
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, zbz, null, -8868955850280649621L);
+                    object result = this.@ref.invoke(this, method_isFlatField_1, null, -8868955850280649621L);
                     return ((java.lang.Boolean)result).booleanValue();
                 }
                 java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 75, interfaceHash);
@@ -88,7 +88,7 @@ namespace visad.cluster {
         public bool isMissing() {
             try {
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, zca, null, 8157335936015754423L);
+                    object result = this.@ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
                     return ((java.lang.Boolean)result).booleanValue();
                 }
                 java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);

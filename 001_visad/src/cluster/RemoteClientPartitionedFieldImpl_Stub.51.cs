@@ -19,7 +19,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to pick this method; it
 					// must match the server side or the call resolves to the wrong method or
 					// fails.
-					object returned = @ref.invoke(this, zcb, null, -735790164615723135L);
+					object returned = @ref.invoke(this, method_local_1, null, -735790164615723135L);
 					return (DataImpl)returned;
 				}
 				// Legacy protocol path: 77 is this method's index in the shared operations table
@@ -82,7 +82,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object returned = @ref.invoke(this, zcc, null, -2373990751544381448L);
+					object returned = @ref.invoke(this, method_log_1, null, -2373990751544381448L);
 					return (Data)returned;
 				}
 				// Index 78 must stay distinct from local's 77 and match the server's ordering.

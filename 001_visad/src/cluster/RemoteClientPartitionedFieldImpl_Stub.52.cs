@@ -16,7 +16,7 @@ public Data log(int i1, int i2)
 				{
 					// Newer invocation names the method by this fixed hash and boxes each int
 					// argument.
-					object result = @ref.invoke(this, zcd, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1418452661757840232L);
+					object result = @ref.invoke(this, method_log_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1418452661757840232L);
 					return (Data)result;
 				}
 				// The old-style call names the method by its index 79 in operations and checks
@@ -85,7 +85,7 @@ public Data log(int i1, int i2)
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zce, null, 2215666231194770749L);
+					object result = @ref.invoke(this, method_longString_1, null, 2215666231194770749L);
 					return (string)result;
 				}
 				// Index 80 selects longString in the same operations table.

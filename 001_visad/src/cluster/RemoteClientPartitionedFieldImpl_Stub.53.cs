@@ -21,7 +21,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server matches on, so it must not
                     // change while the remote signature stays the same.
-                    object obj = this.@ref.invoke(this, zcf, new object[] { str }, -5032332836903477778L);
+                    object obj = this.@ref.invoke(this, method_longString_2, new object[] { str }, -5032332836903477778L);
                     return (string)obj;
                 }
                 // The operation index 81 and interface hash pick the method on the older protocol

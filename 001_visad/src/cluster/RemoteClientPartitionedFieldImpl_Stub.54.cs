@@ -13,7 +13,7 @@ public sealed partial class RemoteClientPartitionedFieldImpl_Stub : java.rmi.ser
             if (useNewInvoke) {
                 // This path marshals the argument and result itself, so no call object needs
                 // releasing.
-                result = @ref.invoke(this, zcg, new object[] {d}, 8373913580134036534L);
+                result = @ref.invoke(this, method_max_1, new object[] {d}, 8373913580134036534L);
                 return (visad.Data)result;
             } else {
                 call = @ref.newCall(((java.rmi.server.RemoteObject)this), operations, 82, interfaceHash);

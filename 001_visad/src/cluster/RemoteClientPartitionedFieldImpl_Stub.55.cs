@@ -15,7 +15,7 @@ namespace visad.cluster
 					object[] objArray = new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) };
 					// The long constant is the method hash that identifies this method to the
 					// server on the newer invoke path.
-					object obj2 = @ref.invoke(this, zch, objArray, 4900927220806354121L);
+					object obj2 = @ref.invoke(this, method_max_2, objArray, 4900927220806354121L);
 					return (visad.Data)obj2;
 				}
 				// Older protocol: 83 is this method's index in the operations table, and

@@ -14,7 +14,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The long constant is the method hash the server uses to find min.
-					object retval = @ref.invoke(this, zci, new object[]
+					object retval = @ref.invoke(this, method_min_1, new object[]
 					{
 						d
 					}, 7740972018211642196L);

@@ -18,7 +18,7 @@ namespace visad.cluster
                 {
                     // Newer protocol identifies the method by this hash instead of an index; ints
                     // are boxed because invoke takes objects.
-                    object obj = base.@ref.invoke(this, zcj, new object[] {d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -2417801187701224594L);
+                    object obj = base.@ref.invoke(this, method_min_2, new object[] {d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -2417801187701224594L);
                     return (Data)obj;
                 }
                 // Older protocol: the operation index and interfaceHash must match the skeleton's

@@ -13,7 +13,7 @@ namespace visad.cluster
 					// The long literal is the method hash that identifies multiply on the remote
 					// side; it must match the server's interface, so it cannot be changed on its
 					// own.
-					object result = @ref.invoke((java.rmi.Remote) this, zck, new object[] {d}, -8401961318751753840L);
+					object result = @ref.invoke((java.rmi.Remote) this, method_multiply_1, new object[] {d}, -8401961318751753840L);
 					return (global::visad.Data) result;
 				} else {
 					// Older protocol path: 86 is this method's index in operations and

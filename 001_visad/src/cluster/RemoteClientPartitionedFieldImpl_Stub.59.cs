@@ -22,7 +22,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed as java.lang.Integer because this invoke takes an object
 					// array.
-					object obj = base.@ref.invoke(this, zcl, new object[]
+					object obj = base.@ref.invoke(this, method_multiply_2, new object[]
 					{
 						d,
 						new global::java.lang.Integer(i1),
@@ -96,7 +96,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, zcm, null, -3368254702551918144L);
+					object obj = base.@ref.invoke(this, method_negate_1, null, -3368254702551918144L);
 					return (Data)obj;
 				}
 				// Index 88 selects negate; with no arguments, the call is invoked without writing

@@ -22,7 +22,7 @@ namespace visad.cluster
 				// sequence that uses operation index 6 and the interface hash.
 				if (useNewInvoke)
 				{
-					obj = this.@ref.invoke(this, yzi, new object[1]
+					obj = this.@ref.invoke(this, method_add_1, new object[1]
 					{
 						d
 					}, -3842694269792816553L);

@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The long literal identifies this method to the server, so it must match the
                     // server-side method hash.
-                    object invokeResult = @ref.invoke(this, zcn, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
+                    object invokeResult = @ref.invoke(this, method_negate_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
                     return (Data)invokeResult;
                 }
 

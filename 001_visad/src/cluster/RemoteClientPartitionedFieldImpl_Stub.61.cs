@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to dispatch this call
 					// to pow.
-					object result = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zco, new object[]
+					object result = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_pow_1, new object[]
 					{
 						d
 					}, 4290657723077833894L);

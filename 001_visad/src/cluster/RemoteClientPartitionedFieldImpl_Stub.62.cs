@@ -19,7 +19,7 @@ namespace visad.cluster
 					@params[2] = new global::java.lang.Integer(i2);
 					// The long constant identifies this method to the server and must stay paired
 					// with this exact signature.
-					object result = @ref.invoke(this, zcp, @params, 6144308206904813926L);
+					object result = @ref.invoke(this, method_pow_2, @params, 6144308206904813926L);
 					return (global::visad.Data)result;
 				}
 				else

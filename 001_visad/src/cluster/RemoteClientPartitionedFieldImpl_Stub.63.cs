@@ -15,7 +15,7 @@ namespace visad.cluster
                 {
                     // The method hash identifies the remote method on the server, so it must match
                     // the server side; the result is cast to Data without further checks.
-                    object obj = @ref.invoke(this, zcq, new object[] { d }, -7097280619380412791L);
+                    object obj = @ref.invoke(this, method_remainder_1, new object[] { d }, -7097280619380412791L);
                     return (visad.Data)obj;
                 }
                 // The operation index and interface hash must agree with the server's operation

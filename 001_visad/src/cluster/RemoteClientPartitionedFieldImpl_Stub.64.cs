@@ -15,7 +15,7 @@ namespace visad.cluster
                 {
                     // The two ints are boxed as Integer because the new protocol takes an object
                     // array; the long is the method hash that picks remainder on the server.
-                    object result = this.@ref.invoke(this, zcr, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
+                    object result = this.@ref.invoke(this, method_remainder_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
                     return (global::visad.Data)result;
                 }
                 else
@@ -88,7 +88,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // There is no return value to read, so the new protocol call needs no cast.
-                    this.@ref.invoke(this, zcs, new object[] { tr }, -6013628563625396145L);
+                    this.@ref.invoke(this, method_removeReference_1, new object[] { tr }, -6013628563625396145L);
                 }
                 else
                 {

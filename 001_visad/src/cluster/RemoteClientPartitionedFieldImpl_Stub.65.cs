@@ -34,7 +34,7 @@ namespace visad.cluster
 						object a;
 						// The long constant is the method hash the server uses to pick this
 						// method, so it has to match the remote side's value for resample.
-						a = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zct, new object[]{s}, 5114134734987297349L);
+						a = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_resample_1, new object[]{s}, 5114134734987297349L);
 						return (global::visad.Field)a;
 					}
 					// Operation index 95 and the interface hash select the method in the older

@@ -20,7 +20,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object o = @ref.invoke(this, zcu, new object[] {
+                    object o = @ref.invoke(this, method_resample_2, new object[] {
 s,
 new global::java.lang.Integer(i1),
 new global::java.lang.Integer(i2)}, 969115587709840606L);
@@ -94,7 +94,7 @@ new global::java.lang.Integer(i2)}, 969115587709840606L);
                 {
                     // Newer path: the long is the method hash that identifies rint on the server;
                     // null means no arguments.
-                    object o = @ref.invoke(this, zcv, null, 5052397686161153633L);
+                    object o = @ref.invoke(this, method_rint_1, null, 5052397686161153633L);
                     return (Data)o;
                 }
                 // Index 97 selects rint in the legacy operations table; no arguments are written,

@@ -17,9 +17,9 @@ namespace visad.cluster
 				{
 					object[] args = new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) };
 					// The long constant is the method hash that the server matches against
-					// rint(int, int). It must stay paired with zcw, or the call reaches the wrong
+					// rint(int, int). It must stay paired with method_rint_2, or the call reaches the wrong
 					// method or fails.
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.zcw, args, 2194058881355989436L);
+					object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_rint_2, args, 2194058881355989436L);
 					return (Data)result;
 				}
 
@@ -91,9 +91,9 @@ namespace visad.cluster
 			{
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					// round takes no arguments, so args is null. The hash must match zcy's method,
+					// round takes no arguments, so args is null. The hash must match method_round_1's method,
 					// just as in rint.
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.zcy, null, -1482223966742048192L);
+					object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_round_1, null, -1482223966742048192L);
 					return (Data)result;
 				}
 

@@ -13,7 +13,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash that identifies round(int, int) on the server;
 					// it must match the server-side signature or the call will not dispatch.
-					object ret = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zcx, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, (long)-2852973796345632182L);
+					object ret = @ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_round_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, (long)-2852973796345632182L);
 					return (global::visad.Data)ret;
 				}
 				else
@@ -98,7 +98,7 @@ namespace visad.cluster
 			try {
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zcz, new object[] { new java.lang.Integer(i), d }, (long)-3559293615099198975L);
+					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_setSample_1, new object[] { new java.lang.Integer(i), d }, (long)-3559293615099198975L);
 					
 				}
 				else
@@ -155,7 +155,7 @@ namespace visad.cluster
 				{
 					// The bool is boxed into the shared Boolean constants because the reflective
 					// invoke takes only objects.
-					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zda, new object[] { new java.lang.Integer(i), d, b == false ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE }, (long)-9176874336846868924L);
+					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_setSample_2, new object[] { new java.lang.Integer(i), d, b == false ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE }, (long)-9176874336846868924L);
 					
 				}
 				else

@@ -23,7 +23,7 @@ namespace visad.cluster
 				// its hash; the second sends an operation index and a stub-wide hash.
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zdb, new object[]
+					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_setSample_3, new object[]
 					{
 						rt,
 						d
@@ -92,7 +92,7 @@ namespace visad.cluster
 				{
 					// On this path the flag is boxed as the shared Boolean constants. The other
 					// path writes it as a primitive boolean.
-					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zdc, new object[]
+					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_setSample_4, new object[]
 					{
 						rt,
 						d,
@@ -153,7 +153,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zdd, new object[]
+					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_setSamples_1, new object[]
 					{
 						darr,
 						(num == 0) ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE
@@ -209,7 +209,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.zde, new object[]
+					@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_setSamples_2, new object[]
 					{
 						darr
 					}, -4892296501499423717L);

@@ -13,7 +13,7 @@ namespace visad.cluster
 				{
 					// The long value is the method hash the remote side uses to select add; the
 					// boxed Integers carry the two int arguments.
-					object result = @ref.invoke(this, yzj, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3844020589018781368L);
+					object result = @ref.invoke(this, method_add_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3844020589018781368L);
 					return (Data)result;
 				}
 				// Operation number 7 and interfaceHash select add in the stub protocol; they must
@@ -80,7 +80,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, yzh, new object[] { tr }, -4793244799131933661L);
+					@ref.invoke(this, method_addReference_1, new object[] { tr }, -4793244799131933661L);
 				}
 				else
 				{

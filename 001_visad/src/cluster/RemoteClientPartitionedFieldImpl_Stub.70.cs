@@ -12,7 +12,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash that the server uses to pick setSamples
                     // when useNewInvoke is set.
-                    @ref.invoke(this, zdf, new object[]{farr}, -8001117614500304249L);
+                    @ref.invoke(this, method_setSamples_3, new object[]{farr}, -8001117614500304249L);
                 }
                 else
                 {
@@ -67,7 +67,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    @ref.invoke(this, zdg, new object[]{s,rcdarr}, -7450973954063336742L);
+                    @ref.invoke(this, method_setupClusterData_1, new object[]{s,rcdarr}, -7450973954063336742L);
                 }
                 else
                 {
@@ -115,7 +115,7 @@ namespace visad.cluster
                 {
                     // null stands for no arguments; the object that comes back is cast to Data, so
                     // a result of any other type throws a cast exception.
-                    object obj = @ref.invoke(this, zdj, null, -3384044379426697065L);
+                    object obj = @ref.invoke(this, method_sin_1, null, -3384044379426697065L);
                     return (global::visad.Data)obj;
                 }
                 // The legacy protocol sends no arguments for this call, so the request is invoked

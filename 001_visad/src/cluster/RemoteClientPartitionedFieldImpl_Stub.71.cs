@@ -33,7 +33,7 @@ namespace visad.cluster
 					objArray[1] = new global::java.lang.Integer(i2);
 					// The long is the method hash that picks the remote method in this invoke
 					// form, so it must match the server's signature for sin(int, int).
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.zdk, objArray, 1056452493448059406L);
+					object o = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_sin_2, objArray, 1056452493448059406L);
 					return (global::visad.Data)o;
 				}
 				// Older call form: operation 110 indexes the operations table, and interfaceHash
@@ -104,7 +104,7 @@ namespace visad.cluster
 				{
 					// No arguments, so null is passed instead of an empty array; the hash selects
 					// sinDegrees().
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.zdh, null, 7014060724787244573L);
+					object o = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_sinDegrees_1, null, 7014060724787244573L);
 					return (global::visad.Data)o;
 				}
 				// Operation 111 sends no arguments, so it goes straight to invoke without opening

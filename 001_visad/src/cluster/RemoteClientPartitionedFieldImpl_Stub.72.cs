@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick the operation,
 					// so it must match the server side exactly.
-					object remoteResult = @ref.invoke(this, zdi, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3020121973650823464L);
+					object remoteResult = @ref.invoke(this, method_sinDegrees_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3020121973650823464L);
 					return (global::visad.Data)remoteResult;
 				}
 				else
@@ -95,7 +95,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object remoteResult = @ref.invoke(this, zdl, null, 4631419413633480903L);
+					object remoteResult = @ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
 					return (global::visad.Data)remoteResult;
 				}
 				else

@@ -14,7 +14,7 @@ namespace visad.cluster
 					// The long constant identifies this method to the remote side under the newer
 					// invocation path; it must match the skeleton's method hash or the call is
 					// rejected.
-					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.zdm, array, 165413145209079781L);
+					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_sqrt_2, array, 165413145209079781L);
 					return (visad.Data)obj;
 				}
 				// Older protocol path: operation index 114 and interfaceHash must agree with the

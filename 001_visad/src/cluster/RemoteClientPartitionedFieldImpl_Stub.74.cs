@@ -25,7 +25,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server uses to pick subtract, so it
                     // must match the server side.
-                    object o = @ref.invoke(this, zdn, new object[] { d }, -3200443635520753931L);
+                    object o = @ref.invoke(this, method_subtract_1, new object[] { d }, -3200443635520753931L);
                     Data t = (Data) o;
                     return t;
                 }

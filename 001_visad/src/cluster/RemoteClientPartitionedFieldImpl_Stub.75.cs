@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed as Integer because the reflective invoke takes an Object
 					// array; the long must match this method's hash on the server.
-					object ret = @ref.invoke((global::java.rmi.Remote) this, RemoteClientPartitionedFieldImpl_Stub.zdo, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, - 504137853518756627L);
+					object ret = @ref.invoke((global::java.rmi.Remote) this, RemoteClientPartitionedFieldImpl_Stub.method_subtract_2, new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, - 504137853518756627L);
 					return (visad.Data) ret;
 				}
 				else
@@ -88,7 +88,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// Passes null because tan takes no arguments.
-					object ret = @ref.invoke((global::java.rmi.Remote) this, RemoteClientPartitionedFieldImpl_Stub.zdr, null, 3534526324087627929L);
+					object ret = @ref.invoke((global::java.rmi.Remote) this, RemoteClientPartitionedFieldImpl_Stub.method_tan_1, null, 3534526324087627929L);
 					return (visad.Data) ret;
 				}
 				else

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The long literal is the method hash that identifies this remote method to
 					// the server; it must match the server side's hash for tan(int, int) or the
 					// call fails.
-					return (global::visad.Data) @ref.invoke(this, zds, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, -6169357837692146822L);
+					return (global::visad.Data) @ref.invoke(this, method_tan_2, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, -6169357837692146822L);
 				}
 				// Operation number 118 selects this method in the stub protocol and must line up
 				// with the skeleton's operation table and interfaceHash.
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return (global::visad.Data) @ref.invoke(this, zdp, null, 1270890538341703942L);
+					return (global::visad.Data) @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
 				}
 				// Operation 119 takes no arguments, so nothing is marshalled before invoke.
 				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 119, interfaceHash);

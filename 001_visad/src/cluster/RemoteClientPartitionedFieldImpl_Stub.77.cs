@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The newer invocation path sends both ints boxed as java.lang.Integer with a
 					// per-method hash; the reference handles marshalling, so no call object or
 					// done() is needed here.
-					object newResult = @ref.invoke(this, zdq, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 4536457639183393600L);
+					object newResult = @ref.invoke(this, method_tanDegrees_2, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 4536457639183393600L);
 					return (global::visad.Data)newResult;
 				}
 

@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					// The newer invoke path identifies the method by this fixed hash and passes
 					// the ints boxed, so the hash must match the server's.
-					System.Object temp_object = @ref.invoke(this, zdt, new System.Object[]{new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, -5493945804350432568L);
+					System.Object temp_object = @ref.invoke(this, method_unary_1, new System.Object[]{new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, -5493945804350432568L);
 					return (Data) temp_object;
 				}
 

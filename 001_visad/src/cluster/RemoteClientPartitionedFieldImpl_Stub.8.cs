@@ -15,7 +15,7 @@ namespace visad.cluster
                     // The long constant is the method hash the server uses to pick
                     // adjustSamplingError; it must match the server's interface, and the int is
                     // boxed because invoke takes an object array.
-                    object invokeResult = ((global::java.rmi.server.RemoteRef)(@ref)).invoke(this, yzk, new object[] {
+                    object invokeResult = ((global::java.rmi.server.RemoteRef)(@ref)).invoke(this, method_adjustSamplingError_1, new object[] {
                                 d, 
                                 new global::java.lang.Integer(i)}, 2257284294782314184L);
                     return ((Data)(invokeResult));
@@ -72,7 +72,7 @@ namespace visad.cluster
         public Data asin() {
             try {
                 if (useNewInvoke) {
-                    object invokeResult = ((global::java.rmi.server.RemoteRef)(@ref)).invoke(this, yzn, null, 1486327058799074916L);
+                    object invokeResult = ((global::java.rmi.server.RemoteRef)(@ref)).invoke(this, method_asin_1, null, 1486327058799074916L);
                     return ((Data)(invokeResult));
                 }
                 

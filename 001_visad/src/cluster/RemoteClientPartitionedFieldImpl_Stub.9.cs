@@ -16,7 +16,7 @@ namespace visad.cluster
 					// Newer RMI path: the long is the method hash that selects the remote method,
 					// so it must match the server side; ints are boxed because this path takes an
 					// object array.
-					object ret = this.@ref.invoke(this, yzo, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
+					object ret = this.@ref.invoke(this, method_asin_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
 					return (Data)(object)ret;
 				}
 				else
@@ -88,7 +88,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientPartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					object ret = this.@ref.invoke(this, yzl, null, 7327153648916729569L);
+					object ret = this.@ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
 					return (Data)(object)ret;
 				}
 				else

@@ -25,7 +25,7 @@ namespace visad.cluster
 				// older path below writes them by operation number 15 and an interface hash.
 				if (RemoteClientTupleImpl_Stub.useNewInvoke)
 				{
-					object ex = @ref.invoke(this, zfw, new object[] {
+					object ex = @ref.invoke(this, method_atan_2, new object[] {
                         new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
                     }, 1052628226794787227L);

@@ -20,7 +20,7 @@ namespace visad.cluster
 					objArray[2] = new global::java.lang.Integer(i2);
 					// Arguments travel as one object array, so the ints are boxed; the long must
 					// match the server's identifier for this method.
-					object obj = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientTupleImpl_Stub.zfs, objArray, -5274520202495695915L);
+					object obj = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientTupleImpl_Stub.method_atan2_2, objArray, -5274520202495695915L);
 					return (visad.Data)obj;
 				}
 

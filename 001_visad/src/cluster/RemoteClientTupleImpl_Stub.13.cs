@@ -14,7 +14,7 @@ namespace visad.cluster
 					// The long constant is the method hash the remote side uses to pick this
 					// method in the newer protocol; it must match the server's hash for
 					// atan2Degrees.
-					object result = @ref.invoke(this, zfp, new object[] { d }, -3200297687862905739L);
+					object result = @ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
 					return (Data)result;
 				}
 				// Older protocol: operation index 18 and interfaceHash must match the server

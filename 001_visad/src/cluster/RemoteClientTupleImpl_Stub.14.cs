@@ -26,7 +26,7 @@ namespace visad.cluster
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					};
-					object obj1 = this.@ref.invoke(this, global::visad.cluster.RemoteClientTupleImpl_Stub.zfq, objArray, 1420249523840267989L);
+					object obj1 = this.@ref.invoke(this, global::visad.cluster.RemoteClientTupleImpl_Stub.method_atan2Degrees_2, objArray, 1420249523840267989L);
 					return (global::visad.Data)obj1;
 				}
 				else
@@ -105,7 +105,7 @@ namespace visad.cluster
 			{
 				if (global::visad.cluster.RemoteClientTupleImpl_Stub.useNewInvoke)
 				{
-					object obj1 = this.@ref.invoke(this, global::visad.cluster.RemoteClientTupleImpl_Stub.zft, (object[])null, 6041539120830504922L);
+					object obj1 = this.@ref.invoke(this, global::visad.cluster.RemoteClientTupleImpl_Stub.method_atanDegrees_1, (object[])null, 6041539120830504922L);
 					return (global::visad.Data)obj1;
 				}
 				else

@@ -26,7 +26,7 @@ namespace visad.cluster
           object[] objArray = new object[2];
           objArray[0] = (object) new Integer(i1);
           objArray[1] = (object) new Integer(i2);
-          obj = this.@ref.invoke((Remote) this, RemoteClientTupleImpl_Stub.zfu, objArray, 4276007907399838538L);
+          obj = this.@ref.invoke((Remote) this, RemoteClientTupleImpl_Stub.method_atanDegrees_2, objArray, 4276007907399838538L);
           data = (Data) obj;
           return data;
         }

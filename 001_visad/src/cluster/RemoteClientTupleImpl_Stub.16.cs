@@ -36,7 +36,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick this method, so
 					// it must match the server's.
-					object obj = @ref.invoke(this, zfx,
+					object obj = @ref.invoke(this, method_binary_1,
 					                         new object[] {d, new Integer(i1), new Integer(i2), new Integer(i3)},
 					                         6084293407847821200L);
 					return (Data) obj;

@@ -18,8 +18,8 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The long constant is this method's hash, which the server uses to identify
-					// it; it must stay paired with zfy and the parameter list.
-					object result = @ref.invoke(this, zfy, new object[] { d, new global::java.lang.Integer(i1), mt, new global::java.lang.Integer(i2), new global::java.lang.Integer(i3) }, -6820719723619735707L);
+					// it; it must stay paired with method_binary_2 and the parameter list.
+					object result = @ref.invoke(this, method_binary_2, new object[] { d, new global::java.lang.Integer(i1), mt, new global::java.lang.Integer(i2), new global::java.lang.Integer(i3) }, -6820719723619735707L);
 					return (global::visad.Data)result;
 				}
 				// Operation index 23 and interfaceHash must match the server skeleton's table, or
@@ -91,7 +91,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// A null argument array stands for the empty parameter list.
-					object result = @ref.invoke(this, zfz, null, -6934737681968615054L);
+					object result = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (global::visad.Data)result;
 				}
 				// Operation index 24 identifies ceil in the same table; it takes no arguments, so

@@ -21,7 +21,7 @@ public sealed partial class RemoteClientTupleImpl_Stub : java.rmi.server.RemoteS
             {
                 // The long constant is the method hash the server uses to pick ceil; it must match
                 // the server side or the call fails.
-                object a = @ref.invoke(this, zga, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -2827424723142879542L);
+                object a = @ref.invoke(this, method_ceil_2, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -2827424723142879542L);
                 return (Data) a;
             }
             // Legacy path: 25 is this method's index in operations and must match the skeleton's

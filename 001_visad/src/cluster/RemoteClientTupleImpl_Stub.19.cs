@@ -22,7 +22,7 @@ namespace visad.cluster
 				object _ret;
 				if (useNewInvoke)
 				{
-					_ret = this.@ref.invoke(this, zgb, new object[]{ mt }, -4403276985807835839L);
+					_ret = this.@ref.invoke(this, method_changeMathType_1, new object[]{ mt }, -4403276985807835839L);
 					return (Data)_ret;
 				}
 				// Legacy protocol: 26 is this method's index in the stub's operations table and
@@ -89,7 +89,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash the server uses to pick the method under the
 					// newer protocol; it must match the server's value.
-					_ret = this.@ref.invoke(this, zgc, new object[]{ rcd }, 4655851848346937196L);
+					_ret = this.@ref.invoke(this, method_clusterDataEquals_1, new object[]{ rcd }, 4655851848346937196L);
 					return ((java.lang.Boolean)_ret).booleanValue();
 				}
 				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 27, interfaceHash);

@@ -26,7 +26,7 @@ namespace visad.cluster
                 object obj;
                 if (useNewInvoke)
                 {
-                    obj = @ref.invoke(this, zfb, null, 8691952322373957808L);
+                    obj = @ref.invoke(this, method_abs_1, null, 8691952322373957808L);
                     return (Data)obj;
                 }
                 RemoteCall remoteCall = @ref.newCall(this, operations, 0, interfaceHash);
@@ -80,7 +80,7 @@ namespace visad.cluster
                 {
                     // The ints are boxed as java.lang.Integer because this invoke takes its
                     // arguments as an object array.
-                    obj = @ref.invoke(this, zfc, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6365437361670923493L);
+                    obj = @ref.invoke(this, method_abs_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6365437361670923493L);
                     return (Data)obj;
                 }
                 // Index 1 must match this overload's position in operations; index 0 belongs to

@@ -24,7 +24,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server uses to pick the operation,
                     // so it must match the remote interface's method signature.
-                    object val = @ref.invoke(this, zgd, new object[2] {
+                    object val = @ref.invoke(this, method_computeRanges_1, new object[2] {
                         shadowType,
                         new Integer(index)
                     }, -3219905167147124713L);

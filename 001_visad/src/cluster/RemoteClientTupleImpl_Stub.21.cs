@@ -22,7 +22,7 @@ namespace visad.cluster
 				// Otherwise the legacy path uses operation index 29 and interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, RemoteClientTupleImpl_Stub.zge, new object[] { st, ds }, -3069863484011011837L);
+					object obj = @ref.invoke(this, RemoteClientTupleImpl_Stub.method_computeRanges_2, new object[] { st, ds }, -3069863484011011837L);
 					return (DataShadow)obj;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, RemoteClientTupleImpl_Stub.operations, 29, interfaceHash);

@@ -22,7 +22,7 @@ namespace visad.cluster
 					// The long constant is the method hash that identifies this operation to the
 					// server and must match the server's skeleton, as must operation number 30 on
 					// the older path.
-					object ref_Renamed = @ref.invoke(this, zgf, array_, 8110765144350866332L);
+					object ref_Renamed = @ref.invoke(this, method_computeRanges_3, array_, 8110765144350866332L);
 					return (double[][])ref_Renamed;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 30, interfaceHash);
@@ -87,7 +87,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object ref_ = @ref.invoke(this, zgi, null, -5504528694870025732L);
+					object ref_ = @ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (global::visad.Data)ref_;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 31, interfaceHash);

@@ -23,7 +23,7 @@ namespace visad.cluster {
 				// otherwise the older numbered-operation protocol is used, which relies on the
 				// operations table and interfaceHash matching the server side.
 				if (visad.cluster.RemoteClientTupleImpl_Stub.useNewInvoke) {
-					object result = base.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.cluster.RemoteClientTupleImpl_Stub.zgj, new object[] {
+					object result = base.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.cluster.RemoteClientTupleImpl_Stub.method_cos_2, new object[] {
 						new global::java.lang.Integer(i1), 
 						new global::java.lang.Integer(i2)}, -1949408528764650179L);
 					return (global::visad.Data)result;
@@ -71,7 +71,7 @@ namespace visad.cluster {
 		public global::visad.Data cosDegrees() {
 			try {
 				if (visad.cluster.RemoteClientTupleImpl_Stub.useNewInvoke) {
-					object result = base.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.cluster.RemoteClientTupleImpl_Stub.zgg, null, -7709086004114517520L);
+					object result = base.@ref.invoke(((global::java.rmi.Remote)(this)), global::visad.cluster.RemoteClientTupleImpl_Stub.method_cosDegrees_1, null, -7709086004114517520L);
 					return (global::visad.Data)result;
 				}
 				// Operation 33 takes no arguments, so nothing is written to the output stream

@@ -27,7 +27,7 @@ namespace visad.cluster
                 {
                     // The two ints are boxed as Integer because this invoke takes an object array;
                     // the long is the method hash the server uses to pick the method.
-                    object obj2 = @ref.invoke(this, RemoteClientTupleImpl_Stub.zgh, new object[] { new Integer(OBJ_0), new Integer(OBJ_1) }, 4720890691269004655L);
+                    object obj2 = @ref.invoke(this, RemoteClientTupleImpl_Stub.method_cosDegrees_2, new object[] { new Integer(OBJ_0), new Integer(OBJ_1) }, 4720890691269004655L);
                     return (Data) obj2;
                 }
                 // Index 34 and the interface hash must match the server skeleton's table, or the
@@ -96,7 +96,7 @@ namespace visad.cluster
             {
                 if (RemoteClientTupleImpl_Stub.useNewInvoke)
                 {
-                    object obj2 = @ref.invoke(this, RemoteClientTupleImpl_Stub.zgk, null, 5458840596250857495L);
+                    object obj2 = @ref.invoke(this, RemoteClientTupleImpl_Stub.method_dataClone_1, null, 5458840596250857495L);
                     return obj2;
                 }
                 // Index 35 selects dataClone in the older protocol; no arguments are written, so

@@ -14,7 +14,7 @@ namespace visad.cluster {
             #if !FIRST_PASS
             try {
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, zgm, ((object[])(new object[] {
+                    object result = this.@ref.invoke(this, method_divide_2, ((object[])(new object[] {
                                 d,
                                 (new global::java.lang.Integer(i1)),
                                 (new global::java.lang.Integer(i2))})), -8857308671750299958L);
@@ -73,7 +73,7 @@ namespace visad.cluster {
             #if !FIRST_PASS
             try {
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, zgn, null, 6447504624347225624L);
+                    object result = this.@ref.invoke(this, method_exp_1, null, 6447504624347225624L);
                     return ((Data)(result));
                 }
                 else {

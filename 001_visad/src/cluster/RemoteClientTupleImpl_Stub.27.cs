@@ -20,7 +20,7 @@ namespace visad.cluster
 					paramArrayOfObject[1] = new global::java.lang.Integer(i2);
 					// The long is this method's RMI method hash. It must match the server's value
 					// or the call is rejected.
-					object localObject = @ref.invoke(this, zgo, paramArrayOfObject, -6743913341816689576L);
+					object localObject = @ref.invoke(this, method_exp_2, paramArrayOfObject, -6743913341816689576L);
 					return (global::visad.Data)localObject;
 				}
 				// 39 is this method's position in the operations table. Reordering that table
@@ -91,7 +91,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object localObject = @ref.invoke(this, zgp, null, 8619301486481035132L);
+					object localObject = @ref.invoke(this, method_floor_1, null, 8619301486481035132L);
 					return (global::visad.Data)localObject;
 				}
 				global::java.rmi.server.RemoteCall localRemoteCall = @ref.newCall(this, operations, 40, interfaceHash);

@@ -35,7 +35,7 @@ namespace visad.cluster
                 {
                     object r4 = @ref.invoke(
                          (java.rmi.Remote)this, 
-                         RemoteClientTupleImpl_Stub.zgq, 
+                         RemoteClientTupleImpl_Stub.method_floor_2, 
                          new object[] {
                              new java.lang.Integer(i1), 
                              new java.lang.Integer(i2)}, 

@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // Newer call path: the method hash identifies the remote method, so it must
                     // stay in step with the server's method signature.
-                    object ret = @ref.invoke((global::java.rmi.Remote)this, zgr, new object[]{rt}, 5282351427193543290L);
+                    object ret = @ref.invoke((global::java.rmi.Remote)this, method_getClusterData_1, new object[]{rt}, 5282351427193543290L);
                     return (global::visad.cluster.RemoteClusterData)ret;
                 }
                 // Older call path: the operation number and interface hash must match what the

@@ -28,7 +28,7 @@ namespace visad.cluster
 					// The long is the method hash the server uses to find acos(); it must match
 					// the server side, or the call is rejected. A null argument array is passed
 					// because this overload takes no arguments.
-					a = @ref.invoke((global::java.rmi.Remote)(object)this, global::visad.cluster.RemoteClientTupleImpl_Stub.zff, array, 4736505247586646521L);
+					a = @ref.invoke((global::java.rmi.Remote)(object)this, global::visad.cluster.RemoteClientTupleImpl_Stub.method_acos_1, array, 4736505247586646521L);
 					result = (Data)a;
 				}
 				else
@@ -102,7 +102,7 @@ namespace visad.cluster
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					};
-					a = @ref.invoke((global::java.rmi.Remote)(object)this, global::visad.cluster.RemoteClientTupleImpl_Stub.zfg, array, -6388146871551903518L);
+					a = @ref.invoke((global::java.rmi.Remote)(object)this, global::visad.cluster.RemoteClientTupleImpl_Stub.method_acos_2, array, -6388146871551903518L);
 					result = (Data)a;
 				}
 				else

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// Both paths must stay in step with the server skeleton: the method hash here
 					// and the operation number on the older path each pick the same remote method,
 					// so changing one without the server breaks the call.
-					object retVal12 = @ref.invoke((global::java.rmi.Remote)this, zgs, new object[] {new global::java.lang.Integer(i)}, -2500885658220756458L);
+					object retVal12 = @ref.invoke((global::java.rmi.Remote)this, method_getComponent_1, new object[] {new global::java.lang.Integer(i)}, -2500885658220756458L);
 					return (global::visad.Data)retVal12;
 				}
 				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 43, interfaceHash);
@@ -83,7 +83,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object retVal13 = @ref.invoke((global::java.rmi.Remote)this, zgt, (object[])null, -3868374339859337746L);
+					object retVal13 = @ref.invoke((global::java.rmi.Remote)this, method_getDimension_1, (object[])null, -3868374339859337746L);
 					// The new invoke path returns the int boxed as an Integer, while the older
 					// path reads a raw int from the stream.
 					return ((global::java.lang.Integer)retVal13).intValue();

@@ -17,7 +17,7 @@ namespace visad.cluster
 				// With useNewInvoke the call goes by the method object and its hash, and the
 				// server's return value comes back already unmarshalled.
 				if (RemoteClientTupleImpl_Stub.useNewInvoke) {
-					obj = this.@ref.invoke((global::java.rmi.Remote) this, RemoteClientTupleImpl_Stub.zgu, (object[] ) null, (long)1286504198483980063L);
+					obj = this.@ref.invoke((global::java.rmi.Remote) this, RemoteClientTupleImpl_Stub.method_getRealComponents_1, (object[] ) null, (long)1286504198483980063L);
 					return (global::visad.Real[] ) obj;
 				}
 				// Otherwise the call is built from the operation number and the interface hash,
@@ -64,7 +64,7 @@ namespace visad.cluster
 			try {
 				object obj;
 				if (RemoteClientTupleImpl_Stub.useNewInvoke) {
-					obj = this.@ref.invoke((global::java.rmi.Remote) this, RemoteClientTupleImpl_Stub.zgv, (object[] ) null, (long)6108167049885288639L);
+					obj = this.@ref.invoke((global::java.rmi.Remote) this, RemoteClientTupleImpl_Stub.method_getTick_1, (object[] ) null, (long)6108167049885288639L);
 					// The new path hands back the long boxed, so it is unboxed here.
 					return ((global::java.lang.Long) obj).longValue();
 				}

@@ -19,7 +19,7 @@ namespace visad.cluster
 				// hash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zgw, null, 766501807689741836L);
+					object result = @ref.invoke(this, method_getType_1, null, 766501807689741836L);
 					return (MathType)result;
 				}
 				// Index 47 must match this method's position in the operations table, or the
@@ -72,7 +72,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zgx, null, -4883099361149650273L);
+					object result = @ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
 					// The new protocol returns the long boxed, while the legacy stream sends it as
 					// a primitive.
 					return ((java.lang.Long)result).longValue();
@@ -115,7 +115,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zgy, null, 8157335936015754423L);
+					object result = @ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
 					return ((java.lang.Boolean)result).booleanValue();
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 49, interfaceHash);

@@ -21,7 +21,7 @@ namespace visad.cluster
 					object ret;
 					// The long literal is the method hash the server uses to pick the operation,
 					// so it must match the remote side's value for local().
-					ret = @ref.invoke(this, zgz, null, -735790164615723135L);
+					ret = @ref.invoke(this, method_local_1, null, -735790164615723135L);
 					return (DataImpl)ret;
 				}
 				RemoteCall call;
@@ -81,7 +81,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					object ret;
-					ret = @ref.invoke(this, zha, null, -2373990751544381448L);
+					ret = @ref.invoke(this, method_log_1, null, -2373990751544381448L);
 					return (Data)ret;
 				}
 				RemoteCall call;

@@ -37,7 +37,7 @@ namespace visad.cluster
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
 					};
-					object obj = @ref.invoke(this, RemoteClientTupleImpl_Stub.zhb, array, -1418452661757840232L);
+					object obj = @ref.invoke(this, RemoteClientTupleImpl_Stub.method_log_2, array, -1418452661757840232L);
 					return (Data)obj;
 				}
 				// Legacy protocol: 52 is this method's index in the operations table, so the order
@@ -110,7 +110,7 @@ namespace visad.cluster
 				{
 					// No arguments, so null is passed; the long value is this method's hash and
 					// must match the server side.
-					object obj = @ref.invoke(this, RemoteClientTupleImpl_Stub.zhc, null, 2215666231194770749L);
+					object obj = @ref.invoke(this, RemoteClientTupleImpl_Stub.method_longString_1, null, 2215666231194770749L);
 					return (string)obj;
 				}
 				// Index 53 selects longString in the operations table; no arguments are written

@@ -14,7 +14,7 @@ namespace visad.cluster {
                 // The newer protocol sends the method hash with the arguments and skips the
                 // operation index and interface hash used below.
                 if (RemoteClientTupleImpl_Stub.useNewInvoke) {
-                    return (string)@ref.invoke((global::java.rmi.Remote)this, zhd, new global::System.Object[] {
+                    return (string)@ref.invoke((global::java.rmi.Remote)this, method_longString_2, new global::System.Object[] {
                         str
                     }, -5032332836903477778L);
                 }

@@ -16,7 +16,7 @@ namespace visad.cluster
                 // that constant must match what the remote side computes for max.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, zhe, new object[]{d}, 8373913580134036534L);
+                    object obj = @ref.invoke(this, method_max_1, new object[]{d}, 8373913580134036534L);
                     return (global::visad.Data)obj;
                 }
                 // Legacy path: 55 is this method's index in the operations table and interfaceHash

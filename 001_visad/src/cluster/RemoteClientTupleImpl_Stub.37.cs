@@ -19,7 +19,7 @@ namespace visad.cluster
 				// it yields. The first lets the reference do all marshalling.
 				if (useNewInvoke)
 				{
-					object invobj = @ref.invoke((Remote) this, zhf, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4900927220806354121L);
+					object invobj = @ref.invoke((Remote) this, method_max_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4900927220806354121L);
 					return (Data) invobj;
 				}
 				// 56 indexes this method in the operations table and must match the server's

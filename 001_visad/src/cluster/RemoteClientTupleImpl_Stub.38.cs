@@ -16,7 +16,7 @@ public sealed partial class RemoteClientTupleImpl_Stub : java.rmi.server.RemoteS
     public Data min(Data d) {
         try {
             if (useNewInvoke) {
-                object obj = @ref.invoke(this, zhg, new object[] {d}, 7740972018211642196L);
+                object obj = @ref.invoke(this, method_min_1, new object[] {d}, 7740972018211642196L);
                 return (Data)obj;
             }
             // Legacy protocol: 57 is this method's index in operations and the long is the

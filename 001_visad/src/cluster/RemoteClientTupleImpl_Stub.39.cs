@@ -29,7 +29,7 @@ namespace visad.cluster
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     };
-                    object returnValue = this.@ref.invoke(this, zhh, args, -2417801187701224594L);
+                    object returnValue = this.@ref.invoke(this, method_min_2, args, -2417801187701224594L);
                     return (Data) returnValue;
                 }
 

@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The long is the per-method hash the server uses to pick acosDegrees(); it
                     // must match the remote interface's method signature exactly.
-                    object result = @ref.invoke(this, zfd, null, 423527243863266823L);
+                    object result = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
                     return (visad.Data)result;
                 }
                 // Legacy path: the stub operation index (4 here, 5 for the two-int overload) and
@@ -82,7 +82,7 @@ namespace visad.cluster
                 {
                     // Arguments go boxed as Integer objects in declaration order; a null argument
                     // array is used only when there are no parameters.
-                    object result = @ref.invoke(this, zfe, new object[]
+                    object result = @ref.invoke(this, method_acosDegrees_2, new object[]
                     {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)

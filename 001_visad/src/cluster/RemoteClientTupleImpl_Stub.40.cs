@@ -19,7 +19,7 @@ namespace visad.cluster
                 // the call-object protocol below.
                 if (useNewInvoke)
                 {
-                    object canReturn = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.zhi, new object[] { d }, -8401961318751753840L);
+                    object canReturn = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_multiply_1, new object[] { d }, -8401961318751753840L);
                     return (global::visad.Data)canReturn;
                 }
                 global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteClientTupleImpl_Stub.operations, 59, interfaceHash);

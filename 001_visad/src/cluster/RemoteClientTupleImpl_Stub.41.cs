@@ -16,7 +16,7 @@ namespace visad.cluster
 				{
 					// Boxes the two ints as Integer because the new invoke takes an object array.
 					// The long is the method hash the server uses to select multiply.
-					object __obj = this.@ref.invoke((java.rmi.Remote) this, zhj, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -476180834970764752L);
+					object __obj = this.@ref.invoke((java.rmi.Remote) this, method_multiply_2, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -476180834970764752L);
 					return (Data) __obj;
 				}
 				else
@@ -88,7 +88,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object __obj = this.@ref.invoke((java.rmi.Remote) this, zhk, (object[]) null, -3368254702551918144L);
+					object __obj = this.@ref.invoke((java.rmi.Remote) this, method_negate_1, (object[]) null, -3368254702551918144L);
 					return (Data) __obj;
 				}
 				else

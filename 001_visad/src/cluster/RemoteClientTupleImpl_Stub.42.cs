@@ -21,7 +21,7 @@ namespace visad.cluster{
 					// object array.
 					objArray[0] = new java.lang.Integer(i1);
 					objArray[1] = new java.lang.Integer(i2);
-					object obj = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.zhl, objArray, 1746234482929777326L);
+					object obj = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_negate_2, objArray, 1746234482929777326L);
 					return (Data)obj;
 				}
 				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteClientTupleImpl_Stub.operations, 62, interfaceHash);

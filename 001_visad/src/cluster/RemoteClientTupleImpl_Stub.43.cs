@@ -19,7 +19,7 @@ namespace visad.cluster
 				// The newer invoke path sends the method hash and arguments in one call and skips
 				// manual marshalling.
 				if (useNewInvoke) {
-					object obj = @ref.invoke(this, zhm, new object[1] { d }, 4290657723077833894L);
+					object obj = @ref.invoke(this, method_pow_1, new object[1] { d }, 4290657723077833894L);
 					return (Data)obj;
 				}
 				// The operation index 63 and interfaceHash must match the skeleton's table, or the

@@ -27,7 +27,7 @@ namespace visad.cluster
 					// Boxed because the object-array invoke path cannot carry primitive ints.
 					array[1] = new Integer(i1);
 					array[2] = new Integer(i2);
-					object obj = remoteRef.invoke(this, zhn, array, 6144308206904813926L);
+					object obj = remoteRef.invoke(this, method_pow_2, array, 6144308206904813926L);
 					return (visad.Data)obj;
 				}
 				// Older invocation path: 64 is this method's operation index, and arguments are

@@ -15,7 +15,7 @@ namespace visad.cluster
                 // The newer single-call invoke identifies the method by the long hash, so the hash
                 // must match the remote side's method.
                 if (useNewInvoke) {
-                    ret = @ref.invoke(this, zho, new object[]{
+                    ret = @ref.invoke(this, method_remainder_1, new object[]{
                                 d
                             }, (long)-7097280619380412791L);
                     return (Data)ret;

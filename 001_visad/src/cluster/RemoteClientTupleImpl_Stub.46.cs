@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server uses to dispatch this call,
                     // so it must stay unchanged unless the remote method signature changes.
-                    object ret = @ref.invoke(this, zhp, new object[] {
+                    object ret = @ref.invoke(this, method_remainder_2, new object[] {
                         d,
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2)}, 938781944621815841L);
@@ -93,7 +93,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    @ref.invoke(this, zhq, new object[] {
+                    @ref.invoke(this, method_removeReference_1, new object[] {
                         tr}, -6013628563625396145L);
                 }
                 else

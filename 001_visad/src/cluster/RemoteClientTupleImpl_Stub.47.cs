@@ -13,7 +13,7 @@ namespace visad.cluster
 				// Chooses the newer reflective invoke or the older operation-index call protocol.
 				if (RemoteClientTupleImpl_Stub.useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.zhr, null, 5052397686161153633L);
+					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_rint_1, null, 5052397686161153633L);
 					return (global::visad.Data)obj;
 				}
 				else
@@ -81,7 +81,7 @@ namespace visad.cluster
 				{
 					// New-style invoke boxes both ints and identifies the method by hash, not by
 					// operation index.
-					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.zhs, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2194058881355989436L);
+					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_rint_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2194058881355989436L);
 					return (global::visad.Data)obj;
 				}
 				else

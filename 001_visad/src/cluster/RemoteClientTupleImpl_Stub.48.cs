@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// The long constant identifies this method to the server and must match the
 					// server's method hash, or the call cannot be dispatched.
-					object obj = @ref.invoke(this, zht, null, -1482223966742048192L);
+					object obj = @ref.invoke(this, method_round_1, null, -1482223966742048192L);
 					return (visad.Data)obj;
 				}
 				// Operation number 70 selects this method in the older call protocol. Its position
@@ -73,7 +73,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zhu, new object[]
+					object obj = @ref.invoke(this, method_round_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

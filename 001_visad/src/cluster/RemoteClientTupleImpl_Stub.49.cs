@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// Newer protocol: the call is identified by this method hash instead of an
 					// operation index, and the ints travel boxed.
-					return (Data)this.@ref.invoke(this, RemoteClientTupleImpl_Stub.zhz, new object[]
+					return (Data)this.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_sin_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -99,7 +99,7 @@ namespace visad.cluster
 				if (RemoteClientTupleImpl_Stub.useNewInvoke)
 				{
 					// No arguments are sent, so the argument array is null.
-					return (Data)this.@ref.invoke(this, RemoteClientTupleImpl_Stub.zhw, null, 7014060724787244573L);
+					return (Data)this.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_sinDegrees_1, null, 7014060724787244573L);
 				}
 				// Operation index 75; no arguments, so nothing is marshalled before the call is
 				// sent.

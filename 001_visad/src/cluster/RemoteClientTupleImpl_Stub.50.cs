@@ -27,7 +27,7 @@ namespace visad.cluster
                     // Newer RMI protocol: the long is the method hash the server uses to find the
                     // method, so it must not change while the remote signature stays the same. The
                     // ints are boxed because invoke takes an object array.
-                    object retObject = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.zhx, @params, 3020121973650823464L);
+                    object retObject = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_sinDegrees_2, @params, 3020121973650823464L);
                     return (Data)retObject;
                 }
                 // Legacy RMI protocol path: the operation index must match this method's position
@@ -103,7 +103,7 @@ namespace visad.cluster
                 if (RemoteClientTupleImpl_Stub.useNewInvoke)
                 {
                     // No arguments, so null is passed instead of an empty array.
-                    object retObject = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.zia, null, 4631419413633480903L);
+                    object retObject = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_sqrt_1, null, 4631419413633480903L);
                     return (Data)retObject;
                 }
                 // Legacy path: operation index 77 follows sinDegrees at 76 in the same operations

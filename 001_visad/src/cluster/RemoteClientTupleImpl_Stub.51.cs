@@ -13,7 +13,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // Arguments are boxed as Integer because this invoke takes an object array;
                     // the long is the method hash the server matches.
-                    object result = base.@ref.invoke(this, zib, new object[] {
+                    object result = base.@ref.invoke(this, method_sqrt_2, new object[] {
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2)
                     }, 165413145209079781L);

@@ -13,7 +13,7 @@ namespace visad.cluster
 			try
 			{
 				if (useNewInvoke)
-					return (Data)@ref.invoke(this, zic, new object[]{d}, -3200443635520753931L);
+					return (Data)@ref.invoke(this, method_subtract_1, new object[]{d}, -3200443635520753931L);
 				// Legacy call path: 79 selects the operation and the long value is the interface
 				// hash.
 				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 79, -5752002729688600991L);

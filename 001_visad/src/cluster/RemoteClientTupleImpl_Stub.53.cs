@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The ints are boxed as java.lang.Integer because reflective invoke takes an
                     // object array.
-                    Object result = @ref.invoke(this, zid, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -504137853518756627L);
+                    Object result = @ref.invoke(this, method_subtract_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -504137853518756627L);
                     return (Data)result;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 80, interfaceHash);
@@ -90,7 +90,7 @@ namespace visad.cluster
                 {
                     // A null argument array is passed because the remote method takes no
                     // parameters.
-                    Object result = @ref.invoke(this, zig, null, 3534526324087627929L);
+                    Object result = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
                     return (Data)result;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 81, interfaceHash);

@@ -31,7 +31,7 @@ namespace visad.cluster
 						new Integer(i1),
 						new Integer(i2)
 					};
-					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.zih, args, -6169357837692146822L);
+					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_tan_2, args, -6169357837692146822L);
 					return (Data)obj;
 				}
 				// Operation number 82 must match this method's position in the operations table
@@ -104,7 +104,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientTupleImpl_Stub.useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.zie, null, 1270890538341703942L);
+					object obj = base.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_tanDegrees_1, null, 1270890538341703942L);
 					return (Data)obj;
 				}
 				// Operation 83 takes no arguments, so nothing is written before invoking.

@@ -29,7 +29,7 @@ namespace visad.cluster
 					object[] array = new object[2];
 					array[0] = new Integer(i1);
 					array[1] = new Integer(i2);
-					object result = @ref.invoke(this, zif, array, 4536457639183393600L);
+					object result = @ref.invoke(this, method_tanDegrees_2, array, 4536457639183393600L);
 					return (Data)result;
 				}
 				// Operation index 84 must match the position of this method in the server

@@ -11,7 +11,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, zii, new object[]
+					object obj = this.@ref.invoke(this, method_unary_1, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2),

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick the method; it
 					// must match the server's signature for add(Data, int, int).
-					object obj = @ref.invoke(this, zfj, new object[] { d, new Integer(i1), new Integer(i2) }, 3844020589018781368L);
+					object obj = @ref.invoke(this, method_add_2, new object[] { d, new Integer(i1), new Integer(i2) }, 3844020589018781368L);
 					return (Data)obj;
 				}
 				// Opnum 7 indexes the operations table; the server skeleton must dispatch the same
@@ -85,7 +85,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The hash must match the server's signature for addReference(ThingReference).
-					@ref.invoke(this, zfh, new object[1] { tr }, -4793244799131933661L);
+					@ref.invoke(this, method_addReference_1, new object[1] { tr }, -4793244799131933661L);
 					return;
 				}
 				RemoteCall call = @ref.newCall(this, operations, 8, interfaceHash);

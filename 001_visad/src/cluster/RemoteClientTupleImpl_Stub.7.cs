@@ -14,7 +14,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, zfk, new object[] { d, new java.lang.Integer(i) }, 2257284294782314184L);
+					object result = this.@ref.invoke(this, method_adjustSamplingError_1, new object[] { d, new java.lang.Integer(i) }, 2257284294782314184L);
 					return (Data) result;
 				}
 				// Index 9 selects this operation in the operations table and must match its
@@ -83,7 +83,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, zfn, (object[]) null, 1486327058799074916L);
+					object result = this.@ref.invoke(this, method_asin_1, (object[]) null, 1486327058799074916L);
 					return (Data) result;
 				}
 				// Index 10 selects asin in the operations table; a wrong index would invoke a

@@ -18,7 +18,7 @@ public sealed partial class RemoteClientTupleImpl_Stub
 			{
 				// The long constant is the method hash the server uses to find asin(int, int);
 				// changing the signature without changing it breaks dispatch.
-				object rObj = @ref.invoke(this, zfo, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
+				object rObj = @ref.invoke(this, method_asin_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
 				return (Data)rObj;
 			}
 			// Legacy path: index 11 must match the position of asin in the operations table that
@@ -83,7 +83,7 @@ public sealed partial class RemoteClientTupleImpl_Stub
 		{
 			if (useNewInvoke)
 			{
-				object rObj = @ref.invoke(this, zfl, null, 7327153648916729569L);
+				object rObj = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
 				return (Data)rObj;
 			}
 			// Legacy path: operation index 12 and interfaceHash pick asinDegrees on the server; no

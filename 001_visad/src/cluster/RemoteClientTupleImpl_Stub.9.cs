@@ -25,7 +25,7 @@ namespace visad.cluster
 					// New-style invoke identifies the method by this fixed hash instead of an
 					// operation index; the hash must match the one the server computes for this
 					// signature.
-					object obj = @ref.invoke((Remote)this, zfm, new object[] { new Integer(i1), new Integer(i2) }, 2679837338780737164L);
+					object obj = @ref.invoke((Remote)this, method_asinDegrees_2, new object[] { new Integer(i1), new Integer(i2) }, 2679837338780737164L);
 					return (Data)obj;
 				}
 				// Legacy path: operation number 13 and interfaceHash must agree with the server
@@ -92,7 +92,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((Remote)this, zfv, null, -7552488491011348165L);
+					object obj = @ref.invoke((Remote)this, method_atan_1, null, -7552488491011348165L);
 					return (Data)obj;
 				}
 				// Operation 14 in the legacy table; no arguments are marshalled.

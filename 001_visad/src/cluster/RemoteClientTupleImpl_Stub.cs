@@ -19,179 +19,179 @@ namespace visad.cluster
 	{
 		// One cached reflective Method per remote operation. Each is looked up once, when the
 		// class is set up, and reused for every call.
-		private static java.lang.reflect.Method zfb;
+		private static java.lang.reflect.Method method_abs_1;
 
-		private static java.lang.reflect.Method zfc;
+		private static java.lang.reflect.Method method_abs_2;
 
-		private static java.lang.reflect.Method zfd;
+		private static java.lang.reflect.Method method_acosDegrees_1;
 
-		private static java.lang.reflect.Method zfe;
+		private static java.lang.reflect.Method method_acosDegrees_2;
 
-		private static java.lang.reflect.Method zff;
+		private static java.lang.reflect.Method method_acos_1;
 
-		private static java.lang.reflect.Method zfg;
+		private static java.lang.reflect.Method method_acos_2;
 
-		private static java.lang.reflect.Method zfh;
+		private static java.lang.reflect.Method method_addReference_1;
 
-		private static java.lang.reflect.Method zfi;
+		private static java.lang.reflect.Method method_add_1;
 
-		private static java.lang.reflect.Method zfj;
+		private static java.lang.reflect.Method method_add_2;
 
-		private static java.lang.reflect.Method zfk;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
 
-		private static java.lang.reflect.Method zfl;
+		private static java.lang.reflect.Method method_asinDegrees_1;
 
-		private static java.lang.reflect.Method zfm;
+		private static java.lang.reflect.Method method_asinDegrees_2;
 
-		private static java.lang.reflect.Method zfn;
+		private static java.lang.reflect.Method method_asin_1;
 
-		private static java.lang.reflect.Method zfo;
+		private static java.lang.reflect.Method method_asin_2;
 
-		private static java.lang.reflect.Method zfp;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
 
-		private static java.lang.reflect.Method zfq;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
 
-		private static java.lang.reflect.Method zfr;
+		private static java.lang.reflect.Method method_atan2_1;
 
-		private static java.lang.reflect.Method zfs;
+		private static java.lang.reflect.Method method_atan2_2;
 
-		private static java.lang.reflect.Method zft;
+		private static java.lang.reflect.Method method_atanDegrees_1;
 
-		private static java.lang.reflect.Method zfu;
+		private static java.lang.reflect.Method method_atanDegrees_2;
 
-		private static java.lang.reflect.Method zfv;
+		private static java.lang.reflect.Method method_atan_1;
 
-		private static java.lang.reflect.Method zfw;
+		private static java.lang.reflect.Method method_atan_2;
 
-		private static java.lang.reflect.Method zfx;
+		private static java.lang.reflect.Method method_binary_1;
 
-		private static java.lang.reflect.Method zfy;
+		private static java.lang.reflect.Method method_binary_2;
 
-		private static java.lang.reflect.Method zfz;
+		private static java.lang.reflect.Method method_ceil_1;
 
-		private static java.lang.reflect.Method zga;
+		private static java.lang.reflect.Method method_ceil_2;
 
-		private static java.lang.reflect.Method zgb;
+		private static java.lang.reflect.Method method_changeMathType_1;
 
-		private static java.lang.reflect.Method zgc;
+		private static java.lang.reflect.Method method_clusterDataEquals_1;
 
-		private static java.lang.reflect.Method zgd;
+		private static java.lang.reflect.Method method_computeRanges_1;
 
-		private static java.lang.reflect.Method zge;
+		private static java.lang.reflect.Method method_computeRanges_2;
 
-		private static java.lang.reflect.Method zgf;
+		private static java.lang.reflect.Method method_computeRanges_3;
 
-		private static java.lang.reflect.Method zgg;
+		private static java.lang.reflect.Method method_cosDegrees_1;
 
-		private static java.lang.reflect.Method zgh;
+		private static java.lang.reflect.Method method_cosDegrees_2;
 
-		private static java.lang.reflect.Method zgi;
+		private static java.lang.reflect.Method method_cos_1;
 
-		private static java.lang.reflect.Method zgj;
+		private static java.lang.reflect.Method method_cos_2;
 
-		private static java.lang.reflect.Method zgk;
+		private static java.lang.reflect.Method method_dataClone_1;
 
-		private static java.lang.reflect.Method zgl;
+		private static java.lang.reflect.Method method_divide_1;
 
-		private static java.lang.reflect.Method zgm;
+		private static java.lang.reflect.Method method_divide_2;
 
-		private static java.lang.reflect.Method zgn;
+		private static java.lang.reflect.Method method_exp_1;
 
-		private static java.lang.reflect.Method zgo;
+		private static java.lang.reflect.Method method_exp_2;
 
-		private static java.lang.reflect.Method zgp;
+		private static java.lang.reflect.Method method_floor_1;
 
-		private static java.lang.reflect.Method zgq;
+		private static java.lang.reflect.Method method_floor_2;
 
-		private static java.lang.reflect.Method zgr;
+		private static java.lang.reflect.Method method_getClusterData_1;
 
-		private static java.lang.reflect.Method zgs;
+		private static java.lang.reflect.Method method_getComponent_1;
 
-		private static java.lang.reflect.Method zgt;
+		private static java.lang.reflect.Method method_getDimension_1;
 
-		private static java.lang.reflect.Method zgu;
+		private static java.lang.reflect.Method method_getRealComponents_1;
 
-		private static java.lang.reflect.Method zgv;
+		private static java.lang.reflect.Method method_getTick_1;
 
-		private static java.lang.reflect.Method zgw;
+		private static java.lang.reflect.Method method_getType_1;
 
-		private static java.lang.reflect.Method zgx;
+		private static java.lang.reflect.Method method_incTick_1;
 
-		private static java.lang.reflect.Method zgy;
+		private static java.lang.reflect.Method method_isMissing_1;
 
-		private static java.lang.reflect.Method zgz;
+		private static java.lang.reflect.Method method_local_1;
 
-		private static java.lang.reflect.Method zha;
+		private static java.lang.reflect.Method method_log_1;
 
-		private static java.lang.reflect.Method zhb;
+		private static java.lang.reflect.Method method_log_2;
 
-		private static java.lang.reflect.Method zhc;
+		private static java.lang.reflect.Method method_longString_1;
 
-		private static java.lang.reflect.Method zhd;
+		private static java.lang.reflect.Method method_longString_2;
 
-		private static java.lang.reflect.Method zhe;
+		private static java.lang.reflect.Method method_max_1;
 
-		private static java.lang.reflect.Method zhf;
+		private static java.lang.reflect.Method method_max_2;
 
-		private static java.lang.reflect.Method zhg;
+		private static java.lang.reflect.Method method_min_1;
 
-		private static java.lang.reflect.Method zhh;
+		private static java.lang.reflect.Method method_min_2;
 
-		private static java.lang.reflect.Method zhi;
+		private static java.lang.reflect.Method method_multiply_1;
 
-		private static java.lang.reflect.Method zhj;
+		private static java.lang.reflect.Method method_multiply_2;
 
-		private static java.lang.reflect.Method zhk;
+		private static java.lang.reflect.Method method_negate_1;
 
-		private static java.lang.reflect.Method zhl;
+		private static java.lang.reflect.Method method_negate_2;
 
-		private static java.lang.reflect.Method zhm;
+		private static java.lang.reflect.Method method_pow_1;
 
-		private static java.lang.reflect.Method zhn;
+		private static java.lang.reflect.Method method_pow_2;
 
-		private static java.lang.reflect.Method zho;
+		private static java.lang.reflect.Method method_remainder_1;
 
-		private static java.lang.reflect.Method zhp;
+		private static java.lang.reflect.Method method_remainder_2;
 
-		private static java.lang.reflect.Method zhq;
+		private static java.lang.reflect.Method method_removeReference_1;
 
-		private static java.lang.reflect.Method zhr;
+		private static java.lang.reflect.Method method_rint_1;
 
-		private static java.lang.reflect.Method zhs;
+		private static java.lang.reflect.Method method_rint_2;
 
-		private static java.lang.reflect.Method zht;
+		private static java.lang.reflect.Method method_round_1;
 
-		private static java.lang.reflect.Method zhu;
+		private static java.lang.reflect.Method method_round_2;
 
-		private static java.lang.reflect.Method zhv;
+		private static java.lang.reflect.Method method_setupClusterData_1;
 
-		private static java.lang.reflect.Method zhw;
+		private static java.lang.reflect.Method method_sinDegrees_1;
 
-		private static java.lang.reflect.Method zhx;
+		private static java.lang.reflect.Method method_sinDegrees_2;
 
-		private static java.lang.reflect.Method zhy;
+		private static java.lang.reflect.Method method_sin_1;
 
-		private static java.lang.reflect.Method zhz;
+		private static java.lang.reflect.Method method_sin_2;
 
-		private static java.lang.reflect.Method zia;
+		private static java.lang.reflect.Method method_sqrt_1;
 
-		private static java.lang.reflect.Method zib;
+		private static java.lang.reflect.Method method_sqrt_2;
 
-		private static java.lang.reflect.Method zic;
+		private static java.lang.reflect.Method method_subtract_1;
 
-		private static java.lang.reflect.Method zid;
+		private static java.lang.reflect.Method method_subtract_2;
 
-		private static java.lang.reflect.Method zie;
+		private static java.lang.reflect.Method method_tanDegrees_1;
 
-		private static java.lang.reflect.Method zif;
+		private static java.lang.reflect.Method method_tanDegrees_2;
 
-		private static java.lang.reflect.Method zig;
+		private static java.lang.reflect.Method method_tan_1;
 
-		private static java.lang.reflect.Method zih;
+		private static java.lang.reflect.Method method_tan_2;
 
-		private static java.lang.reflect.Method zii;
+		private static java.lang.reflect.Method method_unary_1;
 
-		private static java.lang.reflect.Method zij;
+		private static java.lang.reflect.Method method_unary_2;
 
 		// Cached Class objects for parameter and return types. They are resolved by name through
 		// zjf, so a missing class surfaces as NoClassDefFoundError.
@@ -379,93 +379,93 @@ namespace visad.cluster
 			{
 				zjf("java.rmi.server.RemoteRef").getMethod("invoke", new java.lang.Class[] { zjf("java.rmi.Remote"), zjf("java.lang.reflect.Method"), zjf("[Ljava.lang.Object;"), java.lang.Long.TYPE }, zjg());
 				useNewInvoke = true;
-				zfb = zjf("visad.Data").getMethod("abs", new java.lang.Class[] { }, zjg());
-				zfc = zjf("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zff = zjf("visad.Data").getMethod("acos", new java.lang.Class[] { }, zjg());
-				zfg = zjf("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfd = zjf("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, zjg());
-				zfe = zjf("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfi = zjf("visad.Data").getMethod("add", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zfj = zjf("visad.Data").getMethod("add", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfh = zjf("visad.Thing").getMethod("addReference", new java.lang.Class[] { zjf("visad.ThingReference") }, zjg());
-				zfk = zjf("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE }, zjg());
-				zfn = zjf("visad.Data").getMethod("asin", new java.lang.Class[] { }, zjg());
-				zfo = zjf("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfl = zjf("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, zjg());
-				zfm = zjf("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfv = zjf("visad.Data").getMethod("atan", new java.lang.Class[] { }, zjg());
-				zfw = zjf("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfr = zjf("visad.Data").getMethod("atan2", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zfs = zjf("visad.Data").getMethod("atan2", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfp = zjf("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zfq = zjf("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zft = zjf("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, zjg());
-				zfu = zjf("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfx = zjf("visad.Data").getMethod("binary", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfy = zjf("visad.Data").getMethod("binary", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, zjf("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zfz = zjf("visad.Data").getMethod("ceil", new java.lang.Class[] { }, zjg());
-				zga = zjf("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zgb = zjf("visad.Data").getMethod("changeMathType", new java.lang.Class[] { zjf("visad.MathType") }, zjg());
-				zgc = zjf("visad.cluster.RemoteClusterData").getMethod("clusterDataEquals", new java.lang.Class[] { zjf("visad.cluster.RemoteClusterData") }, zjg());
-				zgd = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("visad.ShadowType"), java.lang.Integer.TYPE }, zjg());
-				zge = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("visad.ShadowType"), zjf("visad.DataShadow") }, zjg());
-				zgf = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("[Lvisad.RealType;") }, zjg());
-				zgi = zjf("visad.Data").getMethod("cos", new java.lang.Class[] { }, zjg());
-				zgj = zjf("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zgg = zjf("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, zjg());
-				zgh = zjf("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zgk = zjf("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, zjg());
-				zgl = zjf("visad.Data").getMethod("divide", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zgm = zjf("visad.Data").getMethod("divide", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zgn = zjf("visad.Data").getMethod("exp", new java.lang.Class[] { }, zjg());
-				zgo = zjf("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zgp = zjf("visad.Data").getMethod("floor", new java.lang.Class[] { }, zjg());
-				zgq = zjf("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zgr = zjf("visad.cluster.RemoteClusterData").getMethod("getClusterData", new java.lang.Class[] { zjf("visad.RealTuple") }, zjg());
-				zgs = zjf("visad.TupleIface").getMethod("getComponent", new java.lang.Class[] { java.lang.Integer.TYPE }, zjg());
-				zgt = zjf("visad.TupleIface").getMethod("getDimension", new java.lang.Class[] { }, zjg());
-				zgu = zjf("visad.TupleIface").getMethod("getRealComponents", new java.lang.Class[] { }, zjg());
-				zgv = zjf("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, zjg());
-				zgw = zjf("visad.Data").getMethod("getType", new java.lang.Class[] { }, zjg());
-				zgx = zjf("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, zjg());
-				zgy = zjf("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, zjg());
-				zgz = zjf("visad.Data").getMethod("local", new java.lang.Class[] { }, zjg());
-				zha = zjf("visad.Data").getMethod("log", new java.lang.Class[] { }, zjg());
-				zhb = zjf("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhc = zjf("visad.Data").getMethod("longString", new java.lang.Class[] { }, zjg());
-				zhd = zjf("visad.Data").getMethod("longString", new java.lang.Class[] { zjf("java.lang.String") }, zjg());
-				zhe = zjf("visad.Data").getMethod("max", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zhf = zjf("visad.Data").getMethod("max", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhg = zjf("visad.Data").getMethod("min", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zhh = zjf("visad.Data").getMethod("min", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhi = zjf("visad.Data").getMethod("multiply", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zhj = zjf("visad.Data").getMethod("multiply", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhk = zjf("visad.Data").getMethod("negate", new java.lang.Class[] { }, zjg());
-				zhl = zjf("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhm = zjf("visad.Data").getMethod("pow", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zhn = zjf("visad.Data").getMethod("pow", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zho = zjf("visad.Data").getMethod("remainder", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zhp = zjf("visad.Data").getMethod("remainder", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhq = zjf("visad.Thing").getMethod("removeReference", new java.lang.Class[] { zjf("visad.ThingReference") }, zjg());
-				zhr = zjf("visad.Data").getMethod("rint", new java.lang.Class[] { }, zjg());
-				zhs = zjf("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zht = zjf("visad.Data").getMethod("round", new java.lang.Class[] { }, zjg());
-				zhu = zjf("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhv = zjf("visad.cluster.RemoteClusterData").getMethod("setupClusterData", new java.lang.Class[] { zjf("visad.Set"), zjf("[Lvisad.cluster.RemoteClusterData;") }, zjg());
-				zhy = zjf("visad.Data").getMethod("sin", new java.lang.Class[] { }, zjg());
-				zhz = zjf("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zhw = zjf("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, zjg());
-				zhx = zjf("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zia = zjf("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, zjg());
-				zib = zjf("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zic = zjf("visad.Data").getMethod("subtract", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				zid = zjf("visad.Data").getMethod("subtract", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zig = zjf("visad.Data").getMethod("tan", new java.lang.Class[] { }, zjg());
-				zih = zjf("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zie = zjf("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, zjg());
-				zif = zjf("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zii = zjf("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				zij = zjf("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, zjf("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_abs_1 = zjf("visad.Data").getMethod("abs", new java.lang.Class[] { }, zjg());
+				method_abs_2 = zjf("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_acos_1 = zjf("visad.Data").getMethod("acos", new java.lang.Class[] { }, zjg());
+				method_acos_2 = zjf("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_acosDegrees_1 = zjf("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, zjg());
+				method_acosDegrees_2 = zjf("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_add_1 = zjf("visad.Data").getMethod("add", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_add_2 = zjf("visad.Data").getMethod("add", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_addReference_1 = zjf("visad.Thing").getMethod("addReference", new java.lang.Class[] { zjf("visad.ThingReference") }, zjg());
+				method_adjustSamplingError_1 = zjf("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE }, zjg());
+				method_asin_1 = zjf("visad.Data").getMethod("asin", new java.lang.Class[] { }, zjg());
+				method_asin_2 = zjf("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_asinDegrees_1 = zjf("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, zjg());
+				method_asinDegrees_2 = zjf("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_atan_1 = zjf("visad.Data").getMethod("atan", new java.lang.Class[] { }, zjg());
+				method_atan_2 = zjf("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_atan2_1 = zjf("visad.Data").getMethod("atan2", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_atan2_2 = zjf("visad.Data").getMethod("atan2", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_atan2Degrees_1 = zjf("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_atan2Degrees_2 = zjf("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_atanDegrees_1 = zjf("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, zjg());
+				method_atanDegrees_2 = zjf("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_binary_1 = zjf("visad.Data").getMethod("binary", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_binary_2 = zjf("visad.Data").getMethod("binary", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, zjf("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_ceil_1 = zjf("visad.Data").getMethod("ceil", new java.lang.Class[] { }, zjg());
+				method_ceil_2 = zjf("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_changeMathType_1 = zjf("visad.Data").getMethod("changeMathType", new java.lang.Class[] { zjf("visad.MathType") }, zjg());
+				method_clusterDataEquals_1 = zjf("visad.cluster.RemoteClusterData").getMethod("clusterDataEquals", new java.lang.Class[] { zjf("visad.cluster.RemoteClusterData") }, zjg());
+				method_computeRanges_1 = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("visad.ShadowType"), java.lang.Integer.TYPE }, zjg());
+				method_computeRanges_2 = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("visad.ShadowType"), zjf("visad.DataShadow") }, zjg());
+				method_computeRanges_3 = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("[Lvisad.RealType;") }, zjg());
+				method_cos_1 = zjf("visad.Data").getMethod("cos", new java.lang.Class[] { }, zjg());
+				method_cos_2 = zjf("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_cosDegrees_1 = zjf("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, zjg());
+				method_cosDegrees_2 = zjf("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_dataClone_1 = zjf("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, zjg());
+				method_divide_1 = zjf("visad.Data").getMethod("divide", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_divide_2 = zjf("visad.Data").getMethod("divide", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_exp_1 = zjf("visad.Data").getMethod("exp", new java.lang.Class[] { }, zjg());
+				method_exp_2 = zjf("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_floor_1 = zjf("visad.Data").getMethod("floor", new java.lang.Class[] { }, zjg());
+				method_floor_2 = zjf("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_getClusterData_1 = zjf("visad.cluster.RemoteClusterData").getMethod("getClusterData", new java.lang.Class[] { zjf("visad.RealTuple") }, zjg());
+				method_getComponent_1 = zjf("visad.TupleIface").getMethod("getComponent", new java.lang.Class[] { java.lang.Integer.TYPE }, zjg());
+				method_getDimension_1 = zjf("visad.TupleIface").getMethod("getDimension", new java.lang.Class[] { }, zjg());
+				method_getRealComponents_1 = zjf("visad.TupleIface").getMethod("getRealComponents", new java.lang.Class[] { }, zjg());
+				method_getTick_1 = zjf("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, zjg());
+				method_getType_1 = zjf("visad.Data").getMethod("getType", new java.lang.Class[] { }, zjg());
+				method_incTick_1 = zjf("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, zjg());
+				method_isMissing_1 = zjf("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, zjg());
+				method_local_1 = zjf("visad.Data").getMethod("local", new java.lang.Class[] { }, zjg());
+				method_log_1 = zjf("visad.Data").getMethod("log", new java.lang.Class[] { }, zjg());
+				method_log_2 = zjf("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_longString_1 = zjf("visad.Data").getMethod("longString", new java.lang.Class[] { }, zjg());
+				method_longString_2 = zjf("visad.Data").getMethod("longString", new java.lang.Class[] { zjf("java.lang.String") }, zjg());
+				method_max_1 = zjf("visad.Data").getMethod("max", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_max_2 = zjf("visad.Data").getMethod("max", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_min_1 = zjf("visad.Data").getMethod("min", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_min_2 = zjf("visad.Data").getMethod("min", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_multiply_1 = zjf("visad.Data").getMethod("multiply", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_multiply_2 = zjf("visad.Data").getMethod("multiply", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_negate_1 = zjf("visad.Data").getMethod("negate", new java.lang.Class[] { }, zjg());
+				method_negate_2 = zjf("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_pow_1 = zjf("visad.Data").getMethod("pow", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_pow_2 = zjf("visad.Data").getMethod("pow", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_remainder_1 = zjf("visad.Data").getMethod("remainder", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_remainder_2 = zjf("visad.Data").getMethod("remainder", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_removeReference_1 = zjf("visad.Thing").getMethod("removeReference", new java.lang.Class[] { zjf("visad.ThingReference") }, zjg());
+				method_rint_1 = zjf("visad.Data").getMethod("rint", new java.lang.Class[] { }, zjg());
+				method_rint_2 = zjf("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_round_1 = zjf("visad.Data").getMethod("round", new java.lang.Class[] { }, zjg());
+				method_round_2 = zjf("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_setupClusterData_1 = zjf("visad.cluster.RemoteClusterData").getMethod("setupClusterData", new java.lang.Class[] { zjf("visad.Set"), zjf("[Lvisad.cluster.RemoteClusterData;") }, zjg());
+				method_sin_1 = zjf("visad.Data").getMethod("sin", new java.lang.Class[] { }, zjg());
+				method_sin_2 = zjf("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_sinDegrees_1 = zjf("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, zjg());
+				method_sinDegrees_2 = zjf("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_sqrt_1 = zjf("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, zjg());
+				method_sqrt_2 = zjf("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_subtract_1 = zjf("visad.Data").getMethod("subtract", new java.lang.Class[] { zjf("visad.Data") }, zjg());
+				method_subtract_2 = zjf("visad.Data").getMethod("subtract", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_tan_1 = zjf("visad.Data").getMethod("tan", new java.lang.Class[] { }, zjg());
+				method_tan_2 = zjf("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_tanDegrees_1 = zjf("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, zjg());
+				method_tanDegrees_2 = zjf("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_unary_1 = zjf("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_unary_2 = zjf("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, zjf("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
 			}
 			catch (java.lang.NoSuchMethodException)
 			{

@@ -15,7 +15,7 @@ namespace visad.cluster
                     // Newer protocol path: one invoke call marshals the argument, sends it and
                     // reads the result, identified by the method hash instead of an operation
                     // index.
-                    object invokeResult = @ref.invoke((java.rmi.Remote)(object)this, RemoteClusterDataImpl_Stub.zls, new object[] { d }, -7097280619380412791L);
+                    object invokeResult = @ref.invoke((java.rmi.Remote)(object)this, RemoteClusterDataImpl_Stub.method_remainder_1, new object[] { d }, -7097280619380412791L);
                     return (visad.Data)invokeResult;
                 }
                 // Older protocol path: operation 62 and the interface hash must match the server

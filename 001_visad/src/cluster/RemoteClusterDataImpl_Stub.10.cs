@@ -16,7 +16,7 @@ namespace visad.cluster
                 {
                     // The long value is the method hash that identifies asinDegrees(int,int) on
                     // the server; it must match the remote method's signature.
-                    object result = @ref.invoke(this, zjt, new object[] { new global::java.lang.Integer(i1),
+                    object result = @ref.invoke(this, method_asinDegrees_2, new object[] { new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2) }, 2679837338780737164L);
                     return ((visad.Data)result);
                 }
@@ -92,7 +92,7 @@ namespace visad.cluster
                 {
                     // Passes null as the argument array because atan takes no parameters; the long
                     // value is this method's hash.
-                    object result = @ref.invoke(this, zkc, null, -7552488491011348165L);
+                    object result = @ref.invoke(this, method_atan_1, null, -7552488491011348165L);
                     return ((visad.Data)result);
                 }
                 else

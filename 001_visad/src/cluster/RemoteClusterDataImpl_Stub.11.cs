@@ -8,7 +8,7 @@ namespace visad.cluster
 	[Serializable]
 	public sealed partial class RemoteClusterDataImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, RemoteClusterData
 	{
-		private static java.lang.reflect.Method zkd;
+		private static java.lang.reflect.Method method_atan_2;
 
 		[global::IKVM.Attributes.ModifiersAttribute(global::IKVM.Attributes.Modifiers.Private | global::IKVM.Attributes.Modifiers.Static | global::IKVM.Attributes.Modifiers.Final)]
 		private static java.rmi.server.Operation[] operations;
@@ -25,7 +25,7 @@ namespace visad.cluster
 				{
 					// Newer protocol path: the long is the method hash that identifies atan on the
 					// server.
-					object obj = base.@ref.invoke(this, zkd, new object[2]
+					object obj = base.@ref.invoke(this, method_atan_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -13,7 +13,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object invokeResult = @ref.invoke(this, zjy, new object[]
+					object invokeResult = @ref.invoke(this, method_atan2_1, new object[]
 					{
 						data
 					}, -3760034453392252002L);

@@ -26,7 +26,7 @@ namespace visad.cluster
                 // an older call addressed by operation index 17 plus the interface hash.
                 if (useNewInvoke)
                 {
-                    object obj = this.@ref.invoke((Remote)this, zjz, new object[3] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -5274520202495695915L);
+                    object obj = this.@ref.invoke((Remote)this, method_atan2_2, new object[3] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -5274520202495695915L);
                     Data result = (Data)obj;
                     return result;
                 }

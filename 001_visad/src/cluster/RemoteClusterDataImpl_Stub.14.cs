@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick this operation;
 					// it must stay paired with this signature.
-					object ret = @ref.invoke(this, zjw, new object[] { d }, -3200297687862905739L);
+					object ret = @ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
 					return (Data)ret;
 				}
 				// Older protocol path: operation index 18 and the interface hash must match the

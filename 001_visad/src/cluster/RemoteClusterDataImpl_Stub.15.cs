@@ -12,7 +12,7 @@ namespace visad.cluster
                 {
                     // The two ints are boxed because the reflective invoke takes an object array,
                     // and the long identifies this method to the server.
-                    object result = @ref.invoke(this, zjx, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1420249523840267989L);
+                    object result = @ref.invoke(this, method_atan2Degrees_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1420249523840267989L);
                     return (Data)result;
                 }
                 // The older protocol picks the remote method by index 19 in operations and checks
@@ -82,7 +82,7 @@ namespace visad.cluster
                 {
                     // The method takes no arguments, so null is passed in place of an argument
                     // array.
-                    object result = @ref.invoke(this, zka, (object[])null, 6041539120830504922L);
+                    object result = @ref.invoke(this, method_atanDegrees_1, (object[])null, 6041539120830504922L);
                     return (Data)result;
                 }
                 // Index 20 follows atan2Degrees at index 19 in the operations order, and no

@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The newer protocol boxes the ints and names the method by this hash, which
 					// must match what the server expects for atanDegrees.
-					object result = @ref.invoke(this, zkb, new object[2]
+					object result = @ref.invoke(this, method_atanDegrees_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -30,7 +30,7 @@ namespace visad.cluster
                 // numbered by operation index plus interface hash.
                 if (RemoteClusterDataImpl_Stub.useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, RemoteClusterDataImpl_Stub.zke, new object[]
+                    object obj = @ref.invoke(this, RemoteClusterDataImpl_Stub.method_binary_1, new object[]
                     {
                     d,
                     new Integer(i1),

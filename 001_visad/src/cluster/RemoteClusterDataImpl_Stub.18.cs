@@ -28,7 +28,7 @@ namespace visad.cluster
                     arguments[4] = new java.lang.Integer(i3);
                     // The long constant identifies the remote method and must match the one the
                     // server computes for binary, or the call is rejected.
-                    Object result = @ref.invoke(this, RemoteClusterDataImpl_Stub.zkf, arguments, -6820719723619735707L);
+                    Object result = @ref.invoke(this, RemoteClusterDataImpl_Stub.method_binary_2, arguments, -6820719723619735707L);
                     return (Data)result;
                 }
                 // Operation number 23 indexes the operations table; it and the write order below
@@ -116,7 +116,7 @@ namespace visad.cluster
                 if (RemoteClusterDataImpl_Stub.useNewInvoke)
                 {
                     // ceil takes no arguments, so null is passed as the argument array.
-                    Object result = @ref.invoke((java.rmi.Remote)this, RemoteClusterDataImpl_Stub.zkg, null, -6934737681968615054L);
+                    Object result = @ref.invoke((java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_ceil_1, null, -6934737681968615054L);
                     return (Data)result;
                 }
                 // Operation 24 is ceil; nothing is written before invoke because the call carries

@@ -15,7 +15,7 @@ namespace visad.cluster
                 {
                     // Arguments are boxed as Integer for reflective invocation; the long is the
                     // method hash that identifies this operation on the remote side.
-                    object ret = @ref.invoke(this, zkh, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
+                    object ret = @ref.invoke(this, method_ceil_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
                     return (Data)ret;
                 }
                 // Fallback path: operation number 25 in the operations table, checked against

@@ -143,31 +143,31 @@ namespace visad.cluster
                 // Each Method is looked up on the interface that declares the operation, with the
                 // same parameter types as the matching entry in the operations array. An empty
                 // Class array selects the overload with no arguments.
-                RemoteClusterDataImpl_Stub.zji = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_abs_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new Class[0], callerId());
                 // Integer.TYPE is the primitive int. The (int, int) overloads would not be found
                 // with the java.lang.Integer wrapper class.
-                RemoteClusterDataImpl_Stub.zjj = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new Class[2]
+                RemoteClusterDataImpl_Stub.method_abs_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjm = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zjn = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new Class[2]
+                RemoteClusterDataImpl_Stub.method_acos_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_acos_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjk = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zjl = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new Class[2]
+                RemoteClusterDataImpl_Stub.method_acosDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_acosDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjp = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new Class[1]
+                RemoteClusterDataImpl_Stub.method_add_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjq = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new Class[3]
+                RemoteClusterDataImpl_Stub.method_add_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
@@ -175,55 +175,55 @@ namespace visad.cluster
                 }, callerId());
                 // addReference is looked up on visad.Thing rather than visad.Data, matching the
                 // interface that declares it.
-                RemoteClusterDataImpl_Stub.zjo = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("addReference", new Class[1]
+                RemoteClusterDataImpl_Stub.method_addReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("addReference", new Class[1]
                 {
             classThingReference ?? (classThingReference = classForName("visad.ThingReference"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjr = (classData ?? (classData = classForName("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
+                RemoteClusterDataImpl_Stub.method_adjustSamplingError_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zju = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zjv = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new Class[2]
+                RemoteClusterDataImpl_Stub.method_asin_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_asin_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjs = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zjt = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new Class[2]
+                RemoteClusterDataImpl_Stub.method_asinDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_asinDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zkc = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zkd = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new Class[2]
+                RemoteClusterDataImpl_Stub.method_atan_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_atan_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjy = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new Class[1]
+                RemoteClusterDataImpl_Stub.method_atan2_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjz = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new Class[3]
+                RemoteClusterDataImpl_Stub.method_atan2_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjw = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new Class[1]
+                RemoteClusterDataImpl_Stub.method_atan2Degrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zjx = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new Class[3]
+                RemoteClusterDataImpl_Stub.method_atan2Degrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zka = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zkb = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new Class[2]
+                RemoteClusterDataImpl_Stub.method_atanDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_atanDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
@@ -231,7 +231,7 @@ namespace visad.cluster
                 // This overload has the parameters (Data, int, int, int). It is distinguished from
                 // the five-parameter binary below only by parameter count and types, so both lists
                 // must mirror the operations entries exactly.
-                RemoteClusterDataImpl_Stub.zke = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new Class[4]
+                RemoteClusterDataImpl_Stub.method_binary_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new Class[4]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
@@ -241,7 +241,7 @@ namespace visad.cluster
                 // The MathType sits in the third position, as in "binary(visad.Data, int,
                 // visad.MathType, int, int)". Moving it would look up a different, probably
                 // nonexistent, overload.
-                RemoteClusterDataImpl_Stub.zkf = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new Class[5]
+                RemoteClusterDataImpl_Stub.method_binary_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new Class[5]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
@@ -249,32 +249,32 @@ namespace visad.cluster
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zkg = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zkh = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new Class[2]
+                RemoteClusterDataImpl_Stub.method_ceil_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_ceil_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zki = (classData ?? (classData = classForName("visad.Data"))).getMethod("changeMathType", new Class[1]
+                RemoteClusterDataImpl_Stub.method_changeMathType_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("changeMathType", new Class[1]
                 {
             classMathType ?? (classMathType = classForName("visad.MathType"))
                 }, callerId());
                 // clusterDataEquals, getClusterData and setupClusterData are declared on
                 // visad.cluster.RemoteClusterData, so they are looked up there and not on
                 // visad.Data.
-                RemoteClusterDataImpl_Stub.zkj = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new Class[1]
+                RemoteClusterDataImpl_Stub.method_clusterDataEquals_1 = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new Class[1]
                 {
             classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))
                 }, callerId());
                 // The three computeRanges overloads differ only in their parameter types. The
                 // (ShadowType, int) and (ShadowType, DataShadow) forms both take two arguments, so
                 // the second type alone tells them apart.
-                RemoteClusterDataImpl_Stub.zkk = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new Class[2]
+                RemoteClusterDataImpl_Stub.method_computeRanges_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new Class[2]
                 {
             classShadowType ?? (classShadowType = classForName("visad.ShadowType")),
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zkl = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new Class[2]
+                RemoteClusterDataImpl_Stub.method_computeRanges_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new Class[2]
                 {
             classShadowType ?? (classShadowType = classForName("visad.ShadowType")),
             classDataShadow ?? (classDataShadow = classForName("visad.DataShadow"))
@@ -282,122 +282,122 @@ namespace visad.cluster
                 // The parameter is a RealType array, given in descriptor form. The matching
                 // operation string writes the double[][] return type as a trailing "[][]" after
                 // the parameter list.
-                RemoteClusterDataImpl_Stub.zkm = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new Class[1]
+                RemoteClusterDataImpl_Stub.method_computeRanges_3 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new Class[1]
                 {
             classRealTypeArray ?? (classRealTypeArray = classForName("[Lvisad.RealType;"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zkp = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zkq = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new Class[2]
+                RemoteClusterDataImpl_Stub.method_cos_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_cos_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zkn = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zko = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new Class[2]
+                RemoteClusterDataImpl_Stub.method_cosDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_cosDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
                 // dataClone returns java.lang.Object in the operations entry. The lookup depends
                 // only on the name and the empty parameter list, not on the return type.
-                RemoteClusterDataImpl_Stub.zkr = (classData ?? (classData = classForName("visad.Data"))).getMethod("dataClone", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zks = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new Class[1]
+                RemoteClusterDataImpl_Stub.method_dataClone_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("dataClone", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_divide_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zkt = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new Class[3]
+                RemoteClusterDataImpl_Stub.method_divide_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zku = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zkv = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new Class[2]
+                RemoteClusterDataImpl_Stub.method_exp_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_exp_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zkw = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zkx = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new Class[2]
+                RemoteClusterDataImpl_Stub.method_floor_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_floor_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zky = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new Class[1]
+                RemoteClusterDataImpl_Stub.method_getClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new Class[1]
                 {
             classRealTuple ?? (classRealTuple = classForName("visad.RealTuple"))
                 }, callerId());
                 // getTick and incTick come from visad.RemoteThing, matching their declaring
                 // interface, unlike the arithmetic operations that come from visad.Data.
-                RemoteClusterDataImpl_Stub.zkz = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("getTick", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zla = (classData ?? (classData = classForName("visad.Data"))).getMethod("getType", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zlb = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("incTick", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zlc = (classData ?? (classData = classForName("visad.Data"))).getMethod("isMissing", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zld = (classData ?? (classData = classForName("visad.Data"))).getMethod("local", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zle = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zlf = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new Class[2]
+                RemoteClusterDataImpl_Stub.method_getTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("getTick", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_getType_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("getType", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_incTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("incTick", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_isMissing_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("isMissing", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_local_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("local", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_log_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_log_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlg = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_longString_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new Class[0], callerId());
                 // The single-argument longString takes a java.lang.String, which is resolved and
                 // cached like the visad classes.
-                RemoteClusterDataImpl_Stub.zlh = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new Class[1]
+                RemoteClusterDataImpl_Stub.method_longString_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new Class[1]
                 {
             classString ?? (classString = classForName("java.lang.String"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zli = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new Class[1]
+                RemoteClusterDataImpl_Stub.method_max_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlj = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new Class[3]
+                RemoteClusterDataImpl_Stub.method_max_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlk = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new Class[1]
+                RemoteClusterDataImpl_Stub.method_min_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zll = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new Class[3]
+                RemoteClusterDataImpl_Stub.method_min_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlm = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new Class[1]
+                RemoteClusterDataImpl_Stub.method_multiply_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zln = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new Class[3]
+                RemoteClusterDataImpl_Stub.method_multiply_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlo = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zlp = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new Class[2]
+                RemoteClusterDataImpl_Stub.method_negate_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_negate_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlq = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new Class[1]
+                RemoteClusterDataImpl_Stub.method_pow_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlr = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new Class[3]
+                RemoteClusterDataImpl_Stub.method_pow_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zls = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new Class[1]
+                RemoteClusterDataImpl_Stub.method_remainder_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlt = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new Class[3]
+                RemoteClusterDataImpl_Stub.method_remainder_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
@@ -405,65 +405,65 @@ namespace visad.cluster
                 }, callerId());
                 // removeReference pairs with addReference and is likewise looked up on visad.Thing
                 // with a ThingReference parameter.
-                RemoteClusterDataImpl_Stub.zlu = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("removeReference", new Class[1]
+                RemoteClusterDataImpl_Stub.method_removeReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("removeReference", new Class[1]
                 {
             classThingReference ?? (classThingReference = classForName("visad.ThingReference"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlv = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zlw = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new Class[2]
+                RemoteClusterDataImpl_Stub.method_rint_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_rint_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zlx = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zly = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new Class[2]
+                RemoteClusterDataImpl_Stub.method_round_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_round_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
                 // The second parameter is an array of RemoteClusterData, named in descriptor form.
                 // It must agree with "visad.cluster.RemoteClusterData[]" in the operations entry.
-                RemoteClusterDataImpl_Stub.zlz = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new Class[2]
+                RemoteClusterDataImpl_Stub.method_setupClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new Class[2]
                 {
             classSet ?? (classSet = classForName("visad.Set")),
             classRemoteClusterDataArray ?? (classRemoteClusterDataArray = classForName("[Lvisad.cluster.RemoteClusterData;"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zmc = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zmd = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new Class[2]
+                RemoteClusterDataImpl_Stub.method_sin_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_sin_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zma = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zmb = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new Class[2]
+                RemoteClusterDataImpl_Stub.method_sinDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_sinDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zme = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zmf = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new Class[2]
+                RemoteClusterDataImpl_Stub.method_sqrt_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_sqrt_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zmg = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new Class[1]
+                RemoteClusterDataImpl_Stub.method_subtract_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new Class[1]
                 {
             classData ?? (classData = classForName("visad.Data"))
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zmh = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new Class[3]
+                RemoteClusterDataImpl_Stub.method_subtract_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new Class[3]
                 {
             classData ?? (classData = classForName("visad.Data")),
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zmk = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zml = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new Class[2]
+                RemoteClusterDataImpl_Stub.method_tan_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_tan_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
                 }, callerId());
-                RemoteClusterDataImpl_Stub.zmi = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new Class[0], callerId());
-                RemoteClusterDataImpl_Stub.zmj = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new Class[2]
+                RemoteClusterDataImpl_Stub.method_tanDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new Class[0], callerId());
+                RemoteClusterDataImpl_Stub.method_tanDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new Class[2]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE
@@ -471,7 +471,7 @@ namespace visad.cluster
                 // unary takes three primitive ints. The overload below adds a MathType as its
                 // second parameter, mirroring the two unary entries at the end of the operations
                 // array.
-                RemoteClusterDataImpl_Stub.zmm = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new Class[3]
+                RemoteClusterDataImpl_Stub.method_unary_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new Class[3]
                 {
             global::java.lang.Integer.TYPE,
             global::java.lang.Integer.TYPE,
@@ -479,7 +479,7 @@ namespace visad.cluster
                 }, callerId());
                 // This is the last lookup. Reaching the end of the try block without an exception
                 // leaves useNewInvoke true and all 84 method fields assigned.
-                RemoteClusterDataImpl_Stub.methodUnary83 = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new Class[4]
+                RemoteClusterDataImpl_Stub.method_unary_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new Class[4]
                 {
             global::java.lang.Integer.TYPE,
             classMathType ?? (classMathType = classForName("visad.MathType")),
@@ -497,87 +497,87 @@ namespace visad.cluster
         }
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method methodUnary83;
-		private static java.lang.reflect.Method zji;
-		private static java.lang.reflect.Method zjj;
-		private static java.lang.reflect.Method zjk;
-		private static java.lang.reflect.Method zjl;
-		private static java.lang.reflect.Method zjm;
-		private static java.lang.reflect.Method zjn;
-		private static java.lang.reflect.Method zjo;
-		private static java.lang.reflect.Method zjp;
-		private static java.lang.reflect.Method zjq;
-		private static java.lang.reflect.Method zjr;
-		private static java.lang.reflect.Method zjs;
-		private static java.lang.reflect.Method zjt;
-		private static java.lang.reflect.Method zju;
-		private static java.lang.reflect.Method zjv;
-		private static java.lang.reflect.Method zjw;
-		private static java.lang.reflect.Method zjx;
-		private static java.lang.reflect.Method zjy;
-		private static java.lang.reflect.Method zjz;
-		private static java.lang.reflect.Method zka;
-		private static java.lang.reflect.Method zkb;
-		private static java.lang.reflect.Method zkc;
-		private static java.lang.reflect.Method zke;
-		private static java.lang.reflect.Method zkf;
-		private static java.lang.reflect.Method zkg;
-		private static java.lang.reflect.Method zkh;
-		private static java.lang.reflect.Method zki;
-		private static java.lang.reflect.Method zkj;
-		private static java.lang.reflect.Method zkl;
-		private static java.lang.reflect.Method zkm;
-		private static java.lang.reflect.Method zkn;
-		private static java.lang.reflect.Method zko;
-		private static java.lang.reflect.Method zkp;
-		private static java.lang.reflect.Method zkq;
-		private static java.lang.reflect.Method zkr;
-		private static java.lang.reflect.Method zks;
-		private static java.lang.reflect.Method zkt;
-		private static java.lang.reflect.Method zku;
-		private static java.lang.reflect.Method zkv;
-		private static java.lang.reflect.Method zkw;
-		private static java.lang.reflect.Method zkx;
-		private static java.lang.reflect.Method zky;
-		private static java.lang.reflect.Method zkz;
-		private static java.lang.reflect.Method zla;
-		private static java.lang.reflect.Method zlb;
-		private static java.lang.reflect.Method zlc;
-		private static java.lang.reflect.Method zld;
-		private static java.lang.reflect.Method zle;
-		private static java.lang.reflect.Method zlf;
-		private static java.lang.reflect.Method zlg;
-		private static java.lang.reflect.Method zlh;
-		private static java.lang.reflect.Method zli;
-		private static java.lang.reflect.Method zlk;
-		private static java.lang.reflect.Method zll;
-		private static java.lang.reflect.Method zlm;
-		private static java.lang.reflect.Method zln;
-		private static java.lang.reflect.Method zlo;
-		private static java.lang.reflect.Method zlp;
-		private static java.lang.reflect.Method zlq;
-		private static java.lang.reflect.Method zlr;
-		private static java.lang.reflect.Method zls;
-		private static java.lang.reflect.Method zlt;
-		private static java.lang.reflect.Method zlu;
-		private static java.lang.reflect.Method zlv;
-		private static java.lang.reflect.Method zlw;
-		private static java.lang.reflect.Method zlx;
-		private static java.lang.reflect.Method zly;
-		private static java.lang.reflect.Method zlz;
-		private static java.lang.reflect.Method zma;
-		private static java.lang.reflect.Method zmb;
-		private static java.lang.reflect.Method zmc;
-		private static java.lang.reflect.Method zmd;
-		private static java.lang.reflect.Method zme;
-		private static java.lang.reflect.Method zmf;
-		private static java.lang.reflect.Method zmg;
-		private static java.lang.reflect.Method zmh;
-		private static java.lang.reflect.Method zmi;
-		private static java.lang.reflect.Method zmj;
-		private static java.lang.reflect.Method zmk;
-		private static java.lang.reflect.Method zml;
-		private static java.lang.reflect.Method zmm;
+		private static java.lang.reflect.Method method_unary_2;
+		private static java.lang.reflect.Method method_abs_1;
+		private static java.lang.reflect.Method method_abs_2;
+		private static java.lang.reflect.Method method_acosDegrees_1;
+		private static java.lang.reflect.Method method_acosDegrees_2;
+		private static java.lang.reflect.Method method_acos_1;
+		private static java.lang.reflect.Method method_acos_2;
+		private static java.lang.reflect.Method method_addReference_1;
+		private static java.lang.reflect.Method method_add_1;
+		private static java.lang.reflect.Method method_add_2;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
+		private static java.lang.reflect.Method method_asinDegrees_1;
+		private static java.lang.reflect.Method method_asinDegrees_2;
+		private static java.lang.reflect.Method method_asin_1;
+		private static java.lang.reflect.Method method_asin_2;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
+		private static java.lang.reflect.Method method_atan2_1;
+		private static java.lang.reflect.Method method_atan2_2;
+		private static java.lang.reflect.Method method_atanDegrees_1;
+		private static java.lang.reflect.Method method_atanDegrees_2;
+		private static java.lang.reflect.Method method_atan_1;
+		private static java.lang.reflect.Method method_binary_1;
+		private static java.lang.reflect.Method method_binary_2;
+		private static java.lang.reflect.Method method_ceil_1;
+		private static java.lang.reflect.Method method_ceil_2;
+		private static java.lang.reflect.Method method_changeMathType_1;
+		private static java.lang.reflect.Method method_clusterDataEquals_1;
+		private static java.lang.reflect.Method method_computeRanges_2;
+		private static java.lang.reflect.Method method_computeRanges_3;
+		private static java.lang.reflect.Method method_cosDegrees_1;
+		private static java.lang.reflect.Method method_cosDegrees_2;
+		private static java.lang.reflect.Method method_cos_1;
+		private static java.lang.reflect.Method method_cos_2;
+		private static java.lang.reflect.Method method_dataClone_1;
+		private static java.lang.reflect.Method method_divide_1;
+		private static java.lang.reflect.Method method_divide_2;
+		private static java.lang.reflect.Method method_exp_1;
+		private static java.lang.reflect.Method method_exp_2;
+		private static java.lang.reflect.Method method_floor_1;
+		private static java.lang.reflect.Method method_floor_2;
+		private static java.lang.reflect.Method method_getClusterData_1;
+		private static java.lang.reflect.Method method_getTick_1;
+		private static java.lang.reflect.Method method_getType_1;
+		private static java.lang.reflect.Method method_incTick_1;
+		private static java.lang.reflect.Method method_isMissing_1;
+		private static java.lang.reflect.Method method_local_1;
+		private static java.lang.reflect.Method method_log_1;
+		private static java.lang.reflect.Method method_log_2;
+		private static java.lang.reflect.Method method_longString_1;
+		private static java.lang.reflect.Method method_longString_2;
+		private static java.lang.reflect.Method method_max_1;
+		private static java.lang.reflect.Method method_min_1;
+		private static java.lang.reflect.Method method_min_2;
+		private static java.lang.reflect.Method method_multiply_1;
+		private static java.lang.reflect.Method method_multiply_2;
+		private static java.lang.reflect.Method method_negate_1;
+		private static java.lang.reflect.Method method_negate_2;
+		private static java.lang.reflect.Method method_pow_1;
+		private static java.lang.reflect.Method method_pow_2;
+		private static java.lang.reflect.Method method_remainder_1;
+		private static java.lang.reflect.Method method_remainder_2;
+		private static java.lang.reflect.Method method_removeReference_1;
+		private static java.lang.reflect.Method method_rint_1;
+		private static java.lang.reflect.Method method_rint_2;
+		private static java.lang.reflect.Method method_round_1;
+		private static java.lang.reflect.Method method_round_2;
+		private static java.lang.reflect.Method method_setupClusterData_1;
+		private static java.lang.reflect.Method method_sinDegrees_1;
+		private static java.lang.reflect.Method method_sinDegrees_2;
+		private static java.lang.reflect.Method method_sin_1;
+		private static java.lang.reflect.Method method_sin_2;
+		private static java.lang.reflect.Method method_sqrt_1;
+		private static java.lang.reflect.Method method_sqrt_2;
+		private static java.lang.reflect.Method method_subtract_1;
+		private static java.lang.reflect.Method method_subtract_2;
+		private static java.lang.reflect.Method method_tanDegrees_1;
+		private static java.lang.reflect.Method method_tanDegrees_2;
+		private static java.lang.reflect.Method method_tan_1;
+		private static java.lang.reflect.Method method_tan_2;
+		private static java.lang.reflect.Method method_unary_1;
 		private static java.lang.Class classData;
 		private static java.lang.Class classDataShadow;
 		private static java.lang.Class classMathType;

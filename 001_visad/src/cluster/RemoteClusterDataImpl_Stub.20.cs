@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// The hash identifies the method on the server; it must match the remote
 					// interface's method signature exactly.
-					__res = this.@ref.invoke(this, zki, new object[] {mt}, -4403276985807835839L);
+					__res = this.@ref.invoke(this, method_changeMathType_1, new object[] {mt}, -4403276985807835839L);
 					return (Data) __res;
 				}
 				// The operation index 26 and interfaceHash must match the server skeleton's table,
@@ -84,7 +84,7 @@ namespace visad.cluster
 				object __res;
 				if (useNewInvoke)
 				{
-					__res = this.@ref.invoke(this, zkj, new object[] {rcd}, 4655851848346937196L);
+					__res = this.@ref.invoke(this, method_clusterDataEquals_1, new object[] {rcd}, 4655851848346937196L);
 					// The newer invoke path returns the result boxed, so it is unwrapped here.
 					return ((java.lang.Boolean) __res).booleanValue();
 				}

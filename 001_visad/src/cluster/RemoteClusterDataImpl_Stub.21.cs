@@ -3,7 +3,7 @@ namespace visad.cluster
 {
 	public sealed partial class RemoteClusterDataImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, RemoteClusterData
 	{
-		private static java.lang.reflect.Method zkk;
+		private static java.lang.reflect.Method method_computeRanges_1;
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::IKVM.Attributes.Throws(new string[] { "java.rmi.RemoteException", "visad.VisADException" })]
@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// The int is boxed because invoke takes an object array; the long is the
 					// method hash the server matches.
-					object obj = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.zkk, new object[2]
+					object obj = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.method_computeRanges_1, new object[2]
 					{
 						st,
 						new java.lang.Integer(i)

@@ -21,7 +21,7 @@ namespace visad.cluster
 					// With the newer invocation path the stub passes the method object and a fixed
 					// method hash, and the remote reference handles marshalling itself; the hash
 					// must match the server's method or the call fails.
-					object ret = @ref.invoke((java.rmi.Remote)this, zkl, new object[] { st, ds }, -3069863484011011837L);
+					object ret = @ref.invoke((java.rmi.Remote)this, method_computeRanges_2, new object[] { st, ds }, -3069863484011011837L);
 					return (DataShadow)ret;
 				}
 				// The legacy path identifies the method by its index (29) in the operations table

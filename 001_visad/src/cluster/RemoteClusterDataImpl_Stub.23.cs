@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Newer RMI path: the long constant is the method hash the server uses to
 					// identify computeRanges; it must match the remote interface exactly.
-					return (double[][])@ref.invoke((Remote)this, RemoteClusterDataImpl_Stub.zkm, new object[1] { rtarr }, 8110765144350866332L);
+					return (double[][])@ref.invoke((Remote)this, RemoteClusterDataImpl_Stub.method_computeRanges_3, new object[1] { rtarr }, 8110765144350866332L);
 				}
 				// Legacy RMI path: the operation index here must match this method's position in
 				// the shared operations table, and interfaceHash must match the server skeleton,
@@ -83,7 +83,7 @@ namespace visad.cluster
 				if (RemoteClusterDataImpl_Stub.useNewInvoke)
 				{
 					// Passes null as the argument array because cos has no parameters.
-					return (Data)@ref.invoke((Remote)this, RemoteClusterDataImpl_Stub.zkp, (object[])null, -5504528694870025732L);
+					return (Data)@ref.invoke((Remote)this, RemoteClusterDataImpl_Stub.method_cos_1, (object[])null, -5504528694870025732L);
 				}
 				// Operation index 31 is cos in the same table; cos takes no arguments, so nothing
 				// is written before invoking.

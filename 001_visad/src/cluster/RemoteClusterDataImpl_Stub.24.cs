@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick cos(int, int);
 					// it must stay in step with the remote interface.
-					object result = base.@ref.invoke(this, zkq, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
+					object result = base.@ref.invoke(this, method_cos_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
 					return (Data)result;
 				}
 				// Legacy stub protocol: the operation number 32 indexes the operations table and
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = base.@ref.invoke(this, zkn, null, -7709086004114517520L);
+					object result = base.@ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
 					return (Data)result;
 				}
 				// Operation number 33 selects cosDegrees in the legacy table; no arguments are

@@ -15,7 +15,7 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteClusterDataImpl_Stub.useNewInvoke) {
 					// The ints are boxed as java.lang.Integer because invoke takes an object
 					// array.
-					object result = @ref.invoke(this, zko, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, unchecked((long)4720890691269004655L));
+					object result = @ref.invoke(this, method_cosDegrees_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, unchecked((long)4720890691269004655L));
 					return (global::visad.Data)result;
 				}
 				// The operation index 34 must match this method's position in the server's
@@ -59,7 +59,7 @@ namespace visad.cluster
 		{
 			try {
 				if (global::visad.cluster.RemoteClusterDataImpl_Stub.useNewInvoke) {
-					object result = @ref.invoke(this, zkr, null, unchecked((long)5458840596250857495L));
+					object result = @ref.invoke(this, method_dataClone_1, null, unchecked((long)5458840596250857495L));
 					return result;
 				}
 				// The old protocol for this method takes no arguments, so nothing is marshalled

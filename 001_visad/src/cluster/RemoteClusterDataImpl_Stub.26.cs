@@ -30,7 +30,7 @@ namespace visad.cluster
 			{
 				if (RemoteClusterDataImpl_Stub.useNewInvoke)
 				{
-					obj = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.zks, new object[]
+					obj = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.method_divide_1, new object[]
 					{
 						d
 					}, -6788166274195434284L);

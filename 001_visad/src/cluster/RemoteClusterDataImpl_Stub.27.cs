@@ -16,8 +16,8 @@ namespace visad.cluster
 				{
 					object[] args = new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)};
 					// Newer call path: the long constant is the method hash that identifies divide
-					// to the server, so it must stay paired with zkt.
-					object invoked = @ref.invoke(this, zkt, args, -8857308671750299958L);
+					// to the server, so it must stay paired with method_divide_2.
+					object invoked = @ref.invoke(this, method_divide_2, args, -8857308671750299958L);
 					return (Data) invoked;
 				}
 				// Older call path: opnum 37 and the interface hash must match the skeleton's
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object invoked = @ref.invoke(this, zku, null, 6447504624347225624L);
+					object invoked = @ref.invoke(this, method_exp_1, null, 6447504624347225624L);
 					return (Data) invoked;
 				}
 				// This must be opnum 38, the entry after divide in the same operation table. exp

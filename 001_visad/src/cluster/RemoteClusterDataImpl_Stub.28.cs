@@ -22,7 +22,7 @@ namespace visad.cluster
 				// one an operation index plus the interface hash.
 				if (useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, zkv, new object[2]
+					object obj = base.@ref.invoke(this, method_exp_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -100,7 +100,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, zkw, null, 8619301486481035132L);
+					object obj = base.@ref.invoke(this, method_floor_1, null, 8619301486481035132L);
 					return (visad.Data)obj;
 				}
 				// Index 40 selects floor; it sends no arguments, so nothing is marshalled before

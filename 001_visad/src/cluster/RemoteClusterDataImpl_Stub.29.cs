@@ -28,7 +28,7 @@ namespace visad.cluster
 				// the older one writes them as raw ints on the call stream.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zkx, new object[]
+					object obj = @ref.invoke(this, method_floor_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)

@@ -26,7 +26,7 @@ namespace visad.cluster {
                 // When useNewInvoke is set, the reference does all marshalling itself and the
                 // operation hash identifies the method.
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, zji, null, 8691952322373957808L);
+                    object result = this.@ref.invoke(this, method_abs_1, null, 8691952322373957808L);
                     return ((visad.Data)(result));
                 }
                 // Legacy stub protocol: operation index 0 selects abs() in the operations table,
@@ -74,7 +74,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // The newer invoke path boxes both ints as Integer objects and identifies the
                     // method by this hash rather than by index.
-                    object result = this.@ref.invoke(this, zjj, new object[] {
+                    object result = this.@ref.invoke(this, method_abs_2, new object[] {
                                 new java.lang.Integer(i1),
                                 new java.lang.Integer(i2)}, -6365437361670923493L);
                     return ((visad.Data)(result));

@@ -13,8 +13,8 @@ namespace visad.cluster
           if (global::visad.cluster.RemoteClusterDataImpl_Stub.useNewInvoke)
           {
             // The long constant is the method hash the server uses to pick the method; it must
-            // stay paired with zld, or the call is dispatched to the wrong method or rejected.
-            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.zld, (object[]) null, -735790164615723135L);
+            // stay paired with method_local_1, or the call is dispatched to the wrong method or rejected.
+            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_local_1, (object[]) null, -735790164615723135L);
             return (global::visad.DataImpl) obj;
           }
           else
@@ -79,9 +79,9 @@ namespace visad.cluster
         {
           if (global::visad.cluster.RemoteClusterDataImpl_Stub.useNewInvoke)
           {
-            // The long constant identifies log on the server and must stay paired with zle; a
+            // The long constant identifies log on the server and must stay paired with method_log_1; a
             // mismatch dispatches the wrong method or fails remotely.
-            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.zle, (object[]) null, -2373990751544381448L);
+            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_log_1, (object[]) null, -2373990751544381448L);
             return (global::visad.Data) obj;
           }
           else

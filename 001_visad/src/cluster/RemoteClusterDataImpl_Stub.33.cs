@@ -19,7 +19,7 @@ namespace visad.cluster
                     // Newer invocation path: the ints are boxed as java.lang.Integer and the long
                     // constant identifies this method to the server, so it must match the server's
                     // value for log.
-                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.zlf, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -1418452661757840232L);
+                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_log_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -1418452661757840232L);
                     return (global::visad.Data)result;
                 }
                 // Older path: operation number 49 and interfaceHash select the method on the
@@ -92,7 +92,7 @@ namespace visad.cluster
                 {
                     // Null stands for an empty argument list; the long constant identifies
                     // longString to the server.
-                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.zlg, (object[])null, 2215666231194770749L);
+                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_longString_1, (object[])null, 2215666231194770749L);
                     return (string)result;
                 }
                 // Operation number 50 must match the server's numbering for longString.

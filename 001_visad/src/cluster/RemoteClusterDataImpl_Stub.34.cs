@@ -16,7 +16,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@object = base.@ref.invoke(this, zlh, new object[]
+					@object = base.@ref.invoke(this, method_longString_2, new object[]
 					{
 						str
 					}

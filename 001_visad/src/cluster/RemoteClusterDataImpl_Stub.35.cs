@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // The newer protocol passes the argument array directly, and the long value
                     // identifies this method to the remote side.
-                    return ((global::visad.Data)@ref.invoke(this, zli, new object[]{d}, (long)8373913580134036534L));
+                    return ((global::visad.Data)@ref.invoke(this, method_max_1, new object[]{d}, (long)8373913580134036534L));
                 }
                 // The older protocol path marshals by hand on a call object that must be written,
                 // invoked, then read, in that order.

@@ -9,7 +9,7 @@ namespace visad.cluster
 {
   public sealed partial class RemoteClusterDataImpl_Stub : RemoteStub, RemoteClusterData
   {
-    private static java.lang.reflect.Method zlj;
+    private static java.lang.reflect.Method method_max_2;
 
     [Throws(new string[] {"java.rmi.RemoteException", "visad.VisADException"})]
     [MethodImpl(MethodImplOptions.NoInlining)]
@@ -27,7 +27,7 @@ namespace visad.cluster
           };
           // With the newer invoke, the method hash identifies the call instead of an operation
           // index, and the two ints are boxed so they fit the object array.
-          return (Data) this.@ref.invoke((Remote) this, visad.cluster.RemoteClusterDataImpl_Stub.zlj, objArray1, 4900927220806354121L);
+          return (Data) this.@ref.invoke((Remote) this, visad.cluster.RemoteClusterDataImpl_Stub.method_max_2, objArray1, 4900927220806354121L);
         }
         // Legacy call path: operation index 53 and interfaceHash must match the skeleton's
         // operation table and interface hash, or the server rejects the call.

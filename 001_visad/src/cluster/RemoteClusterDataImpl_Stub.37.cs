@@ -33,7 +33,7 @@ namespace visad.cluster
 		    if (useNewInvoke) {
 			// The long constant is the method hash the server uses to pick the method, so it must
 			// match the server side.
-			object o = @ref.invoke(this, zlk, new object[] {d}, 7740972018211642196L);
+			object o = @ref.invoke(this, method_min_1, new object[] {d}, 7740972018211642196L);
 
 			return (Data) o;
 		    } else {

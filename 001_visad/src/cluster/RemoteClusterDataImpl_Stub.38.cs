@@ -31,7 +31,7 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The ints are boxed as Integer because the reflective path takes its
                     // arguments as an object array.
-                    return (global::visad.Data)@ref.invoke(this, zll, new object[] {
+                    return (global::visad.Data)@ref.invoke(this, method_min_2, new object[] {
                             d,
                             new global::java.lang.Integer(i1),
                             new global::java.lang.Integer(i2)

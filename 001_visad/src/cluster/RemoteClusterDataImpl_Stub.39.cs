@@ -17,7 +17,7 @@ namespace visad.cluster
                 {
                     // The long constant is the per-method hash the server matches against, so it
                     // must not change unless the remote method signature changes.
-                    object obj = @ref.invoke(this, zlm, new object[1] { d }, -8401961318751753840L);
+                    object obj = @ref.invoke(this, method_multiply_1, new object[1] { d }, -8401961318751753840L);
                     return (Data)obj;
                 }
                 // 56 is this method's index in operations, checked along with interfaceHash.

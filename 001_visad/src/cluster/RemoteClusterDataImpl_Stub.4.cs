@@ -15,7 +15,7 @@ namespace visad.cluster
                 // hash; otherwise it falls back to the operation-number protocol below.
                 if (useNewInvoke)
                 {
-                    object result = @ref.invoke(this, zjm, (object[])null, 4736505247586646521L);
+                    object result = @ref.invoke(this, method_acos_1, (object[])null, 4736505247586646521L);
                     return (global::visad.Data)result;
                 }
                 // Operation number 2 and interfaceHash must match the server skeleton, or the
@@ -80,7 +80,7 @@ namespace visad.cluster
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2)
                     };
-                    object result = @ref.invoke(this, zjn, args, -6388146871551903518L);
+                    object result = @ref.invoke(this, method_acos_2, args, -6388146871551903518L);
                     return (global::visad.Data)result;
                 }
                 // Operation 3 selects the two-argument overload; changing the argument order or

@@ -23,7 +23,7 @@ namespace visad.cluster
                 {
                     // The newer invoke path identifies the method by this fixed hash and boxes the
                     // ints as java.lang.Integer, since invoke takes an object array.
-                    return ((Data)(@ref.invoke(this, zln, new object[] {
+                    return ((Data)(@ref.invoke(this, method_multiply_2, new object[] {
                                 d,
                                 new java.lang.Integer(i1),
                                 new java.lang.Integer(i2)}, -476180834970764752L)));
@@ -101,7 +101,7 @@ namespace visad.cluster
                 {
                     // negate takes no arguments, so the new path passes null and the legacy path
                     // writes nothing before invoking.
-                    return ((Data)(@ref.invoke(this, zlo, null, -3368254702551918144L)));
+                    return ((Data)(@ref.invoke(this, method_negate_1, null, -3368254702551918144L)));
                 }
                 // Operation index 58 must match negate's position in the server's operation table.
                 java.rmi.server.RemoteCall _cs = @ref.newCall(this, operations, 58, interfaceHash);

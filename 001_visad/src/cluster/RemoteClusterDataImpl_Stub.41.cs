@@ -21,7 +21,7 @@ namespace visad.cluster
 					object[] array = new object[2];
 					array[0] = new global::java.lang.Integer(i1);
 					array[1] = new global::java.lang.Integer(i2);
-					object obj = base.@ref.invoke(this, zlp, array, 1746234482929777326L);
+					object obj = base.@ref.invoke(this, method_negate_2, array, 1746234482929777326L);
 					return (Data)obj;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 59, interfaceHash);

@@ -26,7 +26,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object result = @ref.invoke(this, zlq, new object[] { d }, 4290657723077833894L);
+                    object result = @ref.invoke(this, method_pow_1, new object[] { d }, 4290657723077833894L);
                     return (visad.Data)result;
                 }
                 else

@@ -17,7 +17,7 @@ namespace visad.cluster
 				// against the interface hash.
 				if (visad.cluster.RemoteClusterDataImpl_Stub.useNewInvoke)
 				{
-					object obj = @ref.invoke(this, visad.cluster.RemoteClusterDataImpl_Stub.zlr, new object[]
+					object obj = @ref.invoke(this, visad.cluster.RemoteClusterDataImpl_Stub.method_pow_2, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),

@@ -20,7 +20,7 @@ namespace visad.cluster
 					// Arguments are passed as an object array, so the ints are boxed as
 					// java.lang.Integer; the long is the method hash the server uses to select
 					// remainder.
-					object o = @ref.invoke(this, zlt, new object[3]
+					object o = @ref.invoke(this, method_remainder_2, new object[3]
 					{
 						d,
 						new global::java.lang.Integer(i1),
@@ -96,7 +96,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, zlu, new object[1]
+					@ref.invoke(this, method_removeReference_1, new object[1]
 					{
 						tr
 					}, -6013628563625396145L);

@@ -14,7 +14,7 @@ namespace visad.cluster
                 // the older one by an operation index plus the interface hash.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke((global::java.rmi.Remote)this, zlv, null, 5052397686161153633L);
+                    object obj = @ref.invoke((global::java.rmi.Remote)this, method_rint_1, null, 5052397686161153633L);
                     return (Data)obj;
                 }
                 // Operation index 65 must match this method's position in the skeleton's
@@ -71,7 +71,7 @@ namespace visad.cluster
                 {
                     // Arguments are boxed as java.lang.Integer because the reflective invoke takes
                     // an object array.
-                    object obj = @ref.invoke((global::java.rmi.Remote)this, zlw, 
+                    object obj = @ref.invoke((global::java.rmi.Remote)this, method_rint_2, 
                         new object[2]
 						{
 						new global::java.lang.Integer(i1), 

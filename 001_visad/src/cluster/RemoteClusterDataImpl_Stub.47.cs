@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that identifies this operation in the
 					// newer protocol; changing it breaks dispatch on the server.
-					@ref.invoke(this, zlz, new object[]{s, rcdarr}, -7450973954063336742L);
+					@ref.invoke(this, method_setupClusterData_1, new object[]{s, rcdarr}, -7450973954063336742L);
 				}
 				else
 				{
@@ -63,7 +63,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object @object = @ref.invoke(this, zmc, null, -3384044379426697065L);
+					object @object = @ref.invoke(this, method_sin_1, null, -3384044379426697065L);
 					return (global::visad.Data)@object;
 				}
 				else

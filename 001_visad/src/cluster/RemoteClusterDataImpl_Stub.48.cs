@@ -16,7 +16,7 @@ namespace visad.cluster
 					object[] args = new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)};
 					// The long is the method hash the server uses to pick sin(int, int); it must
 					// match the server's copy or the call fails.
-					object result = @ref.invoke((java.rmi.Remote)this, zmd, args, 1056452493448059406L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_sin_2, args, 1056452493448059406L);
 					return (visad.Data)result;
 				}
 				else
@@ -90,7 +90,7 @@ namespace visad.cluster
 				{
 					// This method has no arguments, so null goes out in place of an argument
 					// array.
-					object result = @ref.invoke((java.rmi.Remote)this, zma, (object[])null, 7014060724787244573L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_sinDegrees_1, (object[])null, 7014060724787244573L);
 					return (visad.Data)result;
 				}
 				else

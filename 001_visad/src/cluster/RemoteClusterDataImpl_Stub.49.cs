@@ -29,7 +29,7 @@ namespace visad.cluster {
 					// Arguments are boxed as Integer because invoke takes an object array; the
 					// second path writes raw ints instead.
 					object[] arguments = new object[] { new Integer(i1), new Integer(i2) };
-					return (Data)@ref.invoke(this, zmb, arguments, 3020121973650823464L);
+					return (Data)@ref.invoke(this, method_sinDegrees_2, arguments, 3020121973650823464L);
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 73, interfaceHash);
 				try {
@@ -87,7 +87,7 @@ namespace visad.cluster {
 			try {
 				if (useNewInvoke) {
 					// sqrt has no arguments, so null is passed in place of an argument array.
-					return (Data)@ref.invoke(this, zme, (object[])null, 4631419413633480903L);
+					return (Data)@ref.invoke(this, method_sqrt_1, (object[])null, 4631419413633480903L);
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 74, interfaceHash);
 				@ref.invoke(remoteCall);

@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash; the server matches on it, so it must
 					// stay equal to the server-side method's hash or the call is rejected.
-					object obj = @ref.invoke(this, zjk, null, 423527243863266823L);
+					object obj = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
 					return (Data)obj;
 				}
 				// Operation number 4 indexes the shared operations table and must match the
@@ -77,7 +77,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zjl, new object[]
+					object obj = @ref.invoke(this, method_acosDegrees_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

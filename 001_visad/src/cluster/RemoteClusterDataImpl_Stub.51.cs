@@ -14,7 +14,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The hash identifies this method to the server.
-					object ret = @ref.invoke(this, zmg, new object[] { d }, -3200443635520753931L);
+					object ret = @ref.invoke(this, method_subtract_1, new object[] { d }, -3200443635520753931L);
 					return (visad.Data)ret;
 				}
 				// Older protocol path: the operation index and interface hash must match the

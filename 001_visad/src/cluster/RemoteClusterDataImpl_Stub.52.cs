@@ -13,7 +13,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash that selects the remote method; it must match
 					// the server's value for this signature.
-					return (Data)this.@ref.invoke(this, zmh, new object[]
+					return (Data)this.@ref.invoke(this, method_subtract_2, new object[]
 					{
 						d,
 						java.lang.Integer.valueOf(i1),
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return (Data)this.@ref.invoke(this, zmk, null, 3534526324087627929L);
+					return (Data)this.@ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 				}
 				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, operations, 78, interfaceHash);
 				// This operation takes no arguments, so nothing is marshalled before invoking.

@@ -16,7 +16,7 @@ namespace visad.cluster
                     // Newer RMI path: the method object and its 64-bit hash identify the remote
                     // method, and the ints are boxed as java.lang.Integer because invoke takes an
                     // object array.
-                    object invokeResult = @ref.invoke((java.rmi.Remote)this, zml, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
+                    object invokeResult = @ref.invoke((java.rmi.Remote)this, method_tan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
                     return (Data)invokeResult;
                 }
                 // Older stub protocol: 79 is this method's operation index, checked against
@@ -90,7 +90,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // No arguments are sent, so a null array is passed.
-                    object invokeResult = @ref.invoke((java.rmi.Remote)this, zmi, (object[])null, 1270890538341703942L);
+                    object invokeResult = @ref.invoke((java.rmi.Remote)this, method_tanDegrees_1, (object[])null, 1270890538341703942L);
                     return (Data)invokeResult;
                 }
                 // Operation index 80 belongs to tanDegrees in the older protocol; it takes no

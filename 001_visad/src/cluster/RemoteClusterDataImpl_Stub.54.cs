@@ -21,7 +21,7 @@ namespace visad.cluster
                 {
                     // Arguments are boxed as Integer and the call is identified by this fixed
                     // method hash, which must match the server side.
-                    object invokeResult = @ref.invoke(this, zmj, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4536457639183393600L);
+                    object invokeResult = @ref.invoke(this, method_tanDegrees_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4536457639183393600L);
                     return (global::visad.Data)invokeResult;
                 }
                 // Operation index 81 and interfaceHash select the method; both must agree with the

@@ -20,7 +20,7 @@ namespace visad.cluster
                 {
                     // Newer call path: the long number is the method hash the server uses to find
                     // unary, so it must match the remote method.
-                    object obj1 = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.zmm, new object[]
+                    object obj1 = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.method_unary_1, new object[]
                     {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2),

@@ -18,7 +18,7 @@ namespace visad.cluster
 				// older stream path keyed by operation index 6 and interfaceHash.
 				if (useNewInvoke)
 				{
-					object vmcall = base.@ref.invoke((global::java.rmi.Remote) this, zjp, new object[]{d}, -3842694269792816553L);
+					object vmcall = base.@ref.invoke((global::java.rmi.Remote) this, method_add_1, new object[]{d}, -3842694269792816553L);
 					global::visad.Data result = (global::visad.Data) vmcall;
 					return result;
 				}

@@ -14,7 +14,7 @@ namespace visad.cluster
 					// Newer protocol: the long is the method hash that identifies add on the
 					// server, and the ints are boxed as java.lang.Integer because invoke takes an
 					// object array.
-					object retval = this.@ref.invoke((java.rmi.Remote) this, zjq, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3844020589018781368L);
+					object retval = this.@ref.invoke((java.rmi.Remote) this, method_add_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3844020589018781368L);
 					return (visad.Data) retval;
 				}
 				// Legacy stub protocol: operation number 7 and interfaceHash must match the server
@@ -83,7 +83,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					this.@ref.invoke((java.rmi.Remote) this, zjo, new object[] { tr }, -4793244799131933661L);
+					this.@ref.invoke((java.rmi.Remote) this, method_addReference_1, new object[] { tr }, -4793244799131933661L);
 					return;
 				}
 				// Operation number 8 must match the skeleton's slot for addReference.

@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					java.rmi.server.RemoteRef @ref = this.@ref;
 					java.rmi.Remote remote = this;
-					java.lang.reflect.Method method = zjr;
+					java.lang.reflect.Method method = method_adjustSamplingError_1;
 					Object[] args = 
 						new Object[]
 						{
@@ -102,7 +102,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					result = @ref.invoke(this, zju, null, 1486327058799074916L);
+					result = @ref.invoke(this, method_asin_1, null, 1486327058799074916L);
 					return (Data)result;
 				}
 				// Operation index 10 with the same interface hash as adjustSamplingError.

@@ -14,7 +14,7 @@ namespace visad.cluster {
         if (useNewInvoke) {
           // Arguments are boxed as java.lang.Integer because this invoke takes an object array;
           // the long is the method hash the remote side uses to pick asin(int, int).
-          o = @ref.invoke(this, zjv, new object[] {
+          o = @ref.invoke(this, method_asin_2, new object[] {
                 new global::java.lang.Integer(i1), 
                 new global::java.lang.Integer(i2)}, -6100006886525646814L);
           return ((global::visad.Data)(o));
@@ -73,7 +73,7 @@ namespace visad.cluster {
       try {
         object o;
         if (useNewInvoke) {
-          o = @ref.invoke(this, zjs, null, 7327153648916729569L);
+          o = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
           return ((global::visad.Data)(o));
         }
         // Legacy path: asinDegrees takes no arguments, so nothing is written to the call's output

@@ -15,7 +15,7 @@ namespace visad.cluster
                 {
                     // The long constant is this method's hash in the newer invocation path and
                     // must match the server side, so it changes whenever the signature changes.
-                    object result = @ref.invoke((java.rmi.Remote)this, RemoteNodeDataImpl_Stub.zob, (object[])(new object[3]
+                    object result = @ref.invoke((java.rmi.Remote)this, RemoteNodeDataImpl_Stub.method_atan2_2, (object[])(new object[3]
                     {
                         (object) d,
                         (object) new java.lang.Integer(i1),

@@ -9,7 +9,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // The ints are boxed here because the newer invoke path takes arguments only
                     // as an object array.
-                    object __result = @ref.invoke(this, znz, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1420249523840267989L);
+                    object __result = @ref.invoke(this, method_atan2Degrees_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1420249523840267989L);
                     return ((visad.Data)(__result));
                 }
                 // Legacy stream protocol: 19 is this method's position in the operations table and
@@ -58,7 +58,7 @@ namespace visad.cluster {
             try {
                 if (useNewInvoke) {
                     // A null argument array stands for a call with no arguments.
-                    object __result = @ref.invoke(this, zoc, null, 6041539120830504922L);
+                    object __result = @ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
                     return ((visad.Data)(__result));
                 }
                 // Operation 20 has no arguments, so nothing is written before invoke.

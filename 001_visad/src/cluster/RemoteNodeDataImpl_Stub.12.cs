@@ -21,7 +21,7 @@ namespace visad.cluster
 				// older one uses an operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zod, new object[2] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4276007907399838538L);
+					object result = @ref.invoke(this, method_atanDegrees_2, new object[2] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4276007907399838538L);
 					return (Data)result;
 				}
 				// Operation index 21 and interfaceHash must match the remote skeleton's numbering

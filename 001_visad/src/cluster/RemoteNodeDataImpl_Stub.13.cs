@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The newer invoke path boxes each int; the long is the method hash the server
 					// uses to identify this operation.
-					object obj = base.@ref.invoke((java.rmi.Remote)this, zog, new object[4]
+					object obj = base.@ref.invoke((java.rmi.Remote)this, method_binary_1, new object[4]
 					{
 						(object)d,
 						(object)new java.lang.Integer(i1),

@@ -24,7 +24,7 @@ namespace visad.cluster
                     // The long constant is the method hash the remote side uses to select this
                     // operation under the newer protocol; it must match the server's hash for this
                     // signature or the call is rejected.
-                    return (global::visad.Data)@ref.invoke(this, zoh, parameters, -6820719723619735707L);
+                    return (global::visad.Data)@ref.invoke(this, method_binary_2, parameters, -6820719723619735707L);
                 }
                 else
                 {
@@ -124,7 +124,7 @@ namespace visad.cluster
                 {
                     // Takes no arguments, so null is sent in place of a parameter array; the
                     // constant is this operation's method hash.
-                    object invokeResult = @ref.invoke(this, zoi, null, -6934737681968615054L);
+                    object invokeResult = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
                     return (global::visad.Data)invokeResult;
                 }
                 else

@@ -13,7 +13,7 @@ namespace visad.cluster
 					object[] args = new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) };
 					// The long value is the method hash the remote side uses to pick this method,
 					// so it must match the server's signature.
-					object obj = this.@ref.@invoke((global::java.rmi.Remote) this, zoj, args, -2827424723142879542L);
+					object obj = this.@ref.@invoke((global::java.rmi.Remote) this, method_ceil_2, args, -2827424723142879542L);
 					return (global::visad.Data) obj;
 				}
 				// The operation number 25 and the interface hash must match the server skeleton's

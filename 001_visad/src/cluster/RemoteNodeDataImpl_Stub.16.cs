@@ -18,7 +18,7 @@ public sealed partial class RemoteNodeDataImpl_Stub : global::java.rmi.server.Re
             {
                 // The long value is the method hash the newer protocol uses to select the remote
                 // method, so it has to match the server's signature for changeMathType(MathType).
-                __dummy0 = @ref.invoke(this, zok, new object[] {mt}, -4403276985807835839L);
+                __dummy0 = @ref.invoke(this, method_changeMathType_1, new object[] {mt}, -4403276985807835839L);
                 __result0 = (global::visad.Data) __dummy0;
             }
             else
@@ -108,7 +108,7 @@ public sealed partial class RemoteNodeDataImpl_Stub : global::java.rmi.server.Re
         {
             if (useNewInvoke)
             {
-                __dummy31 = @ref.invoke(this, zol, new object[] {rcd}, 4655851848346937196L);
+                __dummy31 = @ref.invoke(this, method_clusterDataEquals_1, new object[] {rcd}, 4655851848346937196L);
                 // This cast fails if the remote side returns null or a non-Boolean value.
                 __result31 = ((global::java.lang.Boolean) __dummy31).booleanValue();
             }

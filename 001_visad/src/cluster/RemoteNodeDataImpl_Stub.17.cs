@@ -29,7 +29,7 @@ namespace visad.cluster
         {
           // Argument order (st, then i boxed as Integer) and the method hash must match the remote
           // interface, or the server cannot dispatch the call.
-          object obj = base.@ref.invoke((Remote) this, zom, new object[2]{(object) st, (object) new java.lang.Integer(i)}, -3219905167147124713L);
+          object obj = base.@ref.invoke((Remote) this, method_computeRanges_1, new object[2]{(object) st, (object) new java.lang.Integer(i)}, -3219905167147124713L);
           return (DataShadow) obj;
         }
         // Older protocol path; operation index 28 and interfaceHash must agree with the server's

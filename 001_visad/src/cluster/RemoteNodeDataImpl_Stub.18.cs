@@ -25,7 +25,7 @@ namespace visad.cluster
 					object[] array = new object[]{ st, ds };
 					// The long constant is the method hash the server uses to pick the method, so
 					// it must match the server side.
-					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.zon, array, -3069863484011011837L);
+					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_computeRanges_2, array, -3069863484011011837L);
 					return (DataShadow)obj;
 				}
 				// Operation number 29 indexes the operations table and must stay in step with the

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The long constant is the hash identifying this method to the server under
 					// the newer invoke protocol; it must match the server's method or the call
 					// fails.
-					object obj = @ref.invoke(this, zoo, new object[]{rtarr}, 8110765144350866332L);
+					object obj = @ref.invoke(this, method_computeRanges_3, new object[]{rtarr}, 8110765144350866332L);
 					return (double[][])obj;
 				}
 
@@ -114,7 +114,7 @@ namespace visad.cluster
 				{
 					// No arguments are sent, so the argument array is null; the constant is this
 					// method's protocol hash.
-					object obj = @ref.invoke(this, zor, null, -5504528694870025732L);
+					object obj = @ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (global::visad.Data)obj;
 				}
 

@@ -39,7 +39,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash that identifies this overload to the server; it
 					// must match the remote interface signature.
-					object val = this.@ref.invoke(this, zno, (object[])null, 4736505247586646521L);
+					object val = this.@ref.invoke(this, method_acos_1, (object[])null, 4736505247586646521L);
 					return (Data)val;
 				}
 				// Legacy path: the operation is picked by its index in the operations table and
@@ -96,7 +96,7 @@ namespace visad.cluster
 				{
 					// Primitive ints are boxed as Integer because the new invoke path takes
 					// arguments as an object array.
-					object val = this.@ref.invoke(this, znp, new object[2]
+					object val = this.@ref.invoke(this, method_acos_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

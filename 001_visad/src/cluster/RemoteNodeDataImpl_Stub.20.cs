@@ -21,7 +21,7 @@ public sealed partial class RemoteNodeDataImpl_Stub : RemoteStub, visad.cluster.
             {
                 // Method-hash path: arguments are boxed as Integer, and the long must match the
                 // hash the server computes for this method signature.
-                return (visad.Data)this.@ref.invoke(this, zot, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
+                return (visad.Data)this.@ref.invoke(this, method_cos_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
             }
 
             // Operation-number path: 32 is this method's index in the operations table, and
@@ -89,7 +89,7 @@ public sealed partial class RemoteNodeDataImpl_Stub : RemoteStub, visad.cluster.
             if (useNewInvoke)
             {
                 // Passes null because cosDegrees takes no arguments.
-                return (visad.Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.zop, null, -7709086004114517520L);
+                return (visad.Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_cosDegrees_1, null, -7709086004114517520L);
             }
 
             // Index 33 must stay paired with cosDegrees in the operations table.

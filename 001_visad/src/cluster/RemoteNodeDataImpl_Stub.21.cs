@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed because this invoke takes its arguments as an object
 					// array.
-					object obj = @ref.invoke(this, zoq, new object[]
+					object obj = @ref.invoke(this, method_cosDegrees_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -91,7 +91,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zou, null, 5458840596250857495L);
+					object obj = @ref.invoke(this, method_dataClone_1, null, 5458840596250857495L);
 					return obj;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 35, interfaceHash);

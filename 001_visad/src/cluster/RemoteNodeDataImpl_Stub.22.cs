@@ -12,7 +12,7 @@ namespace visad.cluster
 				{
 					// The long constant identifies divide to the new-style invoke in place of
 					// operation slot 36.
-					return (visad.Data)@ref.invoke(this, zov, new object[] { d }, -6788166274195434284L);
+					return (visad.Data)@ref.invoke(this, method_divide_1, new object[] { d }, -6788166274195434284L);
 				}
 				else
 				{

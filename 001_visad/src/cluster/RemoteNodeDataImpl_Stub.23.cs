@@ -24,7 +24,7 @@ namespace visad.cluster
 					arguments[2] = new java.lang.Integer(i2);
 					// The long constant is the method hash the server uses to find this method; it
 					// must match the remote signature.
-					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.zow, arguments, -8857308671750299958L);
+					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_divide_2, arguments, -8857308671750299958L);
 					return (Data)obj;
 				}
 				// Older RMI protocol: the operation number and interface hash must match the
@@ -92,7 +92,7 @@ namespace visad.cluster
 				if (RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
 					// exp takes no parameters, so null is passed as the argument array.
-					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.zox, null, 6447504624347225624L);
+					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_exp_1, null, 6447504624347225624L);
 					return (Data)obj;
 				}
 				RemoteCall call = base.@ref.newCall(this, RemoteNodeDataImpl_Stub.operations, 38, RemoteNodeDataImpl_Stub.interfaceHash);

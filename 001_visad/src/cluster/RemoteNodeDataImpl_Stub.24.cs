@@ -19,7 +19,7 @@ namespace visad.cluster
 					object[] args = new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) };
 					// The long constant identifies this method to the remote side and must match
 					// the server's value for exp.
-					return (Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.zoy, args, -6743913341816689576L);
+					return (Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_exp_2, args, -6743913341816689576L);
 				}
 
 				// Operation index 39 and interfaceHash select exp on the old path. Both must match
@@ -89,7 +89,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
-					return (Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.zoz, (object[])null, 8619301486481035132L);
+					return (Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_floor_1, (object[])null, 8619301486481035132L);
 				}
 
 				// Index 40 selects floor. No arguments are written, so invoke follows newCall

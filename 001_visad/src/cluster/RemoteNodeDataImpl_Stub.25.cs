@@ -19,7 +19,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
-					object returned = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.zpa, new object[]
+					object returned = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_floor_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

@@ -20,7 +20,7 @@ namespace visad.cluster
                     // The long constant is the per-method hash the remote side uses to pick the
                     // operation, so it must match the server's method; the reply arrives already
                     // unmarshalled.
-                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.zpd, null, 766501807689741836L);
+                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.method_getType_1, null, 766501807689741836L);
                     return (global::visad.MathType)val;
                 }
                 // Older protocol: the operation is picked by index 44 in the shared operations
@@ -79,7 +79,7 @@ namespace visad.cluster
             {
                 if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
                 {
-                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.zpe, null, -4883099361149650273L);
+                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.method_incTick_1, null, -4883099361149650273L);
                     // The new-style invoke boxes the primitive result, so the long arrives as
                     // java.lang.Long and is unboxed here.
                     return ((global::java.lang.Long)val).longValue();
@@ -128,7 +128,7 @@ namespace visad.cluster
             {
                 if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
                 {
-                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.zpf, null, 8157335936015754423L);
+                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.method_isMissing_1, null, 8157335936015754423L);
                     return ((global::java.lang.Boolean)val).booleanValue();
                 }
                 // Operation index 46 in the shared table; the indices 44 to 46 used by these three

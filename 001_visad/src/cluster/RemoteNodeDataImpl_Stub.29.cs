@@ -17,7 +17,7 @@ namespace visad.cluster
 				// the older one writes to a call stream keyed by operation index.
 				if (useNewInvoke)
 				{
-					obj = @ref.invoke(this, zpi, new object[] {
+					obj = @ref.invoke(this, method_log_2, new object[] {
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
 					}, -1418452661757840232L);
@@ -90,7 +90,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					obj = @ref.invoke(this, zpj, null, 2215666231194770749L);
+					obj = @ref.invoke(this, method_longString_1, null, 2215666231194770749L);
 					result = (string)obj;
 					return result;
 				}

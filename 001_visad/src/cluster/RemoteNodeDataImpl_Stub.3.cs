@@ -23,7 +23,7 @@ namespace visad.cluster
 					object result;
 					// The long literal is the method hash the server uses to pick the method, so
 					// it must match the remote interface's declared signature.
-					result = @ref.invoke(this, znm, null, 423527243863266823L);
+					result = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
 					return (Data)result;
 				}
 				RemoteCall call;
@@ -83,7 +83,7 @@ namespace visad.cluster
 					object result;
 					// The ints are boxed because this invoke path takes an object array of
 					// arguments.
-					result = @ref.invoke(this, znn, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2264316195531431150L);
+					result = @ref.invoke(this, method_acosDegrees_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 2264316195531431150L);
 					return (Data)result;
 				}
 				RemoteCall call;

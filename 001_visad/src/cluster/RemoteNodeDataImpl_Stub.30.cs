@@ -16,7 +16,7 @@ namespace visad.cluster
         // both send the same argument.
         if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
         {
-          object obj = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteNodeDataImpl_Stub.zpk, new object[]{str}, -5032332836903477778L);
+          object obj = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_longString_2, new object[]{str}, -5032332836903477778L);
           return (string)obj;
         }
         // Operation index 51 and interfaceHash must match the server's skeleton, or the call is

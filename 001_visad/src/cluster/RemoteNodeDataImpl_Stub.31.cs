@@ -17,7 +17,7 @@ namespace visad.cluster
 				// apply only to the older call path below.
 				if (useNewInvoke)
 				{
-					object invokeResult = @ref.invoke(this, zpl, new object[] { d }, 8373913580134036534L);
+					object invokeResult = @ref.invoke(this, method_max_1, new object[] { d }, 8373913580134036534L);
 					return (Data)invokeResult;
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 52, interfaceHash);

@@ -14,7 +14,7 @@ namespace visad.cluster
                 // 54 and interfaceHash, which must match the skeleton's table.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, zpn, new object[]{d}, 7740972018211642196L);
+                    object obj = @ref.invoke(this, method_min_1, new object[]{d}, 7740972018211642196L);
                     return (Data)obj;
                 }
                 else

@@ -31,7 +31,7 @@ namespace visad.cluster {
                     // The object array must hold arguments in the same order and boxed types as
                     // the remote signature; the long is the method hash the server uses to choose
                     // min.
-                    obj = @ref.invoke(this, zpo, objArray1, -2417801187701224594L);
+                    obj = @ref.invoke(this, method_min_2, objArray1, -2417801187701224594L);
                     return ((Data)(obj));
                 }
                 global::java.rmi.server.RemoteCall rc;

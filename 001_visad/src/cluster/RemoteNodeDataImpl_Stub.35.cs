@@ -13,7 +13,7 @@ sealed public partial class RemoteNodeDataImpl_Stub : java.rmi.server.RemoteStub
 			// Newer refs take a method object and hash directly; otherwise the legacy path below
 			// uses operation index 56 with the interface hash.
 			if (useNewInvoke)
-				return (visad.Data)@ref.invoke(this, zpp, new object[] { d }, -8401961318751753840L);
+				return (visad.Data)@ref.invoke(this, method_multiply_1, new object[] { d }, -8401961318751753840L);
 			java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 56, interfaceHash);
 			try
 			{

@@ -13,7 +13,7 @@ namespace visad.cluster
 					// The new-style path identifies the method by the Method object and this fixed
 					// hash, so the arguments must match the remote signature exactly; the ints are
 					// boxed as Integer.
-					object result = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.zpq, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -476180834970764752L);
+					object result = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_multiply_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -476180834970764752L);
 					return (global::visad.Data)result;
 				}
 				// The legacy path picks the method by index 57 in the operations table, checked
@@ -69,7 +69,7 @@ namespace visad.cluster
 		{
 			try {
 				if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke) {
-					object result = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.zpr, (object[])null, -3368254702551918144L);
+					object result = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_negate_1, (object[])null, -3368254702551918144L);
 					return (global::visad.Data)result;
 				}
 				// Index 58 selects negate in the operations table; nothing is written before

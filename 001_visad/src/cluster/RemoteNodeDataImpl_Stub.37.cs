@@ -14,7 +14,7 @@ namespace visad.cluster
 					// Newer call path: arguments are boxed as Integer objects and the method is
 					// identified by its hash rather than an operation index, so the 59 and
 					// interfaceHash below are not used.
-					return (Data)@ref.invoke(this, zps, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
+					return (Data)@ref.invoke(this, method_negate_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
 				}
 				// Older call path: the operation index and interface hash must match the server
 				// skeleton's table.

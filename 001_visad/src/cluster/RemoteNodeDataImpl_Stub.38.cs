@@ -27,7 +27,7 @@ namespace visad.cluster
 				// identifies this method and must match the server's value.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((Remote)this, zpt, new object[] { d }, 4290657723077833894L);
+					object result = @ref.invoke((Remote)this, method_pow_1, new object[] { d }, 4290657723077833894L);
 					return (Data)result;
 				}
 				RemoteCall call = @ref.newCall((RemoteObject)this, operations, 60, interfaceHash);

@@ -18,7 +18,7 @@ namespace visad.cluster
                 // 61.
                 if (useNewInvoke)
                 {
-                    result = @ref.invoke(this, zpu, new object[] {
+                    result = @ref.invoke(this, method_pow_2, new object[] {
                         d,
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)}, 6144308206904813926L);

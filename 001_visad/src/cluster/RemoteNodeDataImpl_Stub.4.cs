@@ -21,7 +21,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server uses to pick add; it must
                     // match the server side or the call fails.
-                    object obj = this.@ref.invoke(this, RemoteNodeDataImpl_Stub.znr, new object[] { d }, -3842694269792816553L);
+                    object obj = this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_add_1, new object[] { d }, -3842694269792816553L);
                     return (Data)obj;
                 }
                 // Operation index 6 and interfaceHash select add in the older call protocol; both

@@ -18,7 +18,7 @@ public sealed partial class RemoteNodeDataImpl_Stub : RemoteStub, Thing, Data, R
             {
                 // The final number is the method hash the server side uses to pick this method in
                 // the newer call path; it has to match the server's value for the same signature.
-                object invokeResult = @ref.invoke((Remote) this, RemoteNodeDataImpl_Stub.zpv, new object[] { d }, -7097280619380412791L);
+                object invokeResult = @ref.invoke((Remote) this, RemoteNodeDataImpl_Stub.method_remainder_1, new object[] { d }, -7097280619380412791L);
                 return (Data) invokeResult;
             }
             // Older call path: 62 is this method's index in the operations table, and the

@@ -15,7 +15,7 @@ namespace visad.cluster
                 {
                     // The ints are boxed as java.lang.Integer because the new invoke takes an
                     // object array; the long is the method hash the server uses to find remainder.
-                    object result = @ref.invoke(this, zpw, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 938781944621815841L);
+                    object result = @ref.invoke(this, method_remainder_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 938781944621815841L);
                     return (Data)result;
                 }
                 // Old-protocol path: the operation index must match this method's slot in the
@@ -84,7 +84,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    @ref.invoke(this, zpx, new object[] { tr }, -6013628563625396145L);
+                    @ref.invoke(this, method_removeReference_1, new object[] { tr }, -6013628563625396145L);
                 }
                 else
                 {

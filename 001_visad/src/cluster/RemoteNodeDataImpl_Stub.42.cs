@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick rint(). It has
 					// to match the server side, or the call fails.
-					object obj = this.@ref.invoke(this, zpy, null, 5052397686161153633L);
+					object obj = this.@ref.invoke(this, method_rint_1, null, 5052397686161153633L);
 					return (global::visad.Data)obj;
 				}
 				// Operation index 65 and interfaceHash select the method on the older protocol.
@@ -81,7 +81,7 @@ namespace visad.cluster
 					// The ints are boxed because the newer invoke takes an object array.
 					array[0] = new global::java.lang.Integer(i1);
 					array[1] = new global::java.lang.Integer(i2);
-					object obj = this.@ref.invoke(this, zpz, array, 2194058881355989436L);
+					object obj = this.@ref.invoke(this, method_rint_2, array, 2194058881355989436L);
 					return (global::visad.Data)obj;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, operations, 66, interfaceHash);

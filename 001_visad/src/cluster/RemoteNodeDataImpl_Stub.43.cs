@@ -13,7 +13,7 @@ namespace visad.cluster
 				// arguments and result itself.
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, zqa, null, -1482223966742048192L);
+					return (Data)@ref.invoke(this, method_round_1, null, -1482223966742048192L);
 				}
 				else
 				{
@@ -74,7 +74,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, zqb, new object[]{ new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2852973796345632182L);
+					return (Data)@ref.invoke(this, method_round_2, new object[]{ new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2852973796345632182L);
 				}
 				else
 				{

@@ -12,7 +12,7 @@ namespace visad.cluster
 				// fixed and must stay in step with the node's method signature.
 				if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
-					return (global::visad.cluster.RemoteAgentContact)base.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.zqc, new object[]
+					return (global::visad.cluster.RemoteAgentContact)base.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_sendAgent_1, new object[]
 						{
 							na
 						}, 1279257080998872496L);
@@ -76,7 +76,7 @@ namespace visad.cluster
 			{
 				if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
-					base.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.zqd, new object[]
+					base.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_setupClusterData_1, new object[]
 					{
 						s,
 						rcdarr

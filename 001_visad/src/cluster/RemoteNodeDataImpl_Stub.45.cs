@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to find sin(); the null
 					// argument array means it takes no parameters.
-					object obj = this.@ref.invoke(this, zqg, null, -3384044379426697065L);
+					object obj = this.@ref.invoke(this, method_sin_1, null, -3384044379426697065L);
 					return (Data)obj;
 				}
 				RemoteCall remoteCall = this.@ref.newCall(this, operations, 71, interfaceHash);
@@ -72,7 +72,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, zqh, new object[]
+					object obj = this.@ref.invoke(this, method_sin_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)

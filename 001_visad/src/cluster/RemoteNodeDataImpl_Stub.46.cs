@@ -18,7 +18,7 @@ namespace visad.cluster
                 // computes for this method, or the call is rejected.
                 if (useNewInvoke)
                 {
-                    object @__obj = this.@ref.invoke(this, zqe, null, 7014060724787244573L);
+                    object @__obj = this.@ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
                     visad.Data @__dummy = (visad.Data)@__obj;
                     return @__dummy;
                 }
@@ -79,7 +79,7 @@ namespace visad.cluster
                     // Here the indices are boxed into an argument array. The older path writes
                     // them as two raw ints in the same order, i1 then i2, which the server reads
                     // back in that order.
-                    object @__obj = this.@ref.invoke(this, zqf, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3020121973650823464L);
+                    object @__obj = this.@ref.invoke(this, method_sinDegrees_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3020121973650823464L);
                     visad.Data @__dummy = (visad.Data)@__obj;
                     return @__dummy;
                 }

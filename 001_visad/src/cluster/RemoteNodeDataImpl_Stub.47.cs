@@ -15,8 +15,8 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
 					// No arguments are sent. The long constant is the method hash that the server
-					// side must match, so it has to stay paired with zqi.
-					object returned = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.zqi, null, 4631419413633480903L);
+					// side must match, so it has to stay paired with method_sqrt_1.
+					object returned = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_sqrt_1, null, 4631419413633480903L);
 					return (global::visad.Data) returned;
 				}
 				// In the older protocol the server picks the method by its index in operations, so
@@ -76,7 +76,7 @@ namespace visad.cluster
 					object[] arguments = new object[2];
 					arguments[0] = new global::java.lang.Integer(i1);
 					arguments[1] = new global::java.lang.Integer(i2);
-					object returned = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.zqj, arguments, 165413145209079781L);
+					object returned = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_sqrt_2, arguments, 165413145209079781L);
 					return (global::visad.Data) returned;
 				}
 				// Operation 76 is the two-int overload. The two ints must be written in the same

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Newer protocol path: the method object and its hash identify the remote
 					// method, so no operation index is used.
-					return (Data)@ref.invoke(this, zqk, new object[]{data}, -3200443635520753931L);
+					return (Data)@ref.invoke(this, method_subtract_1, new object[]{data}, -3200443635520753931L);
 				}
 				// Older protocol: 77 is the operation index, checked against the interface hash.
 				RemoteCall remoteCall = @ref.newCall(this, operations, 77, interfaceHash);

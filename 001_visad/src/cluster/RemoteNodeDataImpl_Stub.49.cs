@@ -19,7 +19,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zql, new object[3]
+					object obj = @ref.invoke(this, method_subtract_2, new object[3]
 					{
 						d,
 						new Integer(i1),
@@ -98,7 +98,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// tan takes no arguments, so null is passed and nothing is marshalled.
-					object obj = @ref.invoke(this, zqo, null, 3534526324087627929L);
+					object obj = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 					return (Data)obj;
 				}
 				// Index 79 must stay the entry for tan in operations.

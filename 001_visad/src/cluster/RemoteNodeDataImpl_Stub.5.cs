@@ -15,7 +15,7 @@ namespace visad.cluster
                     arguments[1] = new global::java.lang.Integer(i);
                     // Method hash identifying adjustSamplingError to the remote side; it must
                     // match the server's computed hash for this signature or the call is rejected.
-                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeDataImpl_Stub.znt, arguments, 2257284294782314184L);
+                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeDataImpl_Stub.method_adjustSamplingError_1, arguments, 2257284294782314184L);
                     return ((global::visad.Data)(invokeResult));
                 }
                 // Legacy stub protocol: 9 is this method's index in the shared operations table,
@@ -86,7 +86,7 @@ namespace visad.cluster
                 {
                     // No arguments, so null is passed instead of an empty array; the long is this
                     // method's hash and must match the server.
-                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeDataImpl_Stub.znw, null, 1486327058799074916L);
+                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeDataImpl_Stub.method_asin_1, null, 1486327058799074916L);
                     return ((global::visad.Data)(invokeResult));
                 }
                 // Index 10 in the operations table selects asin for the legacy protocol; with no

@@ -23,7 +23,7 @@ namespace visad.cluster
 					object obj;
 					// The ints are boxed because invoke takes an object array. The long value must
 					// match the one the server uses for this method.
-					obj = this.@ref.invoke(this, zqp, new object[] {
+					obj = this.@ref.invoke(this, method_tan_2, new object[] {
 							new global::java.lang.Integer(i1),
 							new global::java.lang.Integer(i2)
 						}, -6169357837692146822L);
@@ -101,7 +101,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					object obj;
-					obj = this.@ref.invoke(this, zqm, null, 1270890538341703942L);
+					obj = this.@ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
 					return (global::visad.Data)obj;
 				}
 				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 81, interfaceHash);

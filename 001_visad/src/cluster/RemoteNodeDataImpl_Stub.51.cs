@@ -16,7 +16,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zqn, new object[] {
+					object result = @ref.invoke(this, method_tanDegrees_2, new object[] {
 						new java.lang.Integer(i1), 
 						new java.lang.Integer(i2)
 					}, 4536457639183393600L);

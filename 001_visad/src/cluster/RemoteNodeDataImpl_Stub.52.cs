@@ -20,7 +20,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.zqq, new object[]
+					object obj = base.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_unary_1, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2),

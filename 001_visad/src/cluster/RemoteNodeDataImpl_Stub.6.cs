@@ -23,7 +23,7 @@ public sealed partial class RemoteNodeDataImpl_Stub : java.rmi.server.RemoteStub
             {
                 // The arguments are boxed because this invoke path takes an object array; the long
                 // is the method hash that selects asin on the remote side.
-                object retVal = @ref.invoke(this, znx, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
+                object retVal = @ref.invoke(this, method_asin_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
                 return (Data)retVal;
             }
             // Fallback path: operation number 11 plus the interface hash select asin, and the
@@ -93,7 +93,7 @@ public sealed partial class RemoteNodeDataImpl_Stub : java.rmi.server.RemoteStub
         {
             if (useNewInvoke)
             {
-                object retVal = @ref.invoke(this, znu, null, 7327153648916729569L);
+                object retVal = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
                 return (Data)retVal;
             }
             // Operation 12 selects asinDegrees; no arguments are written, so the request goes

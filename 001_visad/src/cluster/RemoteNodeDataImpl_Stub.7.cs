@@ -18,14 +18,14 @@ namespace visad.cluster
 				if (RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
 					// Arguments are boxed as java.lang.Integer because the reflective invoke takes
-					// an object array matched against znv's parameter types.
+					// an object array matched against method_asinDegrees_2's parameter types.
 					object[] args = new object[2];
 					args[0] = new global::java.lang.Integer(i1);
 					args[1] = new global::java.lang.Integer(i2);
 					// The long constant is the method hash the server uses to select asinDegrees;
 					// changing it makes the call fail to dispatch.
 					object invoked = 
-						this.@ref.invoke(this, RemoteNodeDataImpl_Stub.znv, args, 2679837338780737164L);
+						this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_asinDegrees_2, args, 2679837338780737164L);
 					return (global::visad.Data)invoked;
 				}
 				// Legacy path: operation number 13 and interfaceHash identify the method to the
@@ -97,7 +97,7 @@ namespace visad.cluster
 				{
 					// No arguments are passed, so null stands in for the argument array.
 					object invoked = 
-						this.@ref.invoke(this, RemoteNodeDataImpl_Stub.zoe, null, -7552488491011348165L);
+						this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_atan_1, null, -7552488491011348165L);
 					return (global::visad.Data)invoked;
 				}
 				// Operation number 14 selects atan; unlike asinDegrees it writes no arguments, so

@@ -17,7 +17,7 @@ namespace visad.cluster
 					// Newer call path: arguments go boxed as Integer objects, and the long
 					// constant must match the remote method's hash or the server will not dispatch
 					// the call.
-					object obj = this.@ref.invoke(this, RemoteNodeDataImpl_Stub.zof, new object[]
+					object obj = this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_atan_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -34,7 +34,7 @@ namespace visad.cluster
                 {
                     // The long constant identifies this method to the remote side, so it must
                     // match the server's method hash; changing it breaks the call.
-                    object result = this.@ref.invoke(this, zoa, new object[] { d }, -3760034453392252002L);
+                    object result = this.@ref.invoke(this, method_atan2_1, new object[] { d }, -3760034453392252002L);
                     return (visad.Data)result;
                 }
                 // Older protocol path: 16 is this method's index into the operations table and

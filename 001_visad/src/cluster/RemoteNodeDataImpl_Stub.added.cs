@@ -17,7 +17,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, methodUnary84, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
+					return (Data)@ref.invoke(this, method_unary_2, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 84, interfaceHash);
 				try

@@ -34,7 +34,7 @@ namespace visad.cluster
 				// same remote method.
 				if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
-					return (global::visad.Data)@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.znk, null, 8691952322373957808L);
+					return (global::visad.Data)@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_abs_1, null, 8691952322373957808L);
 				}
 
 				global::java.rmi.server.RemoteCall _cs;
@@ -95,7 +95,7 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
 					// The ints are boxed here because the reflective path takes an object array.
-					return (global::visad.Data)@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.znl, new object[] {
+					return (global::visad.Data)@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_abs_2, new object[] {
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					}, -6365437361670923493L);

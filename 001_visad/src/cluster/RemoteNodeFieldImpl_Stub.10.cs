@@ -9,7 +9,7 @@ public sealed partial class RemoteNodeFieldImpl_Stub : java.rmi.server.RemoteStu
         // Two call paths: the newer invoke with a method hash, or the older stream protocol using
         // operation index 15 and the interface hash.
         if (useNewInvoke) {
-          return (Data)@ref.invoke(this, zsm, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1052628226794787227L);
+          return (Data)@ref.invoke(this, method_atan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1052628226794787227L);
         }
         java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 15, interfaceHash);
         try {

@@ -11,7 +11,7 @@ namespace visad.cluster {
 			{
 				if(useNewInvoke)
 				{
-					object @__obj = @ref.invoke(this, zsh, new object[] {d}, -3760034453392252002L);
+					object @__obj = @ref.invoke(this, method_atan2_1, new object[] {d}, -3760034453392252002L);
 					return (global::visad.Data) @__obj;
 				}
 				global::java.rmi.server.RemoteCall @call = @ref.newCall((global::java.rmi.server.RemoteObject) this, operations, 16, interfaceHash);

@@ -12,7 +12,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, zsi, new object[]
+					object result = this.@ref.invoke(this, method_atan2_2, new object[]
 					{
 						d, 
 						new java.lang.Integer(i1), 

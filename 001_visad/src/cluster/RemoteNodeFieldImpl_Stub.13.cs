@@ -21,7 +21,7 @@ namespace visad.cluster
 				// manual stream handling.
 				if (useNewInvoke)
 				{
-					object invoked = @ref.invoke(this, zsf, new object[] { d }, -3200297687862905739L);
+					object invoked = @ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
 					return (global::visad.Data)invoked;
 				}
 				// Older protocol path: operation index 18 and the interface hash must match the

@@ -25,7 +25,7 @@ namespace visad.cluster
 					// The long constant is the method hash the remote side uses to find this
 					// overload; it must stay equal to the server's value, and the ints are boxed
 					// because the argument array holds objects.
-					result = base.@ref.invoke(this, zsg, new object[3]
+					result = base.@ref.invoke(this, method_atan2Degrees_2, new object[3]
 					{
 						d,
 						new Integer(i1),
@@ -99,7 +99,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					result = base.@ref.invoke(this, zsj, null, 6041539120830504922L);
+					result = base.@ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
 					return (Data)result;
 				}
 				// Index 20 is the slot for atanDegrees; it takes no arguments, so nothing is

@@ -32,7 +32,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that identifies this operation to the
 					// server, so it must match the server side.
-					obj = @ref.invoke(this, (Method)zsk, new object[]
+					obj = @ref.invoke(this, (Method)method_atanDegrees_2, new object[]
 					{
 						new Integer(i1), 
 						new Integer(i2)

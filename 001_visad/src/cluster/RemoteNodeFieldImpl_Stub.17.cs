@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// Newer invoke path: ints are boxed, and the long is this method's hash, which
 					// the server uses instead of an operation index.
-					object obj = @ref.invoke(this, zso, new object[5]
+					object obj = @ref.invoke(this, method_binary_2, new object[5]
 					{
 						d,
 						new java.lang.Integer(i1),
@@ -93,7 +93,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zsp, null, -6934737681968615054L);
+					object obj = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (Data)obj;
 				}
 				// Operation index 24; ceil sends no arguments, so the call goes straight to

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Single-call protocol: the long constant is the method hash the server uses
 					// to pick ceil, so it must match the remote interface's signature.
-					object obj = @ref.invoke((java.rmi.Remote)this, zsq, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -2827424723142879542L);
+					object obj = @ref.invoke((java.rmi.Remote)this, method_ceil_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -2827424723142879542L);
 					return (Data)obj;
 				}
 				// Older protocol selects the method by operation index 25 plus the interface hash;

@@ -15,7 +15,7 @@ namespace visad.cluster
         {
           // The long is the method hash the server uses to identify changeMathType; it must stay
           // in step with the remote interface's method signature.
-          object invokeResult = @ref.invoke(this, zsr, new object[] { mt }, -4403276985807835839L);
+          object invokeResult = @ref.invoke(this, method_changeMathType_1, new object[] { mt }, -4403276985807835839L);
           return (Data)invokeResult;
         }
 
@@ -90,7 +90,7 @@ namespace visad.cluster
         {
           // The remote side returns a boxed java.lang.Boolean here, which is unboxed; the legacy
           // path reads a raw boolean instead.
-          object invokeResult = @ref.invoke(this, zss, new object[] { rcd }, 4655851848346937196L);
+          object invokeResult = @ref.invoke(this, method_clusterDataEquals_1, new object[] { rcd }, 4655851848346937196L);
           return ((java.lang.Boolean)invokeResult).booleanValue();
         }
 

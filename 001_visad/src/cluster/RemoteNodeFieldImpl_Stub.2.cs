@@ -47,7 +47,7 @@ namespace visad.cluster
                     // The long literal is a method hash that the remote side uses to pick the
                     // operation, so it must match the server's method signature; passing null
                     // sends no arguments.
-                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeFieldImpl_Stub.zrr, null, 8691952322373957808L);
+                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeFieldImpl_Stub.method_abs_1, null, 8691952322373957808L);
                     return ((global::visad.Data)(invokeResult));
                 }
                 global::java.rmi.server.RemoteCall call = this.@ref.newCall(((global::java.rmi.server.RemoteObject)(this)), RemoteNodeFieldImpl_Stub.operations, 0, RemoteNodeFieldImpl_Stub.interfaceHash);
@@ -105,7 +105,7 @@ namespace visad.cluster
                     // Arguments are boxed as Integer objects because this invoke path takes an
                     // object array; the hash here identifies the two-int overload and must stay
                     // paired with it.
-                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeFieldImpl_Stub.zrs, (new object[] {
+                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), RemoteNodeFieldImpl_Stub.method_abs_2, (new object[] {
                                 new global::java.lang.Integer(i1), 
                                 new global::java.lang.Integer(i2)}), -6365437361670923493L);
                     return ((global::visad.Data)(invokeResult));

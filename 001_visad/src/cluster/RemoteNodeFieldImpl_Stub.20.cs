@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server dispatches on, and the int
 					// is boxed because invoke takes an object array.
-					object result = @ref.invoke(this, zst, new object[] { st, new java.lang.Integer(i) }, -3219905167147124713L);
+					object result = @ref.invoke(this, method_computeRanges_1, new object[] { st, new java.lang.Integer(i) }, -3219905167147124713L);
 					return (DataShadow)result;
 				}
 				// Operation number 28 and interfaceHash must match the server skeleton's table.

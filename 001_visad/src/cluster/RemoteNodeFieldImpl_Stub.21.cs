@@ -19,7 +19,7 @@ namespace visad.cluster
 				// hash on the server or the call is rejected.
 				if (global::visad.cluster.RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.zsu, new object[] { st, ds }, -3069863484011011837L);
+					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.method_computeRanges_2, new object[] { st, ds }, -3069863484011011837L);
 					return (global::visad.DataShadow)obj;
 				}
 				// In the older path, operation index 29 and interfaceHash must match the server

@@ -15,7 +15,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zsv, new object[]
+					object obj = @ref.invoke(this, method_computeRanges_3, new object[]
 					{
 						rtarr
 					}, 8110765144350866332L);
@@ -88,7 +88,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zsy, null, -5504528694870025732L);
+					object obj = @ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (Data)obj;
 				}
 				// Operation number 31 and interfaceHash must match the server skeleton's table, or

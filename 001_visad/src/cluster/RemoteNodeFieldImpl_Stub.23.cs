@@ -21,7 +21,7 @@ namespace visad.cluster
 					arguments[1] = new global::java.lang.Integer(i2);
 					// The long constant is the method hash the server uses to find cos(int, int);
 					// it must match the server's signature or the call fails.
-					object result = @ref.invoke(this, zsz, arguments, -1949408528764650179L);
+					object result = @ref.invoke(this, method_cos_2, arguments, -1949408528764650179L);
 					return (global::visad.Data)result;
 				}
 				// Older protocol: 32 is this method's index in the operations table and
@@ -92,7 +92,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zsw, null, -7709086004114517520L);
+					object result = @ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
 					return (global::visad.Data)result;
 				}
 				// Index 33 selects cosDegrees, which sends no arguments, so nothing is written

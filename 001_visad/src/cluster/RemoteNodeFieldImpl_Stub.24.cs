@@ -23,7 +23,7 @@ namespace visad.cluster
 					object obj = @ref.invoke
 						(
 						this,
-						zsx,
+						method_cosDegrees_2,
 						new object[] {
 							new global::java.lang.Integer(i1),
 							new global::java.lang.Integer(i2)
@@ -101,7 +101,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zta, null, 5458840596250857495L);
+					object obj = @ref.invoke(this, method_dataClone_1, null, 5458840596250857495L);
 					return obj;
 				}
 				// Older protocol: 35 is this method's operation number; there are no arguments, so

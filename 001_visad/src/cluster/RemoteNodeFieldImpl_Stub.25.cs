@@ -16,7 +16,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash identifying derivative(int) to the
 					// remote side, so it must match the remote object's method.
-					object result = @ref.invoke(this, RemoteNodeFieldImpl_Stub.ztb, new object[1]
+					object result = @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_derivative_1, new object[1]
 					{
 						new java.lang.Integer(i)
 					}, 7900248624068969209L);

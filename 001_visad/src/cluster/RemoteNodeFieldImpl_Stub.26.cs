@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that names this operation to the
 					// server, so it must match the server side.
-					return (Data)@ref.invoke(this, ztc, new object[] { rt, rtarr, mtarr, new global::java.lang.Integer(i) }, -1821882082487089559L);
+					return (Data)@ref.invoke(this, method_derivative_2, new object[] { rt, rtarr, mtarr, new global::java.lang.Integer(i) }, -1821882082487089559L);
 				}
 
 				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 37, interfaceHash);

@@ -20,7 +20,7 @@ namespace visad.cluster{
 	[SourceFile(null)]
 	public sealed partial class RemoteNodeFieldImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, global::java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteNodeData, RemoteNodeField
 	{
-		private static global::java.lang.reflect.Method ztd;
+		private static global::java.lang.reflect.Method method_derivative_3;
 		
 		[modifiers(Modifiers.Private | Modifiers.Static | Modifiers.Final)]
 		private static global::java.rmi.server.Operation[] operations;
@@ -38,7 +38,7 @@ namespace visad.cluster{
 				{
 					// Newer protocol: the method object plus a per-method hash pick the remote
 					// method, and the int travels boxed as an Integer.
-					object result = @ref.invoke((java.rmi.Remote)this, ztd, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_derivative_3, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
 					return (Function)result;
 				}
 				// Older protocol: index 38 in operations and the interface hash pick the method,

@@ -21,7 +21,7 @@ namespace visad.cluster
 				// operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, zte, new object[3]
+					object obj = this.@ref.invoke(this, method_derivative_4, new object[3]
 					{
 						(object)rt,
 						(object)mt,

@@ -24,7 +24,7 @@ namespace visad.cluster
 				// step with the server skeleton.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((Remote)this, ztf, new object[2]
+					object obj = @ref.invoke((Remote)this, method_derivative_5, new object[2]
 					{
 						mtarr,
 						new Integer(i)

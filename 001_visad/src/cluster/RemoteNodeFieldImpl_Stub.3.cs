@@ -12,9 +12,9 @@ namespace visad.cluster
         public global::visad.Data acos() {
             try {
                 if (useNewInvoke) {
-                    // Newer protocol: the method object zrv and its fixed hash pick the remote
+                    // Newer protocol: the method object method_acos_1 and its fixed hash pick the remote
                     // method, with no arguments and no separate stream handling.
-                    object result = @ref.invoke(this, zrv, null, 4736505247586646521L);
+                    object result = @ref.invoke(this, method_acos_1, null, 4736505247586646521L);
                     return (global::visad.Data)result;
                 }
                 
@@ -58,7 +58,7 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The ints are boxed as java.lang.Integer because the reflective invoke takes
                     // an object array.
-                    object result = @ref.invoke(this, zrw, new object[]{
+                    object result = @ref.invoke(this, method_acos_2, new object[]{
                                                               new global::java.lang.Integer(i1), 
                                                               new global::java.lang.Integer(i2)
                                                           }, -6388146871551903518L);

@@ -18,7 +18,7 @@ namespace visad.cluster
                 {
                     // The long constant identifies divide to the remote dispatcher; changing the
                     // remote signature without changing this value breaks the call.
-                    object ret = ((global::java.rmi.server.RemoteRef)this.@ref).invoke((global::java.rmi.Remote)this, ztg, new object[] { d }, -6788166274195434284L);
+                    object ret = ((global::java.rmi.server.RemoteRef)this.@ref).invoke((global::java.rmi.Remote)this, method_divide_1, new object[] { d }, -6788166274195434284L);
                     return (global::visad.Data)ret;
                 }
                 else

@@ -22,7 +22,7 @@ namespace visad.cluster
 				// below name the same remote divide.
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
-					object ret = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zth, new object[]
+					object ret = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_divide_2, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),
@@ -97,7 +97,7 @@ namespace visad.cluster
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
 					// Takes no arguments, so null is passed rather than an empty array.
-					object ret = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zti, null, 8570095365232217349L);
+					object ret = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_domainEnumeration_1, null, 8570095365232217349L);
 					return (global::java.util.Enumeration)ret;
 				}
 				// Operation 43 must match the domainEnumeration entry in operations.

@@ -20,7 +20,7 @@ namespace visad.cluster
 					// Newer protocol: the method is identified by the method object and this fixed
 					// hash instead of an operation index; the hash must match the one the server
 					// computes for the same method signature.
-					object invokeResult = @ref.invoke(this, ztj, new object[1] { rt }, 7001609674820893805L);
+					object invokeResult = @ref.invoke(this, method_domainFactor_1, new object[1] { rt }, 7001609674820893805L);
 					return (Field)invokeResult;
 				}
 				// Legacy stub protocol: the call is identified by operation index 44 in the
@@ -88,7 +88,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// Null argument array because the method takes no parameters.
-					object invokeResult = @ref.invoke(this, ztk, null, 2513939959548903560L);
+					object invokeResult = @ref.invoke(this, method_domainMultiply_1, null, 2513939959548903560L);
 					return (Field)invokeResult;
 				}
 				// Operation index 45 here; there are no arguments, so nothing is written before

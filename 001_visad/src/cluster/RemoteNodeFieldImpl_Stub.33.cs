@@ -22,7 +22,7 @@ namespace visad.cluster
 				// the older one writes to a call stream by operation index and interface hash.
 				if (useNewInvoke)
 				{
-					retVal = @ref.invoke(this, ztl, new object[] { new java.lang.Integer(i) }, 2663176464650961585L);
+					retVal = @ref.invoke(this, method_domainMultiply_2, new object[] { new java.lang.Integer(i) }, 2663176464650961585L);
 					retTyped = (Field)retVal;
 					return retTyped;
 				}

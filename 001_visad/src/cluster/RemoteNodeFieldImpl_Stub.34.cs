@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The long literal is the method hash that identifies evaluate to the server
 					// under the newer invoke protocol; it must match the remote side's hash or the
 					// call is rejected.
-					object obj = base.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.ztm, new object[] {
+					object obj = base.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.method_evaluate_1, new object[] {
 						r
 					}, -6325519466348404014L);
 					return (global::visad.Data)obj;

@@ -28,7 +28,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, ztn, new object[] { r, new Integer(i1), new Integer(i2) }, 132827745363233793L);
+					object result = @ref.invoke(this, method_evaluate_2, new object[] { r, new Integer(i1), new Integer(i2) }, 132827745363233793L);
 					return (Data)result;
 				}
 				RemoteCall call = @ref.newCall(this, operations, 48, interfaceHash);

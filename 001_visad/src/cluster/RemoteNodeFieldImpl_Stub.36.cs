@@ -21,7 +21,7 @@ namespace visad.cluster
 				// call keyed by operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, zto, new object[1] { rt }, -8870146035409735600L);
+					object obj = base.@ref.invoke(this, method_evaluate_3, new object[1] { rt }, -8870146035409735600L);
 					return (Data)obj;
 				}
 				// Operation index 49 and interfaceHash must match the skeleton's operation table

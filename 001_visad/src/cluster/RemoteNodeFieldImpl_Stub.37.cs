@@ -27,7 +27,7 @@ namespace visad.cluster
                     // The ints are boxed as java.lang.Integer because the reflective invoke takes
                     // an object array. The long is the method hash that must match the node's
                     // skeleton for this signature.
-                    object obj = @ref.invoke(this, ztp, new object[] { rt, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -320082262536772651L);
+                    object obj = @ref.invoke(this, method_evaluate_4, new object[] { rt, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -320082262536772651L);
                     return (Data)obj;
                 }
 
@@ -104,7 +104,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // Passes null as the argument array because exp takes no parameters.
-                    object obj = @ref.invoke(this, ztq, (object[])null, 6447504624347225624L);
+                    object obj = @ref.invoke(this, method_exp_1, (object[])null, 6447504624347225624L);
                     return (Data)obj;
                 }
 

@@ -25,7 +25,7 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The long constant is the method hash the server uses to pick exp; the ints
                     // are boxed because this path takes an object array.
-                    object result = @ref.invoke(this, ztr, new object[] {
+                    object result = @ref.invoke(this, method_exp_2, new object[] {
                                 new java.lang.Integer(i1),
                                 new java.lang.Integer(i2)
                             }, -6743913341816689576L);

@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// New-style invocation identifies the method by its hash instead of an index,
 					// so the argument is boxed as an Integer for the Object array.
-					Object obj1 = this.@ref.invoke((global::java.rmi.Remote)this, zts, new Object[]
+					Object obj1 = this.@ref.invoke((global::java.rmi.Remote)this, method_extract_1, new Object[]
 					{
 						new global::java.lang.Integer(i)
 					}, -4327722273298407001L);
@@ -93,7 +93,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// Passing null sends no arguments for this parameterless method.
-					Object obj1 = this.@ref.invoke((global::java.rmi.Remote) this, ztt, null, 8619301486481035132L);
+					Object obj1 = this.@ref.invoke((global::java.rmi.Remote) this, method_floor_1, null, 8619301486481035132L);
 					return (global::visad.Data) obj1;
 				}
 				// Operation index 54 carries no arguments, so nothing is written to the output

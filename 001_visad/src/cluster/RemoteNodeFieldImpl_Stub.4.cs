@@ -24,7 +24,7 @@ namespace visad.cluster
 				// hash; the older one goes through a numbered operation and the interface hash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zrt, (object[])null, 423527243863266823L);
+					object result = @ref.invoke(this, method_acosDegrees_1, (object[])null, 423527243863266823L);
 					return (Data)result;
 				}
 				RemoteCall call = @ref.newCall(this, operations, 4, interfaceHash);
@@ -85,7 +85,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zru, new object[] {
+					object result = @ref.invoke(this, method_acosDegrees_2, new object[] {
 						new Integer(i1),
 						new Integer(i2)
 					}, 2264316195531431150L);

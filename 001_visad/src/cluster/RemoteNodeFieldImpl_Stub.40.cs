@@ -23,7 +23,7 @@ namespace visad.cluster
 					object[] array = new object[2];
 					array[0] = new java.lang.Integer(i1);
 					array[1] = new java.lang.Integer(i2);
-					object obj = @ref.invoke(this, ztu, array, 1872165796565370308L);
+					object obj = @ref.invoke(this, method_floor_2, array, 1872165796565370308L);
 					return (visad.Data)obj;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 55, interfaceHash);

@@ -19,7 +19,7 @@ namespace visad.cluster
 					// The long constant identifies this method to the remote side under the newer
 					// invoke path; it must match the method hash on the server or the call is
 					// rejected.
-					object result = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.ztv, new object[] { rt }, 5282351427193543290L);
+					object result = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_getClusterData_1, new object[] { rt }, 5282351427193543290L);
 					return (RemoteClusterData)result;
 				}
 				// Legacy path: 56 is this method's index in the shared operations table and must
@@ -86,7 +86,7 @@ namespace visad.cluster
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
 					// No arguments are sent, so null is passed instead of an empty array.
-					object result = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.ztw, (object[])null, 8216029519974949765L);
+					object result = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_getDefaultRangeUnits_1, (object[])null, 8216029519974949765L);
 					return (Unit[])result;
 				}
 				// Index 57 in the operations table selects this method on the legacy path.

@@ -16,7 +16,7 @@ namespace visad.cluster
 				// addresses the method by its index in operations together with interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj0 = @ref.invoke((global::java.rmi.Remote)this, ztx, null, 7322877156037146044L);
+					object obj0 = @ref.invoke((global::java.rmi.Remote)this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
 					return (global::visad.CoordinateSystem)obj0;
 				}
 				else
@@ -77,7 +77,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj0 = @ref.invoke((global::java.rmi.Remote)this, zty, null, -7816742037542335653L);
+					object obj0 = @ref.invoke((global::java.rmi.Remote)this, method_getDomainDimension_1, null, -7816742037542335653L);
 					// The result arrives boxed as an Integer on this path but as a raw int from
 					// readInt on the older path.
 					return ((global::java.lang.Integer)obj0).intValue();

@@ -23,7 +23,7 @@ namespace visad.cluster
 				// The two protocols need different identifiers: the older one uses operation index
 				// 60 with the interface hash, the newer one a method object with its own hash. A
 				// mismatch with the server skeleton fails the call.
-				object a = ((!useNewInvoke) ? this.@ref.newCall(this, operations, 60, interfaceHash) : this.@ref.invoke(this, ztz, null, 6323437502171615650L));
+				object a = ((!useNewInvoke) ? this.@ref.newCall(this, operations, 60, interfaceHash) : this.@ref.invoke(this, method_getDomainSet_1, null, 6323437502171615650L));
 				if (useNewInvoke)
 				{
 					obj = a;
@@ -87,7 +87,7 @@ namespace visad.cluster
 				object obj;
 				// Same scheme as getDomainSet, with operation index 61 and the getDomainUnits
 				// hash.
-				object a = ((!useNewInvoke) ? this.@ref.newCall(this, operations, 61, interfaceHash) : this.@ref.invoke(this, zua, null, -1412240072649026708L));
+				object a = ((!useNewInvoke) ? this.@ref.newCall(this, operations, 61, interfaceHash) : this.@ref.invoke(this, method_getDomainUnits_1, null, -1412240072649026708L));
 				if (useNewInvoke)
 				{
 					obj = a;

@@ -33,7 +33,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zub, null, 8480659881383350269L);
+					object result = @ref.invoke(this, method_getFloats_1, null, 8480659881383350269L);
 					return (float[][])result;
 				}
 
@@ -91,7 +91,7 @@ namespace visad.cluster
 					{
 						copy ? j.lang.Boolean.TRUE : j.lang.Boolean.FALSE
 					};
-					object result = @ref.invoke(this, zuc, args, 8046443056161395319L);
+					object result = @ref.invoke(this, method_getFloats_2, args, 8046443056161395319L);
 					return (float[][])result;
 				}
 

@@ -16,7 +16,7 @@ namespace visad.cluster
                 {
                     // With the newer protocol the hash identifies the remote method, and the int
                     // comes back boxed, so it is unboxed here.
-                    object result = this.@ref.invoke((java.rmi.Remote)this, zud, null, 784008074621645241L);
+                    object result = this.@ref.invoke((java.rmi.Remote)this, method_getLength_1, null, 784008074621645241L);
                     return ((java.lang.Integer)result).intValue();
                 }
 
@@ -113,7 +113,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object result = this.@ref.invoke((java.rmi.Remote)this, zue, null, -212356739710117620L);
+                    object result = this.@ref.invoke((java.rmi.Remote)this, method_getRangeCoordinateSystem_1, null, -212356739710117620L);
                     // The newer protocol returns the array as a plain object; a reply of another
                     // type fails the cast and is treated as an unchecked exception.
                     return (CoordinateSystem[])result;

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The method hash identifies getRangeCoordinateSystem(int) on the server; it
 					// must match the remote interface or the call is rejected. The index is boxed
 					// because the reflective invoke takes an object array.
-					return (CoordinateSystem[])@ref.invoke(this, zuf, new object[]{new global::java.lang.Integer(i)}, 2350715087890759615L);
+					return (CoordinateSystem[])@ref.invoke(this, method_getRangeCoordinateSystem_2, new object[]{new global::java.lang.Integer(i)}, 2350715087890759615L);
 				}
 				// Operation number 66 indexes the operations table and interfaceHash guards
 				// against a mismatched interface; both must agree with the server skeleton.
@@ -82,7 +82,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// Null arguments because getRangeUnits takes none.
-					return (Unit[][])@ref.invoke(this, zug, null, 1041670872150628118L);
+					return (Unit[][])@ref.invoke(this, method_getRangeUnits_1, null, 1041670872150628118L);
 				}
 				// Operation 67 sends no arguments, so the output stream is never opened before
 				// invoking.

@@ -15,7 +15,7 @@ namespace visad.cluster
                     // Newer protocol: the long identifies the method by hash and must equal the
                     // server's hash for getSample(int); the index is boxed because invoke takes an
                     // object array.
-                    object result = this.@ref.invoke(this, zuh, new object[]{
+                    object result = this.@ref.invoke(this, method_getSample_1, new object[]{
                             new global::java.lang.Integer(i)}, 6093607713125593905L);
                     return (global::visad.Data)result;
                 }
@@ -90,7 +90,7 @@ namespace visad.cluster
                 {
                     // Same scheme with no arguments; a different hash than getSample's selects
                     // getStringValues.
-                    object result = this.@ref.invoke(this, zui, null, -8622647885107607514L);
+                    object result = this.@ref.invoke(this, method_getStringValues_1, null, -8622647885107607514L);
                     return (string[][])result;
                 }
                 else

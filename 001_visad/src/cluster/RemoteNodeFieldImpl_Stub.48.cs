@@ -30,7 +30,7 @@ namespace visad.cluster
 				// fails.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zuj, null, 6108167049885288639L);
+					object obj = @ref.invoke(this, method_getTick_1, null, 6108167049885288639L);
 					return ((Long)obj).longValue();
 				}
 				// Older protocol: the operation number and interface hash must match the server
@@ -76,7 +76,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zuk, null, 766501807689741836L);
+					object obj = @ref.invoke(this, method_getType_1, null, 766501807689741836L);
 					return (MathType)obj;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 71, interfaceHash);

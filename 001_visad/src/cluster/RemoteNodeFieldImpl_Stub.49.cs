@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the newer invoke uses to identify this
 					// remote method; it must match the server side.
-					object obj = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zul, null, 182768621249356245L);
+					object obj = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_getValues_1, null, 182768621249356245L);
 					return (double[][])obj;
 				}
 				// Older protocol: 72 indexes the operations table and interfaceHash must match the
@@ -80,7 +80,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zum, new object[1]
+					object obj = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_getValues_2, new object[1]
 					{
 						num == 0 ? global::java.lang.Boolean.FALSE : global::java.lang.Boolean.TRUE
 					}, -2804455741694063171L);

@@ -22,7 +22,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash that identifies add(visad.Data) to the
                     // server; it must match the server's method, or the server rejects the call.
-                    object o = @ref.invoke(this, zry, new object[] {d}, -3842694269792816553L);
+                    object o = @ref.invoke(this, method_add_1, new object[] {d}, -3842694269792816553L);
                     return (visad.Data)o;
                 }
                 else

@@ -12,7 +12,7 @@ namespace visad.cluster
 				if (useNewInvoke) {
 					// Newer stub protocol: the long identifies the remote method by hash, and the
 					// result comes back boxed as a java.lang.Long.
-					object ret = @ref.invoke(this, zun, null, -4883099361149650273L);
+					object ret = @ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
 					return ((global::java.lang.Long)ret).longValue();
 				}
 				// Older stub protocol: the call is chosen by its position in the operations table
@@ -56,7 +56,7 @@ namespace visad.cluster
 		{
 			try {
 				if (useNewInvoke) {
-					object ret = @ref.invoke(this, zuo, null, -8868955850280649621L);
+					object ret = @ref.invoke(this, method_isFlatField_1, null, -8868955850280649621L);
 					return ((global::java.lang.Boolean)ret).booleanValue();
 				}
 				// Operation 75 in the older protocol; the reply is a single boolean.
@@ -95,7 +95,7 @@ namespace visad.cluster
 		{
 			try {
 				if (useNewInvoke) {
-					object ret = @ref.invoke(this, zup, null, 8157335936015754423L);
+					object ret = @ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
 					return ((global::java.lang.Boolean)ret).booleanValue();
 				}
 				// Operation 76 in the older protocol; the reply is a single boolean.

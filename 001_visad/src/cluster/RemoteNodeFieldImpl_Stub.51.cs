@@ -24,7 +24,7 @@ namespace visad.cluster
 				// agree with the server side.
 				if (useNewInvoke)
 				{
-					@object = @ref.invoke(this, zuq, null, -735790164615723135L);
+					@object = @ref.invoke(this, method_local_1, null, -735790164615723135L);
 					return (DataImpl)@object;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 77, interfaceHash);
@@ -84,7 +84,7 @@ namespace visad.cluster
 				object @object;
 				if (useNewInvoke)
 				{
-					@object = @ref.invoke(this, zur, null, -2373990751544381448L);
+					@object = @ref.invoke(this, method_log_1, null, -2373990751544381448L);
 					return (Data)@object;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 78, interfaceHash);

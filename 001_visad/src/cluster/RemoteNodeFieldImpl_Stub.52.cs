@@ -23,7 +23,7 @@ namespace visad.cluster
 				// with explicit marshalling is used.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zus, new object[] {
+					object result = @ref.invoke(this, method_log_2, new object[] {
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					}, -1418452661757840232L);
@@ -96,7 +96,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zut, null, 2215666231194770749L);
+					object result = @ref.invoke(this, method_longString_1, null, 2215666231194770749L);
 					return (string) result;
 				}
 				// Takes no arguments, so nothing is written before invoking.

@@ -13,7 +13,7 @@ namespace visad.cluster
                     // The long constant is the method hash the server uses to pick longString in
                     // the newer protocol; it must match the remote interface method, or the call
                     // is rejected.
-                    object obj = this.@ref.invoke(this, visad.cluster.RemoteNodeFieldImpl_Stub.zuu, new object[] { str }, -5032332836903477778L);
+                    object obj = this.@ref.invoke(this, visad.cluster.RemoteNodeFieldImpl_Stub.method_longString_2, new object[] { str }, -5032332836903477778L);
                     return (string)obj;
                 }
                 // Older protocol: 81 is this method's index in the operations table, and

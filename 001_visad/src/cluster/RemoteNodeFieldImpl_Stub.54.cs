@@ -20,7 +20,7 @@ namespace visad.cluster
 				// older one by index 82 in the operations table plus the interface hash.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zuv, new object[]
+					object obj = @ref.invoke(this, method_max_1, new object[]
 					{
 						d
 					}, 8373913580134036534L);

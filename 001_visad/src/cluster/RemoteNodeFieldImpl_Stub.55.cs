@@ -14,7 +14,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zuw, new object[] {
+					object result = @ref.invoke(this, method_max_2, new object[] {
 						d,
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)}, 4900927220806354121L);

@@ -24,7 +24,7 @@ namespace visad.cluster
 				// the stub marshals by hand using operation index 84 and interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj2 = @ref.invoke((java.rmi.Remote)this, zux, new object[1]
+					object obj2 = @ref.invoke((java.rmi.Remote)this, method_min_1, new object[1]
 					{
 						(object)d
 					}, 7740972018211642196L);

@@ -14,7 +14,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zuy, new object[]
+					object result = @ref.invoke(this, method_min_2, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),

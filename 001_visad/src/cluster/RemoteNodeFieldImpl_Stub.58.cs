@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that identifies multiply(Data) to the
 					// remote side; it must match the server's signature or the call is rejected.
-					object @object = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteNodeFieldImpl_Stub.zuz, new object[]
+					object @object = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteNodeFieldImpl_Stub.method_multiply_1, new object[]
 					{
 						_d0
 					}, -8401961318751753840L);

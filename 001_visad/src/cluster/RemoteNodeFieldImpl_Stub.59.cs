@@ -26,7 +26,7 @@ base.@ref
 					object[] @params = new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) };
 					// The long constant is the method hash that identifies this call to the remote
 					// side; it must match the server's method, or the call fails.
-					@object = @ref.invoke(this, RemoteNodeFieldImpl_Stub.zva, (object[])@params, -476180834970764752L);
+					@object = @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_multiply_2, (object[])@params, -476180834970764752L);
 				}
 				else
 				{
@@ -103,7 +103,7 @@ base.@ref
 					// Negate takes no arguments, so a null array is passed rather than an empty
 					// one.
 					object[] args = null;
-					@object = @ref.invoke(this, RemoteNodeFieldImpl_Stub.zvb, (object[])args, -3368254702551918144L);
+					@object = @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_negate_1, (object[])args, -3368254702551918144L);
 				}
 				else
 				{

@@ -20,7 +20,7 @@ namespace visad.cluster
                 {
                     // The ints are boxed because this invoke form takes an object array; the long
                     // value is the method hash the server uses to pick the method.
-                    object obj = @ref.invoke(this, zrz, new object[]
+                    object obj = @ref.invoke(this, method_add_2, new object[]
                     {
                         d,
                         new global::java.lang.Integer(i1),
@@ -104,7 +104,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    @ref.invoke(this, zrx, new object[]
+                    @ref.invoke(this, method_addReference_1, new object[]
                     {
                         tr
                     }, -4793244799131933661L);

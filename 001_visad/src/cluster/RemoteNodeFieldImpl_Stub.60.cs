@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick negate; it must
 					// match the server side.
-					object returned = @ref.invoke(this, zvc, new object[] { new Integer(i1), new Integer(i2) }, 1746234482929777326L);
+					object returned = @ref.invoke(this, method_negate_2, new object[] { new Integer(i1), new Integer(i2) }, 1746234482929777326L);
 					return (Data)returned;
 				}
 				// Operation number 89 and interfaceHash select negate in the older call protocol.

@@ -16,7 +16,7 @@ namespace visad.cluster
                 // operation index; that hash must match the server's method or the call fails.
                 if (visad.cluster.RemoteNodeFieldImpl_Stub.useNewInvoke)
                 {
-                    object o = this.@ref.invoke(this, visad.cluster.RemoteNodeFieldImpl_Stub.zvd, new object[]
+                    object o = this.@ref.invoke(this, visad.cluster.RemoteNodeFieldImpl_Stub.method_pow_1, new object[]
                     {
                         d
                     }, 4290657723077833894L);

@@ -31,7 +31,7 @@ namespace visad.cluster
                 // while the legacy path uses an operation number and interface hash.
                 if (RemoteNodeFieldImpl_Stub.useNewInvoke)
                 {
-                    object ret = @ref.invoke(this, RemoteNodeFieldImpl_Stub.zvf, new object[] {
+                    object ret = @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_remainder_1, new object[] {
                                 d}, -7097280619380412791L);
                     return ((Data)(ret));
                 }

@@ -12,7 +12,7 @@ namespace visad.cluster
 				{
 					// The newer protocol identifies the method by this fixed hash instead of an
 					// index, and boxes the ints as Integer objects.
-					object ___result = base.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zvg, new object[3] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
+					object ___result = base.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_remainder_2, new object[3] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 938781944621815841L);
 					return (global::visad.Data)___result;
 				}
 				// The legacy path addresses the method by its position in the operations table (93
@@ -80,7 +80,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
-					base.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zvh, new object[1] { tr }, -6013628563625396145L);
+					base.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_removeReference_1, new object[1] { tr }, -6013628563625396145L);
 				}
 				else
 				{

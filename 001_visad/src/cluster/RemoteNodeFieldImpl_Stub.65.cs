@@ -14,7 +14,7 @@ namespace visad.cluster
                 {
                     // Newer call path: the stub reference handles marshalling itself, keyed by the
                     // method hash, so no operation number or interface hash is sent.
-                    object obj = @ref.invoke(this, zvi, new object[1] { s }, 5114134734987297349L);
+                    object obj = @ref.invoke(this, method_resample_1, new object[1] { s }, 5114134734987297349L);
                     return (Field)obj;
                 }
                 // Older call path: the remote side picks the method by operation index 95 checked

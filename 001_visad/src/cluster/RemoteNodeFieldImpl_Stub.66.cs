@@ -23,7 +23,7 @@ namespace visad.cluster
 				{
 					// The long constant identifies the remote method on the node. It must match
 					// the server side, or the call fails to dispatch.
-					object returned = @ref.invoke((java.rmi.Remote) this, zvn, null, -1482223966742048192L);
+					object returned = @ref.invoke((java.rmi.Remote) this, method_round_1, null, -1482223966742048192L);
 					return (Data) returned;
 				}
 				// In the fallback path, operation number 99 and interfaceHash select round on the
@@ -83,7 +83,7 @@ namespace visad.cluster
 					object[] arguments = new object[2];
 					arguments[0] = new java.lang.Integer(i1);
 					arguments[1] = new java.lang.Integer(i2);
-					object returned = @ref.invoke((java.rmi.Remote) this, zvl, arguments, 2194058881355989436L);
+					object returned = @ref.invoke((java.rmi.Remote) this, method_rint_2, arguments, 2194058881355989436L);
 					return (Data) returned;
 				}
 				// Operation 98 selects rint. Its two ints must be written in the same order the

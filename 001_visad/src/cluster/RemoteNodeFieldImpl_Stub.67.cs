@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server matches to pick the method
 					// to run, so it has to match the remote signature of round.
-					object obj = @ref.invoke(this, zvm, new object[2]
+					object obj = @ref.invoke(this, method_round_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -99,7 +99,7 @@ namespace visad.cluster
 				{
 					// This hash and index 101 identify sendAgent on the server, the same way as in
 					// round.
-					object obj = @ref.invoke(this, zvo, new object[1] { na }, 1279257080998872496L);
+					object obj = @ref.invoke(this, method_sendAgent_1, new object[1] { na }, 1279257080998872496L);
 					RemoteAgentContact result = (RemoteAgentContact)obj;
 					return result;
 				}

@@ -16,13 +16,13 @@ namespace visad.cluster
 	/// </summary>
 	public sealed partial class RemoteNodeFieldImpl_Stub : RemoteStub, Thing, Data, java.rmi.Remote, Function, Field, RemoteThing, RemoteData, RemoteField, RemoteClusterData, RemoteNodeData, RemoteNodeField
 	{
-		private static Method zvp;
+		private static Method method_setSample_1;
 
-		private static Method zvq;
+		private static Method method_setSample_2;
 
-		private static Method zvr;
+		private static Method method_setSample_3;
 
-		private static Method zvs;
+		private static Method method_setSample_4;
 
 
 
@@ -37,7 +37,7 @@ namespace visad.cluster
 				{
 					// The int is boxed as Integer because the reflective invoke takes only
 					// objects.
-					@ref.invoke(this, zvp, new object[2]
+					@ref.invoke(this, method_setSample_1, new object[2]
 					{
 						new Integer(i),
 						d
@@ -95,7 +95,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, zvq, new object[3]
+					@ref.invoke(this, method_setSample_2, new object[3]
 					{
 						new Integer(i),
 						d,
@@ -144,7 +144,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, zvr, new object[2] { rt, d }, 6698308466432541965L);
+					@ref.invoke(this, method_setSample_3, new object[2] { rt, d }, 6698308466432541965L);
 					return;
 				}
 				RemoteCall s = @ref.newCall(this, operations, 104, -5330033214045489656L);
@@ -188,7 +188,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, zvs, new object[3]
+					@ref.invoke(this, method_setSample_4, new object[3]
 					{
 						rt,
 						d,

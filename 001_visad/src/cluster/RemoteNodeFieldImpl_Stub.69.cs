@@ -28,7 +28,7 @@ namespace visad.cluster
                     // The long constant identifies this exact method signature to the server;
                     // changing the parameter list without changing the hash leaves calls
                     // unmatched.
-                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.zvt, new object[] {
+                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_setSamples_1, new object[] {
                                 darr, 
                                 b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE}, 6712609386958106145L);
                 }
@@ -95,7 +95,7 @@ namespace visad.cluster
             {
                 if (RemoteNodeFieldImpl_Stub.useNewInvoke)
                 {
-                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.zvu, new object[] {
+                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_setSamples_2, new object[] {
                                 darr}, -4892296501499423717L);
                 }
                 else
@@ -148,7 +148,7 @@ namespace visad.cluster
             {
                 if (RemoteNodeFieldImpl_Stub.useNewInvoke)
                 {
-                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.zvv, new object[] {
+                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_setSamples_3, new object[] {
                                 farr}, -8001117614500304249L);
                 }
                 else
@@ -201,7 +201,7 @@ namespace visad.cluster
             {
                 if (RemoteNodeFieldImpl_Stub.useNewInvoke)
                 {
-                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.zvw, new object[] {
+                    @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_setupClusterData_1, new object[] {
                                 s, 
                                 rcdarr}, -7450973954063336742L);
                 }

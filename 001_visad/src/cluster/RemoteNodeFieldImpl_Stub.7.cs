@@ -18,7 +18,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object o = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zsa, new object[] { d, new java.lang.Integer(i) }, 2257284294782314184L);
+                    object o = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_adjustSamplingError_1, new object[] { d, new java.lang.Integer(i) }, 2257284294782314184L);
                     return (Data)o;
                 }
                 // Operation index 9 and interfaceHash must match the skeleton's operation table,
@@ -90,7 +90,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // A null argument array means the method takes no parameters.
-                    object o = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zsd, null, 1486327058799074916L);
+                    object o = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_asin_1, null, 1486327058799074916L);
                     return (Data)o;
                 }
                 java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 10, interfaceHash);

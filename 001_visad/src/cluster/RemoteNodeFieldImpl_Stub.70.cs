@@ -23,7 +23,7 @@ namespace visad.cluster
 				{
 					// The long constant identifies this method on the newer invoke path and must
 					// match the node's value, or the call fails.
-					obj = @ref.invoke(this, zvz, null, -3384044379426697065L);
+					obj = @ref.invoke(this, method_sin_1, null, -3384044379426697065L);
 					result = (Data)obj;
 					return result;
 				}
@@ -85,7 +85,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					obj = @ref.invoke(this, zwa, new object[2]
+					obj = @ref.invoke(this, method_sin_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -29,7 +29,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that selects the remote method under
 					// the newer protocol, so it must match the server's method signature.
-					o = @ref.invoke(this, zvx, null, 7014060724787244573L);
+					o = @ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
 					result = (Data)o;
 				}
 				else
@@ -98,7 +98,7 @@ namespace visad.cluster
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
 					};
-					o = @ref.invoke(this, zvy, obj, 3020121973650823464L);
+					o = @ref.invoke(this, method_sinDegrees_2, obj, 3020121973650823464L);
 					result = (Data)o;
 				}
 				else

@@ -22,7 +22,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash the server uses to find sqrt() when the newer
 					// invoke path is on; it must match the remote interface.
-					object o = ((RemoteRef)@ref).invoke(this, RemoteNodeFieldImpl_Stub.zwb, null, 4631419413633480903L);
+					object o = ((RemoteRef)@ref).invoke(this, RemoteNodeFieldImpl_Stub.method_sqrt_1, null, 4631419413633480903L);
 					return (Data)o;
 				}
 
@@ -78,7 +78,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The ints are boxed because this invoke overload takes an object array.
-					object o = ((RemoteRef)@ref).invoke(this, RemoteNodeFieldImpl_Stub.zwc, new object[]
+					object o = ((RemoteRef)@ref).invoke(this, RemoteNodeFieldImpl_Stub.method_sqrt_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)

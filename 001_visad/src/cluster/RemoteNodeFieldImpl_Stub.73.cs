@@ -20,7 +20,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object @__result = @ref.invoke(this, zwd, new object[] { d }, -3200443635520753931L);
+					object @__result = @ref.invoke(this, method_subtract_1, new object[] { d }, -3200443635520753931L);
 					return (global::visad.Data)@__result;
 				}
 				else 

@@ -18,7 +18,7 @@ namespace visad.cluster
 					objs[2] = new global::java.lang.Integer(i2);
 					// Newer protocol: the method is identified by its object and hash, and the int
 					// arguments are boxed because invoke takes an object array.
-					object ret = base.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.zwe, objs, -504137853518756627L);
+					object ret = base.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.method_subtract_2, objs, -504137853518756627L);
 					return (global::visad.Data)ret;
 				}
 				// Older protocol: the operation number (117 here) and the hash identify the method
@@ -85,7 +85,7 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
 					// tan has no arguments, so null is passed instead of an empty array.
-					object ret = base.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.zwh, null, 3534526324087627929L);
+					object ret = base.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.method_tan_1, null, 3534526324087627929L);
 					return (global::visad.Data)ret;
 				}
 				global::java.rmi.server.RemoteCall call = base.@ref.newCall(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.operations, 118, -5330033214045489656L);

@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that identifies tanDegrees to the
 					// remote side.
-					object result2 = base.@ref.invoke(this, zwg, new object[2]
+					object result2 = base.@ref.invoke(this, method_tanDegrees_2, new object[2]
 					{
 						new java.lang.Integer(cmdId),
 						new java.lang.Integer(fieldId)

@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick this method, so
 					// it must match the remote interface.
-					object invokeResult = this.@ref.invoke(this, zwj, new object[3]
+					object invokeResult = this.@ref.invoke(this, method_unary_1, new object[3]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2),

@@ -15,7 +15,7 @@ namespace visad.cluster
 				// interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj3 = @ref.invoke(this, zse, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
+					object obj3 = @ref.invoke(this, method_asin_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6100006886525646814L);
 					return (visad.Data)obj3;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 11, interfaceHash);
@@ -82,7 +82,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, zsb, null, 7327153648916729569L);
+					object obj = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
 					return (visad.Data)obj;
 				}
 				// With no arguments, nothing is marshalled before invoke; operation index 12 must

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed because the reflective invoke takes an object array; the
 					// long identifies the method on the server and must match its hash.
-					object result = base.@ref.invoke(this, zsc, new object[]
+					object result = base.@ref.invoke(this, method_asinDegrees_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -102,7 +102,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = base.@ref.invoke(this, RemoteNodeFieldImpl_Stub.zsl, null, -7552488491011348165L);
+					object result = base.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_atan_1, null, -7552488491011348165L);
 					return (global::visad.Data)result;
 				}
 

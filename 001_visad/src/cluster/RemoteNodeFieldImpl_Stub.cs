@@ -179,29 +179,29 @@ namespace visad.cluster
                 // IKVM's reflection calls take the caller identity as an extra argument, so every
                 // getMethod call here passes getCallerId(). An empty Class array selects the
                 // overload that takes no parameters.
-                zrr = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[0], getCallerId());
-                zrs = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[2]
+                method_abs_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[0], getCallerId());
+                method_abs_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("abs", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zrv = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[0], getCallerId());
-                zrw = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[2]
+                method_acos_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[0], getCallerId());
+                method_acos_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acos", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zrt = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[0], getCallerId());
-                zru = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[2]
+                method_acosDegrees_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[0], getCallerId());
+                method_acosDegrees_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("acosDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zry = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[1]
+                method_add_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zrz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[3]
+                method_add_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("add", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
@@ -211,67 +211,67 @@ namespace visad.cluster
                 // Field, RemoteThing, RemoteClusterData, RemoteNodeData), not always on
                 // visad.Data. The lookup fails if a method is asked for on an interface that does
                 // not declare it.
-                zrx = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("addReference", new Class[1]
+                method_addReference_1 = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("addReference", new Class[1]
                 {
                     classThingReference ?? (classThingReference = loadClass("visad.ThingReference"))
                 }, getCallerId());
-                zsa = (classData ?? (classData = loadClass("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
+                method_adjustSamplingError_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("adjustSamplingError", new Class[2]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsd = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[0], getCallerId());
-                zse = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[2]
+                method_asin_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[0], getCallerId());
+                method_asin_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asin", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsb = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[0], getCallerId());
-                zsc = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[2]
+                method_asinDegrees_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[0], getCallerId());
+                method_asinDegrees_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("asinDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsl = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[0], getCallerId());
-                zsm = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[2]
+                method_atan_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[0], getCallerId());
+                method_atan_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsh = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[1]
+                method_atan2_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zsi = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[3]
+                method_atan2_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsf = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[1]
+                method_atan2Degrees_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zsg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[3]
+                method_atan2Degrees_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atan2Degrees", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsj = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[0], getCallerId());
-                zsk = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[2]
+                method_atanDegrees_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[0], getCallerId());
+                method_atanDegrees_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("atanDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsn = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[4]
+                method_binary_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[4]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zso = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[5]
+                method_binary_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("binary", new Class[5]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
@@ -279,26 +279,26 @@ namespace visad.cluster
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsp = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[0], getCallerId());
-                zsq = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[2]
+                method_ceil_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[0], getCallerId());
+                method_ceil_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("ceil", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsr = (classData ?? (classData = loadClass("visad.Data"))).getMethod("changeMathType", new Class[1]
+                method_changeMathType_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("changeMathType", new Class[1]
                 {
                     classMathType ?? (classMathType = loadClass("visad.MathType"))
                 }, getCallerId());
-                zss = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new Class[1]
+                method_clusterDataEquals_1 = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new Class[1]
                 {
                     classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))
                 }, getCallerId());
-                zst = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
+                method_computeRanges_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
                 {
                     classShadowType ?? (classShadowType = loadClass("visad.ShadowType")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsu = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
+                method_computeRanges_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[2]
                 {
                     classShadowType ?? (classShadowType = loadClass("visad.ShadowType")),
                     classDataShadow ?? (classDataShadow = loadClass("visad.DataShadow"))
@@ -306,334 +306,334 @@ namespace visad.cluster
                 // "[Lvisad.RealType;" is the JVM name for RealType[]. In the operation table this
                 // overload is written "double computeRanges(visad.RealType[])[][]", with the array
                 // brackets of the return type placed after the parameter list.
-                zsv = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[1]
+                method_computeRanges_3 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("computeRanges", new Class[1]
                 {
                     classRealTypeArray ?? (classRealTypeArray = loadClass("[Lvisad.RealType;"))
                 }, getCallerId());
-                zsy = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[0], getCallerId());
-                zsz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[2]
+                method_cos_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[0], getCallerId());
+                method_cos_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cos", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zsw = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[0], getCallerId());
-                zsx = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[2]
+                method_cosDegrees_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[0], getCallerId());
+                method_cosDegrees_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("cosDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zta = (classData ?? (classData = loadClass("visad.Data"))).getMethod("dataClone", new Class[0], getCallerId());
+                method_dataClone_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("dataClone", new Class[0], getCallerId());
                 // The derivative overloads are looked up on visad.Function even though some return
                 // Data and some return Function. Their order here follows the table above: index
                 // 36 is derivative(int), and index 40 is derivative(visad.MathType[], int).
-                ztb = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[1]
+                method_derivative_1 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztc = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[4]
+                method_derivative_2 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[4]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     classRealTypeArray ?? (classRealTypeArray = loadClass("[Lvisad.RealType;")),
                     classMathTypeArray ?? (classMathTypeArray = loadClass("[Lvisad.MathType;")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztd = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
+                method_derivative_3 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
                 {
                     classRealType ?? (classRealType = loadClass("visad.RealType")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zte = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[3]
+                method_derivative_4 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[3]
                 {
                     classRealType ?? (classRealType = loadClass("visad.RealType")),
                     classMathType ?? (classMathType = loadClass("visad.MathType")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztf = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
+                method_derivative_5 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("derivative", new Class[2]
                 {
                     classMathTypeArray ?? (classMathTypeArray = loadClass("[Lvisad.MathType;")),
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[1]
+                method_divide_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zth = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[3]
+                method_divide_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("divide", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zti = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainEnumeration", new Class[0], getCallerId());
-                ztj = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainFactor", new Class[1]
+                method_domainEnumeration_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainEnumeration", new Class[0], getCallerId());
+                method_domainFactor_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainFactor", new Class[1]
                 {
                     classRealType ?? (classRealType = loadClass("visad.RealType"))
                 }, getCallerId());
-                ztk = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[0], getCallerId());
-                ztl = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[1]
+                method_domainMultiply_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[0], getCallerId());
+                method_domainMultiply_2 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("domainMultiply", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztm = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
+                method_evaluate_1 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
                 {
                     classReal ?? (classReal = loadClass("visad.Real"))
                 }, getCallerId());
-                ztn = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
+                method_evaluate_2 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
                 {
                     classReal ?? (classReal = loadClass("visad.Real")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zto = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
+                method_evaluate_3 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[1]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple"))
                 }, getCallerId());
-                ztp = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
+                method_evaluate_4 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("evaluate", new Class[3]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztq = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[0], getCallerId());
-                ztr = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[2]
+                method_exp_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[0], getCallerId());
+                method_exp_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("exp", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zts = (classField ?? (classField = loadClass("visad.Field"))).getMethod("extract", new Class[1]
+                method_extract_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("extract", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztt = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[0], getCallerId());
-                ztu = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[2]
+                method_floor_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[0], getCallerId());
+                method_floor_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("floor", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                ztv = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new Class[1]
+                method_getClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new Class[1]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple"))
                 }, getCallerId());
-                ztw = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDefaultRangeUnits", new Class[0], getCallerId());
-                ztx = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainCoordinateSystem", new Class[0], getCallerId());
-                zty = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainDimension", new Class[0], getCallerId());
-                ztz = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDomainSet", new Class[0], getCallerId());
-                zua = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainUnits", new Class[0], getCallerId());
-                zub = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[0], getCallerId());
-                zuc = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[1]
+                method_getDefaultRangeUnits_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDefaultRangeUnits", new Class[0], getCallerId());
+                method_getDomainCoordinateSystem_1 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainCoordinateSystem", new Class[0], getCallerId());
+                method_getDomainDimension_1 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainDimension", new Class[0], getCallerId());
+                method_getDomainSet_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getDomainSet", new Class[0], getCallerId());
+                method_getDomainUnits_1 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("getDomainUnits", new Class[0], getCallerId());
+                method_getFloats_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[0], getCallerId());
+                method_getFloats_2 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getFloats", new Class[1]
                 {
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                zud = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getLength", new Class[0], getCallerId());
-                zue = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[0], getCallerId());
-                zuf = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[1]
+                method_getLength_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getLength", new Class[0], getCallerId());
+                method_getRangeCoordinateSystem_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[0], getCallerId());
+                method_getRangeCoordinateSystem_2 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zug = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeUnits", new Class[0], getCallerId());
-                zuh = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getSample", new Class[1]
+                method_getRangeUnits_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getRangeUnits", new Class[0], getCallerId());
+                method_getSample_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getSample", new Class[1]
                 {
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zui = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getStringValues", new Class[0], getCallerId());
+                method_getStringValues_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getStringValues", new Class[0], getCallerId());
                 // getTick and incTick are declared on visad.RemoteThing, not on visad.Data, so
                 // they are resolved against that class.
-                zuj = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("getTick", new Class[0], getCallerId());
-                zuk = (classData ?? (classData = loadClass("visad.Data"))).getMethod("getType", new Class[0], getCallerId());
-                zul = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[0], getCallerId());
-                zum = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[1]
+                method_getTick_1 = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("getTick", new Class[0], getCallerId());
+                method_getType_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("getType", new Class[0], getCallerId());
+                method_getValues_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[0], getCallerId());
+                method_getValues_2 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("getValues", new Class[1]
                 {
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                zun = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("incTick", new Class[0], getCallerId());
-                zuo = (classField ?? (classField = loadClass("visad.Field"))).getMethod("isFlatField", new Class[0], getCallerId());
-                zup = (classData ?? (classData = loadClass("visad.Data"))).getMethod("isMissing", new Class[0], getCallerId());
-                zuq = (classData ?? (classData = loadClass("visad.Data"))).getMethod("local", new Class[0], getCallerId());
-                zur = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[0], getCallerId());
-                zus = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[2]
+                method_incTick_1 = (classRemoteThing ?? (classRemoteThing = loadClass("visad.RemoteThing"))).getMethod("incTick", new Class[0], getCallerId());
+                method_isFlatField_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("isFlatField", new Class[0], getCallerId());
+                method_isMissing_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("isMissing", new Class[0], getCallerId());
+                method_local_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("local", new Class[0], getCallerId());
+                method_log_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[0], getCallerId());
+                method_log_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("log", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zut = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[0], getCallerId());
-                zuu = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[1]
+                method_longString_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[0], getCallerId());
+                method_longString_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("longString", new Class[1]
                 {
                     classString ?? (classString = loadClass("java.lang.String"))
                 }, getCallerId());
-                zuv = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[1]
+                method_max_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zuw = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[3]
+                method_max_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("max", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zux = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[1]
+                method_min_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zuy = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[3]
+                method_min_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("min", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zuz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[1]
+                method_multiply_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zva = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[3]
+                method_multiply_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("multiply", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvb = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[0], getCallerId());
-                zvc = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[2]
+                method_negate_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[0], getCallerId());
+                method_negate_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("negate", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvd = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[1]
+                method_pow_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zve = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[3]
+                method_pow_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("pow", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvf = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[1]
+                method_remainder_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zvg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[3]
+                method_remainder_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("remainder", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvh = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("removeReference", new Class[1]
+                method_removeReference_1 = (classThing ?? (classThing = loadClass("visad.Thing"))).getMethod("removeReference", new Class[1]
                 {
                     classThingReference ?? (classThingReference = loadClass("visad.ThingReference"))
                 }, getCallerId());
-                zvi = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[1]
+                method_resample_1 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[1]
                 {
                     classSet ?? (classSet = loadClass("visad.Set"))
                 }, getCallerId());
-                zvj = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[3]
+                method_resample_2 = (classFunction ?? (classFunction = loadClass("visad.Function"))).getMethod("resample", new Class[3]
                 {
                     classSet ?? (classSet = loadClass("visad.Set")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvk = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[0], getCallerId());
-                zvl = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[2]
+                method_rint_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[0], getCallerId());
+                method_rint_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("rint", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvn = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[0], getCallerId());
-                zvm = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[2]
+                method_round_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[0], getCallerId());
+                method_round_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("round", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvo = (classRemoteNodeData ?? (classRemoteNodeData = loadClass("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new Class[1]
+                method_sendAgent_1 = (classRemoteNodeData ?? (classRemoteNodeData = loadClass("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new Class[1]
                 {
                     classNodeAgent ?? (classNodeAgent = loadClass("visad.cluster.NodeAgent"))
                 }, getCallerId());
-                zvp = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
+                method_setSample_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zvq = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
+                method_setSample_2 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
                 {
                     java.lang.Integer.TYPE,
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                zvr = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
+                method_setSample_3 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[2]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zvs = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
+                method_setSample_4 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSample", new Class[3]
                 {
                     classRealTuple ?? (classRealTuple = loadClass("visad.RealTuple")),
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Boolean.TYPE
                 }, getCallerId());
-                zvt = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[2]
+                method_setSamples_1 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[2]
                 {
                     classDataArray ?? (classDataArray = loadClass("[Lvisad.Data;")),
                     java.lang.Boolean.TYPE
                 }, getCallerId());
                 // "[[D" and "[[F" are the JVM names for double[][] and float[][]. These two
                 // lookups tell the setSamples overloads at indices 107 and 108 apart.
-                zvu = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
+                method_setSamples_2 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
                 {
                     classDoubleArray2D ?? (classDoubleArray2D = loadClass("[[D"))
                 }, getCallerId());
-                zvv = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
+                method_setSamples_3 = (classField ?? (classField = loadClass("visad.Field"))).getMethod("setSamples", new Class[1]
                 {
                     classFloatArray2D ?? (classFloatArray2D = loadClass("[[F"))
                 }, getCallerId());
-                zvw = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new Class[2]
+                method_setupClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = loadClass("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new Class[2]
                 {
                     classSet ?? (classSet = loadClass("visad.Set")),
                     classRemoteClusterDataArray ?? (classRemoteClusterDataArray = loadClass("[Lvisad.cluster.RemoteClusterData;"))
                 }, getCallerId());
-                zvz = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[0], getCallerId());
-                zwa = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[2]
+                method_sin_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[0], getCallerId());
+                method_sin_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sin", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zvx = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[0], getCallerId());
-                zvy = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[2]
+                method_sinDegrees_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[0], getCallerId());
+                method_sinDegrees_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sinDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zwb = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[0], getCallerId());
-                zwc = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[2]
+                method_sqrt_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[0], getCallerId());
+                method_sqrt_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("sqrt", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zwd = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[1]
+                method_subtract_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[1]
                 {
                     classData ?? (classData = loadClass("visad.Data"))
                 }, getCallerId());
-                zwe = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[3]
+                method_subtract_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("subtract", new Class[3]
                 {
                     classData ?? (classData = loadClass("visad.Data")),
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zwh = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[0], getCallerId());
-                zwi = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[2]
+                method_tan_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[0], getCallerId());
+                method_tan_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tan", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zwf = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[0], getCallerId());
-                zwg = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[2]
+                method_tanDegrees_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[0], getCallerId());
+                method_tanDegrees_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("tanDegrees", new Class[2]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                zwj = (classData ?? (classData = loadClass("visad.Data"))).getMethod("unary", new Class[3]
+                method_unary_1 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("unary", new Class[3]
                 {
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE,
                     java.lang.Integer.TYPE
                 }, getCallerId());
-                methodUnary123 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("unary", new Class[4]
+                method_unary_2 = (classData ?? (classData = loadClass("visad.Data"))).getMethod("unary", new Class[4]
                 {
                     java.lang.Integer.TYPE,
                     classMathType ?? (classMathType = loadClass("visad.MathType")),
@@ -650,125 +650,125 @@ namespace visad.cluster
         }
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method methodUnary123;
-		private static java.lang.reflect.Method zrr;
-		private static java.lang.reflect.Method zrs;
-		private static java.lang.reflect.Method zrt;
-		private static java.lang.reflect.Method zru;
-		private static java.lang.reflect.Method zrv;
-		private static java.lang.reflect.Method zrw;
-		private static java.lang.reflect.Method zrx;
-		private static java.lang.reflect.Method zry;
-		private static java.lang.reflect.Method zrz;
-		private static java.lang.reflect.Method zsa;
-		private static java.lang.reflect.Method zsb;
-		private static java.lang.reflect.Method zsc;
-		private static java.lang.reflect.Method zsd;
-		private static java.lang.reflect.Method zse;
-		private static java.lang.reflect.Method zsf;
-		private static java.lang.reflect.Method zsg;
-		private static java.lang.reflect.Method zsh;
-		private static java.lang.reflect.Method zsi;
-		private static java.lang.reflect.Method zsj;
-		private static java.lang.reflect.Method zsk;
-		private static java.lang.reflect.Method zsl;
-		private static java.lang.reflect.Method zsm;
-		private static java.lang.reflect.Method zsn;
-		private static java.lang.reflect.Method zso;
-		private static java.lang.reflect.Method zsp;
-		private static java.lang.reflect.Method zsq;
-		private static java.lang.reflect.Method zsr;
-		private static java.lang.reflect.Method zss;
-		private static java.lang.reflect.Method zst;
-		private static java.lang.reflect.Method zsu;
-		private static java.lang.reflect.Method zsv;
-		private static java.lang.reflect.Method zsw;
-		private static java.lang.reflect.Method zsx;
-		private static java.lang.reflect.Method zsy;
-		private static java.lang.reflect.Method zsz;
-		private static java.lang.reflect.Method zta;
-		private static java.lang.reflect.Method ztb;
-		private static java.lang.reflect.Method ztc;
-		private static java.lang.reflect.Method zte;
-		private static java.lang.reflect.Method ztf;
-		private static java.lang.reflect.Method ztg;
-		private static java.lang.reflect.Method zth;
-		private static java.lang.reflect.Method zti;
-		private static java.lang.reflect.Method ztj;
-		private static java.lang.reflect.Method ztk;
-		private static java.lang.reflect.Method ztl;
-		private static java.lang.reflect.Method ztm;
-		private static java.lang.reflect.Method ztn;
-		private static java.lang.reflect.Method zto;
-		private static java.lang.reflect.Method ztp;
-		private static java.lang.reflect.Method ztq;
-		private static java.lang.reflect.Method ztr;
-		private static java.lang.reflect.Method zts;
-		private static java.lang.reflect.Method ztt;
-		private static java.lang.reflect.Method ztu;
-		private static java.lang.reflect.Method ztv;
-		private static java.lang.reflect.Method ztw;
-		private static java.lang.reflect.Method ztx;
-		private static java.lang.reflect.Method zty;
-		private static java.lang.reflect.Method ztz;
-		private static java.lang.reflect.Method zua;
-		private static java.lang.reflect.Method zub;
-		private static java.lang.reflect.Method zuc;
-		private static java.lang.reflect.Method zud;
-		private static java.lang.reflect.Method zue;
-		private static java.lang.reflect.Method zuf;
-		private static java.lang.reflect.Method zug;
-		private static java.lang.reflect.Method zuh;
-		private static java.lang.reflect.Method zui;
-		private static java.lang.reflect.Method zuj;
-		private static java.lang.reflect.Method zuk;
-		private static java.lang.reflect.Method zul;
-		private static java.lang.reflect.Method zum;
-		private static java.lang.reflect.Method zun;
-		private static java.lang.reflect.Method zuo;
-		private static java.lang.reflect.Method zup;
-		private static java.lang.reflect.Method zuq;
-		private static java.lang.reflect.Method zur;
-		private static java.lang.reflect.Method zus;
-		private static java.lang.reflect.Method zut;
-		private static java.lang.reflect.Method zuu;
-		private static java.lang.reflect.Method zuv;
-		private static java.lang.reflect.Method zuw;
-		private static java.lang.reflect.Method zux;
-		private static java.lang.reflect.Method zuy;
-		private static java.lang.reflect.Method zuz;
-		private static java.lang.reflect.Method zva;
-		private static java.lang.reflect.Method zvb;
-		private static java.lang.reflect.Method zvc;
-		private static java.lang.reflect.Method zvd;
-		private static java.lang.reflect.Method zve;
-		private static java.lang.reflect.Method zvf;
-		private static java.lang.reflect.Method zvg;
-		private static java.lang.reflect.Method zvh;
-		private static java.lang.reflect.Method zvi;
-		private static java.lang.reflect.Method zvj;
-		private static java.lang.reflect.Method zvk;
-		private static java.lang.reflect.Method zvl;
-		private static java.lang.reflect.Method zvm;
-		private static java.lang.reflect.Method zvn;
-		private static java.lang.reflect.Method zvo;
-		private static java.lang.reflect.Method zvt;
-		private static java.lang.reflect.Method zvu;
-		private static java.lang.reflect.Method zvv;
-		private static java.lang.reflect.Method zvw;
-		private static java.lang.reflect.Method zvx;
-		private static java.lang.reflect.Method zvy;
-		private static java.lang.reflect.Method zvz;
-		private static java.lang.reflect.Method zwa;
-		private static java.lang.reflect.Method zwb;
-		private static java.lang.reflect.Method zwc;
-		private static java.lang.reflect.Method zwd;
-		private static java.lang.reflect.Method zwe;
-		private static java.lang.reflect.Method zwf;
-		private static java.lang.reflect.Method zwg;
-		private static java.lang.reflect.Method zwh;
-		private static java.lang.reflect.Method zwi;
-		private static java.lang.reflect.Method zwj;
+		private static java.lang.reflect.Method method_unary_2;
+		private static java.lang.reflect.Method method_abs_1;
+		private static java.lang.reflect.Method method_abs_2;
+		private static java.lang.reflect.Method method_acosDegrees_1;
+		private static java.lang.reflect.Method method_acosDegrees_2;
+		private static java.lang.reflect.Method method_acos_1;
+		private static java.lang.reflect.Method method_acos_2;
+		private static java.lang.reflect.Method method_addReference_1;
+		private static java.lang.reflect.Method method_add_1;
+		private static java.lang.reflect.Method method_add_2;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
+		private static java.lang.reflect.Method method_asinDegrees_1;
+		private static java.lang.reflect.Method method_asinDegrees_2;
+		private static java.lang.reflect.Method method_asin_1;
+		private static java.lang.reflect.Method method_asin_2;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
+		private static java.lang.reflect.Method method_atan2_1;
+		private static java.lang.reflect.Method method_atan2_2;
+		private static java.lang.reflect.Method method_atanDegrees_1;
+		private static java.lang.reflect.Method method_atanDegrees_2;
+		private static java.lang.reflect.Method method_atan_1;
+		private static java.lang.reflect.Method method_atan_2;
+		private static java.lang.reflect.Method method_binary_1;
+		private static java.lang.reflect.Method method_binary_2;
+		private static java.lang.reflect.Method method_ceil_1;
+		private static java.lang.reflect.Method method_ceil_2;
+		private static java.lang.reflect.Method method_changeMathType_1;
+		private static java.lang.reflect.Method method_clusterDataEquals_1;
+		private static java.lang.reflect.Method method_computeRanges_1;
+		private static java.lang.reflect.Method method_computeRanges_2;
+		private static java.lang.reflect.Method method_computeRanges_3;
+		private static java.lang.reflect.Method method_cosDegrees_1;
+		private static java.lang.reflect.Method method_cosDegrees_2;
+		private static java.lang.reflect.Method method_cos_1;
+		private static java.lang.reflect.Method method_cos_2;
+		private static java.lang.reflect.Method method_dataClone_1;
+		private static java.lang.reflect.Method method_derivative_1;
+		private static java.lang.reflect.Method method_derivative_2;
+		private static java.lang.reflect.Method method_derivative_4;
+		private static java.lang.reflect.Method method_derivative_5;
+		private static java.lang.reflect.Method method_divide_1;
+		private static java.lang.reflect.Method method_divide_2;
+		private static java.lang.reflect.Method method_domainEnumeration_1;
+		private static java.lang.reflect.Method method_domainFactor_1;
+		private static java.lang.reflect.Method method_domainMultiply_1;
+		private static java.lang.reflect.Method method_domainMultiply_2;
+		private static java.lang.reflect.Method method_evaluate_1;
+		private static java.lang.reflect.Method method_evaluate_2;
+		private static java.lang.reflect.Method method_evaluate_3;
+		private static java.lang.reflect.Method method_evaluate_4;
+		private static java.lang.reflect.Method method_exp_1;
+		private static java.lang.reflect.Method method_exp_2;
+		private static java.lang.reflect.Method method_extract_1;
+		private static java.lang.reflect.Method method_floor_1;
+		private static java.lang.reflect.Method method_floor_2;
+		private static java.lang.reflect.Method method_getClusterData_1;
+		private static java.lang.reflect.Method method_getDefaultRangeUnits_1;
+		private static java.lang.reflect.Method method_getDomainCoordinateSystem_1;
+		private static java.lang.reflect.Method method_getDomainDimension_1;
+		private static java.lang.reflect.Method method_getDomainSet_1;
+		private static java.lang.reflect.Method method_getDomainUnits_1;
+		private static java.lang.reflect.Method method_getFloats_1;
+		private static java.lang.reflect.Method method_getFloats_2;
+		private static java.lang.reflect.Method method_getLength_1;
+		private static java.lang.reflect.Method method_getRangeCoordinateSystem_1;
+		private static java.lang.reflect.Method method_getRangeCoordinateSystem_2;
+		private static java.lang.reflect.Method method_getRangeUnits_1;
+		private static java.lang.reflect.Method method_getSample_1;
+		private static java.lang.reflect.Method method_getStringValues_1;
+		private static java.lang.reflect.Method method_getTick_1;
+		private static java.lang.reflect.Method method_getType_1;
+		private static java.lang.reflect.Method method_getValues_1;
+		private static java.lang.reflect.Method method_getValues_2;
+		private static java.lang.reflect.Method method_incTick_1;
+		private static java.lang.reflect.Method method_isFlatField_1;
+		private static java.lang.reflect.Method method_isMissing_1;
+		private static java.lang.reflect.Method method_local_1;
+		private static java.lang.reflect.Method method_log_1;
+		private static java.lang.reflect.Method method_log_2;
+		private static java.lang.reflect.Method method_longString_1;
+		private static java.lang.reflect.Method method_longString_2;
+		private static java.lang.reflect.Method method_max_1;
+		private static java.lang.reflect.Method method_max_2;
+		private static java.lang.reflect.Method method_min_1;
+		private static java.lang.reflect.Method method_min_2;
+		private static java.lang.reflect.Method method_multiply_1;
+		private static java.lang.reflect.Method method_multiply_2;
+		private static java.lang.reflect.Method method_negate_1;
+		private static java.lang.reflect.Method method_negate_2;
+		private static java.lang.reflect.Method method_pow_1;
+		private static java.lang.reflect.Method method_pow_2;
+		private static java.lang.reflect.Method method_remainder_1;
+		private static java.lang.reflect.Method method_remainder_2;
+		private static java.lang.reflect.Method method_removeReference_1;
+		private static java.lang.reflect.Method method_resample_1;
+		private static java.lang.reflect.Method method_resample_2;
+		private static java.lang.reflect.Method method_rint_1;
+		private static java.lang.reflect.Method method_rint_2;
+		private static java.lang.reflect.Method method_round_2;
+		private static java.lang.reflect.Method method_round_1;
+		private static java.lang.reflect.Method method_sendAgent_1;
+		private static java.lang.reflect.Method method_setSamples_1;
+		private static java.lang.reflect.Method method_setSamples_2;
+		private static java.lang.reflect.Method method_setSamples_3;
+		private static java.lang.reflect.Method method_setupClusterData_1;
+		private static java.lang.reflect.Method method_sinDegrees_1;
+		private static java.lang.reflect.Method method_sinDegrees_2;
+		private static java.lang.reflect.Method method_sin_1;
+		private static java.lang.reflect.Method method_sin_2;
+		private static java.lang.reflect.Method method_sqrt_1;
+		private static java.lang.reflect.Method method_sqrt_2;
+		private static java.lang.reflect.Method method_subtract_1;
+		private static java.lang.reflect.Method method_subtract_2;
+		private static java.lang.reflect.Method method_tanDegrees_1;
+		private static java.lang.reflect.Method method_tanDegrees_2;
+		private static java.lang.reflect.Method method_tan_1;
+		private static java.lang.reflect.Method method_tan_2;
+		private static java.lang.reflect.Method method_unary_1;
 		private static java.lang.Class classData;
 		private static java.lang.Class classDataArray;
 		private static java.lang.Class classDataShadow;

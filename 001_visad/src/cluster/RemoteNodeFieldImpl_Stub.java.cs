@@ -21,7 +21,7 @@ namespace visad.cluster
 					// Two call paths exist: this one passes arguments as objects and names the
 					// method by its hash, while the other path below writes them to the call
 					// stream by operation index.
-					object result = @ref.invoke(this, zvj, new object[]
+					object result = @ref.invoke(this, method_resample_2, new object[]
 					{
 						s,
 						new java.lang.Integer(i1),
@@ -104,7 +104,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zvk, null, 5052397686161153633L);
+					object result = @ref.invoke(this, method_rint_1, null, 5052397686161153633L);
 					return (Data)result;
 				}
 				// Operation index 97 is the next entry in the same table and takes no arguments,

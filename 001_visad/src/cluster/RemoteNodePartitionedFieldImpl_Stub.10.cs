@@ -18,7 +18,7 @@ namespace visad.cluster
 				// call. The older one uses an operation index with the interface hash.
 				if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyk, new object[] { d }, -3760034453392252002L);
+					object obj = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_atan2_1, new object[] { d }, -3760034453392252002L);
 					return (global::visad.Data)obj;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, RemoteNodePartitionedFieldImpl_Stub.operations, 16, -5330033214045489656L);

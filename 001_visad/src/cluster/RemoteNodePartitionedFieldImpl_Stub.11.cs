@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed as Integer because invoke takes an object array; the
 					// remote side gets them back as primitive ints.
-					obj = base.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.zyl, new object[]{ d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -5274520202495695915L);
+					obj = base.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_atan2_2, new object[]{ d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -5274520202495695915L);
 					return (global::visad.Data)obj;
 				}
 				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.operations, 17, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.interfaceHash);

@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick atan2Degrees,
 					// so it must match the server side exactly.
-					object obj = base.@ref.invoke(this, zyi, new object[] { d }, -3200297687862905739L);
+					object obj = base.@ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
 					return (global::visad.Data)obj;
 				}
 				// Operation number 18 and interfaceHash select the method under the older call

@@ -21,7 +21,7 @@ namespace visad.cluster {
                     // Newer protocol path: the long constant is the method hash the server uses to
                     // pick the method, so it must not change while the remote interface keeps this
                     // signature.
-                    object result = @ref.invoke(this, zyn, new object[]
+                    object result = @ref.invoke(this, method_atanDegrees_2, new object[]
                     {
                         new Integer(i1),
                         new Integer(i2)

@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server uses to dispatch; changing
                     // the signature without updating it breaks the call.
-                    object result = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyq, new object[]
+                    object result = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_binary_1, new object[]
                     {
                         d, 
                         new Integer(i1), 

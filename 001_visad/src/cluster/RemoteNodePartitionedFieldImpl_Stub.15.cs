@@ -26,7 +26,7 @@ namespace visad.cluster
                     // The argument array order must match the remote method's parameter order, and
                     // the ints are boxed as Integer because invoke takes objects; the long is the
                     // method hash identifying this signature on the server.
-                    object obj2 = this.@ref.invoke(this, zyr, new object[] { d, new Integer(i1), mt, new Integer(i2), new Integer(i3) }, -6820719723619735707L);
+                    object obj2 = this.@ref.invoke(this, method_binary_2, new object[] { d, new Integer(i1), mt, new Integer(i2), new Integer(i3) }, -6820719723619735707L);
                     return (Data) obj2;
                 }
                 // Legacy stub protocol: 0x17 is this method's index in the operations table and
@@ -99,7 +99,7 @@ namespace visad.cluster
                 {
                     // Takes no arguments, so null is passed instead of an empty array; the long
                     // identifies this method to the server.
-                    object obj2 = this.@ref.invoke(this, zys, null, -6934737681968615054L);
+                    object obj2 = this.@ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
                     return (Data) obj2;
                 }
                 // Operation index 0x18 must match the skeleton's table; no output stream is opened

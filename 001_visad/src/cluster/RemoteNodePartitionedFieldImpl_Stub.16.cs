@@ -18,7 +18,7 @@ namespace visad.cluster
 					// The trailing long is the method hash that identifies ceil(int,int) to the
 					// remote side; it must match the server's hash for this signature or the call
 					// fails.
-					object obj = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyt, array, -2827424723142879542L);
+					object obj = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_ceil_2, array, -2827424723142879542L);
 					return (Data)obj;
 				}
 				// Legacy protocol path: 25 is this method's index in the operations table and must

@@ -17,7 +17,7 @@ namespace visad.cluster
                     // The long constant is this method's hash, which the remote side uses to pick
                     // the method, so it must match the remote interface's signature for
                     // changeMathType.
-                    object _result1 = @ref.invoke(this, zyu, new object[] { mt }, -4403276985807835839L);
+                    object _result1 = @ref.invoke(this, method_changeMathType_1, new object[] { mt }, -4403276985807835839L);
                     return (global::visad.Data)_result1;
                 }
                 // Operation number 26 is this method's position in the operations table for the
@@ -83,7 +83,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object _result1 = @ref.invoke(this, zyv, new object[] { rcd }, 4655851848346937196L);
+                    object _result1 = @ref.invoke(this, method_clusterDataEquals_1, new object[] { rcd }, 4655851848346937196L);
                     // The newer protocol returns the boolean boxed, so it is unwrapped here.
                     return ((global::java.lang.Boolean)_result1).booleanValue();
                 }

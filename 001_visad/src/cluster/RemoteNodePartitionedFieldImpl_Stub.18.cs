@@ -23,7 +23,7 @@ namespace visad.cluster {
                 // Two call paths exist: the single invoke with a method hash, or the older call
                 // built from the operations table with an operation index.
                 if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
-                    object result = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyx, new object[] {
+                    object result = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_computeRanges_2, new object[] {
                         shadowType, 
                         dataShadow
                     }, -3069863484011011837L);

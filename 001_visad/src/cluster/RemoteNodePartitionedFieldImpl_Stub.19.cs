@@ -18,7 +18,7 @@ namespace visad.cluster {
                     // Newer call path: the long constant is the method hash the server uses to
                     // pick computeRanges, so it must stay equal to the hash computed on the server
                     // side for this exact signature.
-                    object localObject = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyy, new object[1]
+                    object localObject = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_computeRanges_3, new object[1]
                     {
                         rtarr
                     }, 8110765144350866332L);
@@ -120,7 +120,7 @@ namespace visad.cluster {
                 {
                     // This hash must match the server's hash for cos, just as the one for
                     // computeRanges does.
-                    object localObject7 = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zzb, null, -5504528694870025732L);
+                    object localObject7 = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_cos_1, null, -5504528694870025732L);
                     return (Data)localObject7;
                 }
             }

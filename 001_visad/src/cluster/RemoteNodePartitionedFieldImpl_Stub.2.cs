@@ -36,7 +36,7 @@ namespace visad.cluster
 				// stream protocol is used.
 				if (useNewInvoke)
 				{
-					obj = @ref.invoke(this, zxu, null, 8691952322373957808L);
+					obj = @ref.invoke(this, method_abs_1, null, 8691952322373957808L);
 					result = (Data)obj;
 					return result;
 				}
@@ -104,7 +104,7 @@ namespace visad.cluster
 				{
 					java.rmi.server.RemoteRef obj1 = @ref;
 					visad.cluster.RemoteNodePartitionedFieldImpl_Stub obj2 = this;
-					java.lang.reflect.Method localMethod = zxv;
+					java.lang.reflect.Method localMethod = method_abs_2;
 					object[] arrayOfObject = new object[2];
 					// The reflective invoke path takes an object array, so both ints are boxed as
 					// Integer.

@@ -22,7 +22,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash the remote side uses to pick cos(int, int); it
 					// has to match the server's signature or the call fails.
-					object obj = base.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zzc, new object[]
+					object obj = base.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_cos_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)
@@ -108,7 +108,7 @@ namespace visad.cluster
 				if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
 					// Passes null as the argument array because cosDegrees takes no parameters.
-					object obj = base.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyz, null, -7709086004114517520L);
+					object obj = base.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_cosDegrees_1, null, -7709086004114517520L);
 					return (Data)obj;
 				}
 				// Slot 33 selects cosDegrees in the operations table; no arguments are marshalled,

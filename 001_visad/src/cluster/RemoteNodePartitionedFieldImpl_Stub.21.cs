@@ -20,7 +20,7 @@ namespace visad.cluster
 				// identified by a method hash instead of an operation index.
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, zza, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4720890691269004655L);
+					object obj = this.@ref.invoke(this, method_cosDegrees_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 4720890691269004655L);
 					return (Data)obj;
 				}
 				// Older path: operation index 34 must match the position the server skeleton
@@ -86,7 +86,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, zzd, null, 5458840596250857495L);
+					object obj = this.@ref.invoke(this, method_dataClone_1, null, 5458840596250857495L);
 					return obj;
 				}
 				// Operation index 35 selects dataClone on the older path; no arguments are

@@ -11,7 +11,7 @@ namespace visad.cluster
 			// older call path below is skipped.
 			if (useNewInvoke)
 			{
-				return (visad.Data)@ref.invoke(this, zze, new object[] {new java.lang.Integer(i)}, 7900248624068969209L);
+				return (visad.Data)@ref.invoke(this, method_derivative_1, new object[] {new java.lang.Integer(i)}, 7900248624068969209L);
 			}
 			java.rmi.server.RemoteCall var_call_;
 			try

@@ -13,7 +13,7 @@ namespace visad.cluster
 				{
 					// The primitive int is boxed because invoke takes an object array; the long
 					// constant is the method hash that identifies derivative on the server.
-					object result = this.@ref.invoke(this, zzf, new object[] {rt, rtarr, mtarr, new global::java.lang.Integer(i)}, -1821882082487089559L);
+					object result = this.@ref.invoke(this, method_derivative_2, new object[] {rt, rtarr, mtarr, new global::java.lang.Integer(i)}, -1821882082487089559L);
 					return (global::visad.Data)result;
 				}
 				// Legacy call path: the operation index and interfaceHash select the method on the

@@ -15,7 +15,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
                 // The long constant is the method hash that identifies derivative(RealType, int)
                 // to the server under the newer invoke protocol, so it must stay in step with the
                 // remote interface.
-                object invoked = @ref.invoke(this, zzg, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
+                object invoked = @ref.invoke(this, method_derivative_3, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
                 return (Function)invoked;
             }
 

@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // In this path the int is boxed as an Integer because invoke takes an object
                     // array.
-                    return (global::visad.Function)@ref.invoke((global::java.rmi.Remote)this, zzh, new object[] { rt, mt, new global::java.lang.Integer(i) }, -1744532888236873410L);
+                    return (global::visad.Function)@ref.invoke((global::java.rmi.Remote)this, method_derivative_4, new object[] { rt, mt, new global::java.lang.Integer(i) }, -1744532888236873410L);
                 }
                 else
                 {

@@ -8,7 +8,7 @@ namespace visad.cluster {
         // Two wire protocols: the reflective path sends a per-method hash, the other sends an
         // operation index plus an interface hash; both must match the server skeleton.
         if (global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
-          global::java.lang.reflect.Method m = global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.zzi;
+          global::java.lang.reflect.Method m = global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_derivative_5;
           global::java.rmi.Remote this0 = (global::java.rmi.Remote) this;
           object[] args = new object[] { mtarr, new global::java.lang.Integer(i) };
           // The long constant is the method hash the server uses to pick derivative; changing the

@@ -21,7 +21,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zzj, new object[1] { d }, -6788166274195434284L);
+					object result = @ref.invoke(this, method_divide_1, new object[1] { d }, -6788166274195434284L);
 					return (Data)result;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 41, interfaceHash);

@@ -26,7 +26,7 @@ namespace visad.cluster
 				// per-method hash instead of an operation index.
 				if (useNewInvoke)
 				{
-					object value = @ref.invoke(this, zzk, new object[3]
+					object value = @ref.invoke(this, method_divide_2, new object[3]
 					{
 						d,
 						new java.lang.Integer(i1),
@@ -101,7 +101,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object value = @ref.invoke(this, zzl, null, 8570095365232217349L);
+					object value = @ref.invoke(this, method_domainEnumeration_1, null, 8570095365232217349L);
 					return (java.util.Enumeration)value;
 				}
 				// Operation 43 takes no arguments, so nothing is written to the output stream

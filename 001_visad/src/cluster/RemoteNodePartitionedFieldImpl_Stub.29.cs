@@ -22,7 +22,7 @@ namespace visad.cluster
 			        global::System.Object[] args = {rt};
 			        // The long constant is the method hash the server uses to pick domainFactor;
 			        // it must match the server side exactly.
-			        object ret = this.@ref.invoke(this, zzm, args, 7001609674820893805L);
+			        object ret = this.@ref.invoke(this, method_domainFactor_1, args, 7001609674820893805L);
 			        return (global::visad.Field)ret;
 			    }
 			    // Operation numbers 44 and 45 index the shared operations table; the server
@@ -94,7 +94,7 @@ namespace visad.cluster
 			        // domainMultiply takes no parameters, so a null argument array is passed
 			        // instead of an empty one.
 			        global::System.Object[] args = null;
-			        object ret = this.@ref.invoke(this, zzn, args, 2513939959548903560L);
+			        object ret = this.@ref.invoke(this, method_domainMultiply_1, args, 2513939959548903560L);
 			        return (global::visad.Field)ret;
 			    }
 			    global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 45, interfaceHash);

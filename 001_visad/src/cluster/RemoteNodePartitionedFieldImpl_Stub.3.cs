@@ -50,7 +50,7 @@ namespace visad.cluster
 				else
 				{
 					// The method takes no parameters, so no argument array is passed.
-					object __result = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zxw, null, 423527243863266823L);
+					object __result = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_acosDegrees_1, null, 423527243863266823L);
 					return (global::visad.Data) __result;
 				}
 			}
@@ -128,7 +128,7 @@ namespace visad.cluster
 					// The newer invoke takes arguments as objects, so both ints are boxed in
 					// parameter order.
 					object[] args = new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)};
-					object __result = remoteRef.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zxx, args, 2264316195531431150L);
+					object __result = remoteRef.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_acosDegrees_2, args, 2264316195531431150L);
 					return (global::visad.Data) __result;
 				}
 			}

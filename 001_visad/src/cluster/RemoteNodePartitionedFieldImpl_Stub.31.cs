@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// Newer dispatch path: the long is the method hash identifying evaluate(Real)
 					// on the server; it must not change while the remote signature stays the same.
-					object result = @ref.invoke(this, zzp, new object[] { r }, -6325519466348404014L);
+					object result = @ref.invoke(this, method_evaluate_1, new object[] { r }, -6325519466348404014L);
 					return (visad.Data)result;
 				}
 				// Legacy call path: operation index 47 and interfaceHash must match the server

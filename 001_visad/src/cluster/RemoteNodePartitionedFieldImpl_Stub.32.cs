@@ -18,11 +18,11 @@ namespace visad.cluster
 		{
 			try
 			{
-				// Each path takes its own arguments: the newer invoke uses zzq and a fixed method
+				// Each path takes its own arguments: the newer invoke uses method_evaluate_2 and a fixed method
 				// hash, the older call uses operation index 48 with interfaceHash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, zzq, new object[3] { r, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 132827745363233793L);
+					object result = @ref.invoke(this, method_evaluate_2, new object[3] { r, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 132827745363233793L);
 					return (Data)result;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 48, interfaceHash);

@@ -33,7 +33,7 @@ namespace visad.cluster
 				// operation index 49 and the interface hash.
 				if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					obj = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zzr, new object[1] { rt }, -8870146035409735600L);
+					obj = @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_evaluate_3, new object[1] { rt }, -8870146035409735600L);
 					return (Data)obj;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, RemoteNodePartitionedFieldImpl_Stub.operations, 49, -5330033214045489656L);

@@ -19,7 +19,7 @@ namespace visad.cluster
                     @params[2] = new global::java.lang.Integer(i2);
                     // The long constant is the method hash that identifies this remote method to
                     // the server, so it must match the server side exactly.
-                    @return = @ref.invoke(this, zzs, @params, -320082262536772651L);
+                    @return = @ref.invoke(this, method_evaluate_4, @params, -320082262536772651L);
                     return (global::visad.Data)@return;
                 }
 
@@ -94,7 +94,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // A null argument array is passed because exp takes no parameters.
-                    @return = @ref.invoke(this, zzt, null, 6447504624347225624L);
+                    @return = @ref.invoke(this, method_exp_1, null, 6447504624347225624L);
                     return (global::visad.Data)@return;
                 }
 

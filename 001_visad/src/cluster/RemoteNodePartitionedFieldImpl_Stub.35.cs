@@ -35,7 +35,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to find exp(int, int).
 					// It must match on both sides.
-					object o = @ref.invoke(this, zzu, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6743913341816689576L);
+					object o = @ref.invoke(this, method_exp_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -6743913341816689576L);
 					result = (Data)o;
 				}
 				else

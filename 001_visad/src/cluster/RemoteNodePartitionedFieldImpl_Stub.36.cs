@@ -16,7 +16,7 @@ namespace visad.cluster
                 // names it by operation index plus interface hash. Both must match the server
                 // skeleton.
                 if (useNewInvoke) {
-                    object result = @ref.invoke(this, zzv, new object[] {
+                    object result = @ref.invoke(this, method_extract_1, new object[] {
                                 new java.lang.Integer(i)}, -4327722273298407001L);
                     return ((visad.Field)(result));
                 }
@@ -77,7 +77,7 @@ namespace visad.cluster
         public visad.Data floor() {
             try {
                 if (useNewInvoke) {
-                    object o = @ref.invoke(this, zzw, null, 8619301486481035132L);
+                    object o = @ref.invoke(this, method_floor_1, null, 8619301486481035132L);
                     return ((visad.Data)(o));
                 }
                 else {

@@ -17,7 +17,7 @@ namespace visad.cluster
                     // With the newer invocation path the method is chosen by the method object and
                     // this hash instead of an operation number; the result is cast straight to the
                     // declared return type.
-                    object @object = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zzy, new object[] { rt }, 5282351427193543290L);
+                    object @object = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_getClusterData_1, new object[] { rt }, 5282351427193543290L);
                     return (global::visad.cluster.RemoteClusterData)@object;
                 }
                 // Legacy call path: operation number 56 and the interface hash pick the remote
@@ -93,7 +93,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // No arguments are passed, so null stands for the empty argument list.
-                    object @object = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zzz, null, 8216029519974949765L);
+                    object @object = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_getDefaultRangeUnits_1, null, 8216029519974949765L);
                     return (global::visad.Unit[])@object;
                 }
                 // Operation 57 is the slot for this method; it takes no arguments, so nothing is

@@ -11,7 +11,7 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // Newer invoke path: the method object and its hash identify the operation, so
                     // no operation index or interface hash is sent.
-                    object ret = @ref.invoke(this, aaac, null, 6323437502171615650);
+                    object ret = @ref.invoke(this, method_getDomainSet_1, null, 6323437502171615650);
                     return (visad.Set)ret;
                 }
                 // Older path: operation 60 in the operations table, checked against interfaceHash,
@@ -48,7 +48,7 @@ namespace visad.cluster
         public Unit[] getDomainUnits() {
             try {
                 if (useNewInvoke) {
-                    object ret = @ref.invoke(this, aaad, null, -1412240072649026708);
+                    object ret = @ref.invoke(this, method_getDomainUnits_1, null, -1412240072649026708);
                     return (visad.Unit[])ret;
                 }
                 // Operation 61 pairs with getDomainUnits in the older protocol.

@@ -17,7 +17,7 @@ namespace visad.cluster
 					object[] args = new object[] { d };
 					// The long constant is the method hash the remote side uses to pick add; it
 					// must match the server's method, or the call fails.
-					object result = base.@ref.invoke(this, zyb, args, -3842694269792816553L);
+					object result = base.@ref.invoke(this, method_add_1, args, -3842694269792816553L);
 					return (Data)result;
 				}
 				// Legacy path: operation index 6 and interfaceHash select add in the stub's

@@ -20,7 +20,7 @@ namespace visad.cluster
                         // The long constant is the method hash the server matches to
                         // getRangeCoordinateSystem; changing the signature on either side without
                         // updating it breaks dispatch.
-                        object obj = ((global::java.rmi.server.RemoteRef)(object) @ref).invoke((global::java.rmi.Remote)(object)(this), aaai, new object[] {new global::java.lang.Integer(i)}, 2350715087890759615L);
+                        object obj = ((global::java.rmi.server.RemoteRef)(object) @ref).invoke((global::java.rmi.Remote)(object)(this), method_getRangeCoordinateSystem_2, new object[] {new global::java.lang.Integer(i)}, 2350715087890759615L);
                         return (global::visad.CoordinateSystem[])obj;
                     }
 
@@ -102,7 +102,7 @@ namespace visad.cluster
                         // The long constant is the method hash the server uses to pick
                         // getRangeUnits under the newer invoke path; it must match the server's
                         // hash for this signature or the call fails.
-                        object obj = ((global::java.rmi.server.RemoteRef)(object) @ref).invoke((global::java.rmi.Remote)(object)(this), aaaj, null, 1041670872150628118L);
+                        object obj = ((global::java.rmi.server.RemoteRef)(object) @ref).invoke((global::java.rmi.Remote)(object)(this), method_getRangeUnits_1, null, 1041670872150628118L);
                         return (global::visad.Unit[][])obj;
                     }
                     // Index 67 selects getRangeUnits in the older protocol; no arguments are

@@ -11,7 +11,7 @@ namespace visad.cluster
 				if (useNewInvoke) {
 					// Newer call path: the method is identified by this fixed hash alone, and the
 					// int is boxed because invoke takes object arguments.
-					return (Data)@ref.invoke(this, aaak, new object[]{new java.lang.Integer(i)}, 6093607713125593905L);
+					return (Data)@ref.invoke(this, method_getSample_1, new object[]{new java.lang.Integer(i)}, 6093607713125593905L);
 				}
 				// Older call path: the operation is chosen by its position in the operations table
 				// plus the interface hash, so 68 must stay in step with that table and the
@@ -54,7 +54,7 @@ namespace visad.cluster
 		public string[][] getStringValues() {
 			try {
 				if (useNewInvoke) {
-					return (string[][])@ref.invoke(this, aaal, null, -8622647885107607514L);
+					return (string[][])@ref.invoke(this, method_getStringValues_1, null, -8622647885107607514L);
 				}
 				// Takes no arguments, so nothing is written before the call is invoked.
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 69, interfaceHash);

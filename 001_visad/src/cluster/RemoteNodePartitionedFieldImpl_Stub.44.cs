@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash that identifies getTick on the remote side; it
 					// must match the server's hash or the call fails.
-					object result = @ref.invoke(this, aaam, null, 6108167049885288639L);
+					object result = @ref.invoke(this, method_getTick_1, null, 6108167049885288639L);
 					return ((java.lang.Long) result).longValue();
 				}
 
@@ -66,7 +66,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, aaan, null, 766501807689741836L);
+					object result = @ref.invoke(this, method_getType_1, null, 766501807689741836L);
 					return (MathType) result;
 				}
 

@@ -22,7 +22,7 @@ namespace visad.cluster
 				{
 					// Newer RMI protocol: the method is identified by this hash, so it must match
 					// the remote signature.
-					object invokeResult = @ref.invoke(this, aaao, null, 182768621249356245L);
+					object invokeResult = @ref.invoke(this, method_getValues_1, null, 182768621249356245L);
 					return (double[][])invokeResult;
 				}
 				// Older protocol: the method is selected by operation index 72, checked against
@@ -78,7 +78,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The bool is boxed because invoke takes object arguments.
-					object invokeResult = @ref.invoke(this, aaap, new object[1] { b ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE }, -2804455741694063171L);
+					object invokeResult = @ref.invoke(this, method_getValues_2, new object[1] { b ? java.lang.Boolean.TRUE : java.lang.Boolean.FALSE }, -2804455741694063171L);
 					return (double[][])invokeResult;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 73, interfaceHash);

@@ -25,7 +25,7 @@ namespace visad.cluster
 				// must match the server's skeleton.
 				if (useNewInvoke)
 				{
-					object returned = @ref.invoke(this, aaaq, null, -4883099361149650273L);
+					object returned = @ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
 					return ((java.lang.Long)returned).longValue();
 				}
 				// Operation index 74 is tied to the position in operations; 75 and 76 follow for
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object returned = @ref.invoke(this, aaar, null, -8868955850280649621L);
+					object returned = @ref.invoke(this, method_isFlatField_1, null, -8868955850280649621L);
 					return ((java.lang.Boolean)returned).booleanValue();
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 75, interfaceHash);
@@ -139,7 +139,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object returned = @ref.invoke(this, aaas, null, 8157335936015754423L);
+					object returned = @ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
 					return ((java.lang.Boolean)returned).booleanValue();
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 76, interfaceHash);

@@ -12,7 +12,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : java.rmi.serve
 			// The newer invoke path identifies the method by its hash, while the older path sends
 			// the operation index plus the interface hash, so both must match the server skeleton.
 			if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
-				return (visad.DataImpl) @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.aaat, (Object[]) null, -735790164615723135L);
+				return (visad.DataImpl) @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_local_1, (Object[]) null, -735790164615723135L);
 			}
 			java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject) this, RemoteNodePartitionedFieldImpl_Stub.operations, 77, RemoteNodePartitionedFieldImpl_Stub.interfaceHash);
 			@ref.invoke(call);
@@ -44,7 +44,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : java.rmi.serve
 	public visad.@Data log() {
 		try{
 			if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
-				return (visad.@Data) @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.aaau, (Object[]) null, -2373990751544381448L);
+				return (visad.@Data) @ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_log_1, (Object[]) null, -2373990751544381448L);
 			}
 			// Index 78 selects log in the shared operations table; changing its order breaks the
 			// older protocol.

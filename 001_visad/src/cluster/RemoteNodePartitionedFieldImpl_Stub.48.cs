@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Arguments are boxed as Integer so the reference can serialize them as
 					// objects.
-					object obj = @ref.invoke(this, aaav, new object[]
+					object obj = @ref.invoke(this, method_log_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -89,7 +89,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// This operation takes no arguments, so null is passed instead of an array.
-					object obj = @ref.invoke(this, aaaw, null, 2215666231194770749L);
+					object obj = @ref.invoke(this, method_longString_1, null, 2215666231194770749L);
 					return (string)obj;
 				}
 				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 80, interfaceHash);

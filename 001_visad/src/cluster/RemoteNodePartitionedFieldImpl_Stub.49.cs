@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// The long constant identifies this remote method to the server and must match
 					// the server's method hash.
-					object result = @ref.invoke(this, aaax, new object[]{str}, -5032332836903477778L);
+					object result = @ref.invoke(this, method_longString_2, new object[]{str}, -5032332836903477778L);
 					return (string)result;
 				}
 				// Operation index 81 and interfaceHash select the method in the stub's operations

@@ -14,7 +14,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object returned = @ref.invoke(this, zyc, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3844020589018781368L);
+					object returned = @ref.invoke(this, method_add_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 3844020589018781368L);
 					return (visad.Data)returned;
 				}
 				// Operation index 7 and interfaceHash must match the server skeleton's table, or
@@ -84,7 +84,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, zya, new object[] { tr }, -4793244799131933661L);
+					@ref.invoke(this, method_addReference_1, new object[] { tr }, -4793244799131933661L);
 				}
 				else
 				{

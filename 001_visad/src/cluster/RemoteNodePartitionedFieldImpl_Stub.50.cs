@@ -11,7 +11,7 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The newer protocol identifies the remote method by this fixed hash instead
                     // of an operation index.
-                    object o = @ref.invoke((java.rmi.Remote)this, aaay, new object[] {d}, 8373913580134036534L);
+                    object o = @ref.invoke((java.rmi.Remote)this, method_max_1, new object[] {d}, 8373913580134036534L);
                     return (visad.Data)o;
                 }
                 // The older protocol picks the remote method by operation index 82 and checks the

@@ -21,7 +21,7 @@ namespace visad.cluster
 					{
 						if (useNewInvoke)
 						{
-							object ret = @ref.invoke(this, aaaz, new object[3] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4900927220806354121L);
+							object ret = @ref.invoke(this, method_max_2, new object[3] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 4900927220806354121L);
 							return (global::visad.Data)ret;
 						}
 						// The older form picks the method by operation index 83 together with the

@@ -12,7 +12,7 @@ namespace visad.cluster
 				{
 					// The number passed here identifies the remote method to the server and must
 					// match the hash the server expects for min, or the call fails.
-					object rawResult = base.@ref.invoke(this, aaba, new object[1] { d }, 7740972018211642196L);
+					object rawResult = base.@ref.invoke(this, method_min_1, new object[1] { d }, 7740972018211642196L);
 					return (Data)rawResult;
 				}
 				// Older call path: 84 is this method's slot in operations and must agree with the

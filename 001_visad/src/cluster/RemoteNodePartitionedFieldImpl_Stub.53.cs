@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The newer invocation path marshals the argument and result itself, so none
                     // of the stream handling below applies.
-                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), aabc, new object[] {
+                    object invokeResult = this.@ref.invoke(((global::java.rmi.Remote)(this)), method_multiply_1, new object[] {
                         ((object)(d))}, -8401961318751753840L);
                     return ((global::visad.Data)(invokeResult));
                 }

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to pick
 					// multiply(Data,int,int); it must match the server's, or the call fails to
 					// dispatch.
-					object obj = @ref.invoke(this, aabd, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -476180834970764752L);
+					object obj = @ref.invoke(this, method_multiply_2, new object[]{d, new java.lang.Integer(i1), new java.lang.Integer(i2)}, -476180834970764752L);
 					return (Data) obj;
 				}
 				// 87 is this method's index in the operations table of the legacy stub protocol;
@@ -84,7 +84,7 @@ namespace visad.cluster
 			try
 			{
 				if (useNewInvoke) {
-					object obj = @ref.invoke(this, aabe, null, -3368254702551918144L);
+					object obj = @ref.invoke(this, method_negate_1, null, -3368254702551918144L);
 					return (Data) obj;
 				}
 				// 88 is negate's operation index; no arguments are marshalled, so no output stream

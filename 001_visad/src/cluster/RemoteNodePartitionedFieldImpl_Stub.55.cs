@@ -10,7 +10,7 @@ namespace visad.cluster
 				if (useNewInvoke) {
 					// The long constant is the method hash that selects negate on the remote
 					// object; arguments are boxed as Integer.
-					object result = @ref.invoke((global::java.rmi.Remote)this, aabf, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1746234482929777326L);
+					object result = @ref.invoke((global::java.rmi.Remote)this, method_negate_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1746234482929777326L);
 					return (global::visad.Data)result;
 				}
 

@@ -22,7 +22,7 @@ namespace visad.cluster
 				// ints are boxed because invoke takes objects.
 				if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					return (Data)base.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.aabh, new object[]
+					return (Data)base.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_pow_2, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),

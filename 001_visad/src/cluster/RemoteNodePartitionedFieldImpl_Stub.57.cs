@@ -24,7 +24,7 @@ namespace visad.cluster
 		        {
 		            // The long constant is the method hash identifying remainder on the server; it
 		            // must match the remote side's value.
-		            object invokeResult = /*this.*/@ref.invoke(this, aabi, new object[] { d }, -7097280619380412791L);
+		            object invokeResult = /*this.*/@ref.invoke(this, method_remainder_1, new object[] { d }, -7097280619380412791L);
 		            return (Data)invokeResult;
 		        }
 

@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// The int arguments are boxed as java.lang.Integer because this invoke
 					// overload takes an object array.
-					object obj = @ref.invoke(this, visad.cluster.RemoteNodePartitionedFieldImpl_Stub.aabj, new object[]
+					object obj = @ref.invoke(this, visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_remainder_2, new object[]
 					{
 						d,
 						new java.lang.Integer(i1),
@@ -110,7 +110,7 @@ namespace visad.cluster
 			{
 				if (visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					@ref.invoke(this, visad.cluster.RemoteNodePartitionedFieldImpl_Stub.aabk, new object[]
+					@ref.invoke(this, visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_removeReference_1, new object[]
 					{
 						tr
 					}, -6013628563625396145L);

@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that identifies resample to the remote
 					// side, so it must match the server's value.
-					object obj = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.aabl, new object[]
+					object obj = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_resample_1, new object[]
 					{
 						s
 					}, 5114134734987297349L);

@@ -19,8 +19,8 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
 					// The long constant is the method hash the server uses to find
-					// adjustSamplingError; it must stay paired with the zyd method object.
-					object obj = @ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.zyd, new object[]
+					// adjustSamplingError; it must stay paired with the method_adjustSamplingError_1 method object.
+					object obj = @ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_adjustSamplingError_1, new object[]
 					{
 						d,
 						new global::java.lang.Integer(i)
@@ -95,7 +95,7 @@ namespace visad.cluster
 			{
 				if (global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = @ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.zyg, null, 1486327058799074916L);
+					object obj = @ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_asin_1, null, 1486327058799074916L);
 					return (global::visad.Data)obj;
 				}
 				// Index 10 selects asin in the operations table for the legacy path.

@@ -20,7 +20,7 @@ namespace visad.cluster
 					// The long literal is the method hash the remote side uses to pick resample;
 					// it must match the remote interface's signature, so changing the parameters
 					// means changing it too.
-					ret = base.@ref.invoke(this, aabm, new object[]{s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 969115587709840606L);
+					ret = base.@ref.invoke(this, method_resample_2, new object[]{s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 969115587709840606L);
 					return(Field)((Field)ret);
 				}
 				else
@@ -93,7 +93,7 @@ namespace visad.cluster
 				object ret;
 				if (useNewInvoke)
 				{
-					ret = base.@ref.invoke(this, aabn, null, 5052397686161153633L);
+					ret = base.@ref.invoke(this, method_rint_1, null, 5052397686161153633L);
 					return(Data)((Data)ret);
 				}
 				else

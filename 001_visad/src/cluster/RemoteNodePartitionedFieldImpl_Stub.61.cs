@@ -13,7 +13,7 @@ namespace visad.cluster
 				// The newer protocol identifies the method by its 64-bit hash instead of an
 				// operation number; the ints are boxed as java.lang.Integer.
 				if(useNewInvoke)
-					return (global::visad.Data)@ref.invoke(this, aabo, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 2194058881355989436L);
+					return (global::visad.Data)@ref.invoke(this, method_rint_2, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 2194058881355989436L);
 				
 				// Legacy path: operation number 98 indexes the operations table and interfaceHash
 				// identifies the interface version, so both must stay matched with the remote
@@ -81,7 +81,7 @@ namespace visad.cluster
 			try
 			{
 				if(useNewInvoke)
-					return (global::visad.Data)@ref.invoke(this, aabq, null, -1482223966742048192L);
+					return (global::visad.Data)@ref.invoke(this, method_round_1, null, -1482223966742048192L);
 				
 				// Operation number 99 must match round's slot in the skeleton's table; it takes no
 				// arguments, so nothing is written.

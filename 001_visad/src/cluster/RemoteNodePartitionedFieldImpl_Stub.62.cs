@@ -18,7 +18,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					return (Data) this.@ref.invoke((Remote) this, RemoteNodePartitionedFieldImpl_Stub.aabp, new object[2]
+					return (Data) this.@ref.invoke((Remote) this, RemoteNodePartitionedFieldImpl_Stub.method_round_2, new object[2]
 					{
 						(object) new java.lang.Integer(i1),
 						(object) new java.lang.Integer(i2)
@@ -102,7 +102,7 @@ namespace visad.cluster
 				// hash.
 				if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					return (RemoteAgentContact) this.@ref.invoke((Remote) this, RemoteNodePartitionedFieldImpl_Stub.aabr, new object[1]
+					return (RemoteAgentContact) this.@ref.invoke((Remote) this, RemoteNodePartitionedFieldImpl_Stub.method_sendAgent_1, new object[1]
 					{
 						(object) na
 					}, 1279257080998872496L);

@@ -9,11 +9,11 @@ namespace visad.cluster
 		{
 			try {
 				if (global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
-					// Newer invocation path. The method object aabs and the long hash identify
+					// Newer invocation path. The method object method_setSample_1 and the long hash identify
 					// this remote method to the server, so the hash must match the server's
 					// signature for setSample(int, Data). The int is boxed because invoke takes an
 					// object array.
-					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.aabs, new object[] { new global::java.lang.Integer(i), d }, -3559293615099198975L);
+					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_setSample_1, new object[] { new global::java.lang.Integer(i), d }, -3559293615099198975L);
 				}
 				else {
 					// Older call path. Operation 102 is this overload's slot in the operations
@@ -65,9 +65,9 @@ namespace visad.cluster
 			try {
 				if (global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
 					// The flag is passed as the shared Boolean.TRUE or Boolean.FALSE instance
-					// because invoke needs boxed objects. aabt and its hash must match
+					// because invoke needs boxed objects. method_setSample_2 and its hash must match
 					// setSample(int, Data, boolean).
-					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.aabt, new object[] { new global::java.lang.Integer(i), d, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, -9176874336846868924L);
+					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_setSample_2, new object[] { new global::java.lang.Integer(i), d, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, -9176874336846868924L);
 				}
 				else {
 					// Operation 103 identifies this overload on the older path.
@@ -112,7 +112,7 @@ namespace visad.cluster
 		{
 			try {
 				if (global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
-					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.aabu, new object[] { rt, d }, 6698308466432541965L);
+					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_setSample_3, new object[] { rt, d }, 6698308466432541965L);
 				}
 				else {
 					global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.operations, 104, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.interfaceHash);
@@ -148,9 +148,9 @@ namespace visad.cluster
 		{
 			try {
 				if (global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.useNewInvoke) {
-					// Same boxing of the flag as the index overload. aabv and its hash belong to
+					// Same boxing of the flag as the index overload. method_setSample_4 and its hash belong to
 					// setSample(RealTuple, Data, boolean).
-					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.aabv, new object[] { rt, d, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, 8008187387382464037L);
+					this.@ref.invoke(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.method_setSample_4, new object[] { rt, d, b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, 8008187387382464037L);
 				}
 				else {
 					global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.operations, 105, global::visad.cluster.RemoteNodePartitionedFieldImpl_Stub.interfaceHash);

@@ -22,7 +22,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             // useNewInvoke picks between the call that passes a method object and the older call
             // that names the operation by its index.
             if (useNewInvoke) {
-                @ref.invoke(this, aabw, new object[]{darr, flag == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE}, 6712609386958106145L);
+                @ref.invoke(this, method_setSamples_1, new object[]{darr, flag == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE}, 6712609386958106145L);
             } else {
                 // Index 106 and interfaceHash must match what the remote side expects for this
                 // overload; each overload has its own index, 106 to 109.
@@ -64,7 +64,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             
         try {
             if (useNewInvoke) {
-                @ref.invoke(this, aabx, new object[]{darr}, -4892296501499423717L);
+                @ref.invoke(this, method_setSamples_2, new object[]{darr}, -4892296501499423717L);
             } else {
                 global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 107, interfaceHash);
                 try {
@@ -96,7 +96,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             
         try {
             if (useNewInvoke) {
-                @ref.invoke(this, aaby, new object[]{farr}, -8001117614500304249L);
+                @ref.invoke(this, method_setSamples_3, new object[]{farr}, -8001117614500304249L);
             } else {
                 global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 108, interfaceHash);
                 try {
@@ -128,7 +128,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             
         try {
             if (useNewInvoke) {
-                @ref.invoke(this, aabz, new object[]{s, rcdarr}, -7450973954063336742L);
+                @ref.invoke(this, method_setupClusterData_1, new object[]{s, rcdarr}, -7450973954063336742L);
             } else {
                 global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 109, interfaceHash);
                 try {

@@ -21,7 +21,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the remote side uses to select this
 					// overload; it must match the server's hash for sin() or the call fails.
-					object __result = @ref.invoke(this, aacc, null, -3384044379426697065L);
+					object __result = @ref.invoke(this, method_sin_1, null, -3384044379426697065L);
 					return ((global::visad.Data)__result);
 				}
 				else
@@ -86,7 +86,7 @@ namespace visad.cluster
 				{
 					// The ints are boxed as java.lang.Integer because this invoke form takes its
 					// arguments as an object array.
-					object __result = @ref.invoke(this, aacd, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1056452493448059406L);
+					object __result = @ref.invoke(this, method_sin_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1056452493448059406L);
 					return ((global::visad.Data)__result);
 				}
 				else

@@ -14,7 +14,7 @@ namespace visad.cluster
 				// call, the older opens a call by operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object obj_ = @ref.invoke((global::java.rmi.Remote)this, aaca, (object[])null, 7014060724787244573L);
+					object obj_ = @ref.invoke((global::java.rmi.Remote)this, method_sinDegrees_1, (object[])null, 7014060724787244573L);
 					return (global::visad.Data)obj_;
 				}
 				global::java.rmi.server.RemoteCall call_ = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 112, interfaceHash);
@@ -66,7 +66,7 @@ namespace visad.cluster
 				{
 					global::java.rmi.server.RemoteRef _0024ref = @ref;
 					RemoteNodePartitionedFieldImpl_Stub stub = this;
-					global::java.lang.reflect.Method method = aacb;
+					global::java.lang.reflect.Method method = method_sinDegrees_2;
 					// Ints are boxed as Java Integers because the reflective invoke takes an
 					// object array.
 					object[] objArray = new object[2]

@@ -15,7 +15,7 @@ namespace visad.cluster
                 // older one an operation index plus interface hash; both must name the same remote
                 // method.
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, aace, null, 4631419413633480903L);
+                    object result = this.@ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
                     return (global::visad.Data)result;
                 }
                 // Operation index 114 selects this method on a server expecting the old protocol;
@@ -53,7 +53,7 @@ namespace visad.cluster
         {
             try {
                 if (useNewInvoke) {
-                    object result = this.@ref.invoke(this, aacf, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 165413145209079781L);
+                    object result = this.@ref.invoke(this, method_sqrt_2, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 165413145209079781L);
                     return (global::visad.Data)result;
                 }
                 // Index 115 is the two-int overload, next to 114 for the parameterless form.

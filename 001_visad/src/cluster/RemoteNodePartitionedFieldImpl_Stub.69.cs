@@ -21,7 +21,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash that identifies this remote method to
                     // the server, so it must match the server's method signature.
-                    object obj = @ref.invoke(this, aach, new object[3]
+                    object obj = @ref.invoke(this, method_subtract_2, new object[3]
                     {
                         d,
                         new java.lang.Integer(i1),
@@ -94,7 +94,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke(this, aack, null, 3534526324087627929L);
+                    object obj = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
                     return (Data)obj;
                 }
                 // Operation 118 selects tan under the older protocol. No arguments are written, so

@@ -18,7 +18,7 @@ namespace visad.cluster {
           // The final long is the method hash that identifies asin(int, int) to the server under
           // the newer invoke protocol; it must match the remote interface or the call will not be
           // dispatched.
-          object obj = @ref.invoke((global::java.rmi.Remote) this, zyh, args, -6100006886525646814L);
+          object obj = @ref.invoke((global::java.rmi.Remote) this, method_asin_2, args, -6100006886525646814L);
           return (global::visad.Data) obj;
         }
         // The legacy protocol selects the method by its index in operations together with
@@ -86,7 +86,7 @@ namespace visad.cluster {
         if (useNewInvoke)
         {
           // asinDegrees takes no parameters, so null is passed as the argument array.
-          object obj = @ref.invoke((global::java.rmi.Remote) this, zye, null, 7327153648916729569L);
+          object obj = @ref.invoke((global::java.rmi.Remote) this, method_asinDegrees_1, null, 7327153648916729569L);
           return (global::visad.Data) obj;
         }
         // Index 12 must match asinDegrees' slot in operations; no arguments are marshalled before

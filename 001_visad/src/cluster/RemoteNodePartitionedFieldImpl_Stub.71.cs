@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Arguments are boxed as Integer because invoke takes an object array; the
 					// long constant is the method hash the server uses to choose tanDegrees.
-					object result = ((java.rmi.server.RemoteRef)@ref).invoke((java.rmi.Remote)this, aacj, new object[2]
+					object result = ((java.rmi.server.RemoteRef)@ref).invoke((java.rmi.Remote)this, method_tanDegrees_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

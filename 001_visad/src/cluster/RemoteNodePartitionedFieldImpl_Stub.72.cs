@@ -18,7 +18,7 @@ namespace visad.cluster{
 				// one by operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, aacm, new object[3]
+					object obj = this.@ref.invoke(this, method_unary_1, new object[3]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2),

@@ -28,7 +28,7 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to select this
 					// operation; it must match the remote implementation's signature or the call
 					// fails.
-					object result = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyf, array, 2679837338780737164L);
+					object result = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_asinDegrees_2, array, 2679837338780737164L);
 					return (global::visad.Data)result;
 				}
 				// Legacy path: 13 is this method's index in the operations table and must agree
@@ -97,7 +97,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodePartitionedFieldImpl_Stub.useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.zyo, null, -7552488491011348165L);
+					object result = this.@ref.invoke(this, RemoteNodePartitionedFieldImpl_Stub.method_atan_1, null, -7552488491011348165L);
 					return (global::visad.Data)result;
 				}
 				// Operation index 14; atan takes no arguments, so the call is invoked without

@@ -27,7 +27,7 @@ namespace visad.cluster
 				// boxed as Integer. The older path instead writes them by operation index 15.
 				if (useNewInvoke)
 				{
-					object invokeResult = @ref.invoke(this, zyp, new object[2]
+					object invokeResult = @ref.invoke(this, method_atan_2, new object[2]
 					{
 						new Integer(i1),
 						new Integer(i2)

@@ -12,7 +12,7 @@ namespace visad.cluster
  {
  // The order of this table matters. The operation number each method passes to newCall is the index
  // of its signature here; for example, abs(int, int) passes 1, entry 1 "visad.Data abs(int, int)",
- // and unary(int, MathType, int, int) (handle method_unary_123) passes 123, the last entry. Insert or
+ // and unary(int, MathType, int, int) (handle method_unary_2) passes 123, the last entry. Insert or
  // remove a signature only with a matching change to every later operation number, or the two fall
  // out of step. Entries are sorted by
  // method name, then by parameter list. A return type that is an array has its dimensions written
@@ -41,173 +41,173 @@ namespace visad.cluster
  useNewInvoke = true;
  // An empty Class array selects the no-argument overload. Passing null would not select the (int,
  // int) overload on the next line.
- zxu = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("abs", new java.lang.Class[0], getCallerId());
+ method_abs_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("abs", new java.lang.Class[0], getCallerId());
  // Integer.TYPE is the primitive int class, not the boxed Integer. The remote signature takes
  // primitive ints, so a boxed type would not match.
- zxv = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zxy = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acos", new java.lang.Class[0], getCallerId());
- zxz = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zxw = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
- zxx = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_abs_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_acos_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acos", new java.lang.Class[0], getCallerId());
+ method_acos_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_acosDegrees_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
+ method_acosDegrees_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  // classData serves as both the declaring interface and the parameter type. The receiver
  // expression runs first, so by the time the argument array is built the cache is filled and both
  // uses share one Class object.
- zyb = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("add", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- zyc = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("add", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_add_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("add", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_add_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("add", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  // addReference is looked up on visad.Thing, not visad.Data. Each handle is taken from the
  // interface named here, and the parameter list must match that interface's signature exactly.
- zya = (classThing ?? (classThing = lookupClass("visad.Thing"))).getMethod("addReference", new java.lang.Class[] { classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerId());
- zyd = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("adjustSamplingError", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE }, getCallerId());
- zyg = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asin", new java.lang.Class[0], getCallerId());
- zyh = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zye = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[0], getCallerId());
- zyf = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zyo = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan", new java.lang.Class[0], getCallerId());
- zyp = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zyk = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- zyl = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zyi = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- zyj = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zym = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[0], getCallerId());
- zyn = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zyq = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("binary", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_addReference_1 = (classThing ?? (classThing = lookupClass("visad.Thing"))).getMethod("addReference", new java.lang.Class[] { classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerId());
+ method_adjustSamplingError_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("adjustSamplingError", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE }, getCallerId());
+ method_asin_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asin", new java.lang.Class[0], getCallerId());
+ method_asin_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_asinDegrees_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[0], getCallerId());
+ method_asinDegrees_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_atan_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan", new java.lang.Class[0], getCallerId());
+ method_atan_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_atan2_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_atan2_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_atan2Degrees_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_atan2Degrees_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_atanDegrees_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[0], getCallerId());
+ method_atanDegrees_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_binary_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("binary", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  // This overload places a MathType between the two leading ints. Its parameter order must match
  // entry 23 of the operations table exactly.
- zyr = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("binary", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, classMathType ?? (classMathType = lookupClass("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zys = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("ceil", new java.lang.Class[0], getCallerId());
- zyt = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zyu = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("changeMathType", new java.lang.Class[] { classMathType ?? (classMathType = lookupClass("visad.MathType")) }, getCallerId());
+ method_binary_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("binary", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, classMathType ?? (classMathType = lookupClass("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_ceil_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("ceil", new java.lang.Class[0], getCallerId());
+ method_ceil_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_changeMathType_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("changeMathType", new java.lang.Class[] { classMathType ?? (classMathType = lookupClass("visad.MathType")) }, getCallerId());
  // The argument type is the same remote interface that declares the method, so one cached class
  // serves both roles.
- zyv = (classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new java.lang.Class[] { classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData")) }, getCallerId());
- zyw = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), java.lang.Integer.TYPE }, getCallerId());
- zyx = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), classDataShadow ?? (classDataShadow = lookupClass("visad.DataShadow")) }, getCallerId());
+ method_clusterDataEquals_1 = (classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new java.lang.Class[] { classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData")) }, getCallerId());
+ method_computeRanges_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), java.lang.Integer.TYPE }, getCallerId());
+ method_computeRanges_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = lookupClass("visad.ShadowType")), classDataShadow ?? (classDataShadow = lookupClass("visad.DataShadow")) }, getCallerId());
  // "[Lvisad.RealType;" is the JVM binary name for RealType[]. The same cached array class is
  // reused by the derivative lookup that takes RealType[].
- zyy = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")) }, getCallerId());
- zzb = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cos", new java.lang.Class[0], getCallerId());
- zzc = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zyz = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[0], getCallerId());
- zza = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zzd = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("dataClone", new java.lang.Class[0], getCallerId());
+ method_computeRanges_3 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("computeRanges", new java.lang.Class[] { classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")) }, getCallerId());
+ method_cos_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cos", new java.lang.Class[0], getCallerId());
+ method_cos_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_cosDegrees_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[0], getCallerId());
+ method_cosDegrees_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_dataClone_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("dataClone", new java.lang.Class[0], getCallerId());
  // The derivative overloads are declared on visad.Function, so these handles come from that
  // interface rather than from Data or Field.
- zze = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+ method_derivative_1 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
  // The four-argument overload takes RealTuple, RealType[], MathType[] and int, in that order,
  // matching entry 37 of the table.
- zzf = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")), classMathTypeArray ?? (classMathTypeArray = lookupClass("[Lvisad.MathType;")), java.lang.Integer.TYPE }, getCallerId());
- zzg = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")), java.lang.Integer.TYPE }, getCallerId());
- zzh = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")), classMathType ?? (classMathType = lookupClass("visad.MathType")), java.lang.Integer.TYPE }, getCallerId());
- zzi = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classMathTypeArray ?? (classMathTypeArray = lookupClass("[Lvisad.MathType;")), java.lang.Integer.TYPE }, getCallerId());
- zzj = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("divide", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- zzk = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("divide", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zzl = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainEnumeration", new java.lang.Class[0], getCallerId());
- zzm = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainFactor", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")) }, getCallerId());
- zzn = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[0], getCallerId());
- zzo = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+ method_derivative_2 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), classRealTypeArray ?? (classRealTypeArray = lookupClass("[Lvisad.RealType;")), classMathTypeArray ?? (classMathTypeArray = lookupClass("[Lvisad.MathType;")), java.lang.Integer.TYPE }, getCallerId());
+ method_derivative_3 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")), java.lang.Integer.TYPE }, getCallerId());
+ method_derivative_4 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")), classMathType ?? (classMathType = lookupClass("visad.MathType")), java.lang.Integer.TYPE }, getCallerId());
+ method_derivative_5 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("derivative", new java.lang.Class[] { classMathTypeArray ?? (classMathTypeArray = lookupClass("[Lvisad.MathType;")), java.lang.Integer.TYPE }, getCallerId());
+ method_divide_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("divide", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_divide_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("divide", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_domainEnumeration_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainEnumeration", new java.lang.Class[0], getCallerId());
+ method_domainFactor_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainFactor", new java.lang.Class[] { classRealType ?? (classRealType = lookupClass("visad.RealType")) }, getCallerId());
+ method_domainMultiply_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[0], getCallerId());
+ method_domainMultiply_2 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
  // The evaluate overloads differ only in Real versus RealTuple and in the optional (int, int)
  // pair. Each pair of lookups must keep the single-argument form at the lower suffix, as the table
  // does.
- zzp = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classReal ?? (classReal = lookupClass("visad.Real")) }, getCallerId());
- zzq = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classReal ?? (classReal = lookupClass("visad.Real")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zzr = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")) }, getCallerId());
- zzs = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zzt = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("exp", new java.lang.Class[0], getCallerId());
- zzu = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- zzv = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("extract", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
- zzw = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("floor", new java.lang.Class[0], getCallerId());
- zzx = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_evaluate_1 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classReal ?? (classReal = lookupClass("visad.Real")) }, getCallerId());
+ method_evaluate_2 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classReal ?? (classReal = lookupClass("visad.Real")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_evaluate_3 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")) }, getCallerId());
+ method_evaluate_4 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("evaluate", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_exp_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("exp", new java.lang.Class[0], getCallerId());
+ method_exp_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_extract_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("extract", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+ method_floor_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("floor", new java.lang.Class[0], getCallerId());
+ method_floor_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  // getClusterData is declared on RemoteClusterData and takes a RealTuple. Its return type in the
  // table is RemoteClusterData.
- zzy = (classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")) }, getCallerId());
- zzz = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getDefaultRangeUnits", new java.lang.Class[0], getCallerId());
- aaaa = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("getDomainCoordinateSystem", new java.lang.Class[0], getCallerId());
- aaab = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("getDomainDimension", new java.lang.Class[0], getCallerId());
- aaac = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getDomainSet", new java.lang.Class[0], getCallerId());
- aaad = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("getDomainUnits", new java.lang.Class[0], getCallerId());
- aaae = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getFloats", new java.lang.Class[0], getCallerId());
+ method_getClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")) }, getCallerId());
+ method_getDefaultRangeUnits_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getDefaultRangeUnits", new java.lang.Class[0], getCallerId());
+ method_getDomainCoordinateSystem_1 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("getDomainCoordinateSystem", new java.lang.Class[0], getCallerId());
+ method_getDomainDimension_1 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("getDomainDimension", new java.lang.Class[0], getCallerId());
+ method_getDomainSet_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getDomainSet", new java.lang.Class[0], getCallerId());
+ method_getDomainUnits_1 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("getDomainUnits", new java.lang.Class[0], getCallerId());
+ method_getFloats_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getFloats", new java.lang.Class[0], getCallerId());
  // Boolean.TYPE is the primitive boolean class, matching the "getFloats(boolean)" signature in the
  // table.
- aaaf = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getFloats", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
- aaag = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getLength", new java.lang.Class[0], getCallerId());
- aaah = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[0], getCallerId());
- aaai = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
- aaaj = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
- aaak = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getSample", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
- aaal = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getStringValues", new java.lang.Class[0], getCallerId());
+ method_getFloats_2 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getFloats", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
+ method_getLength_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getLength", new java.lang.Class[0], getCallerId());
+ method_getRangeCoordinateSystem_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[0], getCallerId());
+ method_getRangeCoordinateSystem_2 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+ method_getRangeUnits_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
+ method_getSample_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getSample", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+ method_getStringValues_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getStringValues", new java.lang.Class[0], getCallerId());
  // getTick and incTick come from visad.RemoteThing. Both return a primitive long, per entries 70
  // and 74 of the table.
- aaam = (classRemoteThing ?? (classRemoteThing = lookupClass("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], getCallerId());
- aaan = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("getType", new java.lang.Class[0], getCallerId());
- aaao = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getValues", new java.lang.Class[0], getCallerId());
- aaap = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getValues", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
- aaaq = (classRemoteThing ?? (classRemoteThing = lookupClass("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], getCallerId());
- aaar = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("isFlatField", new java.lang.Class[0], getCallerId());
- aaas = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("isMissing", new java.lang.Class[0], getCallerId());
- aaat = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("local", new java.lang.Class[0], getCallerId());
- aaau = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("log", new java.lang.Class[0], getCallerId());
- aaav = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aaaw = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("longString", new java.lang.Class[0], getCallerId());
+ method_getTick_1 = (classRemoteThing ?? (classRemoteThing = lookupClass("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], getCallerId());
+ method_getType_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("getType", new java.lang.Class[0], getCallerId());
+ method_getValues_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getValues", new java.lang.Class[0], getCallerId());
+ method_getValues_2 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("getValues", new java.lang.Class[] { java.lang.Boolean.TYPE }, getCallerId());
+ method_incTick_1 = (classRemoteThing ?? (classRemoteThing = lookupClass("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], getCallerId());
+ method_isFlatField_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("isFlatField", new java.lang.Class[0], getCallerId());
+ method_isMissing_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("isMissing", new java.lang.Class[0], getCallerId());
+ method_local_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("local", new java.lang.Class[0], getCallerId());
+ method_log_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("log", new java.lang.Class[0], getCallerId());
+ method_log_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_longString_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("longString", new java.lang.Class[0], getCallerId());
  // java.lang.String is cached like the visad classes, so repeated lookups of it reuse one Class
  // object.
- aaax = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("longString", new java.lang.Class[] { classString ?? (classString = lookupClass("java.lang.String")) }, getCallerId());
- aaay = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("max", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aaaz = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("max", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aaba = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("min", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aabb = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("min", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aabc = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("multiply", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aabd = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("multiply", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aabe = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("negate", new java.lang.Class[0], getCallerId());
- aabf = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aabg = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("pow", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aabh = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("pow", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aabi = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("remainder", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aabj = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("remainder", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aabk = (classThing ?? (classThing = lookupClass("visad.Thing"))).getMethod("removeReference", new java.lang.Class[] { classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerId());
+ method_longString_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("longString", new java.lang.Class[] { classString ?? (classString = lookupClass("java.lang.String")) }, getCallerId());
+ method_max_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("max", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_max_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("max", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_min_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("min", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_min_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("min", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_multiply_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("multiply", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_multiply_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("multiply", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_negate_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("negate", new java.lang.Class[0], getCallerId());
+ method_negate_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_pow_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("pow", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_pow_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("pow", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_remainder_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("remainder", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_remainder_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("remainder", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_removeReference_1 = (classThing ?? (classThing = lookupClass("visad.Thing"))).getMethod("removeReference", new java.lang.Class[] { classThingReference ?? (classThingReference = lookupClass("visad.ThingReference")) }, getCallerId());
  // resample is looked up on visad.Function even though the table lists its return type as
  // visad.Field.
- aabl = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("resample", new java.lang.Class[] { classSet ?? (classSet = lookupClass("visad.Set")) }, getCallerId());
- aabm = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("resample", new java.lang.Class[] { classSet ?? (classSet = lookupClass("visad.Set")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aabn = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("rint", new java.lang.Class[0], getCallerId());
- aabo = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aabq = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("round", new java.lang.Class[0], getCallerId());
- aabp = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_resample_1 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("resample", new java.lang.Class[] { classSet ?? (classSet = lookupClass("visad.Set")) }, getCallerId());
+ method_resample_2 = (classFunction ?? (classFunction = lookupClass("visad.Function"))).getMethod("resample", new java.lang.Class[] { classSet ?? (classSet = lookupClass("visad.Set")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_rint_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("rint", new java.lang.Class[0], getCallerId());
+ method_rint_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_round_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("round", new java.lang.Class[0], getCallerId());
+ method_round_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  // sendAgent is the only handle taken from RemoteNodeData. It takes a NodeAgent and returns a
  // RemoteAgentContact.
- aabr = (classRemoteNodeData ?? (classRemoteNodeData = lookupClass("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new java.lang.Class[] { classNodeAgent ?? (classNodeAgent = lookupClass("visad.cluster.NodeAgent")) }, getCallerId());
- aabs = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aabt = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, classData ?? (classData = lookupClass("visad.Data")), java.lang.Boolean.TYPE }, getCallerId());
- aabu = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aabv = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), classData ?? (classData = lookupClass("visad.Data")), java.lang.Boolean.TYPE }, getCallerId());
+ method_sendAgent_1 = (classRemoteNodeData ?? (classRemoteNodeData = lookupClass("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new java.lang.Class[] { classNodeAgent ?? (classNodeAgent = lookupClass("visad.cluster.NodeAgent")) }, getCallerId());
+ method_setSample_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_setSample_2 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { java.lang.Integer.TYPE, classData ?? (classData = lookupClass("visad.Data")), java.lang.Boolean.TYPE }, getCallerId());
+ method_setSample_3 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_setSample_4 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSample", new java.lang.Class[] { classRealTuple ?? (classRealTuple = lookupClass("visad.RealTuple")), classData ?? (classData = lookupClass("visad.Data")), java.lang.Boolean.TYPE }, getCallerId());
  // The setSamples overloads differ only in their argument types. Their order here follows the
  // table: Data[] with boolean, then double[][], then float[][].
- aabw = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSamples", new java.lang.Class[] { classDataArray ?? (classDataArray = lookupClass("[Lvisad.Data;")), java.lang.Boolean.TYPE }, getCallerId());
+ method_setSamples_1 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSamples", new java.lang.Class[] { classDataArray ?? (classDataArray = lookupClass("[Lvisad.Data;")), java.lang.Boolean.TYPE }, getCallerId());
  // "[[D" is the JVM binary name for double[][]. A one-dimensional double array class would not
  // match this overload.
- aabx = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSamples", new java.lang.Class[] { classDoubleArray2D ?? (classDoubleArray2D = lookupClass("[[D")) }, getCallerId());
+ method_setSamples_2 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSamples", new java.lang.Class[] { classDoubleArray2D ?? (classDoubleArray2D = lookupClass("[[D")) }, getCallerId());
  // "[[F" is the JVM binary name for float[][]. Like the double form, it needs the exact
  // two-dimensional array class to match.
- aaby = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSamples", new java.lang.Class[] { classFloatArray2D ?? (classFloatArray2D = lookupClass("[[F")) }, getCallerId());
+ method_setSamples_3 = (classField ?? (classField = lookupClass("visad.Field"))).getMethod("setSamples", new java.lang.Class[] { classFloatArray2D ?? (classFloatArray2D = lookupClass("[[F")) }, getCallerId());
  // The second parameter is an array of the remote interface, named
  // "[Lvisad.cluster.RemoteClusterData;", distinct from the single RemoteClusterData class cached
  // above.
- aabz = (classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new java.lang.Class[] { classSet ?? (classSet = lookupClass("visad.Set")), classRemoteClusterDataArray ?? (classRemoteClusterDataArray = lookupClass("[Lvisad.cluster.RemoteClusterData;")) }, getCallerId());
- aacc = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sin", new java.lang.Class[0], getCallerId());
- aacd = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aaca = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
- aacb = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aace = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sqrt", new java.lang.Class[0], getCallerId());
- aacf = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aacg = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("subtract", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
- aach = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("subtract", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aack = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tan", new java.lang.Class[0], getCallerId());
- aacl = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- aaci = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[0], getCallerId());
- aacj = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_setupClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = lookupClass("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new java.lang.Class[] { classSet ?? (classSet = lookupClass("visad.Set")), classRemoteClusterDataArray ?? (classRemoteClusterDataArray = lookupClass("[Lvisad.cluster.RemoteClusterData;")) }, getCallerId());
+ method_sin_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sin", new java.lang.Class[0], getCallerId());
+ method_sin_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_sinDegrees_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
+ method_sinDegrees_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_sqrt_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sqrt", new java.lang.Class[0], getCallerId());
+ method_sqrt_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_subtract_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("subtract", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")) }, getCallerId());
+ method_subtract_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("subtract", new java.lang.Class[] { classData ?? (classData = lookupClass("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_tan_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tan", new java.lang.Class[0], getCallerId());
+ method_tan_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_tanDegrees_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[0], getCallerId());
+ method_tanDegrees_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  // Both unary overloads take primitive ints; the second inserts a MathType after the first int,
  // matching entry 123, the last in the table.
- aacm = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
- method_unary_123 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, classMathType ?? (classMathType = lookupClass("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_unary_1 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+ method_unary_2 = (classData ?? (classData = lookupClass("visad.Data"))).getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, classMathType ?? (classMathType = lookupClass("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
  } catch (java.lang.NoSuchMethodException) {
  // Reached when the probe fails, or when any handle lookup above fails. Calls made afterwards then
  // use the older invocation style. The exception itself is not kept or reported.
@@ -220,130 +220,130 @@ namespace visad.cluster
 		private static java.rmi.server.Operation[] operations;
 		private static bool useNewInvoke;
 		private const long interfaceHash = -5330033214045489656L;
-		private static java.lang.reflect.Method aaaa;
-		private static java.lang.reflect.Method aaab;
-		private static java.lang.reflect.Method aaac;
-		private static java.lang.reflect.Method aaad;
-		private static java.lang.reflect.Method aaae;
-		private static java.lang.reflect.Method aaaf;
-		private static java.lang.reflect.Method aaag;
-		private static java.lang.reflect.Method aaah;
-		private static java.lang.reflect.Method aaai;
-		private static java.lang.reflect.Method aaaj;
-		private static java.lang.reflect.Method aaak;
-		private static java.lang.reflect.Method aaal;
-		private static java.lang.reflect.Method aaam;
-		private static java.lang.reflect.Method aaan;
-		private static java.lang.reflect.Method aaao;
-		private static java.lang.reflect.Method aaap;
-		private static java.lang.reflect.Method aaaq;
-		private static java.lang.reflect.Method aaar;
-		private static java.lang.reflect.Method aaas;
-		private static java.lang.reflect.Method aaat;
-		private static java.lang.reflect.Method aaau;
-		private static java.lang.reflect.Method aaav;
-		private static java.lang.reflect.Method aaaw;
-		private static java.lang.reflect.Method aaax;
-		private static java.lang.reflect.Method aaay;
-		private static java.lang.reflect.Method aaaz;
-		private static java.lang.reflect.Method aaba;
-		private static java.lang.reflect.Method aabb;
-		private static java.lang.reflect.Method aabc;
-		private static java.lang.reflect.Method aabd;
-		private static java.lang.reflect.Method aabe;
-		private static java.lang.reflect.Method aabf;
-		private static java.lang.reflect.Method aabg;
-		private static java.lang.reflect.Method aabh;
-		private static java.lang.reflect.Method aabi;
-		private static java.lang.reflect.Method aabj;
-		private static java.lang.reflect.Method aabk;
-		private static java.lang.reflect.Method aabl;
-		private static java.lang.reflect.Method aabm;
-		private static java.lang.reflect.Method aabn;
-		private static java.lang.reflect.Method aabo;
-		private static java.lang.reflect.Method aabp;
-		private static java.lang.reflect.Method aabq;
-		private static java.lang.reflect.Method aabr;
-		private static java.lang.reflect.Method aabs;
-		private static java.lang.reflect.Method aabt;
-		private static java.lang.reflect.Method aabu;
-		private static java.lang.reflect.Method aabv;
-		private static java.lang.reflect.Method aabw;
-		private static java.lang.reflect.Method aabx;
-		private static java.lang.reflect.Method aaby;
-		private static java.lang.reflect.Method aabz;
-		private static java.lang.reflect.Method aaca;
-		private static java.lang.reflect.Method aacb;
-		private static java.lang.reflect.Method aacc;
-		private static java.lang.reflect.Method aacd;
-		private static java.lang.reflect.Method aace;
-		private static java.lang.reflect.Method aacf;
-		private static java.lang.reflect.Method aacg;
-		private static java.lang.reflect.Method aach;
-		private static java.lang.reflect.Method aaci;
-		private static java.lang.reflect.Method aacj;
-		private static java.lang.reflect.Method aack;
-		private static java.lang.reflect.Method aacl;
-		private static java.lang.reflect.Method aacm;
-		private static java.lang.reflect.Method method_unary_123;
-		private static java.lang.reflect.Method zxu;
-		private static java.lang.reflect.Method zxv;
-		private static java.lang.reflect.Method zxw;
-		private static java.lang.reflect.Method zxx;
-		private static java.lang.reflect.Method zxy;
-		private static java.lang.reflect.Method zxz;
-		private static java.lang.reflect.Method zya;
-		private static java.lang.reflect.Method zyb;
-		private static java.lang.reflect.Method zyc;
-		private static java.lang.reflect.Method zyd;
-		private static java.lang.reflect.Method zye;
-		private static java.lang.reflect.Method zyf;
-		private static java.lang.reflect.Method zyg;
-		private static java.lang.reflect.Method zyh;
-		private static java.lang.reflect.Method zyi;
-		private static java.lang.reflect.Method zyj;
-		private static java.lang.reflect.Method zyk;
-		private static java.lang.reflect.Method zyl;
-		private static java.lang.reflect.Method zym;
-		private static java.lang.reflect.Method zyn;
-		private static java.lang.reflect.Method zyo;
-		private static java.lang.reflect.Method zyp;
-		private static java.lang.reflect.Method zyq;
-		private static java.lang.reflect.Method zyr;
-		private static java.lang.reflect.Method zys;
-		private static java.lang.reflect.Method zyt;
-		private static java.lang.reflect.Method zyu;
-		private static java.lang.reflect.Method zyv;
-		private static java.lang.reflect.Method zyw;
-		private static java.lang.reflect.Method zyx;
-		private static java.lang.reflect.Method zyy;
-		private static java.lang.reflect.Method zyz;
-		private static java.lang.reflect.Method zza;
-		private static java.lang.reflect.Method zzb;
-		private static java.lang.reflect.Method zzc;
-		private static java.lang.reflect.Method zzd;
-		private static java.lang.reflect.Method zze;
-		private static java.lang.reflect.Method zzf;
-		private static java.lang.reflect.Method zzg;
-		private static java.lang.reflect.Method zzh;
-		private static java.lang.reflect.Method zzi;
-		private static java.lang.reflect.Method zzj;
-		private static java.lang.reflect.Method zzk;
-		private static java.lang.reflect.Method zzl;
-		private static java.lang.reflect.Method zzm;
-		private static java.lang.reflect.Method zzn;
-		private static java.lang.reflect.Method zzo;
-		private static java.lang.reflect.Method zzp;
-		private static java.lang.reflect.Method zzq;
-		private static java.lang.reflect.Method zzr;
-		private static java.lang.reflect.Method zzs;
-		private static java.lang.reflect.Method zzt;
-		private static java.lang.reflect.Method zzu;
-		private static java.lang.reflect.Method zzv;
-		private static java.lang.reflect.Method zzw;
-		private static java.lang.reflect.Method zzx;
-		private static java.lang.reflect.Method zzy;
-		private static java.lang.reflect.Method zzz;
+		private static java.lang.reflect.Method method_getDomainCoordinateSystem_1;
+		private static java.lang.reflect.Method method_getDomainDimension_1;
+		private static java.lang.reflect.Method method_getDomainSet_1;
+		private static java.lang.reflect.Method method_getDomainUnits_1;
+		private static java.lang.reflect.Method method_getFloats_1;
+		private static java.lang.reflect.Method method_getFloats_2;
+		private static java.lang.reflect.Method method_getLength_1;
+		private static java.lang.reflect.Method method_getRangeCoordinateSystem_1;
+		private static java.lang.reflect.Method method_getRangeCoordinateSystem_2;
+		private static java.lang.reflect.Method method_getRangeUnits_1;
+		private static java.lang.reflect.Method method_getSample_1;
+		private static java.lang.reflect.Method method_getStringValues_1;
+		private static java.lang.reflect.Method method_getTick_1;
+		private static java.lang.reflect.Method method_getType_1;
+		private static java.lang.reflect.Method method_getValues_1;
+		private static java.lang.reflect.Method method_getValues_2;
+		private static java.lang.reflect.Method method_incTick_1;
+		private static java.lang.reflect.Method method_isFlatField_1;
+		private static java.lang.reflect.Method method_isMissing_1;
+		private static java.lang.reflect.Method method_local_1;
+		private static java.lang.reflect.Method method_log_1;
+		private static java.lang.reflect.Method method_log_2;
+		private static java.lang.reflect.Method method_longString_1;
+		private static java.lang.reflect.Method method_longString_2;
+		private static java.lang.reflect.Method method_max_1;
+		private static java.lang.reflect.Method method_max_2;
+		private static java.lang.reflect.Method method_min_1;
+		private static java.lang.reflect.Method method_min_2;
+		private static java.lang.reflect.Method method_multiply_1;
+		private static java.lang.reflect.Method method_multiply_2;
+		private static java.lang.reflect.Method method_negate_1;
+		private static java.lang.reflect.Method method_negate_2;
+		private static java.lang.reflect.Method method_pow_1;
+		private static java.lang.reflect.Method method_pow_2;
+		private static java.lang.reflect.Method method_remainder_1;
+		private static java.lang.reflect.Method method_remainder_2;
+		private static java.lang.reflect.Method method_removeReference_1;
+		private static java.lang.reflect.Method method_resample_1;
+		private static java.lang.reflect.Method method_resample_2;
+		private static java.lang.reflect.Method method_rint_1;
+		private static java.lang.reflect.Method method_rint_2;
+		private static java.lang.reflect.Method method_round_2;
+		private static java.lang.reflect.Method method_round_1;
+		private static java.lang.reflect.Method method_sendAgent_1;
+		private static java.lang.reflect.Method method_setSample_1;
+		private static java.lang.reflect.Method method_setSample_2;
+		private static java.lang.reflect.Method method_setSample_3;
+		private static java.lang.reflect.Method method_setSample_4;
+		private static java.lang.reflect.Method method_setSamples_1;
+		private static java.lang.reflect.Method method_setSamples_2;
+		private static java.lang.reflect.Method method_setSamples_3;
+		private static java.lang.reflect.Method method_setupClusterData_1;
+		private static java.lang.reflect.Method method_sinDegrees_1;
+		private static java.lang.reflect.Method method_sinDegrees_2;
+		private static java.lang.reflect.Method method_sin_1;
+		private static java.lang.reflect.Method method_sin_2;
+		private static java.lang.reflect.Method method_sqrt_1;
+		private static java.lang.reflect.Method method_sqrt_2;
+		private static java.lang.reflect.Method method_subtract_1;
+		private static java.lang.reflect.Method method_subtract_2;
+		private static java.lang.reflect.Method method_tanDegrees_1;
+		private static java.lang.reflect.Method method_tanDegrees_2;
+		private static java.lang.reflect.Method method_tan_1;
+		private static java.lang.reflect.Method method_tan_2;
+		private static java.lang.reflect.Method method_unary_1;
+		private static java.lang.reflect.Method method_unary_2;
+		private static java.lang.reflect.Method method_abs_1;
+		private static java.lang.reflect.Method method_abs_2;
+		private static java.lang.reflect.Method method_acosDegrees_1;
+		private static java.lang.reflect.Method method_acosDegrees_2;
+		private static java.lang.reflect.Method method_acos_1;
+		private static java.lang.reflect.Method method_acos_2;
+		private static java.lang.reflect.Method method_addReference_1;
+		private static java.lang.reflect.Method method_add_1;
+		private static java.lang.reflect.Method method_add_2;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
+		private static java.lang.reflect.Method method_asinDegrees_1;
+		private static java.lang.reflect.Method method_asinDegrees_2;
+		private static java.lang.reflect.Method method_asin_1;
+		private static java.lang.reflect.Method method_asin_2;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
+		private static java.lang.reflect.Method method_atan2_1;
+		private static java.lang.reflect.Method method_atan2_2;
+		private static java.lang.reflect.Method method_atanDegrees_1;
+		private static java.lang.reflect.Method method_atanDegrees_2;
+		private static java.lang.reflect.Method method_atan_1;
+		private static java.lang.reflect.Method method_atan_2;
+		private static java.lang.reflect.Method method_binary_1;
+		private static java.lang.reflect.Method method_binary_2;
+		private static java.lang.reflect.Method method_ceil_1;
+		private static java.lang.reflect.Method method_ceil_2;
+		private static java.lang.reflect.Method method_changeMathType_1;
+		private static java.lang.reflect.Method method_clusterDataEquals_1;
+		private static java.lang.reflect.Method method_computeRanges_1;
+		private static java.lang.reflect.Method method_computeRanges_2;
+		private static java.lang.reflect.Method method_computeRanges_3;
+		private static java.lang.reflect.Method method_cosDegrees_1;
+		private static java.lang.reflect.Method method_cosDegrees_2;
+		private static java.lang.reflect.Method method_cos_1;
+		private static java.lang.reflect.Method method_cos_2;
+		private static java.lang.reflect.Method method_dataClone_1;
+		private static java.lang.reflect.Method method_derivative_1;
+		private static java.lang.reflect.Method method_derivative_2;
+		private static java.lang.reflect.Method method_derivative_3;
+		private static java.lang.reflect.Method method_derivative_4;
+		private static java.lang.reflect.Method method_derivative_5;
+		private static java.lang.reflect.Method method_divide_1;
+		private static java.lang.reflect.Method method_divide_2;
+		private static java.lang.reflect.Method method_domainEnumeration_1;
+		private static java.lang.reflect.Method method_domainFactor_1;
+		private static java.lang.reflect.Method method_domainMultiply_1;
+		private static java.lang.reflect.Method method_domainMultiply_2;
+		private static java.lang.reflect.Method method_evaluate_1;
+		private static java.lang.reflect.Method method_evaluate_2;
+		private static java.lang.reflect.Method method_evaluate_3;
+		private static java.lang.reflect.Method method_evaluate_4;
+		private static java.lang.reflect.Method method_exp_1;
+		private static java.lang.reflect.Method method_exp_2;
+		private static java.lang.reflect.Method method_extract_1;
+		private static java.lang.reflect.Method method_floor_1;
+		private static java.lang.reflect.Method method_floor_2;
+		private static java.lang.reflect.Method method_getClusterData_1;
+		private static java.lang.reflect.Method method_getDefaultRangeUnits_1;
 		private static java.lang.Class classData;
 		private static java.lang.Class classDataArray;
 		private static java.lang.Class classDataShadow;

@@ -32,7 +32,7 @@ namespace visad.cluster
 					// java.lang.Integer.
 					arguments[0] = new Integer(i1);
 					arguments[1] = new Integer(i2);
-					object a = @ref.invoke(this, aaei, arguments, 2679837338780737164L);
+					object a = @ref.invoke(this, method_asinDegrees_2, arguments, 2679837338780737164L);
 					return (Data)a;
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 13, interfaceHash);
@@ -97,7 +97,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object a = @ref.invoke(this, aaer, null, -7552488491011348165L);
+					object a = @ref.invoke(this, method_atan_1, null, -7552488491011348165L);
 					return (Data)a;
 				}
 				// Operation 14 is atan. It takes no arguments, so nothing is marshalled before

@@ -13,7 +13,7 @@ namespace visad.cluster
                     // Newer invocation path: the method is selected by this fixed hash, so it must
                     // stay equal to the server's value for atan(int, int). The ints are boxed
                     // because invoke takes an object array.
-                    object obj = @ref.invoke((global::java.rmi.Remote)this, aaes, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1052628226794787227L);
+                    object obj = @ref.invoke((global::java.rmi.Remote)this, method_atan_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1052628226794787227L);
                     global::visad.Data q = (global::visad.Data)obj;
                     return q;
                 }

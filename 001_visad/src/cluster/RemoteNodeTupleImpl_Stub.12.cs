@@ -18,7 +18,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash and must match what the server expects
                     // for atan2.
-                    object ret_val = @ref.invoke(this, aaen, new object[] { d }, -3760034453392252002L);
+                    object ret_val = @ref.invoke(this, method_atan2_1, new object[] { d }, -3760034453392252002L);
                     return (Data)ret_val;
                 }
 

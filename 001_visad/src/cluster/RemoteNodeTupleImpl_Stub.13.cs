@@ -18,7 +18,7 @@ namespace visad.cluster
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
 					};
-					object @object = this.@ref.invoke(this, aaeo, arguments, -5274520202495695915L);
+					object @object = this.@ref.invoke(this, method_atan2_2, arguments, -5274520202495695915L);
 					return (Data)@object;
 				}
 				// Legacy call path: operation index 17 and interfaceHash must match the skeleton's

@@ -20,7 +20,7 @@ namespace visad.cluster
                 {
                     // Newer protocol: the method is identified by this fixed hash instead of an
                     // operation index, so it must match the server's signature hash.
-                    obj2 = base.@ref.invoke(this, aael, new object[] { d }, -3200297687862905739L);
+                    obj2 = base.@ref.invoke(this, method_atan2Degrees_1, new object[] { d }, -3200297687862905739L);
                     data = (Data) obj2;
                     return data;
                 }

@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The ints are boxed because the new invoke path takes an object array; the
                     // long value is the method hash that identifies this overload to the server.
-                    object obj = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aaem, new object[]
+                    object obj = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_atan2Degrees_2, new object[]
                     {
                         d,
                         new java.lang.Integer(i1),
@@ -102,7 +102,7 @@ namespace visad.cluster
                 if (RemoteNodeTupleImpl_Stub.useNewInvoke)
                 {
                     // A null argument array is passed because this operation has no parameters.
-                    Data result = (Data)base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aaep, null, 6041539120830504922L);
+                    Data result = (Data)base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_atanDegrees_1, null, 6041539120830504922L);
                     return result;
                 }
                 // Operation 20 takes no arguments, so nothing is written before invoke.

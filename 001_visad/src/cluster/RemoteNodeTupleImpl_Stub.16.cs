@@ -15,7 +15,7 @@ namespace visad.cluster
 					arguments[1] = new java.lang.Integer(i2);
 					// The long constant is the method hash the server uses to pick atanDegrees; it
 					// has to match the remote interface's method signature or the call fails.
-					object result = @ref.invoke((java.rmi.Remote)this, aaeq, arguments, 4276007907399838538L);
+					object result = @ref.invoke((java.rmi.Remote)this, method_atanDegrees_2, arguments, 4276007907399838538L);
 					return (visad.Data)result;
 				}
 

@@ -13,7 +13,7 @@ namespace visad.cluster
                 {
                     // The long is the method hash that identifies binary(Data,int,int,int) to the
                     // server; changing the signature without recomputing it breaks dispatch.
-                    object ret = @ref.invoke(this, aaet, new object[] {d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, 6084293407847821200L);
+                    object ret = @ref.invoke(this, method_binary_1, new object[] {d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3)}, 6084293407847821200L);
                     return (visad.Data)ret;
                 }
                 // Older stub protocol: the operation number 22 and interfaceHash must match the

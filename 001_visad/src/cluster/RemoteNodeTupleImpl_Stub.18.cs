@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The 1.2 invoke path boxes the ints as java.lang.Integer and picks the method
 					// by its hash and method object, not by index.
-					object result = @ref.invoke(this, aaeu, new object[] { d, new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, -6820719723619735707L);
+					object result = @ref.invoke(this, method_binary_2, new object[] { d, new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, -6820719723619735707L);
 					return (Data)result;
 				}
 
@@ -93,7 +93,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, aaev, null, -6934737681968615054L);
+					object result = @ref.invoke(this, method_ceil_1, null, -6934737681968615054L);
 					return (Data)result;
 				}
 

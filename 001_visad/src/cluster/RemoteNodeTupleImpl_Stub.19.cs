@@ -15,7 +15,7 @@ namespace visad.cluster
 				{
 					// Newer protocol path: arguments are boxed as Integer objects and the
 					// operation is identified by its method hash.
-					object result = @ref.invoke(this, aaew, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -2827424723142879542L);
+					object result = @ref.invoke(this, method_ceil_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -2827424723142879542L);
 					return (global::visad.Data)result;
 				}
 				// Older protocol path: operation 25 in the operations table, checked against the

@@ -22,7 +22,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server matches on, so it must stay
 					// in step with the server's changeMathType signature.
-					object obj = this.@ref.invoke(this, aaex, new object[]
+					object obj = this.@ref.invoke(this, method_changeMathType_1, new object[]
 					{
 						mt
 					}, -4403276985807835839L);
@@ -85,7 +85,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, aaey, new object[]
+					object obj = this.@ref.invoke(this, method_clusterDataEquals_1, new object[]
 					{
 						rcd
 					}, 4655851848346937196L);

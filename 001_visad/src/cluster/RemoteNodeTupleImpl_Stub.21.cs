@@ -23,7 +23,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// The int argument is boxed as an Integer to fit the object array.
-					obj = base.@ref.invoke(this, aaez, new object[]{ st, new global::java.lang.Integer(i) }, - 3219905167147124713L);
+					obj = base.@ref.invoke(this, method_computeRanges_1, new object[]{ st, new global::java.lang.Integer(i) }, - 3219905167147124713L);
 					dataShadow = (visad.DataShadow) obj;
 					return dataShadow;
 				}

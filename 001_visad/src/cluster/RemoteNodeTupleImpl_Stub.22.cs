@@ -16,7 +16,7 @@ namespace visad.cluster
                 // The newer invoke path identifies the method by a fixed hash, so that constant
                 // must match the remote interface's method.
                 if (useNewInvoke) {
-                    object invokeResult; invokeResult = base.@ref.invoke(this, aafa, new object[] {
+                    object invokeResult; invokeResult = base.@ref.invoke(this, method_computeRanges_2, new object[] {
                                 st, 
                                 ds}, -3069863484011011837L);
                     return (global::visad.DataShadow)invokeResult;

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Newer protocol path: the method hash picks the remote method in place of the
 					// operation index, so it has to match the server's hash for this signature.
-					object ret = @ref.invoke(this, aafb, new object[] { rtarr }, 8110765144350866332L);
+					object ret = @ref.invoke(this, method_computeRanges_3, new object[] { rtarr }, 8110765144350866332L);
 					return (double[][])ret;
 				}
 
@@ -85,7 +85,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object ret = @ref.invoke(this, aafe, null, -5504528694870025732L);
+					object ret = @ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (global::visad.Data)ret;
 				}
 

@@ -13,7 +13,7 @@ namespace visad.cluster
                 {
                     // RMI 1.2 style call: the long is the method hash, so the two ints are boxed
                     // and marshalled by the reference rather than written by hand.
-                    object @object = @ref.invoke(this, RemoteNodeTupleImpl_Stub.aaff, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
+                    object @object = @ref.invoke(this, RemoteNodeTupleImpl_Stub.method_cos_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
                     return (visad.Data)@object;
                 }
                 // Legacy stub protocol: operation index 32 and the interface hash must match the
@@ -88,7 +88,7 @@ namespace visad.cluster
                 if (RemoteNodeTupleImpl_Stub.useNewInvoke)
                 {
                     // Null argument array, since the remote method takes no parameters.
-                    object @object = @ref.invoke(this, RemoteNodeTupleImpl_Stub.aafc, null, -7709086004114517520L);
+                    object @object = @ref.invoke(this, RemoteNodeTupleImpl_Stub.method_cosDegrees_1, null, -7709086004114517520L);
                     return (visad.Data)@object;
                 }
                 // No arguments are written for this operation, so the call goes straight to invoke

@@ -19,7 +19,7 @@ namespace visad.cluster
 				// used with operation indexes into the operations table.
 				if (RemoteNodeTupleImpl_Stub.useNewInvoke)
 				{
-					object obj = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aafd, new object[]
+					object obj = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_cosDegrees_2, new object[]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -89,7 +89,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeTupleImpl_Stub.useNewInvoke)
 				{
-					object result = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aafg, null, 5458840596250857495L);
+					object result = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_dataClone_1, null, 5458840596250857495L);
 					return result;
 				}
 				// Operation number 35 indexes dataClone in the same table; it takes no arguments,

@@ -15,7 +15,7 @@ namespace visad.cluster
 					// The long literal is this method's hash and the final argument of invoke; it
 					// is passed as written and has to agree with the value the remote side holds
 					// for divide, or the call fails.
-					global::System.Object obj = base.@ref.invoke(this, global::visad.cluster.RemoteNodeTupleImpl_Stub.aafh, new global::System.Object[]{d}, -6788166274195434284L);
+					global::System.Object obj = base.@ref.invoke(this, global::visad.cluster.RemoteNodeTupleImpl_Stub.method_divide_1, new global::System.Object[]{d}, -6788166274195434284L);
 					return (global::visad.Data) obj;
 				}
 				// In the older protocol, 36 picks this method's entry in the shared operations

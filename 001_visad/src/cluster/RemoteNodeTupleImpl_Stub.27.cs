@@ -16,7 +16,7 @@ namespace visad.cluster
 					// The long constant is the method hash that identifies this remote method to
 					// the reference; it must match the server's signature for divide(Data, int,
 					// int).
-					global::System.Object __invokeResult = @ref.invoke(this, aafi, __args, -8857308671750299958L);
+					global::System.Object __invokeResult = @ref.invoke(this, method_divide_2, __args, -8857308671750299958L);
 					return (global::visad.Data)__invokeResult;
 				}
 				// Legacy path: 37 is this method's operation number in the operations table and
@@ -86,7 +86,7 @@ namespace visad.cluster
 				{
 					// exp takes no arguments, so null is passed as the argument array and nothing
 					// is marshalled.
-					global::System.Object __invokeResult = @ref.invoke(this, aafj, null, 6447504624347225624L);
+					global::System.Object __invokeResult = @ref.invoke(this, method_exp_1, null, 6447504624347225624L);
 					return (global::visad.Data)__invokeResult;
 				}
 				// Operation number 38 selects exp in the legacy dispatch table.

@@ -23,7 +23,7 @@ namespace visad.cluster
 				{
 					// Newer protocol identifies the method by this hash instead of an index; it
 					// must equal the server method's hash.
-					object result = @ref.invoke(this, aafk, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6743913341816689576L);
+					object result = @ref.invoke(this, method_exp_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6743913341816689576L);
 					return (Data)result;
 				}
 				// Older stub protocol: operation index 39 and interfaceHash must match the server
@@ -95,7 +95,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, aafl, null, 8619301486481035132L);
+					object result = @ref.invoke(this, method_floor_1, null, 8619301486481035132L);
 					return (Data)result;
 				}
 				// Operation index 40 must match the skeleton's table; floor sends no arguments, so

@@ -23,7 +23,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object invoked = @ref.invoke(this, aafm, new object[] {
+					object invoked = @ref.invoke(this, method_floor_2, new object[] {
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
 					}, 1872165796565370308L);

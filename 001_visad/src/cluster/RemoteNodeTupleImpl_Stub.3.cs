@@ -7,8 +7,8 @@ namespace visad.cluster{
     public sealed partial class RemoteNodeTupleImpl_Stub : java.rmi.server.RemoteStub, Thing, Data, java.rmi.Remote, RemoteThing, RemoteData, TupleIface, RemoteTupleIface, RemoteClusterData, RemoteNodeData, RemoteNodeTuple
     {
         
-        private static java.lang.reflect.Method aadx;
-        private static java.lang.reflect.Method aady;
+        private static java.lang.reflect.Method method_abs_1;
+        private static java.lang.reflect.Method method_abs_2;
         
         // The order of this array is part of the wire protocol. Index 0 is abs() and index 1 is
         // subset(II), and both methods pass these indices to newCall.
@@ -39,7 +39,7 @@ namespace visad.cluster{
                 {
                     // This path calls invoke with the method object and a per-method hash instead
                     // of an operation index. No arguments are sent, so the argument array is null.
-                    object invokeResult = @ref.invoke(this, aadx, null, 8691952322373957808L);
+                    object invokeResult = @ref.invoke(this, method_abs_1, null, 8691952322373957808L);
                     return (Data)invokeResult;
                 }
                 // This path uses the older call protocol. It opens a call for operation 0 and then
@@ -96,7 +96,7 @@ namespace visad.cluster{
                 {
                     // The two ints are boxed as java.lang.Integer because invoke takes an object
                     // array.
-                    object invokeResult = @ref.invoke(this, aady, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6365437361670923493L);
+                    object invokeResult = @ref.invoke(this, method_abs_2, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6365437361670923493L);
                     return (Data)invokeResult;
                 }
                 // Operation index 1 selects the "subset(II)" entry of operations. The index must

@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// The long argument is the method hash the server uses to find the method, so
 					// it must stay matched to the remote signature.
-					object returned = @ref.invoke(this, visad.cluster.RemoteNodeTupleImpl_Stub.aafs, null, 766501807689741836L);
+					object returned = @ref.invoke(this, visad.cluster.RemoteNodeTupleImpl_Stub.method_getType_1, null, 766501807689741836L);
 					return (MathType)returned;
 				}
 				// Legacy path: the operation number selects the method in the stub protocol and
@@ -72,7 +72,7 @@ namespace visad.cluster
 			{
 				if (visad.cluster.RemoteNodeTupleImpl_Stub.useNewInvoke)
 				{
-					object returned = @ref.invoke(this, visad.cluster.RemoteNodeTupleImpl_Stub.aaft, null, -4883099361149650273L);
+					object returned = @ref.invoke(this, visad.cluster.RemoteNodeTupleImpl_Stub.method_incTick_1, null, -4883099361149650273L);
 					return ((java.lang.Long)returned).longValue();
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, visad.cluster.RemoteNodeTupleImpl_Stub.operations, 48, visad.cluster.RemoteNodeTupleImpl_Stub.interfaceHash);
@@ -117,7 +117,7 @@ namespace visad.cluster
 			{
 				if (visad.cluster.RemoteNodeTupleImpl_Stub.useNewInvoke)
 				{
-					object returned = @ref.invoke(this, visad.cluster.RemoteNodeTupleImpl_Stub.aafu, null, 8157335936015754423L);
+					object returned = @ref.invoke(this, visad.cluster.RemoteNodeTupleImpl_Stub.method_isMissing_1, null, 8157335936015754423L);
 					return ((java.lang.Boolean)returned).booleanValue();
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, visad.cluster.RemoteNodeTupleImpl_Stub.operations, 49, visad.cluster.RemoteNodeTupleImpl_Stub.interfaceHash);

@@ -12,7 +12,7 @@ namespace visad.cluster
 				{
 					// Newer invocation identifies the method by its hash, so ints are boxed as
 					// Integer objects and no stream is written by hand.
-					object o = this.@ref.invoke(this, aafx, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, -1418452661757840232L);
+					object o = this.@ref.invoke(this, method_log_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, -1418452661757840232L);
 					return (visad.Data)o;
 				}
 				// Legacy stub protocol: the operation is picked by its index (52) in the
@@ -81,7 +81,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object o = this.@ref.invoke(this, aafy, null, 2215666231194770749L);
+					object o = this.@ref.invoke(this, method_longString_1, null, 2215666231194770749L);
 					return (string)o;
 				}
 				// Index 53 selects longString in the legacy table; no arguments are marshalled.

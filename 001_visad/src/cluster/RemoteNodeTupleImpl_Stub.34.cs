@@ -15,7 +15,7 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // Newer RMI path: the method object and its hash identify the remote method,
                     // so no operation index or call object is needed.
-                    object obj = @ref.invoke((Remote)this, aafz, new object[] { str }, -5032332836903477778L);
+                    object obj = @ref.invoke((Remote)this, method_longString_2, new object[] { str }, -5032332836903477778L);
                     return (String)obj;
                 }
                 // Older stub protocol: operation index 54 and the interface hash must match the

@@ -17,7 +17,7 @@ namespace visad.cluster{
 				if (useNewInvoke) {
 					// The long constant is this method's hash, which must match the server
 					// skeleton's value for the call to dispatch.
-					object obj = @ref.invoke(this, aaga, new object[] {d}, 8373913580134036534L);
+					object obj = @ref.invoke(this, method_max_1, new object[] {d}, 8373913580134036534L);
 					return (Data)obj;
 				}
 				// Legacy path: 55 is this method's index in operations and must match the server's

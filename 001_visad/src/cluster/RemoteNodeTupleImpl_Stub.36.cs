@@ -20,7 +20,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, aagb, new object[] { d, new Integer(i1), new Integer(i2) }, 4900927220806354121L);
+					object obj = @ref.invoke(this, method_max_2, new object[] { d, new Integer(i1), new Integer(i2) }, 4900927220806354121L);
 					return (Data)obj;
 				}
 				// Older stub protocol: the call is chosen by index 56 in operations and checked

@@ -23,7 +23,7 @@ namespace visad.cluster
 				// operation-number call is used.
 				if (RemoteNodeTupleImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aagc, new object[]
+					object obj = this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_min_1, new object[]
 					{
 						d
 					}, 7740972018211642196L);

@@ -19,7 +19,7 @@ namespace visad.cluster
                     // The long constant is the method hash the server uses to pick this method; it
                     // must match the remote interface's min(Data, int, int) signature or the call
                     // fails.
-                    object obj = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aagd, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
+                    object obj = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_min_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2417801187701224594L);
                     return (Data) obj;
                 }
                 // Legacy stub protocol: operation index 58 and the interface hash must match the

@@ -22,7 +22,7 @@ namespace visad.cluster
 				// The flag picks between the one-call invoke path and the older call-object path.
 				if (useNewInvoke)
 				{
-					object obj = base.@ref.invoke((global::java.rmi.Remote)(this), aage, new object[] {
+					object obj = base.@ref.invoke((global::java.rmi.Remote)(this), method_multiply_1, new object[] {
 						d
 					}, -8401961318751753840L);
 					return (Data)obj;

@@ -25,7 +25,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the remote side uses to pick this acos
 					// overload; it must match the server's computed hash or the call fails.
-					object obj = this.@ref.invoke(this, aaeb, null, 4736505247586646521L);
+					object obj = this.@ref.invoke(this, method_acos_1, null, 4736505247586646521L);
 					result = (Data)obj;
 				}
 				else
@@ -89,7 +89,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// Ints are boxed because the new invoke takes an Object array.
-					object obj = this.@ref.invoke(this, aaec, new object[]
+					object obj = this.@ref.invoke(this, method_acos_2, new object[]
 					{
 						new Integer(i1),
 						new Integer(i2)

@@ -22,7 +22,7 @@ namespace visad.cluster
 					// here, while the older path below writes them as plain ints.
 					args[1] = new global::java.lang.Integer(i1);
 					args[2] = new global::java.lang.Integer(i2);
-					object result = @ref.invoke(this, global::visad.cluster.RemoteNodeTupleImpl_Stub.aagf, args, -476180834970764752L);
+					object result = @ref.invoke(this, global::visad.cluster.RemoteNodeTupleImpl_Stub.method_multiply_2, args, -476180834970764752L);
 					return (global::visad.Data)result;
 				}
 				// Operation 60 and the interface hash must match the server's tables, or the call
@@ -98,7 +98,7 @@ namespace visad.cluster
 			{
 				if(global::visad.cluster.RemoteNodeTupleImpl_Stub.useNewInvoke)
 				{
-					object result = @ref.invoke(this, global::visad.cluster.RemoteNodeTupleImpl_Stub.aagg, null, -3368254702551918144L);
+					object result = @ref.invoke(this, global::visad.cluster.RemoteNodeTupleImpl_Stub.method_negate_1, null, -3368254702551918144L);
 					return (global::visad.Data)result;
 				}
 				// negate sends no arguments, so no output stream is written before invoke.

@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that the remote side uses to pick pow;
 					// it must match the server's signature or the call fails.
-					object retVal = @ref.invoke(this, aagi, new object[1] { d }, 4290657723077833894L);
+					object retVal = @ref.invoke(this, method_pow_1, new object[1] { d }, 4290657723077833894L);
 					return (Data)retVal;
 				}
 				// Older protocol path: operation index 63 and interfaceHash must agree with the

@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// Newer RMI invoke path: the ints are boxed as Integer, and the long constant
 					// names this method to the server.
-					object obj = base.@ref.invoke(this, aagj, new object[3]
+					object obj = base.@ref.invoke(this, method_pow_2, new object[3]
 					{
 						d,
 						new java.lang.Integer(i1),

@@ -25,7 +25,7 @@ namespace visad.cluster
 				{
 					// The single-call path passes the method hash in place of an operation number.
 					// It must match the server's hash for remainder, or the call fails.
-					object result = @ref.invoke(this, aagk, new object[]{d}, - 7097280619380412791L);
+					object result = @ref.invoke(this, method_remainder_1, new object[]{d}, - 7097280619380412791L);
 					return (Data) result;
 				}
 				else

@@ -27,7 +27,7 @@ namespace visad.cluster
 					args[2] = new java.lang.Integer(i2);
 					// The long constant is the method hash that identifies this operation on the
 					// server side, so it must match the remote interface's signature.
-					object result = @ref.invoke(this, aagl, args, 938781944621815841L);
+					object result = @ref.invoke(this, method_remainder_2, args, 938781944621815841L);
 					return (Data)result;
 				}
 
@@ -96,7 +96,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, aagm, new object[]{tr}, -6013628563625396145L);
+					@ref.invoke(this, method_removeReference_1, new object[]{tr}, -6013628563625396145L);
 					return;
 				}
 

@@ -47,7 +47,7 @@ namespace visad.cluster
 				}
 				// The long is the method hash the server matches. If it does not match the remote
 				// interface, the call fails.
-				object obj = @ref.invoke((java.rmi.Remote)(object)this, aagn, null, 5052397686161153633L);
+				object obj = @ref.invoke((java.rmi.Remote)(object)this, method_rint_1, null, 5052397686161153633L);
 				visad.Data result2 = (visad.Data)obj;
 				return result2;
 			}
@@ -116,7 +116,7 @@ namespace visad.cluster
 				}
 				// The ints are boxed because reflective invoke takes its arguments as an object
 				// array.
-				object obj = @ref.invoke((java.rmi.Remote)(object)this, aago, new object[2]
+				object obj = @ref.invoke((java.rmi.Remote)(object)this, method_rint_2, new object[2]
 				{
 					new java.lang.Integer(i1),
 					new java.lang.Integer(i2)

@@ -22,7 +22,7 @@ namespace visad.cluster
 			try
 			{
 				if (useNewInvoke)
-					return (Data)@ref.invoke(this, aagp, null, -1482223966742048192L);
+					return (Data)@ref.invoke(this, method_round_1, null, -1482223966742048192L);
 				
 				java.rmi.server.RemoteCall var_call = @ref.newCall(this, operations, 70, 6013695222034069292L);
 				@ref.invoke(var_call);
@@ -73,7 +73,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, aagq, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, -2852973796345632182L);
+					object result = @ref.invoke(this, method_round_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, -2852973796345632182L);
 					return (Data) result;
 				}
 				else

@@ -17,7 +17,7 @@ namespace visad.cluster
                 // 64-bit hash, and the older one by operation index 72 plus interfaceHash.
                 if (useNewInvoke)
                 {
-                    object ret = @ref.invoke(this, aagr, new object[]{na}, 1279257080998872496L);
+                    object ret = @ref.invoke(this, method_sendAgent_1, new object[]{na}, 1279257080998872496L);
                     return (RemoteAgentContact)ret;
                 }
                 java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 72, interfaceHash);
@@ -84,7 +84,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    @ref.invoke(this, aags, new object[]{s, rcdarr}, -7450973954063336742L);
+                    @ref.invoke(this, method_setupClusterData_1, new object[]{s, rcdarr}, -7450973954063336742L);
                 }
                 else
                 {

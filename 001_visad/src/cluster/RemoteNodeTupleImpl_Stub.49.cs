@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The method hash must match the server's sin() signature; a mismatch means
                     // the call cannot be dispatched.
-                    object result = base.@ref.invoke(this, aagv, null, -3384044379426697065L);
+                    object result = base.@ref.invoke(this, method_sin_1, null, -3384044379426697065L);
                     return ((Data)(result));
                 }
                 else
@@ -88,7 +88,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object result = base.@ref.invoke(this, aagw, new object[] {
+                    object result = base.@ref.invoke(this, method_sin_2, new object[] {
                                 new global::java.lang.Integer(i1),
                                 new global::java.lang.Integer(i2)}, 1056452493448059406L);
                     return ((Data)(result));

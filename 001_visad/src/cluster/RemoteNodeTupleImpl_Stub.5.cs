@@ -25,7 +25,7 @@ namespace visad.cluster
 				{
 					// With the newer invoke path, arguments are null because this overload takes
 					// none; the long value must match the one the server expects for this method.
-					object obj = this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aadz, null, 423527243863266823L);
+					object obj = this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_acosDegrees_1, null, 423527243863266823L);
 					return (Data)obj;
 				}
 				// The older path selects the operation by index 4 in the shared operations table
@@ -89,7 +89,7 @@ namespace visad.cluster
 				bool flag = RemoteNodeTupleImpl_Stub.useNewInvoke;
 				if (flag)
 				{
-					object obj = this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aaea, new object[]
+					object obj = this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_acosDegrees_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -17,7 +17,7 @@ namespace visad.cluster
 				{
 					// The 64-bit value is the method hash the remote side uses to pick the
 					// operation, so it must match the server's method.
-					object result = @ref.invoke(this, aagt, null, 7014060724787244573L);
+					object result = @ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
 					return (global::visad.Data)result;
 				}
 				// Older protocol path: 76 is this method's operation number and must match its
@@ -73,7 +73,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, aagu, new object[] { global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2) }, 3020121973650823464L);
+					object result = @ref.invoke(this, method_sinDegrees_2, new object[] { global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2) }, 3020121973650823464L);
 					return (global::visad.Data)result;
 				}
 				// 77 selects the two-index overload; the ints are written before invoke, in the

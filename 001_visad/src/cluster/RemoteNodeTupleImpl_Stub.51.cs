@@ -17,7 +17,7 @@ namespace visad.cluster
                 // hash.
                 if (useNewInvoke)
                 {
-                    object obj = this.@ref.invoke(this, aagx, null, 4631419413633480903L);
+                    object obj = this.@ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
                     return (global::visad.Data)obj;
                 }
                 // The value 78 indexes operations for the older protocol. It must match the index
@@ -78,7 +78,7 @@ namespace visad.cluster
                     // Under the reflective invoke, the ints are boxed as java.lang.Integer, in the
                     // same order as the parameters.
                     object[] args = new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) };
-                    object obj = this.@ref.invoke(this, aagy, args, 165413145209079781L);
+                    object obj = this.@ref.invoke(this, method_sqrt_2, args, 165413145209079781L);
                     return (global::visad.Data)obj;
                 }
                 // The value 79 is the operation index for the two-int overload. It must differ

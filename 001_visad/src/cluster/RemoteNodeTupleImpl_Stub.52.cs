@@ -24,7 +24,7 @@ namespace visad.cluster
 				{
 					// The long literal is the method hash that identifies subtract on the remote
 					// side, so it must match the remote implementation.
-					result = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aagz, new object[]
+					result = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_subtract_1, new object[]
 					{
 						d
 					}, -3200443635520753931L);

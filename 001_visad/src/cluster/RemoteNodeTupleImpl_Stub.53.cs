@@ -21,7 +21,7 @@ namespace visad.cluster
 					// The long constant is the method hash that the server side uses to identify
 					// subtract(Data, int, int); it must match the remote interface's method or the
 					// call is rejected.
-					object obj = @ref.invoke((java.rmi.Remote)this, aaha, args, -504137853518756627L);
+					object obj = @ref.invoke((java.rmi.Remote)this, method_subtract_2, args, -504137853518756627L);
 					return (visad.Data)obj;
 				}
 				// Older protocol path: operation number 81 indexes the operations table and is
@@ -92,7 +92,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// tan takes no arguments, so null is passed instead of an empty array.
-					object obj = @ref.invoke((java.rmi.Remote)this, aahd, (object[])null, 3534526324087627929L);
+					object obj = @ref.invoke((java.rmi.Remote)this, method_tan_1, (object[])null, 3534526324087627929L);
 					visad.Data data = (visad.Data)obj;
 					return data;
 				}

@@ -18,7 +18,7 @@ namespace visad.cluster
 				// The method hash passed to invoke and the operation number passed to newCall must
 				// match the server's; otherwise the call reaches the wrong method or is rejected.
 				if (RemoteNodeTupleImpl_Stub.useNewInvoke) {
-					object val = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aahe, new object[2] {
+					object val = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_tan_2, new object[2] {
 							new java.lang.Integer(i1),
 							new java.lang.Integer(i2)
 						}, -6169357837692146822L);
@@ -65,7 +65,7 @@ namespace visad.cluster
 			try {
 				if (RemoteNodeTupleImpl_Stub.useNewInvoke) {
 					// No arguments are sent, so null stands for the empty argument array.
-					object val = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aahb, null, 1270890538341703942L);
+					object val = base.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_tanDegrees_1, null, 1270890538341703942L);
 					return (Data)val;
 				}
 				java.rmi.server.RemoteCall call = base.@ref.newCall(this, RemoteNodeTupleImpl_Stub.operations, 84, RemoteNodeTupleImpl_Stub.interfaceHash);

@@ -17,7 +17,7 @@ namespace visad.cluster
 					// Newer RMI path: one invoke call marshals the two ints boxed as Integer
 					// objects and returns the result; the long constant is the method hash that
 					// selects tanDegrees on the remote side.
-					return (Data)this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.aahc, new object[2]
+					return (Data)this.@ref.invoke(this, RemoteNodeTupleImpl_Stub.method_tanDegrees_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)

@@ -26,7 +26,7 @@ namespace visad.cluster
 				// to the older call with operation index 6 and interface hash.
 				if (useNewInvoke)
 				{
-					object @object = @ref.invoke(this, aaee, new object[] { d }, -3842694269792816553L);
+					object @object = @ref.invoke(this, method_add_1, new object[] { d }, -3842694269792816553L);
 					return ((Data)(@object));
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 6, interfaceHash);

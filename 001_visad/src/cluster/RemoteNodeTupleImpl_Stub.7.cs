@@ -19,7 +19,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, aaef, new object[3]
+					object result = @ref.invoke(this, method_add_2, new object[3]
 					{
 						d,
 						new java.lang.Integer(i1),
@@ -89,7 +89,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					@ref.invoke(this, aaed, new object[1]
+					@ref.invoke(this, method_addReference_1, new object[1]
 					{
 						tr
 					}, -4793244799131933661L);

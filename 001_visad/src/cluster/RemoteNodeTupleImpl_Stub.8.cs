@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to dispatch; it must
 					// match the remote method's signature, or the call fails.
-					object obj = @ref.invoke(this, aaeg, new object[] { d, new java.lang.Integer(i) }, 2257284294782314184L);
+					object obj = @ref.invoke(this, method_adjustSamplingError_1, new object[] { d, new java.lang.Integer(i) }, 2257284294782314184L);
 					return (Data)obj;
 				}
 				// Older RMI protocol path: operation numbers 9 and 10 index the shared operations
@@ -85,7 +85,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, aaej, null, 1486327058799074916L);
+					object obj = @ref.invoke(this, method_asin_1, null, 1486327058799074916L);
 					return (Data)obj;
 				}
 				RemoteCall call = @ref.newCall(this, operations, 10, interfaceHash);

@@ -23,7 +23,7 @@ namespace visad.cluster
 				// older one sends an operation index plus the interface hash.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, aaek, new object[2]
+					object obj = @ref.invoke(this, method_asin_2, new object[2]
 					{
 						new Integer(i1),
 						new Integer(i2)
@@ -94,7 +94,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke(this, aaeh, null, 7327153648916729569L);
+					object obj = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
 					return (Data)obj;
 				}
 				// Index 12 selects asinDegrees; it takes no arguments, so nothing is marshalled.

@@ -17,7 +17,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, aahg, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
+					return (Data)@ref.invoke(this, method_unary_2, new object[] { new java.lang.Integer(i1), mt, new java.lang.Integer(i2), new java.lang.Integer(i3) }, 2931764398492024836L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 87, interfaceHash);
 				try
@@ -77,7 +77,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return (Data)@ref.invoke(this, aafo, new object[] { new java.lang.Integer(i) }, -2500885658220756458L);
+					return (Data)@ref.invoke(this, method_getComponent_1, new object[] { new java.lang.Integer(i) }, -2500885658220756458L);
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 43, interfaceHash);
 				try
@@ -134,7 +134,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					return ((java.lang.Integer)@ref.invoke(this, aafp, null, -3868374339859337746L)).intValue();
+					return ((java.lang.Integer)@ref.invoke(this, method_getDimension_1, null, -3868374339859337746L)).intValue();
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 44, interfaceHash);
 				@ref.invoke(call);

@@ -13,7 +13,7 @@ namespace visad.cluster
                     object[] args = new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2), new global::java.lang.Integer(i3) };
                     // The long constant is the method hash that identifies unary(int,int,int) to
                     // the remote side, so it must match the server's view of the signature.
-                    object o = @ref.invoke(this, aahf, args, -5493945804350432568L);
+                    object o = @ref.invoke(this, method_unary_1, args, -5493945804350432568L);
                     return (global::visad.Data)o;
                 }
                 // 86 is this method's index in the operations table for the older call protocol,

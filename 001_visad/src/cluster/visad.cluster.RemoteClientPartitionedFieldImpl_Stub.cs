@@ -9,7 +9,7 @@ namespace visad.cluster {
 					// The long constant identifies this method to the server under the newer
 					// protocol; it must match the server's hash for the same signature or the call
 					// fails.
-					object result = @ref.invoke(this, zaf, new object[] { rtarr }, 8110765144350866332L);
+					object result = @ref.invoke(this, method_computeRanges_3, new object[] { rtarr }, 8110765144350866332L);
 					return (double[][])result;
 				}
 				// Older protocol: 30 is this method's index in the operations table and must agree
@@ -54,7 +54,7 @@ namespace visad.cluster {
 		public visad.Data cos() {
 			try {
 				if (useNewInvoke) {
-					object result = @ref.invoke(this, zai, (object[])null, -5504528694870025732L);
+					object result = @ref.invoke(this, method_cos_1, (object[])null, -5504528694870025732L);
 					return (visad.Data)result;
 				}
 				// Index 31 selects cos; no arguments are marshalled because the method takes none.

@@ -11,7 +11,7 @@ namespace visad.cluster
                     // The long is the per-method hash that identifies getRealComponents to the
                     // server under the newer invocation path; it must match the server's hash for
                     // this method signature.
-                    object obj = @ref.invoke(this, aafq, null, 1286504198483980063L);
+                    object obj = @ref.invoke(this, method_getRealComponents_1, null, 1286504198483980063L);
                     return (global::visad.Real[])obj;
                 }
                 // Older protocol path: 45 is this method's index in the operations table, checked
@@ -69,7 +69,7 @@ namespace visad.cluster
         {
             try {
                 if (useNewInvoke) {
-                    object obj = @ref.invoke(this, aafr, null, 6108167049885288639L);
+                    object obj = @ref.invoke(this, method_getTick_1, null, 6108167049885288639L);
                     // The new invoke path returns the primitive boxed, so it is unboxed here.
                     return ((global::java.lang.Long)obj).longValue();
                 }
