@@ -12,11 +12,11 @@ namespace visad
                 {
                     // The long is the method hash for the no-argument acos on the server; it must
                     // match exactly.
-                    object __result = @ref.invoke((global::java.rmi.Remote)this, method_acos_1, (object[])null, 4736505247586646521L);
+                    object __result = @ref.invoke(this, method_acos_1, null, 4736505247586646521L);
                     return (global::visad.Data)__result;
                 }
 
-                global::java.rmi.server.RemoteCall __call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 2, interfaceHash);
+                global::java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 2, interfaceHash);
                 @ref.invoke(__call);
                 global::visad.Data __retval;
                 try
@@ -75,13 +75,13 @@ namespace visad
                     // The long is the method hash that identifies this overload on the server; it
                     // must match the server's hash for acos(int, int), or the call resolves to the
                     // wrong method or fails.
-                    object __result = @ref.invoke((global::java.rmi.Remote)this, method_acos_2, __args, -6388146871551903518L);
+                    object __result = @ref.invoke(this, method_acos_2, __args, -6388146871551903518L);
                     return (global::visad.Data)__result;
                 }
 
                 // Operation index 3 selects acos(int, int) in the operations table, and 2 selects
                 // the no-argument acos; both must stay aligned with the table's order.
-                global::java.rmi.server.RemoteCall __call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 3, interfaceHash);
+                global::java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 3, interfaceHash);
                 // Arguments must be written in the same order the server reads them, i1 then i2,
                 // before invoke sends the call.
                 try

@@ -15,12 +15,12 @@ namespace visad
                 {
                     // The long constant is the method hash the remote side uses to pick the
                     // method; it must match the server's, or the call fails there.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, method_add_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3844020589018781368L);
+                    object result = @ref.invoke(this, method_add_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 3844020589018781368L);
                     return (global::visad.Data)result;
                 }
                 // Older call path: the number 7 picks this method's position in the operations
                 // table, and interfaceHash must match the skeleton's.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 7, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 7, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput output = call.getOutputStream();
@@ -84,13 +84,13 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    @ref.invoke((global::java.rmi.Remote)this, method_addReference_1, new object[] { tr }, -4793244799131933661L);
+                    @ref.invoke(this, method_addReference_1, new object[] { tr }, -4793244799131933661L);
                 }
                 else
                 {
                     // Slot 8 in the operations table; no return value is read back, so the call is
                     // released right after invoke.
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 8, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 8, interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput output = call.getOutputStream();

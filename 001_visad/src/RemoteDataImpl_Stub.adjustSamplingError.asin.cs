@@ -18,7 +18,7 @@ namespace visad
 				{
 					// The int is boxed as java.lang.Integer because invoke takes its arguments as
 					// objects.
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.method_adjustSamplingError_1, new object[2]
+					object result = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_adjustSamplingError_1, new object[2]
 					{
 						d, 
 						new global::java.lang.Integer(i)
@@ -27,7 +27,7 @@ namespace visad
 				}
 				// The legacy path picks the method by its position in operations, here 9, so that
 				// table's order must not change.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteDataImpl_Stub.operations, 9, global::visad.RemoteDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.RemoteDataImpl_Stub.operations, 9, global::visad.RemoteDataImpl_Stub.interfaceHash);
 				try
 				{
 					// Arguments are written in the order d then i, and the server reads them back
@@ -89,12 +89,12 @@ namespace visad
 			{
 				if (global::visad.RemoteDataImpl_Stub.useNewInvoke)
 				{
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.method_asin_1, null, 1486327058799074916L);
+					object result = this.@ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_asin_1, null, 1486327058799074916L);
 					return (global::visad.Data)result;
 				}
 				// The legacy path uses operation 10 and writes nothing, since asin takes no
 				// arguments.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteDataImpl_Stub.operations, 10, global::visad.RemoteDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.RemoteDataImpl_Stub.operations, 10, global::visad.RemoteDataImpl_Stub.interfaceHash);
 				this.@ref.invoke(call);
 				global::visad.Data data;
 				try

@@ -17,14 +17,14 @@ namespace visad {
                     // Ints are boxed as java.lang.Integer because this invoke takes an object
                     // array. The long is the method hash that the server uses to pick the target
                     // method.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_asin_2, new object[] {
+                    object result = @ref.invoke(this, method_asin_2, new object[] {
                                 new java.lang.Integer(i1),
                                 new java.lang.Integer(i2)}, -6100006886525646814L);
                     return (Data)result;
                 }
                 // Operation number 11 and interfaceHash must match the server-side skeleton, or
                 // the call is sent to a different method.
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 11, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 11, interfaceHash);
                 try {
                     java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
                     // Write order i1 then i2 is the wire format. Swapping the two lines silently
@@ -70,11 +70,11 @@ namespace visad {
                 if (useNewInvoke) {
                     // There are no arguments, so a null array is passed. The hash here differs
                     // from the one used by asin.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_asinDegrees_1, (object[])null, 7327153648916729569L);
+                    object result = @ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
                     return (Data)result;
                 }
                 // Operation 12 has no arguments, so nothing is written before invoke.
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 12, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 12, interfaceHash);
                 @ref.invoke(remoteCall);
                 Data data;
                 try {

@@ -20,7 +20,7 @@ namespace visad
                 {
                     // Older protocol: operation 21 and interfaceHash select the method, so both
                     // must line up with the server's operations table.
-                    java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 21, interfaceHash);
+                    java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 21, interfaceHash);
                     try
                     {
                         // Arguments are written in declaration order, and the server reads them

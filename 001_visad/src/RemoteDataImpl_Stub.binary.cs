@@ -17,11 +17,11 @@ namespace visad
 				if (useNewInvoke)
 				{
 					object[] args = new object[]{d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2), new global::java.lang.Integer(i3)};
-					object invokeResult = @ref.invoke((global::java.rmi.Remote)this, method_binary_1, args, 6084293407847821200L);
+					object invokeResult = @ref.invoke(this, method_binary_1, args, 6084293407847821200L);
 					return (Data)invokeResult;
 				}
 
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 22, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 22, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput output = call.getOutputStream();

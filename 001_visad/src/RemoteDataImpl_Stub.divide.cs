@@ -21,12 +21,12 @@ namespace visad
                     // The long constant is the method hash the server uses to pick the method
                     // under the newer protocol; it must match the server's value, or the call
                     // fails.
-                    object returned = @ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteDataImpl_Stub.method_divide_1, new object[] { d }, -6788166274195434284L);
+                    object returned = @ref.invoke(this, global::visad.RemoteDataImpl_Stub.method_divide_1, new object[] { d }, -6788166274195434284L);
                     return (global::visad.Data)returned;
                 }
                 // Older protocol: 35 is the operation index and the last value is the interface
                 // hash, and both must match the skeleton on the server.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteDataImpl_Stub.operations, 35, 6391686884969153190L);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, global::visad.RemoteDataImpl_Stub.operations, 35, 6391686884969153190L);
                 try
                 {
                     global::java.io.ObjectOutput o = call.getOutputStream();

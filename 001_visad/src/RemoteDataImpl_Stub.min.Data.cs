@@ -14,13 +14,13 @@ namespace visad
                 // second the operation number with the interface hash.
                 if (useNewInvoke)
                 {
-                    object result = this.@ref.invoke((global::java.rmi.Remote)this, method_min_1, new object[] {
+                    object result = this.@ref.invoke(this, method_min_1, new object[] {
                             d}, 7740972018211642196L);
                     return (global::visad.Data)result;
                 }
                 else
                 {
-                    global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 52, interfaceHash
+                    global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 52, interfaceHash
                         );
                     try
                     {

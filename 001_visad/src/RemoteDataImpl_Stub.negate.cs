@@ -14,13 +14,13 @@ namespace visad
                 {
                     // The long constant is the method hash that identifies this remote method to
                     // the server; it must match the server side or the call fails.
-                    object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, method_negate_2, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 1746234482929777326L);
+                    object invokeResult = this.@ref.invoke(this, method_negate_2, new object[] {new global::java.lang.Integer(i1), new global::java.lang.Integer(i2)}, 1746234482929777326L);
                     return (global::visad.Data)invokeResult;
                 }
 
                 // Legacy stub protocol: 57 is this method's index in operations and must stay in
                 // step with that table and interfaceHash.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 57, interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 57, interfaceHash);
 
                 try
                 {

@@ -12,10 +12,10 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object ret = @ref.invoke((global::java.rmi.Remote)this, method_remainder_1, new object[]{d}, -7097280619380412791L);
+					object ret = @ref.invoke(this, method_remainder_1, new object[]{d}, -7097280619380412791L);
 					return (Data)ret;
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 60, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 60, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput @out = call.getOutputStream();

@@ -20,12 +20,12 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_rint_1, (object[])null, 5052397686161153633L);
+					object result = @ref.invoke(this, method_rint_1, null, 5052397686161153633L);
 					return (Data)result;
 				}
 				// Legacy call path: 63 is this method's index in the operations table and must
 				// match the server's dispatch, or a different remote method runs.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 63, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 63, interfaceHash);
 				@ref.invoke(remoteCall);
 				Data data;
 				try
@@ -80,7 +80,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// Ints are boxed because the reflective invoke path takes an object array.
-					object result = @ref.invoke((java.rmi.Remote)this, method_rint_2, new object[]
+					object result = @ref.invoke(this, method_rint_2, new object[]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -89,7 +89,7 @@ namespace visad
 				}
 				// Index 64 selects the two-int overload; the arguments must be written in the same
 				// order, i1 then i2, that the server reads them.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 64, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 64, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

@@ -19,12 +19,12 @@ namespace visad
 				// and no operation number or interface hash is sent.
 				if (useNewInvoke)
 				{
-					object result_0 = @ref.invoke((global::java.rmi.Remote)this, method_sqrt_1, (object[])null, 4631419413633480903L);
+					object result_0 = @ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
 					return (global::visad.Data)result_0;
 				}
 				// Legacy path: 71 picks this method's slot in the operations table and
 				// interfaceHash lets the server reject a stub built against a different interface.
-				global::java.rmi.server.@RemoteCall @call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 71, interfaceHash);
+				global::java.rmi.server.@RemoteCall @call = @ref.newCall(this, operations, 71, interfaceHash);
 				@ref.invoke(@call);
 				try
 				{
@@ -84,10 +84,10 @@ namespace visad
 				{
 					// The ints are boxed to java.lang.Integer because the new invoke path takes
 					// arguments as an object array.
-					object result_0 = @ref.invoke((global::java.rmi.Remote)this, method_sqrt_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 165413145209079781L);
+					object result_0 = @ref.invoke(this, method_sqrt_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 165413145209079781L);
 					return (global::visad.Data)result_0;
 				}
-				global::java.rmi.server.@RemoteCall @call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 72, interfaceHash);
+				global::java.rmi.server.@RemoteCall @call = @ref.newCall(this, operations, 72, interfaceHash);
 				try
 				{
 					global::java.io.@ObjectOutput @out = @call.getOutputStream();

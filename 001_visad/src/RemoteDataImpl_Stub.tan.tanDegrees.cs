@@ -15,7 +15,7 @@ namespace visad
 				{
 					// The long literal is the method hash that identifies tan(int,int) to the
 					// server; the ints are boxed because invoke takes an object array.
-					object obj = @ref.invoke((java.rmi.Remote)this, method_tan_2, new object[2]
+					object obj = @ref.invoke(this, method_tan_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -24,7 +24,7 @@ namespace visad
 				}
 				// Legacy stub protocol: operation index 76 and interfaceHash must match the server
 				// skeleton's operations table, or the server runs a different method.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 76, interfaceHash);
 				try
 				{
 					// Arguments go out as two raw ints in declared order, so the skeleton must
@@ -88,12 +88,12 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, method_tanDegrees_1, null, 1270890538341703942L);
+					object obj = @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
 					return (Data)obj;
 				}
 				// Operation 77 takes no arguments, so nothing is written before the call is
 				// invoked.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 77, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 77, interfaceHash);
 				@ref.invoke(remoteCall);
 				try
 				{

@@ -168,7 +168,7 @@ namespace visad
                 // With no arguments, null is passed rather than an empty array, and nothing is
                 // written to the stream.
                 if (useNewInvoke)
-                    @ref.invoke(this, method_clearMaps_1, (object[])null, 4399872316657697940L /* 0x3D0BBF8025FA8634L */);
+                    @ref.invoke(this, method_clearMaps_1, null, 4399872316657697940L /* 0x3D0BBF8025FA8634L */);
                 else
                 {
                     // Index 5 selects clearMaps. No marshalling step is needed because there are
@@ -202,7 +202,7 @@ namespace visad
             try
             {
                 if (useNewInvoke)
-                    @ref.invoke(this, method_destroy_1, (object[])null, 6818594404755407126L /* 0x5E9F7C601DFC04D6L */);
+                    @ref.invoke(this, method_destroy_1, null, 6818594404755407126L /* 0x5E9F7C601DFC04D6L */);
                 else
                 {
                     // Index 6 selects destroy. Once this call succeeds, further calls through this

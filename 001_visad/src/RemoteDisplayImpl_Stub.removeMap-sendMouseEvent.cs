@@ -19,11 +19,11 @@ namespace visad {
 				if (useNewInvoke) {
 					// The long constant is the per-method hash that the server matches against; it
 					// must stay identical to the server's value or the call is rejected.
-					@ref.invoke((java.rmi.Remote)this, method_removeMap_1, new object[1] { sm }, 8967488270435542204L);
+					@ref.invoke(this, method_removeMap_1, new object[1] { sm }, 8967488270435542204L);
 				} else {
 					// Legacy path: operation index 21 and interfaceHash must line up with the
 					// server's operations table, so reordering methods breaks older peers.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 21, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 21, interfaceHash);
 					try {
 						java.io.ObjectOutput output = call.getOutputStream();
 						output.writeObject(sm);
@@ -57,11 +57,11 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, method_removeReference_1, new object[1] { tr }, -6013628563625396145L);
+					@ref.invoke(this, method_removeReference_1, new object[1] { tr }, -6013628563625396145L);
 				} else {
 					// Operation index 22 must match the server's operations table for the legacy
 					// path.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 22, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 22, interfaceHash);
 					try {
 						java.io.ObjectOutput output = call.getOutputStream();
 						output.writeObject(tr);
@@ -88,11 +88,11 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, method_removeSlave_1, new object[1] { rsd }, -6036799334308613645L);
+					@ref.invoke(this, method_removeSlave_1, new object[1] { rsd }, -6036799334308613645L);
 				} else {
 					// Operation index 23 must match the server's operations table for the legacy
 					// path.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 23, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 23, interfaceHash);
 					try {
 						java.io.ObjectOutput output = call.getOutputStream();
 						output.writeObject(rsd);
@@ -123,11 +123,11 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, method_sendMessage_1, new object[1] { me }, 5080132808610805819L);
+					@ref.invoke(this, method_sendMessage_1, new object[1] { me }, 5080132808610805819L);
 				} else {
 					// Operation index 24 must match the server's operations table for the legacy
 					// path.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 24, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 24, interfaceHash);
 					try {
 						java.io.ObjectOutput output = call.getOutputStream();
 						output.writeObject(me);
@@ -152,11 +152,11 @@ namespace visad {
 		{
 			try {
 				if (useNewInvoke) {
-					@ref.invoke((java.rmi.Remote)this, method_sendMouseEvent_1, new object[1] { me }, -8035905881631830260L);
+					@ref.invoke(this, method_sendMouseEvent_1, new object[1] { me }, -8035905881631830260L);
 				} else {
 					// Operation index 25 must match the server's operations table for the legacy
 					// path.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 25, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 25, interfaceHash);
 					try {
 						java.io.ObjectOutput output = call.getOutputStream();
 						output.writeObject(me);

@@ -30,13 +30,13 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, T
 			// no stream handling; the hash must match the server's.
 			if (useNewInvoke)
 			{
-				object invokeResult = @ref.invoke((global::java.rmi.Remote)this, method_abs_1, (object[])null, 8691952322373957808L);
+				object invokeResult = @ref.invoke(this, method_abs_1, null, 8691952322373957808L);
 				global::visad.Data newResult = (global::visad.Data)invokeResult;
 				return newResult;
 			}
 			// Older protocol: operation index 0 in the operations table plus interfaceHash
 			// identify abs() to the server, so table order must match the server's skeleton.
-			global::java.rmi.server.RemoteCall localRemoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFieldImpl_Stub.@operations, 0, interfaceHash);
+			global::java.rmi.server.RemoteCall localRemoteCall = @ref.newCall(this, global::visad.RemoteFieldImpl_Stub.@operations, 0, interfaceHash);
 			@ref.invoke(localRemoteCall);
 			global::visad.Data result;
 			try
@@ -96,7 +96,7 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, T
 				// Both integers are boxed into an argument array for the method-based invoke,
 				// while the older path writes them as raw ints; the server must accept either
 				// form.
-				object invokeResult = @ref.invoke((global::java.rmi.Remote)this, method_abs_2, new object[] {
+				object invokeResult = @ref.invoke(this, method_abs_2, new object[] {
 					new global::java.lang.Integer(i1),
 					new global::java.lang.Integer(i2)
 				}, -6365437361670923493L);
@@ -105,7 +105,7 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, T
 			}
 			// Operation index 1 selects the two-integer abs; reordering the operations table would
 			// send calls to the wrong method.
-			global::java.rmi.server.RemoteCall localRemoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFieldImpl_Stub.@operations, 1, interfaceHash);
+			global::java.rmi.server.RemoteCall localRemoteCall = @ref.newCall(this, global::visad.RemoteFieldImpl_Stub.@operations, 1, interfaceHash);
 			try
 			{
 				global::java.io.ObjectOutput localObjectOutput = localRemoteCall.getOutputStream();

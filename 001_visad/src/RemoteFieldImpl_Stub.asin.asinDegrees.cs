@@ -6,7 +6,7 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, v
       if (useNewInvoke) {
         // The argument order and the method hash must match the remote skeleton exactly; the ints
         // are boxed because invoke takes an object array.
-        return (visad.Data)this.@ref.invoke((java.rmi.Remote)this, method_asin_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6100006886525646814L);
+        return (visad.Data)this.@ref.invoke(this, method_asin_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6100006886525646814L);
       } else {
         // Operation index 11 and interfaceHash select the method on the older stub protocol; both
         // must stay in step with the server's operation table.
@@ -47,7 +47,7 @@ public sealed partial class RemoteFieldImpl_Stub : java.rmi.server.RemoteStub, v
     try {
       if (useNewInvoke) {
         // Takes no arguments, so a null argument array is passed and nothing is marshalled.
-        return (visad.Data)this.@ref.invoke((java.rmi.Remote)this, method_asinDegrees_1, (object[])null, 7327153648916729569L);
+        return (visad.Data)this.@ref.invoke(this, method_asinDegrees_1, null, 7327153648916729569L);
       } else {
         // Operation index 12 must match the server's table position for asinDegrees.
         java.rmi.server.RemoteCall call = ((java.rmi.server.RemoteCall) this.@ref.newCall((java.rmi.server.RemoteObject) this, operations, 12, interfaceHash));

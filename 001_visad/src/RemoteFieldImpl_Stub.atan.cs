@@ -20,7 +20,7 @@ namespace visad
 				// path selects the operation by index 15 and checks interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, method_atan_2, new object[2]
+					object obj = @ref.invoke(this, method_atan_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)

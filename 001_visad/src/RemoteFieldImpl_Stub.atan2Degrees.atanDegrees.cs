@@ -97,7 +97,7 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // A null argument array is passed because atanDegrees takes no parameters.
-                    object invokeResult = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_atanDegrees_1, (object[]) null, 6041539120830504922L);
+                    object invokeResult = this.@ref.invoke(this, RemoteFieldImpl_Stub.method_atanDegrees_1, null, 6041539120830504922L);
                     return (visad.Data)invokeResult;
                 }
                 // Index 20 selects atanDegrees in the operations table; this call sends no

@@ -17,7 +17,7 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to find atanDegrees;
 					// changing the signature without updating it breaks the call.
-					object obj = @ref.invoke((java.rmi.Remote)this, RemoteFieldImpl_Stub.method_atanDegrees_2, (object[])new object[2]
+					object obj = @ref.invoke(this, RemoteFieldImpl_Stub.method_atanDegrees_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -26,7 +26,7 @@ namespace visad
 				}
 				// Legacy path: operation index 21 and the interface hash select the method on the
 				// server, so both must match the skeleton's operation table.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, RemoteFieldImpl_Stub.operations, 21, RemoteFieldImpl_Stub.interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, RemoteFieldImpl_Stub.operations, 21, RemoteFieldImpl_Stub.interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();

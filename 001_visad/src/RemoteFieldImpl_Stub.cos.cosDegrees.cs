@@ -14,14 +14,14 @@ namespace visad
                     // Newer RMI path: the method is identified by this fixed hash rather than an
                     // index, so the constant must stay equal to the server's hash for cos(int,
                     // int).
-                    return (Data)@ref.invoke((global::java.rmi.Remote)this, RemoteFieldImpl_Stub.method_cos_2, new object[] {
+                    return (Data)@ref.invoke(this, RemoteFieldImpl_Stub.method_cos_2, new object[] {
                                 new global::java.lang.Integer(i1),
                                 new global::java.lang.Integer(i2)}, -1949408528764650179L);
                 }
                 // Legacy stub protocol: operation index 31 and the interface hash must match the
                 // server skeleton's table, or the call dispatches to the wrong method or is
                 // rejected.
-                global::java.rmi.server.RemoteCall __call = @ref.newCall((global::java.rmi.server.RemoteObject)this, visad.RemoteFieldImpl_Stub.operations, 31, 
+                global::java.rmi.server.RemoteCall __call = @ref.newCall(this, visad.RemoteFieldImpl_Stub.operations, 31, 
                     visad.RemoteFieldImpl_Stub.interfaceHash);
                 try {
                     global::java.io.ObjectOutput __out=__call.getOutputStream();
@@ -68,12 +68,12 @@ namespace visad
                 if (RemoteFieldImpl_Stub.useNewInvoke) {
                     // No arguments, so a null array is passed; the hash identifies cosDegrees on
                     // the server.
-                    return (Data)@ref.invoke((global::java.rmi.Remote)this, RemoteFieldImpl_Stub.method_cosDegrees_1, (object[])null, 
+                    return (Data)@ref.invoke(this, RemoteFieldImpl_Stub.method_cosDegrees_1, null, 
                             -7709086004114517520L);
                 }
                 // Index 32 selects cosDegrees in the shared operations table; there are no
                 // arguments, so nothing is marshalled before invoke.
-                global::java.rmi.server.RemoteCall __call = @ref.newCall((global::java.rmi.server.RemoteObject)this, visad.RemoteFieldImpl_Stub.operations, 32, 
+                global::java.rmi.server.RemoteCall __call = @ref.newCall(this, visad.RemoteFieldImpl_Stub.operations, 32, 
                     visad.RemoteFieldImpl_Stub.interfaceHash);
                 @ref.invoke(__call);
                 try {

@@ -17,7 +17,7 @@ namespace visad {
 
                 // The old protocol identifies the method by its operation index and the interface
                 // hash, so both must match the server's skeleton.
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, visad.RemoteFieldImpl_Stub.operations, 37, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, visad.RemoteFieldImpl_Stub.operations, 37, interfaceHash);
                 try {
                     java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
                     // The server reads the arguments in this order, the object first and then the

@@ -92,7 +92,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// exp takes no arguments, so a null argument array is passed.
-					return (visad.Data)@ref.invoke(this, method_exp_1, (object[])null, 6447504624347225624L);
+					return (visad.Data)@ref.invoke(this, method_exp_1, null, 6447504624347225624L);
 				}
 				// Operation 50 follows evaluate's 49; nothing is written before invoke because
 				// there are no arguments.

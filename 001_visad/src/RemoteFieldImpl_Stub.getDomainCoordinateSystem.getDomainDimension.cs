@@ -12,7 +12,7 @@ namespace visad {
                 if (useNewInvoke) {
                     // The hash passed here identifies the remote method; it must match the
                     // server's method signature, or the call is rejected.
-                    object obj = @ref.@invoke((java.rmi.Remote)(object)this, method_getDomainCoordinateSystem_1, (object[])null, 7322877156037146044L);
+                    object obj = @ref.@invoke((java.rmi.Remote)(object)this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
                     return (CoordinateSystem)obj;
                 }
                 // Operation number 56 indexes the operations table together with the interface
@@ -62,7 +62,7 @@ namespace visad {
                 if (useNewInvoke) {
                     // The hash must match the server's signature for this method; the result
                     // arrives boxed as an Integer and is unboxed here.
-                    object obj = @ref.@invoke((java.rmi.Remote)(object)this, method_getDomainDimension_1, (object[])null, -7816742037542335653L);
+                    object obj = @ref.@invoke((java.rmi.Remote)(object)this, method_getDomainDimension_1, null, -7816742037542335653L);
                     return ((java.lang.Integer)obj).intValue();
                 }
                 // Operation number 57 and the interface hash select the method by position in the

@@ -19,7 +19,7 @@ namespace visad
 				{
 					// Operation number 94 and interfaceHash must match the server's skeleton, or
 					// the remote side dispatches a different method or rejects the call.
-					global::java.rmi.server.RemoteCall @call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 94, interfaceHash);
+					global::java.rmi.server.RemoteCall @call = @ref.newCall(this, operations, 94, interfaceHash);
 					try
 					{
 						// Arguments are written in the order of the method signature: the set as
@@ -93,7 +93,7 @@ namespace visad
 				}
 				else
 				{
-					global::java.rmi.server.RemoteCall @call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 95, interfaceHash);
+					global::java.rmi.server.RemoteCall @call = @ref.newCall(this, operations, 95, interfaceHash);
 					// Nothing is marshalled before invoking, since rint takes no arguments.
 					@ref.invoke(@call);
 					global::visad.Data __result;

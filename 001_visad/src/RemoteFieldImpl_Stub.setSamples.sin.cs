@@ -10,11 +10,11 @@ namespace visad
 					// The long constant is the method hash the server uses to pick setSamples on
 					// the new invoke path. It must match the remote interface's method signature,
 					// or the call dispatches wrongly or fails.
-					@ref.invoke((global::java.rmi.Remote)this, method_setSamples_3, new object[] { farr }, -8001117614500304249L);
+					@ref.invoke(this, method_setSamples_3, new object[] { farr }, -8001117614500304249L);
 				} else {
 					// Older protocol: 105 is this method's index in the operations table, checked
 					// together with interfaceHash.
-					global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 105, interfaceHash);
+					global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 105, interfaceHash);
 					try {
 						global::java.io.ObjectOutput output = call.getOutputStream();
 						output.writeObject((object)farr);
@@ -43,12 +43,12 @@ namespace visad
 		{
 			try {
 				if (useNewInvoke) {
-					object result = @ref.invoke((global::java.rmi.Remote)this, method_sin_1, (object[])null, -3384044379426697065L);
+					object result = @ref.invoke(this, method_sin_1, null, -3384044379426697065L);
 					return (global::visad.Data)result;
 				}
 				// 106 indexes sin in the operations table, so the order of operations must stay in
 				// step with these indices.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 106, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 106, interfaceHash);
 				@ref.invoke(call);
 				global::visad.Data data;
 				try {

@@ -14,12 +14,12 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to pick subtract; it
 					// must match the server's interface, or the call will not resolve.
-					object o = @ref.invoke((global::java.rmi.Remote)this, method_subtract_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -504137853518756627L);
+					object o = @ref.invoke(this, method_subtract_2, new object[] { d, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -504137853518756627L);
 					return (global::visad.Data)o;
 				}
 				// Older protocol path: 113 is this method's index in operations and must stay in
 				// step with the server skeleton's numbering.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 113, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 113, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
@@ -88,11 +88,11 @@ namespace visad
 				{
 					// tan takes no arguments, so null is passed; the hash selects tan on the
 					// server.
-					object o = @ref.invoke((global::java.rmi.Remote)this, method_tan_1, (object[])null, 3534526324087627929L);
+					object o = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 					return (global::visad.Data)o;
 				}
 				// 114 is tan's operation index; no arguments are written before invoking.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 114, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 114, interfaceHash);
 				@ref.invoke(remoteCall);
 				global::visad.Data data;
 				try

@@ -20,7 +20,7 @@ namespace visad
 				// The operation number 115 and interfaceHash must match the server skeleton's
 				// operation table, or the server dispatches a different method or rejects the
 				// call.
-				global::java.rmi.server.RemoteCall _call = @ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteFieldImpl_Stub.operations, 115, interfaceHash);
+				global::java.rmi.server.RemoteCall _call = @ref.newCall(this, RemoteFieldImpl_Stub.operations, 115, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = _call.getOutputStream();
@@ -93,7 +93,7 @@ namespace visad
 				}
 				// Operation 116 takes no arguments, so no output stream is written before
 				// invoking.
-				global::java.rmi.server.RemoteCall _call = @ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteFieldImpl_Stub.operations, 116, interfaceHash);
+				global::java.rmi.server.RemoteCall _call = @ref.newCall(this, RemoteFieldImpl_Stub.operations, 116, interfaceHash);
 				@ref.invoke(_call);
 				global::visad.Data _result3;
 				try

@@ -29,7 +29,7 @@ namespace visad
                 }
                 // Legacy path: operation index 7 and interfaceHash must match the server
                 // skeleton's operation table, or the call dispatches to the wrong method.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, visad.RemoteFlatFieldImpl_Stub.operations, 7, visad.RemoteFlatFieldImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, visad.RemoteFlatFieldImpl_Stub.operations, 7, visad.RemoteFlatFieldImpl_Stub.interfaceHash);
                 try
                 {
                     // Arguments are written in declaration order (d, i1, i2) and the server reads
@@ -107,14 +107,14 @@ namespace visad
             {
                 if (global::visad.RemoteFlatFieldImpl_Stub.useNewInvoke)
                 {
-                    this.@ref.invoke((global::java.rmi.Remote)this, visad.RemoteFlatFieldImpl_Stub.method_addReference_1, new object[]
+                    this.@ref.invoke(this, visad.RemoteFlatFieldImpl_Stub.method_addReference_1, new object[]
                     {
                         tr
                     }, -4793244799131933661L);
                     return;
                 }
                 // Operation index 8 selects addReference in the legacy operation table.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFlatFieldImpl_Stub.operations, 8, visad.RemoteFlatFieldImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 8, visad.RemoteFlatFieldImpl_Stub.interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput outputStream = call.getOutputStream();

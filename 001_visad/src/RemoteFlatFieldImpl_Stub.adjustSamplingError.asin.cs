@@ -20,13 +20,13 @@ namespace visad
                     // The long constant is the method hash the server uses to pick the method, so
                     // it must match the remote side; the int is boxed as Integer because this path
                     // takes an object array.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, method_adjustSamplingError_1, new object[] { d, new global::java.lang.Integer(i) }, 2257284294782314184L);
+                    object result = @ref.invoke(this, method_adjustSamplingError_1, new object[] { d, new global::java.lang.Integer(i) }, 2257284294782314184L);
                     return (global::visad.Data)result;
                 }
                 // Older protocol path: operation number 9 indexes the operations table and
                 // interfaceHash must match the skeleton, or the call goes to the wrong method or
                 // is refused.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 9, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 9, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput objectOutput = call.getOutputStream();
@@ -90,12 +90,12 @@ namespace visad
                 {
                     // No arguments are passed, so null stands in for the argument array; the hash
                     // must match the remote asin method.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, method_asin_1, null, 1486327058799074916L);
+                    object result = @ref.invoke(this, method_asin_1, null, 1486327058799074916L);
                     return (global::visad.Data)result;
                 }
                 // Operation number 10; no argument stream is opened because asin takes no
                 // parameters.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 10, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 10, interfaceHash);
                 @ref.invoke(call);
                 try
                 {

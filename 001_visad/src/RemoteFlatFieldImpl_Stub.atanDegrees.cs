@@ -21,7 +21,7 @@ namespace visad {
                 // Operation index 21 and the interface hash identify the method under the older
                 // stub protocol, so they must stay aligned with the server skeleton's operation
                 // table.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall(((global::java.rmi.server.RemoteObject)this), RemoteFlatFieldImpl_Stub.operations, 21, RemoteFlatFieldImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall((this), RemoteFlatFieldImpl_Stub.operations, 21, RemoteFlatFieldImpl_Stub.interfaceHash);
                 try {
                     global::java.io.ObjectOutput @out = call.getOutputStream();
                     ((global::java.io.DataOutput)@out).writeInt(i1);

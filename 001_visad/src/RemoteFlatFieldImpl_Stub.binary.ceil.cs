@@ -92,7 +92,7 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// Ceiling takes no arguments, so the argument array is null.
-					object object_Renamed = @ref.invoke((java.rmi.Remote) this, method_ceil_1, (object[]) null, -6934737681968615054L);
+					object object_Renamed = @ref.invoke((java.rmi.Remote) this, method_ceil_1, null, -6934737681968615054L);
 					return (Data) object_Renamed;
 				}
 				// Index 24 selects ceil in the server's operation table.

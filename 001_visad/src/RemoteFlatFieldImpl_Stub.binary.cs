@@ -35,7 +35,7 @@ namespace visad
                 {
                     // Older call style: opnum 22 and interfaceHash select the method, so they must
                     // match the server skeleton's operation table.
-                    global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 22, interfaceHash);
+                    global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 22, interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

@@ -106,7 +106,7 @@ namespace visad
                 {
                     object result;
                     // No arguments are sent, so null is passed; the long is this method's hash.
-                    result = ((global::java.rmi.server.RemoteRef)this.@ref).invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_convertToField_1, (object[])null, -3152636889104899198L);
+                    result = ((global::java.rmi.server.RemoteRef)this.@ref).invoke(this, global::visad.RemoteFlatFieldImpl_Stub.method_convertToField_1, null, -3152636889104899198L);
                     return (global::visad.Field)result;
                 }
                 else

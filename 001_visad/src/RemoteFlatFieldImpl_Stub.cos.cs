@@ -18,12 +18,12 @@ namespace visad
                 if (useNewInvoke) {
                     // Newer RMI path: the method object and this hash identify the remote method,
                     // so the hash must match the server's signature for cos().
-                    object obj0 = this.@ref.invoke((java.rmi.Remote)this, method_cos_1, (object[])null, -5504528694870025732L);
+                    object obj0 = this.@ref.invoke(this, method_cos_1, null, -5504528694870025732L);
                     return (Data)obj0;
                 }
                 // Older RMI path: 32 is this method's index in the operations table and must agree
                 // with the server skeleton's numbering.
-                java.rmi.server.RemoteCall call0 = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 32, interfaceHash);
+                java.rmi.server.RemoteCall call0 = this.@ref.newCall(this, operations, 32, interfaceHash);
                 this.@ref.invoke(call0);
                 Data ret;
                 try {
@@ -58,14 +58,14 @@ namespace visad
                 if (useNewInvoke) {
                     // Ints are boxed as java.lang.Integer because this invoke takes an object
                     // array of arguments.
-                    object obj1 = this.@ref.invoke((java.rmi.Remote)this, method_cos_2, new object[2] {
+                    object obj1 = this.@ref.invoke(this, method_cos_2, new object[2] {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     }, -1949408528764650179L);
                     return (Data)obj1;
                 }
                 // Operation index 33 selects the two-argument cos overload on the older path.
-                java.rmi.server.RemoteCall call1 = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 33, interfaceHash);
+                java.rmi.server.RemoteCall call1 = this.@ref.newCall(this, operations, 33, interfaceHash);
                 try {
                     java.io.ObjectOutput out0 = call1.getOutputStream();
                     // Arguments are written in order, i1 then i2, and the server reads them in

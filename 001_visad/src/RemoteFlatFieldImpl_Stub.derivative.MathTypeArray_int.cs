@@ -15,12 +15,12 @@ namespace visad
 				{
 					// Newer protocol identifies the method by this hash alone, so it must match
 					// the server's signature.
-					object o = @ref.invoke((java.rmi.Remote)this, method_derivative_5, new object[2] { mtarr, new java.lang.Integer(i) }, -8043924366018795671L);
+					object o = @ref.invoke(this, method_derivative_5, new object[2] { mtarr, new java.lang.Integer(i) }, -8043924366018795671L);
 					return (Data)o;
 				}
 				// Legacy stream protocol: the operations table, index 41 and the interface hash
 				// must match the server's skeleton, or the server dispatches a different method.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 41, -9180148120923664315L);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 41, -9180148120923664315L);
 				try
 				{
 					java.io.ObjectOutput objectOutput = call.getOutputStream();

@@ -21,7 +21,7 @@ namespace visad
 				}
 				// Operation index 45 and interfaceHash must match the server skeleton's table, or
 				// the server runs the wrong method or rejects the call.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFlatFieldImpl_Stub.operations, 45, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 45, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
@@ -89,12 +89,12 @@ namespace visad
 				// No arguments are sent, so null stands for an empty argument list here.
 				if (useNewInvoke)
 				{
-					o = @ref.invoke(this, method_domainMultiply_1, (object[])null, 2513939959548903560L);
+					o = @ref.invoke(this, method_domainMultiply_1, null, 2513939959548903560L);
 					return (global::visad.Field)o;
 				}
 				// Operation index 46 follows domainFactor's 45; both must stay in step with the
 				// server's operation order.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFlatFieldImpl_Stub.operations, 46, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 46, interfaceHash);
 				// Nothing is marshalled before invoke because the method takes no arguments.
 				@ref.invoke(remoteCall);
 				global::visad.Field result;

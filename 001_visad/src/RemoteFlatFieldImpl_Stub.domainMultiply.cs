@@ -23,7 +23,7 @@ namespace visad
 					object obj = base.@ref.invoke(this, method_domainMultiply_2, new object[] { new global::java.lang.Integer(i) }, 2663176464650961585L);
 					return (Field)obj;
 				}
-				global::java.rmi.server.RemoteCall call = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 47, interfaceHash);
+				global::java.rmi.server.RemoteCall call = base.@ref.newCall(this, operations, 47, interfaceHash);
 				try {
 					global::java.io.ObjectOutput output = call.getOutputStream();
 					((global::java.io.DataOutput)output).writeInt(i);

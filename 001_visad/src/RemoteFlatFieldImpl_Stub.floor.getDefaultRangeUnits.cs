@@ -17,14 +17,14 @@ namespace visad
                     // Ints are boxed as Integer because this invoke takes an object array; the
                     // long must match the server's hash for floor(int,int) or the call is not
                     // dispatched.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, method_floor_2, new object[] {
+                    object result = @ref.invoke(this, method_floor_2, new object[] {
                         new global::java.lang.Integer(i1),
                         new global::java.lang.Integer(i2)}, 1872165796565370308L);
                     return (global::visad.Data)result;
                 }
                 // Operation index 56 and interfaceHash must match the server's operation table; a
                 // mismatch selects a different method or fails.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 56, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 56, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput output = call.getOutputStream();
@@ -96,11 +96,11 @@ namespace visad
                 {
                     // No arguments, so null is passed instead of an empty array; the hash
                     // identifies getDefaultRangeUnits on the server.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, method_getDefaultRangeUnits_1, null, 8216029519974949765L);
+                    object result = @ref.invoke(this, method_getDefaultRangeUnits_1, null, 8216029519974949765L);
                     return (global::visad.Unit[])result;
                 }
                 // Index 57 follows floor's 56 in the shared operation table.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 57, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 57, interfaceHash);
                 @ref.invoke(call);
                 global::visad.Unit[] units;
                 try

@@ -21,12 +21,12 @@ namespace visad
 				{
 					// The long constant is the method hash the server uses to pick getDomainSet;
 					// it must match the server side or the call fails.
-					object result = @ref.invoke((java.rmi.Remote)this, method_getDomainSet_1, null, 6323437502171615650L);
+					object result = @ref.invoke(this, method_getDomainSet_1, null, 6323437502171615650L);
 					return (Set)result;
 				}
 				// Legacy protocol path: 60 is this method's index in operations and must stay
 				// paired with interfaceHash and the server's table.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 60, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 60, interfaceHash);
 				@ref.invoke(call);
 				Set domainSet;
 				try
@@ -80,11 +80,11 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_getDomainUnits_1, null, -1412240072649026708L);
+					object result = @ref.invoke(this, method_getDomainUnits_1, null, -1412240072649026708L);
 					return (Unit[])result;
 				}
 				// Index 61 selects getDomainUnits; it must match the server's operation order.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 61, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 61, interfaceHash);
 				@ref.invoke(call);
 				Unit[] domainUnits;
 				try

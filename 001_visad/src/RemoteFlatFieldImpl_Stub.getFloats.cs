@@ -15,13 +15,13 @@ namespace visad
 				{
 					// The newer protocol names the method by the long hash passed here; no
 					// argument array is sent because getFloats takes none.
-					object localObject1 = @ref.invoke((java.rmi.Remote)this, method_getFloats_1, (object[])null, (long)8480659881383350269L);
+					object localObject1 = @ref.invoke(this, method_getFloats_1, null, (long)8480659881383350269L);
 					float[][] result1 = (float[][])localObject1;
 					return result1;
 				}
 				// The older protocol selects the operation by its index in operations (62 here)
 				// and checks the stub against the server's skeleton with interfaceHash.
-				java.rmi.server.RemoteCall localRemoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 62, (long)interfaceHash);
+				java.rmi.server.RemoteCall localRemoteCall = @ref.newCall(this, operations, 62, (long)interfaceHash);
 				@ref.invoke(localRemoteCall);
 				float[][] result2;
 				try
@@ -78,12 +78,12 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// The flag is boxed as a Boolean because invoke takes an object array.
-					object localObject1 = @ref.invoke((java.rmi.Remote)this, method_getFloats_2, new object[]{i == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE}, (long)8046443056161395319L);
+					object localObject1 = @ref.invoke(this, method_getFloats_2, new object[]{i == 0 ? java.lang.Boolean.FALSE : java.lang.Boolean.TRUE}, (long)8046443056161395319L);
 
 					float[][] result1 = (float[][])localObject1;
 					return result1;
 				}
-				java.rmi.server.RemoteCall localRemoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 63, (long)interfaceHash);
+				java.rmi.server.RemoteCall localRemoteCall = @ref.newCall(this, operations, 63, (long)interfaceHash);
 				try
 				{
 					java.io.ObjectOutput localObjectOutput = localRemoteCall.getOutputStream();

@@ -14,13 +14,13 @@ public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStu
                 // Under the newer protocol the call goes out as a Method object plus its 64-bit
                 // hash. The reference does the whole call and returns the result, so no RemoteCall
                 // is handled here.
-                object invokeResult = @ref.invoke((java.rmi.Remote)this, method_getRangeErrors_1, (object[])null, 6544486987002378551L);
+                object invokeResult = @ref.invoke(this, method_getRangeErrors_1, null, 6544486987002378551L);
                 return (ErrorEstimate[])invokeResult;
             }
             // The older protocol sends operation number 68 and the interface hash instead. The
             // number is the method's position in the operations table and must stay in step with
             // the server side.
-            java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 68, interfaceHash);
+            java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 68, interfaceHash);
             @ref.invoke(call);
             ErrorEstimate[] result;
             try {
@@ -54,11 +54,11 @@ public sealed partial class RemoteFlatFieldImpl_Stub : java.rmi.server.RemoteStu
     public Set[] getRangeSets() {
         try {
             if (useNewInvoke) {
-                object invokeResult = @ref.invoke((java.rmi.Remote)this, method_getRangeSets_1, (object[])null, -3005257486307875367L);
+                object invokeResult = @ref.invoke(this, method_getRangeSets_1, null, -3005257486307875367L);
                 return (Set[])invokeResult;
             }
             // Operation 69 follows 68 in the same table, and the server dispatches on it.
-            java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 69, interfaceHash);
+            java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 69, interfaceHash);
             @ref.invoke(call);
             Set[] result;
             try {

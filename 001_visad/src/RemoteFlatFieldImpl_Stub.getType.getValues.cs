@@ -18,7 +18,7 @@ namespace visad
                 {
                     // Newer invocation path: the method object and its hash identify the remote
                     // method, and the reply is already unmarshalled, so only a cast is needed.
-                    object result = @ref.invoke(this, method_getType_1, (object[])null, 766501807689741836L);
+                    object result = @ref.invoke(this, method_getType_1, null, 766501807689741836L);
                     return (visad.MathType)result;
                 }
                 // Older stub protocol: the operation number and interfaceHash must match the
@@ -78,7 +78,7 @@ namespace visad
                 {
                     // The hash must match the server's hash for getValues, otherwise the server
                     // rejects the call.
-                    object result = @ref.invoke(this, method_getValues_1, (object[])null, 182768621249356245L);
+                    object result = @ref.invoke(this, method_getValues_1, null, 182768621249356245L);
                     return (double[][])result;
                 }
                 RemoteCall call = @ref.newCall(this, operations, 75, interfaceHash);

@@ -39,7 +39,7 @@ namespace visad
                 {
                     // Opnum 88 and interfaceHash select the method in the older protocol; they
                     // must stay in step with the operations table.
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFlatFieldImpl_Stub.operations, 88, global::visad.RemoteFlatFieldImpl_Stub.interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, global::visad.RemoteFlatFieldImpl_Stub.operations, 88, global::visad.RemoteFlatFieldImpl_Stub.interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput output = call.getOutputStream();

@@ -15,13 +15,13 @@ namespace visad
                     // Newer invoke path: the runtime marshals the argument and result itself,
                     // keyed by the method hash, so no operation index or stream handling is needed
                     // here.
-                    object obj = @ref.invoke((java.rmi.Remote)this, method_multiply_1, new object[] { d }, -8401961318751753840L);
+                    object obj = @ref.invoke(this, method_multiply_1, new object[] { d }, -8401961318751753840L);
                     return (visad.Data)obj;
                 }
 
                 // Older invoke path: 91 is this method's index in the operations table, and
                 // interfaceHash must match the one the server side checks.
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 91, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 91, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

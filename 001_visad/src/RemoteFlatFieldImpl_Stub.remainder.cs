@@ -8,12 +8,12 @@ namespace visad
                 if (useNewInvoke) {
                     // The long constant is the method hash the server uses to pick remainder; it
                     // must match the server side.
-                    object ret = @ref.invoke((global::java.rmi.Remote)this, method_remainder_1, new object[] { d }, -7097280619380412791L);
+                    object ret = @ref.invoke(this, method_remainder_1, new object[] { d }, -7097280619380412791L);
                     return (global::visad.Data)ret;
                 } else {
                     // Older call path: 97 is this operation's index in the operations table and
                     // must match the server's table for the same interface hash.
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 97, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 97, interfaceHash);
                     try {
                         global::java.io.ObjectOutput _out = call.getOutputStream();
                         _out.writeObject((object)d);

@@ -13,10 +13,10 @@ namespace visad {
                     // call object built from an operation index and interface hash.
                     if (useNewInvoke) {
                         object obj;
-                        obj = @ref.invoke((java.rmi.Remote)this, method_resample_1, new object[]{s}, 5114134734987297349L);
+                        obj = @ref.invoke(this, method_resample_1, new object[]{s}, 5114134734987297349L);
                         return (Field)obj;
                     }
-                    java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 100, interfaceHash);
+                    java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 100, interfaceHash);
                     {
                         try {
                             java.io.ObjectOutput output = call.getOutputStream();

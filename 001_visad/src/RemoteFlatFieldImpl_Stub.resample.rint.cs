@@ -15,12 +15,12 @@ namespace visad
             {
                 if (useNewInvoke)
                 {
-                    object result = @ref.invoke((java.rmi.Remote)this, method_resample_2, new object[] { s, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 969115587709840606L);
+                    object result = @ref.invoke(this, method_resample_2, new object[] { s, new java.lang.Integer(i1), new java.lang.Integer(i2) }, 969115587709840606L);
                     return (Field)result;
                 }
                 // Older RMI protocol: operation number 101 together with interfaceHash selects the
                 // method on the server, so both must match the server's skeleton.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 101, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 101, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput output = call.getOutputStream();
@@ -86,11 +86,11 @@ namespace visad
                 if (useNewInvoke)
                 {
                     // There are no arguments, so null is passed instead of an empty array.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_rint_1, (object[])null, 5052397686161153633L);
+                    object result = @ref.invoke(this, method_rint_1, null, 5052397686161153633L);
                     return (Data)result;
                 }
                 // Operation 102 sends no arguments, so there is no marshalling step before invoke.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 102, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 102, interfaceHash);
                 @ref.invoke(call);
                 Data value;
                 try

@@ -18,7 +18,7 @@ namespace visad
 					object obj = this.@ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
 					return (visad.Data)obj;
 				}
-				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 123, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, operations, 123, interfaceHash);
 				this.@ref.invoke(remoteCall);
 				visad.Data result;
 				try
@@ -78,7 +78,7 @@ namespace visad
 				}
 				// Operation 124 is this overload's slot in the operations table; 123 is the
 				// no-argument sqrt.
-				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 124, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, operations, 124, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

@@ -15,13 +15,13 @@ namespace visad
 					// Newer protocol identifies the method by this hash instead of an index; the
 					// hash must equal the one the server computes for tan(int, int), or dispatch
 					// fails.
-					object obj = @ref.invoke((java.rmi.Remote)this, method_tan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
+					object obj = @ref.invoke(this, method_tan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
 					return (Data)obj;
 				}
 				// Older protocol: the operation is chosen by its index in the operations table
 				// (128 here) and checked with interfaceHash, so that index must match the
 				// skeleton's table order.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 128, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 128, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput @out = call.getOutputStream();
@@ -87,12 +87,12 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, method_tanDegrees_1, null, 1270890538341703942L);
+					object obj = @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
 					return (Data)obj;
 				}
 				// Operation index 129 sits right after tan's 128; no arguments are written, so
 				// invoke follows newCall directly.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 129, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 129, interfaceHash);
 				@ref.invoke(call);
 				Data result;
 				try

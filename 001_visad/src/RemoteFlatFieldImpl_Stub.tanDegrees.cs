@@ -26,7 +26,7 @@ public sealed partial class RemoteFlatFieldImpl_Stub : global::java.rmi.server.R
             }
             // The older call path selects the method by operation index 130 and the interface
             // hash, so both must match the server's skeleton.
-            global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 130, interfaceHash);
+            global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 130, interfaceHash);
             try
             {
                 global::java.io.ObjectOutput output = call.getOutputStream();

@@ -15,7 +15,7 @@ namespace visad
 				{
 					// New protocol: the long constant is the method hash the server uses to find
 					// unary; arguments are boxed as Integer.
-					object tmp6_1 = @ref.invoke((global::java.rmi.Remote)this, method_unary_1, new object[] {
+					object tmp6_1 = @ref.invoke(this, method_unary_1, new object[] {
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2),
 						new global::java.lang.Integer(i3)}, -5493945804350432568L
@@ -26,7 +26,7 @@ namespace visad
 				{
 					// Legacy protocol: 131 is this method's index in the operations table, and
 					// interfaceHash must match the server skeleton or the call is rejected.
-					global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 131, interfaceHash);
+					global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 131, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput @out = call.getOutputStream();

@@ -38,13 +38,13 @@ namespace visad
                     // The long constant is the method hash that selects the remote abs() overload
                     // on the server; it must match the server's value for this signature, or the
                     // call is rejected.
-                    object __dispatchResult = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.method_abs_1, null, 8691952322373957808L);
+                    object __dispatchResult = base.@ref.invoke(this, global::visad.RemoteFunctionImpl_Stub.method_abs_1, null, 8691952322373957808L);
                     return (global::visad.Data)__dispatchResult;
                 }
                 else {
                     // Legacy path: operation index 0 in the operations table picks abs() with no
                     // arguments, and interfaceHash must match the server's copy of the interface.
-                    global::java.rmi.server.RemoteCall __call = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFunctionImpl_Stub.operations, 0, 
+                    global::java.rmi.server.RemoteCall __call = base.@ref.newCall(this, global::visad.RemoteFunctionImpl_Stub.operations, 0, 
 interfaceHash);
                     this.@ref.invoke(__call);
                     global::visad.Data __result;
@@ -90,7 +90,7 @@ interfaceHash);
                 if (global::visad.RemoteFunctionImpl_Stub.useNewInvoke) {
                     // The int arguments are boxed into java.lang.Integer because invoke takes an
                     // object array; the argument order (i1, then i2) must match the server method.
-                    object __dispatchResult = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.method_abs_2, 
+                    object __dispatchResult = base.@ref.invoke(this, global::visad.RemoteFunctionImpl_Stub.method_abs_2, 
 new object[2] {
                         (object)new global::java.lang.Integer(i1),
                         (object)new global::java.lang.Integer(i2)}, -6365437361670923493L);
@@ -99,7 +99,7 @@ new object[2] {
                 else {
                     // Operation index 1 selects abs(int, int); the indices follow the order of the
                     // operations table, so reordering it changes which method runs.
-                    global::java.rmi.server.RemoteCall __call = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFunctionImpl_Stub.operations, 1, 
+                    global::java.rmi.server.RemoteCall __call = base.@ref.newCall(this, global::visad.RemoteFunctionImpl_Stub.operations, 1, 
 interfaceHash);
                     // Arguments are written before invoke() sends the call; a write failure
                     // becomes a MarshalException, and the call is then never invoked.

@@ -21,10 +21,10 @@ namespace visad
 				// server.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, @method_acos_1, (object[])null, 4736505247586646521L);
+					object obj = @ref.invoke(this, @method_acos_1, null, 4736505247586646521L);
 					return (global::visad.Data)obj;
 				}
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, global::visad.RemoteFunctionImpl_Stub.operations, 2, global::visad.RemoteFunctionImpl_Stub.interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, global::visad.RemoteFunctionImpl_Stub.operations, 2, global::visad.RemoteFunctionImpl_Stub.interfaceHash);
 				@ref.invoke(remoteCall);
 				Data data;
 				try
@@ -76,7 +76,7 @@ namespace visad
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, @method_acos_2, new object[2]
+					object obj = @ref.invoke(this, @method_acos_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -85,7 +85,7 @@ namespace visad
 				}
 				// Legacy path: slot 3 in the operations table must line up with the server
 				// skeleton's numbering, just as slot 2 does for the no-argument acos.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, global::visad.RemoteFunctionImpl_Stub.operations, 3, global::visad.RemoteFunctionImpl_Stub.interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, global::visad.RemoteFunctionImpl_Stub.operations, 3, global::visad.RemoteFunctionImpl_Stub.interfaceHash);
 				try
 				{
 					// Both ints go out in the order i1 then i2, and the server reads them back in

@@ -20,7 +20,7 @@ namespace visad
           return (visad.Data)__result;
         }
         java.rmi.server.RemoteCall __call;
-        __call = @ref.newCall((java.rmi.server.RemoteObject)this, visad.RemoteFunctionImpl_Stub.operations, 4, interfaceHash);
+        __call = @ref.newCall(this, visad.RemoteFunctionImpl_Stub.operations, 4, interfaceHash);
         @ref.invoke(__call);
         try
         {
@@ -100,7 +100,7 @@ namespace visad
         // Under the older protocol the operation is picked by its position in the operations table
         // (5 here, 4 for the no-argument overload) plus interfaceHash, so reordering that table
         // breaks these calls.
-        __call = @ref.newCall((java.rmi.server.RemoteObject)this, visad.RemoteFunctionImpl_Stub.operations, 5, interfaceHash);
+        __call = @ref.newCall(this, visad.RemoteFunctionImpl_Stub.operations, 5, interfaceHash);
         try
         {
           java.io.ObjectOutput __out;

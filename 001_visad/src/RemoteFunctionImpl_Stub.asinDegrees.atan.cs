@@ -14,7 +14,7 @@ namespace visad
 				{
 					// Newer RMI path: the two ints are boxed because the method-hash invoke takes
 					// an object array, and the long hash identifies the remote method signature.
-					object obj = base.@ref.invoke((global::java.rmi.Remote)this, method_asinDegrees_2, new object[2]
+					object obj = base.@ref.invoke(this, method_asinDegrees_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -23,7 +23,7 @@ namespace visad
 				}
 				// Legacy RMI path: operation index 13 and the interface hash must match the
 				// skeleton's operation table, or the server dispatches the wrong method.
-				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 13, -6979993902731400695L);
+				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 13, -6979993902731400695L);
 				try
 				{
 					global::java.io.ObjectOutput outputStream = remoteCall.getOutputStream();
@@ -98,12 +98,12 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// No arguments, so null is passed instead of an empty array.
-					object obj = base.@ref.invoke((global::java.rmi.Remote)this, method_atan_1, null, -7552488491011348165L);
+					object obj = base.@ref.invoke(this, method_atan_1, null, -7552488491011348165L);
 					return (global::visad.Data)obj;
 				}
 				// Same legacy protocol with operation index 14; there is nothing to marshal before
 				// invoking.
-				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 14, -6979993902731400695L);
+				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 14, -6979993902731400695L);
 				base.@ref.invoke(remoteCall);
 				try
 				{

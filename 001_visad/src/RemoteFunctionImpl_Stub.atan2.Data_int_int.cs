@@ -30,7 +30,7 @@ namespace visad
 				{
 					return (Data)@ref.invoke(this, method_atan2_2, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, (long)-5274520202495695915L);
 				}
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 17, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 17, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput o = call.getOutputStream();

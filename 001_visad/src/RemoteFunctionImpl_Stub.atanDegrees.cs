@@ -19,7 +19,7 @@ namespace visad {
         } else {
           // Older protocol: 21 is this method's slot in the operations table and must match the
           // server skeleton.
-          java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 21, interfaceHash);
+          java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 21, interfaceHash);
           try {
             java.io.ObjectOutput @out = call.getOutputStream();
             @out.writeInt(i1);

@@ -18,7 +18,7 @@ namespace visad
                 }
 
                 // Operation index 25 and the interface hash select the method on the older path.
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 25, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 25, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput obj = remoteCall.getOutputStream();

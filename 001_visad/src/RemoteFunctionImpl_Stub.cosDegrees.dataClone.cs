@@ -19,7 +19,7 @@ namespace visad
                 // operation index on the old path must both match the server's skeleton, or the
                 // call reaches the wrong method.
                 if (useNewInvoke) {
-                    object result = base.@ref.invoke((java.rmi.Remote)this, method_cosDegrees_2, new object[] {
+                    object result = base.@ref.invoke(this, method_cosDegrees_2, new object[] {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
                     }, 4720890691269004655L);
@@ -29,7 +29,7 @@ namespace visad
                 // On the old protocol, 33 is this method's position in the operations table shared
                 // with the skeleton, and interfaceHash checks that both sides use the same
                 // interface.
-                java.rmi.server.RemoteCall call = base.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 33, interfaceHash);
+                java.rmi.server.RemoteCall call = base.@ref.newCall(this, operations, 33, interfaceHash);
                 try {
                     java.io.ObjectOutput os = call.getOutputStream();
                     // Arguments are written in declaration order, so the server reads i1 before
@@ -72,12 +72,12 @@ namespace visad
             try {
                 if (useNewInvoke) {
                     // A null argument array is sent because this method takes no parameters.
-                    object result = base.@ref.invoke((java.rmi.Remote)this, method_dataClone_1, (object[])null, 5458840596250857495L);
+                    object result = base.@ref.invoke(this, method_dataClone_1, null, 5458840596250857495L);
                     object copy = result;
                     return copy;
                 }
                 // Operation index 34 is the old-protocol slot for this method.
-                java.rmi.server.RemoteCall call = base.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 34, interfaceHash);
+                java.rmi.server.RemoteCall call = base.@ref.newCall(this, operations, 34, interfaceHash);
                 base.@ref.invoke(call);
                 try {
                     java.io.ObjectInput input = call.getInputStream();

@@ -23,7 +23,7 @@ namespace visad
                 }
                 // Older stub protocol: the operation number and interface hash identify the
                 // method, so both must match the server's skeleton or the call is rejected.
-                global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteFunctionImpl_Stub.operations, 38, -6979993902731400695L);
+                global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteFunctionImpl_Stub.operations, 38, -6979993902731400695L);
                 try
                 {
                     global::java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

@@ -16,7 +16,7 @@ namespace visad
 				{
 					// The argument order must match the remote signature; the int is boxed so it
 					// can travel as an object.
-					object result = (@ref).invoke((global::java.rmi.Remote)this, method_derivative_3, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
+					object result = (@ref).invoke(this, method_derivative_3, new object[] { rt, new global::java.lang.Integer(i) }, -6279329945106106288L);
 					
 					return (global::visad.Function)result;
 				}
@@ -24,7 +24,7 @@ namespace visad
 				{
 					// Operation 37 and interfaceHash must match the server's skeleton table, or
 					// the wrong method is dispatched.
-					global::java.rmi.server.RemoteCall call = (@ref).newCall((global::java.rmi.server.RemoteObject)this, operations, 37, interfaceHash);
+					global::java.rmi.server.RemoteCall call = (@ref).newCall(this, operations, 37, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput @out = call.getOutputStream();

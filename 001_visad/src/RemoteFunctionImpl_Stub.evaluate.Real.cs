@@ -16,12 +16,12 @@ namespace visad
 				if (global::visad.RemoteFunctionImpl_Stub.useNewInvoke)
 				{
 					// The long constant is the method hash the server uses to pick evaluate.
-					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.RemoteFunctionImpl_Stub.method_evaluate_1, new object[] { r }, -6325519466348404014L);
+					object obj = @ref.invoke(this, global::visad.RemoteFunctionImpl_Stub.method_evaluate_1, new object[] { r }, -6325519466348404014L);
 					return (global::visad.Data)obj;
 				}
 				// Older protocol: 42 is this method's index in operations and must match the
 				// server skeleton.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.RemoteFunctionImpl_Stub.operations, 42, global::visad.RemoteFunctionImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, global::visad.RemoteFunctionImpl_Stub.operations, 42, global::visad.RemoteFunctionImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput output = remoteCall.getOutputStream();

@@ -21,7 +21,7 @@ namespace visad
 				{
 					// Newer invocation path: the reference marshals the point and reads the result
 					// itself, keyed by this method's hash.
-					return (Data)@ref.invoke(this, method_evaluate_3, (object[])new object[1] { rt }, -8870146035409735600L);
+					return (Data)@ref.invoke(this, method_evaluate_3, new object[1] { rt }, -8870146035409735600L);
 				}
 				// Older protocol selects the operation by index 44 and checks the interface hash,
 				// so both must match the server skeleton.

@@ -10,12 +10,12 @@ namespace visad {
                 // useNewInvoke selects the hash-based call; the long constant identifies the
                 // method on the server and must stay in step with the remote interface.
                 if (useNewInvoke) {
-                    object obj = @ref.invoke((java.rmi.Remote)this, method_exp_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6743913341816689576L);
+                    object obj = @ref.invoke(this, method_exp_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6743913341816689576L);
                     return (Data)obj;
                 }
                 // Older protocol path: 47 is this method's index in the operations table and must
                 // match the server skeleton, together with interfaceHash.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 47, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 47, interfaceHash);
                 try {
                     // Arguments are written as raw ints in this order, i1 then i2; the server
                     // reads them back in the same order.
@@ -56,12 +56,12 @@ namespace visad {
             try {
                 if (useNewInvoke) {
                     // Passing null as the argument array matches a method with no parameters.
-                    object obj = @ref.invoke((java.rmi.Remote)this, method_floor_1, null, 8619301486481035132L);
+                    object obj = @ref.invoke(this, method_floor_1, null, 8619301486481035132L);
                     return (Data)obj;
                 }
                 // Operation index 48 selects floor; it takes no arguments, so nothing is
                 // marshalled before invoke.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 48, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 48, interfaceHash);
                 @ref.invoke(call);
                 Data result;
                 try {

@@ -14,12 +14,12 @@ namespace visad
                         // Arguments are boxed as java.lang.Integer because this path takes an
                         // object array; the long constant is the method hash identifying
                         // floor(int,int) to the server.
-                        object __result = @ref.invoke((java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.method_floor_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 1872165796565370308L);
+                        object __result = @ref.invoke(this, visad.RemoteFunctionImpl_Stub.method_floor_2, new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)}, 1872165796565370308L);
                         return (visad.Data)__result;
                     }
                     // Legacy stub protocol: 49 is this method's index in the operations table, and
                     // interfaceHash must match the server skeleton or the call is rejected.
-                    java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 49, interfaceHash);
+                    java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 49, interfaceHash);
                     try 
                     {
                         java.io.ObjectOutput @out = call.getOutputStream();
@@ -91,10 +91,10 @@ namespace visad
                     {
                         // A null argument array marks a call with no parameters; the long constant
                         // identifies getDomainCoordinateSystem.
-                        object __result = @ref.invoke((java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.method_getDomainCoordinateSystem_1, (object[])null, 7322877156037146044L);
+                        object __result = @ref.invoke(this, visad.RemoteFunctionImpl_Stub.method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
                         return (visad.CoordinateSystem)__result;
                     }
-                    java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 50, interfaceHash);
+                    java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 50, interfaceHash);
                     // No arguments are marshalled, so the call is invoked at once with nothing
                     // written to its output stream.
                     @ref.invoke(call);

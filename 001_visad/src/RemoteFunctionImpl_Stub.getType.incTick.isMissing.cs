@@ -51,7 +51,7 @@ namespace visad
 				{
 					// Newer protocol: the method is identified by method_getType_1 and its method hash instead
 					// of an index, so the hash must stay equal to the server's.
-					object invokeReturn = @ref.invoke(this, method_getType_1, (object[])null, 766501807689741836L);
+					object invokeReturn = @ref.invoke(this, method_getType_1, null, 766501807689741836L);
 					return (global::visad.MathType)invokeReturn;
 				}
 			}
@@ -107,7 +107,7 @@ namespace visad
 				}
 				else
 				{
-					object invokeReturn = @ref.invoke(this, method_incTick_1, (object[])null, -4883099361149650273L);
+					object invokeReturn = @ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
 					// The newer invoke returns primitives boxed, so the result is unboxed from
 					// java.lang.Long.
 					return ((global::java.lang.Long)invokeReturn).longValue();
@@ -155,7 +155,7 @@ namespace visad
 				}
 				else
 				{
-					object invokeReturn = @ref.invoke(this, method_isMissing_1, (object[])null, 8157335936015754423L);
+					object invokeReturn = @ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
 					// A boolean result comes back boxed as java.lang.Boolean.
 					return ((global::java.lang.Boolean)invokeReturn).booleanValue();
 				}

@@ -14,13 +14,13 @@ namespace visad
                     // The long constant identifies this method to the server under the newer
                     // invocation path and must match the server side; the string argument is
                     // passed unchanged.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_longString_2, new object[] { str }, -5032332836903477778L);
+                    object result = @ref.invoke(this, method_longString_2, new object[] { str }, -5032332836903477778L);
                     return (string)result;
                 }
 
                 // Under the older path the method is chosen by its index 61 in operations, checked
                 // against interfaceHash, so both must match the server's skeleton.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 61, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 61, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput output = call.getOutputStream();

@@ -21,7 +21,7 @@ namespace visad
 
 				// Older path: 62 selects max in the operations table, checked against
 				// interfaceHash.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 62, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 62, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();

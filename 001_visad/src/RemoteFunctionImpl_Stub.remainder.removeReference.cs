@@ -24,7 +24,7 @@ namespace visad
 				}
 				else
 				{
-					global::java.rmi.server.RemoteCall tempRemoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 73, interfaceHash);
+					global::java.rmi.server.RemoteCall tempRemoteCall = @ref.newCall(this, operations, 73, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput objectOutput = tempRemoteCall.getOutputStream();
@@ -95,7 +95,7 @@ namespace visad
 				else
 				{
 					// Index 74 must follow remainder's 73 in the operations table.
-					global::java.rmi.server.RemoteCall tempRemoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 74, interfaceHash);
+					global::java.rmi.server.RemoteCall tempRemoteCall = @ref.newCall(this, operations, 74, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput tempObjectOutput = tempRemoteCall.getOutputStream();

@@ -17,11 +17,11 @@ namespace visad
 					// The numeric literal is the method hash the server uses to pick this method;
 					// it must match the server's value for resample(Set, int, int) or the call
 					// fails.
-					return (Field)@ref.invoke((java.rmi.Remote)this, method_resample_2, args, 969115587709840606L);
+					return (Field)@ref.invoke(this, method_resample_2, args, 969115587709840606L);
 				}
 				// Older protocol: the operation number and interfaceHash must match the server's
 				// skeleton table, so they cannot be renumbered independently.
-				RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);
+				RemoteCall call = @ref.newCall(this, operations, 76, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();
@@ -84,9 +84,9 @@ namespace visad
 				if (useNewInvoke)
 				{
 					// Takes no arguments, so null is passed instead of an empty array.
-					return (Data)@ref.invoke((java.rmi.Remote)this, method_rint_1, (object[])null, 5052397686161153633L);
+					return (Data)@ref.invoke(this, method_rint_1, null, 5052397686161153633L);
 				}
-				RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 77, interfaceHash);
+				RemoteCall call = @ref.newCall(this, operations, 77, interfaceHash);
 				@ref.invoke(call);
 				try
 				{

@@ -17,12 +17,12 @@ namespace visad {
                     // The new invoke takes an object array, so each int is boxed as a
                     // java.lang.Integer; the older path writes raw ints instead.
                     object[] args = new object[]{ new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) };
-                    object result = @ref.invoke((global::java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.method_sinDegrees_2, args, 3020121973650823464L);
+                    object result = @ref.invoke(this, visad.RemoteFunctionImpl_Stub.method_sinDegrees_2, args, 3020121973650823464L);
                     return (visad.Data)result;
                 }
                 // Operation number 84 must match the skeleton's index for sinDegrees on the
                 // server, or a different method runs.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, visad.RemoteFunctionImpl_Stub.operations, 84, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, visad.RemoteFunctionImpl_Stub.operations, 84, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput output = call.getOutputStream();
@@ -89,10 +89,10 @@ namespace visad {
                 if(RemoteFunctionImpl_Stub.useNewInvoke)
                 {
                     // sqrt takes no arguments, so a null argument array is passed.
-                    object result = @ref.invoke((global::java.rmi.Remote)this, visad.RemoteFunctionImpl_Stub.method_sqrt_1, (object[])null, 4631419413633480903L);
+                    object result = @ref.invoke(this, visad.RemoteFunctionImpl_Stub.method_sqrt_1, null, 4631419413633480903L);
                     return (visad.Data)result;
                 }
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, visad.RemoteFunctionImpl_Stub.operations, 85, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, visad.RemoteFunctionImpl_Stub.operations, 85, interfaceHash);
                 // No arguments are written, so the call is invoked as soon as it is created.
                 @ref.invoke(call);
                 visad.Data ret;

@@ -23,7 +23,7 @@ namespace visad
 							d}, -3200443635520753931L);
 					return ((Data)retvalNew);
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteFunctionImpl_Stub.operations, 87, RemoteFunctionImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, RemoteFunctionImpl_Stub.operations, 87, RemoteFunctionImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = call.getOutputStream();

@@ -15,13 +15,13 @@ namespace visad
 					// The ints are boxed because the new invoke takes an object array. The long is
 					// the method hash the server uses to pick the method, so it must match the
 					// server side.
-					result = @ref.invoke((java.rmi.Remote)this, method_subtract_2, new object[]{ d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -504137853518756627L);
+					result = @ref.invoke(this, method_subtract_2, new object[]{ d, new java.lang.Integer(i1), new java.lang.Integer(i2) }, -504137853518756627L);
 					return (Data)result;
 				}
 				java.rmi.server.RemoteCall call;
 				// 88 is this method's operation number in the older protocol and must line up with
 				// the operations table.
-				call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 88, interfaceHash);
+				call = @ref.newCall(this, operations, 88, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput _out;
@@ -85,12 +85,12 @@ namespace visad
 			{
 				if (useNewInvoke){
 					object result;
-					result = @ref.invoke((java.rmi.Remote)this, method_tan_1, (object[])null, 3534526324087627929L);
+					result = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 					return (Data)result;
 				}
 				java.rmi.server.RemoteCall call;
 				// Same as subtract, but with operation 89 and no arguments to write.
-				call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 89, interfaceHash);
+				call = @ref.newCall(this, operations, 89, interfaceHash);
 				@ref.invoke(call);
 				try
 				{

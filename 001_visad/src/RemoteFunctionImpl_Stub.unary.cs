@@ -27,7 +27,7 @@ namespace visad
                 // Legacy RMI path: the operation index (93) and interfaceHash must match the
                 // skeleton's table for this interface, or the server dispatches the wrong method
                 // or rejects the call.
-                global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 93, interfaceHash);
+                global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 93, interfaceHash);
                 try
                 {
                     // Arguments are written as raw ints in declaration order; the server reads

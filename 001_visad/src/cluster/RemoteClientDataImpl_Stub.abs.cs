@@ -34,7 +34,7 @@ namespace visad.cluster
                 // same result.
                 if (useNewInvoke)
                 {
-                        object obj1 = this.@ref.invoke((Remote)(RemoteObject)this, method_abs_1, (object[])null, 8691952322373957808L);
+                        object obj1 = this.@ref.invoke((Remote)(RemoteObject)this, method_abs_1, null, 8691952322373957808L);
 						return (Data)obj1;
                 }
                 else

@@ -23,7 +23,7 @@ namespace visad.cluster
 				// otherwise the call goes through the operation-number protocol.
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke((java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_acos_1, null, 4736505247586646521L);
+					object obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_acos_1, null, 4736505247586646521L);
 					return (Data)obj;
 				}
 				// Operation number 2 and interfaceHash must match the server's entry for this

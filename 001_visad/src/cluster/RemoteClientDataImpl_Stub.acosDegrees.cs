@@ -22,7 +22,7 @@ namespace visad.cluster
                     // Under the older protocol the operation number picks the method and must line
                     // up with the index in the shared operations table (4 here, 5 for the indexed
                     // overload).
-                    java.rmi.server.RemoteCall __call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 4, interfaceHash);
+                    java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 4, interfaceHash);
                     @ref.invoke(__call);
                     visad.Data __result;
                     try
@@ -86,7 +86,7 @@ namespace visad.cluster
                 }
                 else
                 {
-                    java.rmi.server.RemoteCall __call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 5, interfaceHash);
+                    java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 5, interfaceHash);
                     try
                     {
                         // The older protocol writes the two ints raw, in this order; the server

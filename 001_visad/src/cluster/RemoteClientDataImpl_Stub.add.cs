@@ -16,7 +16,7 @@ namespace visad.cluster
                 {
                     // This uses the single-call invoke keyed by the method hash, which marshals
                     // the argument and result itself.
-                    object obj = base.@ref.invoke((java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_add_1, new object[]
+                    object obj = base.@ref.invoke(this, RemoteClientDataImpl_Stub.method_add_1, new object[]
                     {
                         d
                     }, -3842694269792816553L);

@@ -27,7 +27,7 @@ public sealed partial class RemoteClientDataImpl_Stub : java.rmi.server.RemoteSt
                 }
                 // Operation index 16 and interfaceHash identify atan2 to the server side, so they
                 // must match the skeleton's table.
-                java.rmi.server.RemoteCall c = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 16, interfaceHash);
+                java.rmi.server.RemoteCall c = @ref.newCall(this, operations, 16, interfaceHash);
                 try {
                     java.io.ObjectOutput o = c.getOutputStream();
                     o.writeObject(d);

@@ -15,12 +15,12 @@ namespace visad.cluster
 				if (useNewInvoke) {
 					// Newer protocol: the arguments are boxed and the call is identified by the
 					// fixed method hash, which must match the server's.
-					object obj = @ref.invoke((java.rmi.Remote)this, method_ceil_2, new object[]{ new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
+					object obj = @ref.invoke(this, method_ceil_2, new object[]{ new java.lang.Integer(i1), new java.lang.Integer(i2) }, -2827424723142879542L);
 					return (Data)obj;
 				} else {
 					// Older protocol: the operation index and interface hash must match the server
 					// skeleton.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 25, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 25, interfaceHash);
 					try {
 						java.io.ObjectOutput output = call.getOutputStream();
 						output.writeInt(i1);

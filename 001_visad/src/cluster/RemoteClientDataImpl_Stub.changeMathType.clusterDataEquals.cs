@@ -23,7 +23,7 @@ namespace visad.cluster
 				}
 				// Older protocol path: 26 is this method's index into operations and must stay in
 				// step with the server's skeleton ordering, along with interfaceHash.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 26, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 26, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = call.getOutputStream();
@@ -93,7 +93,7 @@ namespace visad.cluster
 					return ((java.lang.Boolean)obj).booleanValue();
 				}
 				// Operation index 27 identifies clusterDataEquals in the older protocol.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 27, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 27, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = call.getOutputStream();

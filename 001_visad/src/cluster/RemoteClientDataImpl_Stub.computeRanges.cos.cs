@@ -16,12 +16,12 @@ namespace visad.cluster
 				{
 					// Newer path: the remote method is identified by method_computeRanges_3 and this fixed hash
 					// instead of an index; the hash must match the server's method signature.
-					object _retval_ = this.@ref.invoke((global::java.rmi.Remote)this, method_computeRanges_3, new object[]{rtarr}, 8110765144350866332L);
+					object _retval_ = this.@ref.invoke(this, method_computeRanges_3, new object[]{rtarr}, 8110765144350866332L);
 					return (double[][])_retval_;
 				}
 				// Legacy path: the operation is chosen by its index in operations (30 here) plus
 				// interfaceHash, so both must match the server's skeleton for the same interface.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 30, interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 30, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput outLp = call.getOutputStream();
@@ -84,12 +84,12 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// No arguments, so a null array is passed rather than an empty one.
-					object _retval_ = this.@ref.invoke((global::java.rmi.Remote)this, method_cos_1, (object[])null, -5504528694870025732L);
+					object _retval_ = this.@ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (global::visad.Data)_retval_;
 				}
 				// cos takes no arguments, so nothing is written to the output stream before
 				// invoke.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 31, interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 31, interfaceHash);
 				this.@ref.invoke(call);
 				global::visad.Data _result;
 				try

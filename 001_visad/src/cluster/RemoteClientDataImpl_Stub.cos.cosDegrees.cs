@@ -12,12 +12,12 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The long constant is the method hash the server uses to pick cos(int,int);
                     // it must stay in step with the remote interface signature.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_cos_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
+                    object result = @ref.invoke(this, method_cos_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -1949408528764650179L);
                     return (visad.Data)result;
                 }
                 // Legacy stub protocol: operation index 32 and the interface hash must match the
                 // server skeleton's operation table, or the call dispatches to the wrong method.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 32, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 32, interfaceHash);
                 try {
                     java.io.ObjectOutput output = call.getOutputStream();
                     // Arguments are written in declaration order, i1 then i2, and the server reads
@@ -61,12 +61,12 @@ namespace visad.cluster
             try {
                 if (useNewInvoke) {
                     // Null argument array because cosDegrees has no parameters.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_cosDegrees_1, null, -7709086004114517520L);
+                    object result = @ref.invoke(this, method_cosDegrees_1, null, -7709086004114517520L);
                     return (visad.Data)result;
                 }
                 // Operation index 33 selects cosDegrees in the legacy table; it takes no
                 // arguments, so nothing is marshalled before invoke.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 33, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 33, interfaceHash);
                 @ref.invoke(call);
                 visad.Data data;
                 try {

@@ -16,7 +16,7 @@ namespace visad.cluster
 					// Newer protocol path: the method object plus this per-method hash identify
 					// the call, and the ints are boxed as java.lang.Integer because invoke takes
 					// an object array.
-					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_cosDegrees_2, new object[2]
+					object obj = @ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.method_cosDegrees_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
@@ -28,7 +28,7 @@ namespace visad.cluster
 					// Legacy path: opnum 34 indexes the shared operations table and the long is
 					// the stub interface hash, so both must match the server skeleton or the call
 					// is dispatched to the wrong method.
-					object obj = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 34, -7586977864943953772L);
+					object obj = @ref.newCall(this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 34, -7586977864943953772L);
 					try
 					{
 						global::java.io.ObjectOutput output = ((global::java.rmi.server.RemoteCall)obj).getOutputStream();
@@ -98,14 +98,14 @@ namespace visad.cluster
 				object result;
 				if (global::visad.cluster.RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_dataClone_1, null, 5458840596250857495L);
+					object obj = @ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.method_dataClone_1, null, 5458840596250857495L);
 					result = obj;
 				}
 				else
 				{
 					// Opnum 35 with the same interface hash as cosDegrees; the call carries no
 					// arguments, so invoke follows newCall directly.
-					object obj2 = @ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 35, -7586977864943953772L);
+					object obj2 = @ref.newCall(this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 35, -7586977864943953772L);
 					@ref.invoke((global::java.rmi.server.RemoteCall)obj2);
 					try
 					{

@@ -98,7 +98,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // exp takes no arguments, so null is passed instead of an empty array.
-                    object result = this.@ref.invoke((Remote)this, method_exp_1, (object[])null, 6447504624347225624L);
+                    object result = this.@ref.invoke((Remote)this, method_exp_1, null, 6447504624347225624L);
                     return (Data)result;
                 }
                 else

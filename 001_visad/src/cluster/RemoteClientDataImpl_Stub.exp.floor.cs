@@ -14,12 +14,12 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to select exp; it must
 					// match the remote interface's method signature, so renaming or changing
 					// parameter types breaks dispatch.
-					object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_exp_2, arguments, -6743913341816689576L);
+					object invokeResult = this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.method_exp_2, arguments, -6743913341816689576L);
 					return (global::visad.Data)invokeResult;
 				}
 				// Legacy protocol selects the method by index 39 in operations plus the interface
 				// hash; reordering the operations table would silently call a different method.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 39, global::visad.cluster.RemoteClientDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 39, global::visad.cluster.RemoteClientDataImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput output = call.getOutputStream();
@@ -82,11 +82,11 @@ namespace visad.cluster
 				if (global::visad.cluster.RemoteClientDataImpl_Stub.useNewInvoke)
 				{
 					// floor takes no arguments, so null is passed instead of an empty array.
-					object invokeResult = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientDataImpl_Stub.method_floor_1, (object[])null, 8619301486481035132L);
+					object invokeResult = this.@ref.invoke(this, global::visad.cluster.RemoteClientDataImpl_Stub.method_floor_1, null, 8619301486481035132L);
 					return (global::visad.Data)invokeResult;
 				}
 				// Index 40 must stay the position of floor in operations.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 40, global::visad.cluster.RemoteClientDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteClientDataImpl_Stub.operations, 40, global::visad.cluster.RemoteClientDataImpl_Stub.interfaceHash);
 				this.@ref.invoke(call);
 				global::visad.Data result;
 				try

@@ -17,7 +17,7 @@ namespace visad.cluster
                     // The long constant is the method hash the remote side matches against; it
                     // must stay equal to the server's value for this signature, or the call cannot
                     // be dispatched.
-                    object ret = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_getClusterData_1, new global::System.Object[] { rt }, 5282351427193543290L);
+                    object ret = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_getClusterData_1, new global::System.Object[] { rt }, 5282351427193543290L);
                     return ((global::visad.cluster.RemoteClusterData)ret);
                 }
                 else
@@ -25,7 +25,7 @@ namespace visad.cluster
                     // Operation number 42 and interfaceHash address the method by index in the
                     // older protocol; they must match the server's operations table, so reordering
                     // methods breaks older servers.
-                    global::java.rmi.server.RemoteCall __cl_call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClientDataImpl_Stub.operations, 42, interfaceHash);
+                    global::java.rmi.server.RemoteCall __cl_call = this.@ref.newCall(this, RemoteClientDataImpl_Stub.operations, 42, interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput __cl_out = __cl_call.getOutputStream();
@@ -87,7 +87,7 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object ret = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_getTick_1, null, 6108167049885288639L);
+                    object ret = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_getTick_1, null, 6108167049885288639L);
                     // The newer protocol returns the primitive boxed as a java.lang.Long, so it
                     // must be unboxed here rather than cast to Int64.
                     return ((global::java.lang.Long)ret).longValue();
@@ -96,7 +96,7 @@ namespace visad.cluster
                 {
                     // getTick has no arguments, so nothing is written before invoke in the older
                     // protocol.
-                    global::java.rmi.server.RemoteCall __cl_call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClientDataImpl_Stub.operations, 43, interfaceHash);
+                    global::java.rmi.server.RemoteCall __cl_call = this.@ref.newCall(this, RemoteClientDataImpl_Stub.operations, 43, interfaceHash);
                     this.@ref.invoke(__cl_call);
                     try
                     {

@@ -16,12 +16,12 @@ namespace visad.cluster
 				{
 					// Single-call protocol: the method is identified by its hash, so no operation
 					// index or interface hash is sent.
-					object result = @ref.invoke((global::java.rmi.Remote)this, RemoteClientDataImpl_Stub.method_max_1, new object[1] { d }, 8373913580134036534L);
+					object result = @ref.invoke(this, RemoteClientDataImpl_Stub.method_max_1, new object[1] { d }, 8373913580134036534L);
 					return (global::visad.Data)result;
 				}
 				// Older protocol: 52 is this method's index in the operations table, checked
 				// against the interface hash on the server.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClientDataImpl_Stub.operations, 52, RemoteClientDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, RemoteClientDataImpl_Stub.operations, 52, RemoteClientDataImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput outStream = remoteCall.getOutputStream();

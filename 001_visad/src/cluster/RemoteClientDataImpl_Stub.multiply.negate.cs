@@ -21,11 +21,11 @@ namespace visad.cluster
                     // This constant identifies the method to the server; it must match the
                     // server's value for the same method signature or the call cannot be
                     // dispatched.
-                    return (Data)this.@ref.invoke((global::java.rmi.Remote)this, method_multiply_2, arguments, -476180834970764752L);
+                    return (Data)this.@ref.invoke(this, method_multiply_2, arguments, -476180834970764752L);
                 }
                 // Operation index 57 selects multiply in the shared operations table; the order of
                 // that table must agree with the server skeleton.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 57, interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 57, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput output = call.getOutputStream();
@@ -93,12 +93,12 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // negate takes no arguments, so null is passed in place of an argument array.
-                    object obj = this.@ref.invoke((global::java.rmi.Remote)this, method_negate_1, (object[])null, -3368254702551918144L);
+                    object obj = this.@ref.invoke(this, method_negate_1, null, -3368254702551918144L);
                     return (Data)obj;
                 }
                 // Operation index 58 selects negate; nothing is written before the call is
                 // invoked.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 58, interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 58, interfaceHash);
                 this.@ref.invoke(call);
                 Data result;
                 try

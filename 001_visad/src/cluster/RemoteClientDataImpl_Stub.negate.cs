@@ -21,14 +21,14 @@ namespace visad.cluster
 				// server skeleton.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, method_negate_2, new object[2]
+					object obj = @ref.invoke(this, method_negate_2, new object[2]
 					{
 						new global::java.lang.Integer(i1),
 						new global::java.lang.Integer(i2)
 					}, 1746234482929777326L);
 					return (global::visad.Data)obj;
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 59, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 59, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = call.getOutputStream();

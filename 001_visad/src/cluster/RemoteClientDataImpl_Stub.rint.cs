@@ -75,7 +75,7 @@ namespace visad.cluster {
                                     2194058881355989436L);
                     return (global::visad.Data)obj;
                 }
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 66, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 66, interfaceHash);
                 try {
                     global::java.io.ObjectOutput output = call.getOutputStream();
                     // Arguments must be written in the same order and as raw ints, matching how

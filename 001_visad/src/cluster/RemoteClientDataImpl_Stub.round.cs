@@ -25,7 +25,7 @@ namespace visad.cluster
                 // must match the server.
                 if (RemoteClientDataImpl_Stub.useNewInvoke)
                 {
-                    object obj = base.@ref.invoke((java.rmi.Remote) this, RemoteClientDataImpl_Stub.method_round_1, (object[]) null, -1482223966742048192L);
+                    object obj = base.@ref.invoke((java.rmi.Remote) this, RemoteClientDataImpl_Stub.method_round_1, null, -1482223966742048192L);
                     Data data = (Data) obj;
                     return data;
                 }

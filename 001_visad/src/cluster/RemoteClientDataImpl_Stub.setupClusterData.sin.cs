@@ -73,7 +73,7 @@ namespace visad.cluster
 			{
 				if (RemoteClientDataImpl_Stub.useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_sin_1, (object[])null, -3384044379426697065L);
+					object obj = this.@ref.invoke(this, RemoteClientDataImpl_Stub.method_sin_1, null, -3384044379426697065L);
 					return (global::visad.Data)obj;
 				}
 				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteClientDataImpl_Stub.operations, 70, interfaceHash);

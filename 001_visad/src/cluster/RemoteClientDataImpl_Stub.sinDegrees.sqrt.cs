@@ -16,12 +16,12 @@ namespace visad.cluster
 					// The long literal is the method hash the server uses to pick the target
 					// method; it must match the remote interface's sinDegrees(int,int) signature
 					// or dispatch fails.
-					object result = @ref.invoke((java.rmi.Remote)this, method_sinDegrees_2, args, 3020121973650823464L);
+					object result = @ref.invoke(this, method_sinDegrees_2, args, 3020121973650823464L);
 					return (visad.Data)result;
 				}
 				// In the older protocol, 73 is this method's index in the operations table and
 				// must stay aligned with it.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 73, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 73, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();
@@ -83,12 +83,12 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_sqrt_1, (object[])null, 4631419413633480903L);
+					object result = @ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
 					return (visad.Data)result;
 				}
 				// Index 74 selects sqrt in the operations table; no arguments are written, so
 				// invoke follows newCall directly.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 74, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 74, interfaceHash);
 				@ref.invoke(call);
 				visad.Data data;
 				try

@@ -14,13 +14,13 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash the server uses to pick subtract; it
                     // must match the remote interface's signature.
-                    object _result = this.@ref.invoke((global::java.rmi.Remote)this, method_subtract_1, new object[] {d}, -3200443635520753931L);
+                    object _result = this.@ref.invoke(this, method_subtract_1, new object[] {d}, -3200443635520753931L);
                     return (global::visad.Data)_result;
                 }
 
                 // Legacy call path: 76 is this method's index in the operations table and
                 // interfaceHash must match the server skeleton, so neither may change on its own.
-                global::java.rmi.server.RemoteCall var_call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);
+                global::java.rmi.server.RemoteCall var_call = this.@ref.newCall(this, operations, 76, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput var_out = var_call.getOutputStream();

@@ -31,7 +31,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash identifying abs() to the server; it
                     // must stay in step with the remote interface or dispatch fails.
-                    object obj = this.@ref.invoke(this, method_abs_1, (object[])null, 8691952322373957808L);
+                    object obj = this.@ref.invoke(this, method_abs_1, null, 8691952322373957808L);
                     return (Data)obj;
                 }
                 // Older RMI path: operation index 0 in the shared operations table selects abs();

@@ -23,7 +23,7 @@ namespace visad.cluster
 				}
 				// Older protocol: operation index 4 selects the no-argument overload in
 				// operations.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 4, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 4, interfaceHash);
 				@ref.invoke(call);
 				visad.Data result;
 				try
@@ -89,7 +89,7 @@ namespace visad.cluster
 				}
 				// Older protocol: operation index 5 selects this overload in operations, so the
 				// index must agree with the skeleton's ordering.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 5, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 5, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput @out = call.getOutputStream();

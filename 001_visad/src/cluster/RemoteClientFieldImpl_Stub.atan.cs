@@ -15,12 +15,12 @@ namespace visad.cluster
 					object[] arguments = new object[]{new java.lang.Integer(i1), new java.lang.Integer(i2)};
 					// The long literal is the method hash, which must match the server's hash for
 					// atan(int, int).
-					object obj = @ref.invoke((java.rmi.Remote)this, method_atan_2, arguments, 1052628226794787227L);
+					object obj = @ref.invoke(this, method_atan_2, arguments, 1052628226794787227L);
 					return (Data)obj;
 				}
 				// Older call path: operation 15 in operations with interfaceHash. The argument
 				// order (i1, then i2) must match what the skeleton reads.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 15, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 15, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

@@ -32,7 +32,7 @@ namespace visad.cluster
 					// Legacy path: the operations table and interfaceHash must match the
 					// skeleton's, and 17 is this method's index in that table, so reordering or
 					// changing either breaks dispatch.
-					global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 17, interfaceHash);
+					global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 17, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput serializationStream = remoteCall.getOutputStream();

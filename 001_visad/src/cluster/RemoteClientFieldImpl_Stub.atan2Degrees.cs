@@ -31,7 +31,7 @@ namespace visad.cluster
                 }
                 // Operation index 18 and interfaceHash must match the server skeleton's table, or
                 // the call dispatches to the wrong method.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 18, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 18, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput @out = call.getOutputStream();

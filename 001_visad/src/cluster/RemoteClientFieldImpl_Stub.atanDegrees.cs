@@ -19,7 +19,7 @@ namespace visad.cluster
                 {
                     // The newer protocol identifies the method by the fixed hash, and the
                     // arguments must be boxed as Integer objects.
-                    object result = base.@ref.invoke((java.rmi.Remote)this, method_atanDegrees_2, new object[]
+                    object result = base.@ref.invoke(this, method_atanDegrees_2, new object[]
                     {
                         new java.lang.Integer(i1),
                         new java.lang.Integer(i2)
@@ -28,7 +28,7 @@ namespace visad.cluster
                 }
                 // Fallback protocol: the method is selected by its index 21 in operations plus
                 // interfaceHash, so both must match the server's skeleton.
-                java.rmi.server.RemoteCall remoteCall = base.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 21, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 21, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

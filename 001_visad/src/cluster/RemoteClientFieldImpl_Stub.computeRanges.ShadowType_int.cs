@@ -26,7 +26,7 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash that identifies this method to the
                     // server on the newer invoke path.
-                    object obj = @ref.invoke((java.rmi.Remote)this, RemoteClientFieldImpl_Stub.method_computeRanges_1, new object[2]
+                    object obj = @ref.invoke(this, RemoteClientFieldImpl_Stub.method_computeRanges_1, new object[2]
                     {
                         (object) st,
                         (object) new java.lang.Integer(i)

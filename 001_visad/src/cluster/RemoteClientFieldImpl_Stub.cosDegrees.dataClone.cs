@@ -28,7 +28,7 @@ namespace visad.cluster
 				}
 				// Operation number 34 and the interface hash identify this method on an
 				// older-protocol server, so renumbering breaks compatibility.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 34, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 34, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput outputStream = call.getOutputStream();

@@ -13,12 +13,12 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_derivative_3, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
+					object result = @ref.invoke(this, method_derivative_3, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
 					return (Function)result;
 				}
 				// Legacy stream protocol: the operation number 38 and interfaceHash must match the
 				// server skeleton's operation table, or the server dispatches the wrong method.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 38, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 38, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = call.getOutputStream();

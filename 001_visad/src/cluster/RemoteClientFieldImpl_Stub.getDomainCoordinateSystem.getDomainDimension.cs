@@ -21,10 +21,10 @@ namespace visad.cluster
 				// table.
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
+					object obj = @ref.invoke(this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
 					return (global::visad.CoordinateSystem)obj;
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 58, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 58, interfaceHash);
 				@ref.invoke(call);
 				global::visad.CoordinateSystem result;
 				try
@@ -81,11 +81,11 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainDimension_1, null, -7816742037542335653L);
+					object obj = @ref.invoke(this, method_getDomainDimension_1, null, -7816742037542335653L);
 					// The new protocol returns the int boxed as an Integer.
 					return ((global::java.lang.Integer)obj).intValue();
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 59, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 59, interfaceHash);
 				@ref.invoke(call);
 				int result;
 				try

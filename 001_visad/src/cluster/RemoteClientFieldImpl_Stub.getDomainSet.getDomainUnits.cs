@@ -15,12 +15,12 @@ namespace visad.cluster
 				{
 					// In this form of Java RMI invoke, the long argument is the method hash the
 					// server uses to pick the remote method. It must match the server's interface.
-					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainSet_1, (object[])null, 6323437502171615650L);
+					object obj = @ref.invoke(this, method_getDomainSet_1, null, 6323437502171615650L);
 					return (Set)obj;
 				}
 				// With the older call protocol, the operation index 60 and interfaceHash must line
 				// up with the server's skeleton, or the wrong method is called.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 60, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 60, interfaceHash);
 				@ref.invoke(remoteCall);
 				Set set;
 				try
@@ -71,12 +71,12 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((global::java.rmi.Remote)this, method_getDomainUnits_1, (object[])null, -1412240072649026708L);
+					object obj = @ref.invoke(this, method_getDomainUnits_1, null, -1412240072649026708L);
 					return (Unit[])obj;
 				}
 				// Operation index 61 pairs with getDomainUnits in the older skeleton. It must stay
 				// distinct from 60.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 61, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 61, interfaceHash);
 				@ref.invoke(remoteCall);
 				Unit[] array;
 				try

@@ -23,11 +23,11 @@ namespace visad.cluster
 				// below identifies it by operation index 64 and the interface hash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_getLength_1, (object[])null, 784008074621645241L);
+					object result = @ref.invoke(this, method_getLength_1, null, 784008074621645241L);
 					// A primitive int return arrives boxed on this path, so it is unwrapped here.
 					return ((java.lang.Integer)result).intValue();
 				}
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 64, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 64, interfaceHash);
 				@ref.invoke(call);
 				int length;
 				try
@@ -74,10 +74,10 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_getRangeCoordinateSystem_1, (object[])null, -212356739710117620L);
+					object result = @ref.invoke(this, method_getRangeCoordinateSystem_1, null, -212356739710117620L);
 					return (CoordinateSystem[])result;
 				}
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 65, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 65, interfaceHash);
 				@ref.invoke(call);
 				CoordinateSystem[] systems;
 				try

@@ -83,7 +83,7 @@ namespace visad.cluster
                 {
                     // Null arguments are passed because getStringValues takes none, so nothing is
                     // written before invoke on the legacy path either.
-                    object obj = @ref.invoke(this, method_getStringValues_1, (object[])null, -8622647885107607514L);
+                    object obj = @ref.invoke(this, method_getStringValues_1, null, -8622647885107607514L);
                     return (string[][])obj;
                 }
                 // Operation 69 must match the server's index for getStringValues in the same

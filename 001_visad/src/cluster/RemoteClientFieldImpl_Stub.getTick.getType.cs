@@ -41,7 +41,7 @@ namespace visad.cluster
                 // Under the older protocol, 70 indexes the shared operations table and
                 // interfaceHash checks that client and server agree on the interface. Changing
                 // either number breaks the call.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 70, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 70, interfaceHash);
                 @ref.invoke(call);
                 try
                 {
@@ -113,7 +113,7 @@ namespace visad.cluster
                     return (MathType)result;
                 }
                 // Under the older protocol, 71 indexes the shared operations table for getType.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 71, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 71, interfaceHash);
                 @ref.invoke(call);
                 try
                 {

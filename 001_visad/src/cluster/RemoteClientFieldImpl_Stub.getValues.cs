@@ -10,7 +10,7 @@ namespace visad.cluster{
                     // The long constant is the per-method hash the server uses to pick the target
                     // method; it must match the server's method signature, so changing the
                     // signature without regenerating it breaks dispatch.
-                    object @object = base.@ref.invoke(this, method_getValues_1, (object[])null, 182768621249356245L);
+                    object @object = base.@ref.invoke(this, method_getValues_1, null, 182768621249356245L);
                     return (double[][])@object;
                 }
                 // Legacy path: 72 is this method's index in the operations table and must stay in

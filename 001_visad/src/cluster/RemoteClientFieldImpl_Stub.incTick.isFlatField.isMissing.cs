@@ -16,12 +16,12 @@ namespace visad.cluster {
                 if (useNewInvoke) {
                     // No arguments are sent, so null is passed as the argument array; the reply
                     // comes back boxed as a Long.
-                    object ret1 = @ref.invoke((java.rmi.Remote)this, method_incTick_1, (object[])null, -4883099361149650273L);
+                    object ret1 = @ref.invoke(this, method_incTick_1, null, -4883099361149650273L);
                     return ((java.lang.Long)ret1).longValue();
                 }
                 // Operation index 74 must be the slot for incTick in the operations table, or the
                 // server would run a different method.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 74, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 74, interfaceHash);
                 @ref.invoke(call);
                 long result1;
                 try {
@@ -53,11 +53,11 @@ namespace visad.cluster {
         public bool isFlatField() {
             try {
                 if (useNewInvoke) {
-                    object ret2 = @ref.invoke((java.rmi.Remote)this, method_isFlatField_1, (object[])null, -8868955850280649621L);
+                    object ret2 = @ref.invoke(this, method_isFlatField_1, null, -8868955850280649621L);
                     return ((java.lang.Boolean)ret2).booleanValue();
                 }
                 // Index 75 is the isFlatField slot; 76 is used for isMissing.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 75, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 75, interfaceHash);
                 @ref.invoke(call);
                 bool result3;
                 try {
@@ -87,10 +87,10 @@ namespace visad.cluster {
         public bool isMissing() {
             try {
                 if (useNewInvoke) {
-                    object ret3 = @ref.invoke((java.rmi.Remote)this, method_isMissing_1, (object[])null, 8157335936015754423L);
+                    object ret3 = @ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
                     return ((java.lang.Boolean)ret3).booleanValue();
                 }
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 76, interfaceHash);
                 @ref.invoke(call);
                 bool result5;
                 try {

@@ -19,7 +19,7 @@ namespace visad.cluster
 					global::java.lang.reflect.Method method = global::visad.cluster.RemoteClientFieldImpl_Stub.method_max_1;
 					// The long constant is the method hash that identifies this remote method to
 					// the server; it must match the server side or the call cannot be dispatched.
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, method, args, 8373913580134036534L);
+					object result = this.@ref.invoke(this, method, args, 8373913580134036534L);
 					return (global::visad.Data)result;
 				}
 				else
@@ -27,7 +27,7 @@ namespace visad.cluster
 					// Legacy path: 82 is this method's index in the operations table and
 					// interfaceHash identifies the interface version, so both must agree with the
 					// server's skeleton.
-					global::java.rmi.server.RemoteCall call = ((global::java.rmi.server.RemoteRef)this.@ref).newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 82, global::visad.cluster.RemoteClientFieldImpl_Stub.interfaceHash);
+					global::java.rmi.server.RemoteCall call = ((global::java.rmi.server.RemoteRef)this.@ref).newCall(this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 82, global::visad.cluster.RemoteClientFieldImpl_Stub.interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput @out = call.getOutputStream();

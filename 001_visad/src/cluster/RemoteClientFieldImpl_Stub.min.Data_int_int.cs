@@ -28,7 +28,7 @@ namespace visad.cluster
 				}
 				// The older protocol selects the method by operation index 85 and the interface
 				// hash instead.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 85, 7607176114793208655L);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 85, 7607176114793208655L);
 				try
 				{
 					java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

@@ -16,7 +16,7 @@ namespace visad.cluster
                 // useNewInvoke flag, so both must stay in step with the server's operation table.
                 if (visad.cluster.RemoteClientFieldImpl_Stub.useNewInvoke)
                 {
-                    object @object = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteClientFieldImpl_Stub.method_multiply_1, new object[]
+                    object @object = this.@ref.invoke(this, visad.cluster.RemoteClientFieldImpl_Stub.method_multiply_1, new object[]
                     {
                         d
                     }, -8401961318751753840L);
@@ -25,7 +25,7 @@ namespace visad.cluster
 
                 // Operation index 86 and interfaceHash select the remote method on the older
                 // protocol; changing either without the server breaks dispatch.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, visad.cluster.RemoteClientFieldImpl_Stub.operations, 86, visad.cluster.RemoteClientFieldImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, visad.cluster.RemoteClientFieldImpl_Stub.operations, 86, visad.cluster.RemoteClientFieldImpl_Stub.interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput output = call.getOutputStream();

@@ -19,13 +19,13 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash the server uses to pick resample; it
 					// must not change unless the remote signature changes.
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, method_resample_2, new object[] { s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 969115587709840606L);
+					object o = this.@ref.invoke(this, method_resample_2, new object[] { s, new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 969115587709840606L);
 					return (global::visad.Field)o;
 				}
 
 				// Operation index 96 and interfaceHash must agree with the server's operation
 				// table, or the call reaches the wrong method or fails.
-				global::java.rmi.server.RemoteCall remoteCall_ = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 96, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall_ = this.@ref.newCall(this, operations, 96, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput_ = remoteCall_.getOutputStream();
@@ -89,13 +89,13 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// A null argument array means rint takes no parameters.
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, method_rint_1, null, 5052397686161153633L);
+					object o = this.@ref.invoke(this, method_rint_1, null, 5052397686161153633L);
 					return (global::visad.Data)o;
 				}
 
 				// Operation index 97 selects rint; there are no arguments, so nothing is
 				// marshalled before invoke.
-				global::java.rmi.server.RemoteCall remoteCall_ = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 97, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall_ = this.@ref.newCall(this, operations, 97, interfaceHash);
 				this.@ref.invoke(remoteCall_);
 				global::visad.Data result_;
 				try

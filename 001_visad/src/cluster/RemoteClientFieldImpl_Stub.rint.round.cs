@@ -28,7 +28,7 @@ namespace visad.cluster
                 // Legacy stub protocol: operation index 98 selects rint in the shared operations
                 // table and interfaceHash must match the skeleton, or the server dispatches the
                 // wrong method or rejects the call.
-                java.rmi.server.RemoteCall call = base.@ref.newCall((java.rmi.server.RemoteObject)this, RemoteClientFieldImpl_Stub.operations, 98, interfaceHash);
+                java.rmi.server.RemoteCall call = base.@ref.newCall(this, RemoteClientFieldImpl_Stub.operations, 98, interfaceHash);
                 try
                 {
                     // Arguments are written as raw ints in declaration order; the skeleton reads
@@ -93,11 +93,11 @@ namespace visad.cluster
                 {
                     // round sends no arguments, so null stands for an empty argument list; the
                     // long constant is this method's hash.
-                    object result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_round_1, (object[])null, -1482223966742048192L);
+                    object result = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_round_1, null, -1482223966742048192L);
                     return (Data)result;
                 }
                 // Operation index 99 is the slot for round in the shared operations table.
-                java.rmi.server.RemoteCall call = base.@ref.newCall((java.rmi.server.RemoteObject)this, RemoteClientFieldImpl_Stub.operations, 99, interfaceHash);
+                java.rmi.server.RemoteCall call = base.@ref.newCall(this, RemoteClientFieldImpl_Stub.operations, 99, interfaceHash);
                 // Nothing is written before the call because round takes no arguments.
                 base.@ref.invoke(call);
                 Data returnValue;

@@ -15,12 +15,12 @@ public sealed partial class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteS
 				// The long constant is the method hash the server uses to pick the target method
 				// under the newer protocol; it must match the remote interface's method signature
 				// or the call fails.
-				o = (object)this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientFieldImpl_Stub.method_round_2, new object[] {global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2)}, -2852973796345632182L);
+				o = (object)this.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_round_2, new object[] {global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2)}, -2852973796345632182L);
 				return (Data)o;
 			}
 			// Legacy protocol: 100 is this method's index in the operations table and the long is
 			// the interface hash, so both must agree with the server's skeleton.
-			global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 100, 7607176114793208655L);
+			global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 100, 7607176114793208655L);
 			try
 			{
 				global::java.io.ObjectOutput @out = call.getOutputStream();
@@ -84,10 +84,10 @@ public sealed partial class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteS
 		{
 			if (RemoteClientFieldImpl_Stub.useNewInvoke)
 			{
-				this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientFieldImpl_Stub.method_setSample_1, new object[] {global::java.lang.Integer.valueOf(i), d}, -3559293615099198975L);
+				this.@ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.method_setSample_1, new object[] {global::java.lang.Integer.valueOf(i), d}, -3559293615099198975L);
 				return ;
 			}
-			global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 101, 7607176114793208655L);
+			global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 101, 7607176114793208655L);
 			try
 			{
 				global::java.io.ObjectOutput @out = call.getOutputStream();
@@ -132,10 +132,10 @@ public sealed partial class RemoteClientFieldImpl_Stub : java.rmi.server.RemoteS
 		{
 			if (RemoteClientFieldImpl_Stub.useNewInvoke)
 			{
-				this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientFieldImpl_Stub.method_setSample_2, new object[] {global::java.lang.Integer.valueOf(i), d, _b == 0 ? global::java.lang.Boolean.@FALSE : global::java.lang.Boolean.@TRUE}, -9176874336846868924L);
+				this.@ref.invoke(this, global::visad.cluster.RemoteClientFieldImpl_Stub.method_setSample_2, new object[] {global::java.lang.Integer.valueOf(i), d, _b == 0 ? global::java.lang.Boolean.@FALSE : global::java.lang.Boolean.@TRUE}, -9176874336846868924L);
 				return ;
 			}
-			global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 102, 7607176114793208655L);
+			global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteClientFieldImpl_Stub.operations, 102, 7607176114793208655L);
 			try
 			{
 				global::java.io.ObjectOutput @out = call.getOutputStream();

@@ -20,12 +20,12 @@ namespace visad.cluster
 				{
 					// Newer protocol: the remote reference marshals the argument itself,
 					// identified by the method object and its hash rather than an operation index.
-					object ret = base.@ref.invoke((java.rmi.Remote)this, RemoteClientFieldImpl_Stub.method_subtract_1, new object[1] { d }, -3200443635520753931L);
+					object ret = base.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_subtract_1, new object[1] { d }, -3200443635520753931L);
 					return (Data)ret;
 				}
 				// Older protocol: operation index 115 and the interface hash must match the
 				// skeleton's table, or the server dispatches the wrong method.
-				java.rmi.server.RemoteCall call = base.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 115, 7607176114793208655L);
+				java.rmi.server.RemoteCall call = base.@ref.newCall(this, operations, 115, 7607176114793208655L);
 				try
 				{
 					java.io.ObjectOutput @out = call.getOutputStream();

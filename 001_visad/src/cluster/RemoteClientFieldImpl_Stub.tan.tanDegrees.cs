@@ -16,12 +16,12 @@ namespace visad.cluster
                     // The long constant is the method hash the server uses to pick the method
                     // under the newer protocol, so it must match the server's hash for tan(int,
                     // int).
-                    object result = @ref.invoke((java.rmi.Remote)this, method_tan_2, arguments, -6169357837692146822L);
+                    object result = @ref.invoke(this, method_tan_2, arguments, -6169357837692146822L);
                     return (visad.Data)result;
                 }
                 // Legacy protocol: 118 is this method's position in the operations table, and
                 // interfaceHash must match the skeleton, or the server rejects the call.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 118, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 118, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput output = call.getOutputStream();
@@ -85,12 +85,12 @@ namespace visad.cluster
                 {
                     // No arguments are sent, so null is passed in place of an empty array. The
                     // hash must match tanDegrees() on the server.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_tanDegrees_1, (object[])null, 1270890538341703942L);
+                    object result = @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
                     return (visad.Data)result;
                 }
                 // 119 is the operations-table position for tanDegrees. It immediately follows
                 // tan(int, int) at 118, so both must move together if the table is reordered.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 119, interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 119, interfaceHash);
                 @ref.invoke(call);
                 visad.Data ret;
                 try

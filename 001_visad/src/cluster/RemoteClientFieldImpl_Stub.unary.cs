@@ -16,7 +16,7 @@ namespace visad{namespace cluster{
                     // The long constant is the method hash the remote side uses to pick
                     // unary(int,int,int); it must match the server's, or the call fails to
                     // dispatch.
-                    @object = (object)this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientFieldImpl_Stub.method_unary_1, (object[])new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2), new global::java.lang.Integer(i3)}, -5493945804350432568L);
+                    @object = (object)this.@ref.invoke(this, RemoteClientFieldImpl_Stub.method_unary_1, new object[]{new global::java.lang.Integer(i1), new global::java.lang.Integer(i2), new global::java.lang.Integer(i3)}, -5493945804350432568L);
                     @return = (global::visad.Data)@object;
                 }
                 else
@@ -24,7 +24,7 @@ namespace visad{namespace cluster{
                     // Older protocol path: 121 is this method's index in the operations table and
                     // interfaceHash names the stub interface, so both must agree with the server
                     // skeleton.
-                    global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClientFieldImpl_Stub.operations, 121, interfaceHash);
+                    global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, RemoteClientFieldImpl_Stub.operations, 121, interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput @out = remoteCall.getOutputStream();

@@ -32,7 +32,7 @@ namespace visad.cluster
 				// older one passes an operation index with the interface hash.
 				if (useNewInvoke)
 				{
-					object o_y4 = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_abs_1, (object[])null, 8691952322373957808L);
+					object o_y4 = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_abs_1, null, 8691952322373957808L);
 					return (Data)o_y4;
 				}
 				else

@@ -18,12 +18,12 @@ namespace visad.cluster
                 {
                     // The long constant is the method hash that the server uses to dispatch; it
                     // has to match the server side, otherwise the call fails.
-                    object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_acosDegrees_1, null, 423527243863266823L);
+                    object result = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_acosDegrees_1, null, 423527243863266823L);
                     return (global::visad.Data)result;
                 }
                 // Operation index 4 and interfaceHash are used by the legacy protocol, and both
                 // must match the server's skeleton.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClientPartitionedFieldImpl_Stub.operations, 4, RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteClientPartitionedFieldImpl_Stub.operations, 4, RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
                 this.@ref.invoke(call);
                 global::visad.Data returnValue;
                 try
@@ -85,11 +85,11 @@ namespace visad.cluster
                 {
                     // invoke takes an object array, so the ints are boxed as java.lang.Integer.
                     object[] args = new object[]{((object)(new global::java.lang.Integer(i1))), ((object)(new global::java.lang.Integer(i2)))};
-                    object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_acosDegrees_2, args, 2264316195531431150L);
+                    object result = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_acosDegrees_2, args, 2264316195531431150L);
                     return (global::visad.Data)result;
                 }
                 // Index 5 selects this overload in the legacy operations table.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClientPartitionedFieldImpl_Stub.operations, 5, RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteClientPartitionedFieldImpl_Stub.operations, 5, RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput objectoutput = call.getOutputStream();

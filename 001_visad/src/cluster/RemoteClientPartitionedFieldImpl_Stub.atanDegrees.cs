@@ -25,7 +25,7 @@ namespace visad.cluster
 					// The constant identifies this method to the remote side in the newer
 					// protocol; it must match the method hash the server computes, or the call
 					// fails.
-					object result = @ref.invoke((global::java.rmi.Remote)this, method_atanDegrees_2, objs, 4276007907399838538L);
+					object result = @ref.invoke(this, method_atanDegrees_2, objs, 4276007907399838538L);
 					return (Data)result;
 				}
 				// 21 is this method's index in operations for the older protocol, checked together

@@ -17,7 +17,7 @@ namespace visad.cluster
                 {
                     // Newer protocol path: the long is the method hash the server uses to find
                     // this method, so it must stay fixed while the signature is unchanged.
-                    object result = @ref.invoke((java.rmi.Remote)this, method_binary_1, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3) }, 6084293407847821200L);
+                    object result = @ref.invoke(this, method_binary_1, new object[] { d, new java.lang.Integer(i1), new java.lang.Integer(i2), new java.lang.Integer(i3) }, 6084293407847821200L);
                     return (visad.Data)result;
                 }
 

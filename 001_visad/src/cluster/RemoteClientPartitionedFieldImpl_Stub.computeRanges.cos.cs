@@ -54,7 +54,7 @@ namespace visad.cluster {
 		public visad.Data cos() {
 			try {
 				if (useNewInvoke) {
-					object result = @ref.invoke(this, method_cos_1, (object[])null, -5504528694870025732L);
+					object result = @ref.invoke(this, method_cos_1, null, -5504528694870025732L);
 					return (visad.Data)result;
 				}
 				// Index 31 selects cos; no arguments are marshalled because the method takes none.

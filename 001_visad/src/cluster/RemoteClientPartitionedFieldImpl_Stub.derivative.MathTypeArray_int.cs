@@ -18,10 +18,10 @@ namespace visad.cluster
 				{
 					// The int is boxed as a java.lang.Integer so it can travel in the object
 					// array; the long literal is the method hash identifying derivative.
-					object invoked = @ref.invoke((global::java.rmi.Remote)this, method_derivative_5, new object[] { mtarr, new global::java.lang.Integer(i) }, -8043924366018795671L);
+					object invoked = @ref.invoke(this, method_derivative_5, new object[] { mtarr, new global::java.lang.Integer(i) }, -8043924366018795671L);
 					return (Data)invoked;
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 40, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 40, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput output = call.getOutputStream();

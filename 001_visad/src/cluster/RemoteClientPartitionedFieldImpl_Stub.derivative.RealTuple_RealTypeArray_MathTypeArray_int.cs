@@ -36,7 +36,7 @@ namespace visad.cluster
 				}
 				// Legacy protocol: operation index 37 and interfaceHash select the method on the
 				// server, so both must match the skeleton.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 37, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 37, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = call.getOutputStream();

@@ -18,7 +18,7 @@ namespace visad.cluster
 				// agree on these values, or the remote end rejects or misroutes the call.
 				if(useNewInvoke) {
 					object __r;
-					__r = @ref.invoke((global::java.rmi.Remote)this, method_domainFactor_1, new object[] {
+					__r = @ref.invoke(this, method_domainFactor_1, new object[] {
 				rt
 			}, 7001609674820893805L);
 					return (visad.Field)__r;
@@ -26,7 +26,7 @@ namespace visad.cluster
 				global::java.rmi.server.RemoteCall __c;
 				// Operation index 44 selects domainFactor in the operations table, so changing the
 				// table order breaks this call.
-				__c = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 44, interfaceHash);
+				__c = @ref.newCall(this, operations, 44, interfaceHash);
 				try {
 					global::java.io.ObjectOutput @out = __c.getOutputStream();
 					@out.writeObject((object)rt);
@@ -79,13 +79,13 @@ namespace visad.cluster
 				if(useNewInvoke) {
 					object __r;
 					// No arguments are sent, so null stands in for the argument array.
-					__r = @ref.invoke((global::java.rmi.Remote)this, method_domainMultiply_1, (object[])null, 2513939959548903560L);
+					__r = @ref.invoke(this, method_domainMultiply_1, null, 2513939959548903560L);
 					return (visad.Field)__r;
 				}
 				global::java.rmi.server.RemoteCall __c;
 				// Operation index 45 selects domainMultiply, and no output stream is written
 				// because the method takes no arguments.
-				__c = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 45, interfaceHash);
+				__c = @ref.newCall(this, operations, 45, interfaceHash);
 				@ref.invoke(__c);
 				visad.Field __result;
 				try {

@@ -17,7 +17,7 @@ namespace visad.cluster
                 {
                     // The ints are boxed because this invoke takes an object array; the long must
                     // match the server's hash for exp(int, int) or the call is rejected.
-                    System.Object obj = this.@ref.invoke((java.rmi.Remote)this, visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_exp_2, new object[]{
+                    System.Object obj = this.@ref.invoke(this, visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_exp_2, new object[]{
                                                          new java.lang.Integer(i1),
                                                          new java.lang.Integer(i2)}, (long)-6743913341816689576L);
                     return (Data)obj;
@@ -26,7 +26,7 @@ namespace visad.cluster
                 {
                     // Index 52 selects exp in the operations table, so reordering that table
                     // breaks this path.
-                    java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 52, visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
+                    java.rmi.server.RemoteCall call = this.@ref.newCall(this, visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 52, visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
                     try
                     {
                         // Arguments are written as raw ints in declared order; the server reads

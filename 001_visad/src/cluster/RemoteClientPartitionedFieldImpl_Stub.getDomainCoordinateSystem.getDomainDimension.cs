@@ -15,12 +15,12 @@ namespace visad.cluster
 					// Newer protocol path: the call is identified by this per-method hash instead
 					// of the interface hash and operation index, and the result comes back already
 					// unmarshalled.
-					object result = @ref.invoke((global::java.rmi.Remote)this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
+					object result = @ref.invoke(this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
 					return (global::visad.CoordinateSystem)result;
 				}
 				// Older protocol path: operation index 58 and interfaceHash must match the
 				// server's skeleton, or the server dispatches a different method.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 58, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 58, interfaceHash);
 				@ref.invoke(call);
 				global::visad.CoordinateSystem coordinateSystem;
 				try
@@ -75,12 +75,12 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((global::java.rmi.Remote)this, method_getDomainDimension_1, null, -7816742037542335653L);
+					object result = @ref.invoke(this, method_getDomainDimension_1, null, -7816742037542335653L);
 					// The new path returns the primitive boxed as an Integer, so it is unboxed
 					// here.
 					return ((global::java.lang.Integer)result).intValue();
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 59, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 59, interfaceHash);
 				@ref.invoke(call);
 				int dimension;
 				try

@@ -13,14 +13,14 @@ namespace visad.cluster
 					// The long constant is the method hash the server uses to pick the method in
 					// the newer invoke path; it must match the remote side's signature for
 					// getFloats(), or the call fails.
-					object result = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getFloats_1, null, 8480659881383350269L);
+					object result = base.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getFloats_1, null, 8480659881383350269L);
 					return (float[][])result;
 				}
 				else
 				{
 					// In the older path the method is picked by its index in the operations table
 					// (62) plus the interface hash; both must agree with the server's skeleton.
-					global::java.rmi.server.RemoteCall call = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 62, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
+					global::java.rmi.server.RemoteCall call = base.@ref.newCall(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 62, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
 					base.@ref.invoke(call);
 					float[][] floats;
 					try
@@ -75,14 +75,14 @@ namespace visad.cluster
 				{
 					// The flag is boxed to a Boolean because the newer invoke path takes its
 					// arguments as an object array.
-					object result = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getFloats_2, new object[] { b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, 8046443056161395319L);
+					object result = base.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_getFloats_2, new object[] { b ? global::java.lang.Boolean.TRUE : global::java.lang.Boolean.FALSE }, 8046443056161395319L);
 					return (float[][])result;
 				}
 				else
 				{
 					// Index 63 selects the overload that takes the flag, next to 62 for the
 					// overload without it.
-					global::java.rmi.server.RemoteCall call = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 63, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
+					global::java.rmi.server.RemoteCall call = base.@ref.newCall(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 63, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput output = call.getOutputStream();

@@ -12,7 +12,7 @@ public sealed partial class RemoteClientPartitionedFieldImpl_Stub : java.rmi.ser
             if (useNewInvoke) {
                 // Newer protocol: the method object and its hash select the remote method, so the
                 // hash must match the server side or the call fails.
-                object result = @ref.invoke((java.rmi.Remote) this, method_getTick_1, (object[]) null, 6108167049885288639L);
+                object result = @ref.invoke((java.rmi.Remote) this, method_getTick_1, null, 6108167049885288639L);
                 return ((java.lang.Long) result).longValue();
             }
             // Older protocol: operation number 70 together with the interface hash picks the
@@ -46,7 +46,7 @@ public sealed partial class RemoteClientPartitionedFieldImpl_Stub : java.rmi.ser
     public MathType getType() {
         try {
             if (useNewInvoke) {
-                object result = @ref.invoke((java.rmi.Remote) this, method_getType_1, (object[]) null, 766501807689741836L);
+                object result = @ref.invoke((java.rmi.Remote) this, method_getType_1, null, 766501807689741836L);
                 return (MathType) result;
             }
             java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject) this, operations, 71, interfaceHash);

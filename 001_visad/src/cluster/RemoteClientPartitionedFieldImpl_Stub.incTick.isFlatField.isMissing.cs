@@ -16,7 +16,7 @@ namespace visad.cluster {
                 // Older stub protocol: the operation is picked by its index in operations (74
                 // here), checked against interfaceHash, so the order of that table must match the
                 // skeleton's.
-                java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 74, interfaceHash);
+                java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 74, interfaceHash);
                 this.@ref.invoke(call);
                 long value;
                 try {
@@ -54,7 +54,7 @@ namespace visad.cluster {
                     object result = this.@ref.invoke(this, method_isFlatField_1, null, -8868955850280649621L);
                     return ((java.lang.Boolean)result).booleanValue();
                 }
-                java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 75, interfaceHash);
+                java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 75, interfaceHash);
                 this.@ref.invoke(call);
                 bool value;
                 try {
@@ -91,7 +91,7 @@ namespace visad.cluster {
                     object result = this.@ref.invoke(this, method_isMissing_1, null, 8157335936015754423L);
                     return ((java.lang.Boolean)result).booleanValue();
                 }
-                java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);
+                java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 76, interfaceHash);
                 this.@ref.invoke(call);
                 bool value;
                 try {

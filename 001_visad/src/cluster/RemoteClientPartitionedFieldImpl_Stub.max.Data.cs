@@ -16,7 +16,7 @@ public sealed partial class RemoteClientPartitionedFieldImpl_Stub : java.rmi.ser
                 result = @ref.invoke(this, method_max_1, new object[] {d}, 8373913580134036534L);
                 return (visad.Data)result;
             } else {
-                call = @ref.newCall(((java.rmi.server.RemoteObject)this), operations, 82, interfaceHash);
+                call = @ref.newCall((this), operations, 82, interfaceHash);
                 try {
                     java.io.ObjectOutput output = call.getOutputStream();
                     output.writeObject(d);

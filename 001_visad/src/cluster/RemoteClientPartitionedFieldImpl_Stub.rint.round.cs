@@ -19,7 +19,7 @@ namespace visad.cluster
 					// The long constant is the method hash that the server matches against
 					// rint(int, int). It must stay paired with method_rint_2, or the call reaches the wrong
 					// method or fails.
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_rint_2, args, 2194058881355989436L);
+					object result = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_rint_2, args, 2194058881355989436L);
 					return (Data)result;
 				}
 
@@ -93,7 +93,7 @@ namespace visad.cluster
 				{
 					// round takes no arguments, so args is null. The hash must match method_round_1's method,
 					// just as in rint.
-					object result = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientPartitionedFieldImpl_Stub.method_round_1, null, -1482223966742048192L);
+					object result = this.@ref.invoke(this, RemoteClientPartitionedFieldImpl_Stub.method_round_1, null, -1482223966742048192L);
 					return (Data)result;
 				}
 

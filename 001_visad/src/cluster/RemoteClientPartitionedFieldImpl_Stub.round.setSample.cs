@@ -21,7 +21,7 @@ namespace visad.cluster
 					// Operation number 100 and interfaceHash select round in the older stub
 					// protocol; 101 and 102 are the two setSample overloads, so the numbers must
 					// stay in this order.
-					global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, (global::java.rmi.server.Operation[])operations, (int)100, (long)interfaceHash);
+					global::java.rmi.server.RemoteCall call = @ref.newCall(this, (global::java.rmi.server.Operation[])operations, (int)100, (long)interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput output = call.getOutputStream();
@@ -103,7 +103,7 @@ namespace visad.cluster
 				}
 				else
 				{
-					global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, (global::java.rmi.server.Operation[])operations, (int)101, (long)interfaceHash);
+					global::java.rmi.server.RemoteCall call = @ref.newCall(this, (global::java.rmi.server.Operation[])operations, (int)101, (long)interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput output = call.getOutputStream();
@@ -160,7 +160,7 @@ namespace visad.cluster
 				}
 				else
 				{
-					global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, (global::java.rmi.server.Operation[])operations, (int)102, (long)interfaceHash);
+					global::java.rmi.server.RemoteCall call = @ref.newCall(this, (global::java.rmi.server.Operation[])operations, (int)102, (long)interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput output = call.getOutputStream();

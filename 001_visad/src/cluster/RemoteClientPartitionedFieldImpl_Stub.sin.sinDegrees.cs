@@ -33,12 +33,12 @@ namespace visad.cluster
 					objArray[1] = new global::java.lang.Integer(i2);
 					// The long is the method hash that picks the remote method in this invoke
 					// form, so it must match the server's signature for sin(int, int).
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_sin_2, objArray, 1056452493448059406L);
+					object o = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_sin_2, objArray, 1056452493448059406L);
 					return (global::visad.Data)o;
 				}
 				// Older call form: operation 110 indexes the operations table, and interfaceHash
 				// must match the skeleton's, or the call is rejected.
-				global::java.rmi.server.RemoteCall call1 = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 110, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call1 = this.@ref.newCall(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 110, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
 				try
 				{
 					// Arguments are written as raw ints in declaration order, i1 then i2, because
@@ -104,12 +104,12 @@ namespace visad.cluster
 				{
 					// No arguments, so null is passed instead of an empty array; the hash selects
 					// sinDegrees().
-					object o = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_sinDegrees_1, null, 7014060724787244573L);
+					object o = this.@ref.invoke(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.method_sinDegrees_1, null, 7014060724787244573L);
 					return (global::visad.Data)o;
 				}
 				// Operation 111 sends no arguments, so it goes straight to invoke without opening
 				// an output stream.
-				global::java.rmi.server.RemoteCall call1 = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 111, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call1 = this.@ref.newCall(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 111, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.interfaceHash);
 				this.@ref.invoke(call1);
 				global::visad.Data data;
 				try

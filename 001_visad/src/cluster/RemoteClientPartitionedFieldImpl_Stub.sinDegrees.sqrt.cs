@@ -26,7 +26,7 @@ namespace visad.cluster
 					global::java.rmi.server.RemoteCall call;
 					// 112 is this method's index in the operations table; the old-style protocol
 					// sends it along with interfaceHash, so reordering the table breaks dispatch.
-					call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 112, interfaceHash);
+					call = @ref.newCall(this, operations, 112, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput output = call.getOutputStream();
@@ -102,7 +102,7 @@ namespace visad.cluster
 				{
 					global::java.rmi.server.RemoteCall call;
 					// Operation index 113 must stay paired with sqrt in the operations table.
-					call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 113, interfaceHash);
+					call = @ref.newCall(this, operations, 113, interfaceHash);
 					@ref.invoke(call);
 					global::visad.Data result;
 					try

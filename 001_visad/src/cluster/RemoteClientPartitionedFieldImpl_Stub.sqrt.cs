@@ -19,7 +19,7 @@ namespace visad.cluster
 				}
 				// Older protocol path: operation index 114 and interfaceHash must agree with the
 				// server's operation table, since the method is chosen by position.
-				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 114, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, global::visad.cluster.RemoteClientPartitionedFieldImpl_Stub.operations, 114, interfaceHash);
 				try {
 					global::java.io.ObjectOutput output = remoteCall.getOutputStream();
 					((global::java.io.DataOutput)output).writeInt(i1);

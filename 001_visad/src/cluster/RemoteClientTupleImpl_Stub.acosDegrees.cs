@@ -25,7 +25,7 @@ namespace visad.cluster
                 // Legacy path: the stub operation index (4 here, 5 for the two-int overload) and
                 // interfaceHash must match the skeleton's table, or the server runs a different
                 // method.
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 4, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 4, interfaceHash);
                 @ref.invoke(remoteCall);
                 visad.Data retval;
                 try
@@ -89,7 +89,7 @@ namespace visad.cluster
                     }, 2264316195531431150L);
                     return (visad.Data)result;
                 }
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 5, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 5, interfaceHash);
                 try
                 {
                     // Raw ints are written in the same order the server reads them, i1 then i2;

@@ -83,7 +83,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = this.@ref.invoke(this, method_asin_1, (object[]) null, 1486327058799074916L);
+					object result = this.@ref.invoke(this, method_asin_1, null, 1486327058799074916L);
 					return (Data) result;
 				}
 				// Index 10 selects asin in the operations table; a wrong index would invoke a

@@ -18,10 +18,10 @@ namespace visad.cluster
                 // uses operation index 16 with the interface hash.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke((java.rmi.Remote)this, method_atan2_1, new object[] { d }, -3760034453392252002L);
+                    object obj = @ref.invoke(this, method_atan2_1, new object[] { d }, -3760034453392252002L);
                     return (Data)obj;
                 }
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 16, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 16, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

@@ -20,11 +20,11 @@ namespace visad.cluster
 					objArray[2] = new global::java.lang.Integer(i2);
 					// Arguments travel as one object array, so the ints are boxed; the long must
 					// match the server's identifier for this method.
-					object obj = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClientTupleImpl_Stub.method_atan2_2, objArray, -5274520202495695915L);
+					object obj = this.@ref.invoke(this, RemoteClientTupleImpl_Stub.method_atan2_2, objArray, -5274520202495695915L);
 					return (visad.Data)obj;
 				}
 
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClientTupleImpl_Stub.operations, 17, RemoteClientTupleImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteClientTupleImpl_Stub.operations, 17, RemoteClientTupleImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = call.getOutputStream();

@@ -33,7 +33,7 @@ namespace visad.cluster
 				{
 					// Operation index 19 and the interface hash must match the remote skeleton's
 					// table for atan2Degrees; a mismatch selects a different method on the server.
-					global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientTupleImpl_Stub.operations, 19, 
+					global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, global::visad.cluster.RemoteClientTupleImpl_Stub.operations, 19, 
 						global::visad.cluster.RemoteClientTupleImpl_Stub.interfaceHash);
 					try
 					{
@@ -105,14 +105,14 @@ namespace visad.cluster
 			{
 				if (global::visad.cluster.RemoteClientTupleImpl_Stub.useNewInvoke)
 				{
-					object obj1 = this.@ref.invoke(this, global::visad.cluster.RemoteClientTupleImpl_Stub.method_atanDegrees_1, (object[])null, 6041539120830504922L);
+					object obj1 = this.@ref.invoke(this, global::visad.cluster.RemoteClientTupleImpl_Stub.method_atanDegrees_1, null, 6041539120830504922L);
 					return (global::visad.Data)obj1;
 				}
 				else
 				{
 					// Operation index 20 with no arguments, so the call is invoked right away
 					// without opening an output stream.
-					global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteClientTupleImpl_Stub.operations, 20, 
+					global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, global::visad.cluster.RemoteClientTupleImpl_Stub.operations, 20, 
 						global::visad.cluster.RemoteClientTupleImpl_Stub.interfaceHash);
 					this.@ref.invoke(remoteCall);
 					global::visad.Data data;

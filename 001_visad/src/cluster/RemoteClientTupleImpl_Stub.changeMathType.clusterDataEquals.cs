@@ -28,7 +28,7 @@ namespace visad.cluster
 				// Legacy protocol: 26 is this method's index in the stub's operations table and
 				// must stay in step with the skeleton, or the server dispatches a different
 				// method.
-				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 26, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 26, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput _out = call.getOutputStream();
@@ -92,7 +92,7 @@ namespace visad.cluster
 					_ret = this.@ref.invoke(this, method_clusterDataEquals_1, new object[]{ rcd }, 4655851848346937196L);
 					return ((java.lang.Boolean)_ret).booleanValue();
 				}
-				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 27, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 27, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput _out = call.getOutputStream();

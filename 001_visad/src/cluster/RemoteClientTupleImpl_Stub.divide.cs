@@ -11,10 +11,10 @@ namespace visad.cluster {
                 // The single-call invoke path uses the method hash, while the older path uses
                 // operation index 36 with the interface hash.
                 if (useNewInvoke) {
-                    global::System.Object result = @ref.invoke((global::java.rmi.Remote)this, method_divide_1, new global::System.Object[] { d }, -6788166274195434284L);
+                    global::System.Object result = @ref.invoke(this, method_divide_1, new global::System.Object[] { d }, -6788166274195434284L);
                     return ((global::visad.Data)result);
                 }
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 36, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 36, interfaceHash);
                 try {
                     global::java.io.ObjectOutput output = call.getOutputStream();
                     output.writeObject((global::System.Object)d);

@@ -34,7 +34,7 @@ namespace visad.cluster
                 if (RemoteClientTupleImpl_Stub.useNewInvoke)
                 {
                     object r4 = @ref.invoke(
-                         (java.rmi.Remote)this, 
+                         this, 
                          RemoteClientTupleImpl_Stub.method_floor_2, 
                          new object[] {
                              new java.lang.Integer(i1), 
@@ -43,7 +43,7 @@ namespace visad.cluster
                     return (Data)r4;
                 }
                 java.rmi.server.RemoteCall c = @ref.newCall(
-                     (java.rmi.server.RemoteObject)this, 
+                     this, 
                      RemoteClientTupleImpl_Stub.operations, 
                      41, 
                      RemoteClientTupleImpl_Stub.interfaceHash);

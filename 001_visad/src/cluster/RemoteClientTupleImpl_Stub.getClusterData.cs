@@ -19,12 +19,12 @@ namespace visad.cluster
                 {
                     // Newer call path: the method hash identifies the remote method, so it must
                     // stay in step with the server's method signature.
-                    object ret = @ref.invoke((global::java.rmi.Remote)this, method_getClusterData_1, new object[]{rt}, 5282351427193543290L);
+                    object ret = @ref.invoke(this, method_getClusterData_1, new object[]{rt}, 5282351427193543290L);
                     return (global::visad.cluster.RemoteClusterData)ret;
                 }
                 // Older call path: the operation number and interface hash must match what the
                 // server-side skeleton expects, otherwise the server rejects the call.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 42, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 42, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput @out = call.getOutputStream();

@@ -15,10 +15,10 @@ namespace visad.cluster
 					// Both paths must stay in step with the server skeleton: the method hash here
 					// and the operation number on the older path each pick the same remote method,
 					// so changing one without the server breaks the call.
-					object retVal12 = @ref.invoke((global::java.rmi.Remote)this, method_getComponent_1, new object[] {new global::java.lang.Integer(i)}, -2500885658220756458L);
+					object retVal12 = @ref.invoke(this, method_getComponent_1, new object[] {new global::java.lang.Integer(i)}, -2500885658220756458L);
 					return (global::visad.Data)retVal12;
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 43, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 43, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput @out = call.getOutputStream();
@@ -83,12 +83,12 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object retVal13 = @ref.invoke((global::java.rmi.Remote)this, method_getDimension_1, (object[])null, -3868374339859337746L);
+					object retVal13 = @ref.invoke(this, method_getDimension_1, null, -3868374339859337746L);
 					// The new invoke path returns the int boxed as an Integer, while the older
 					// path reads a raw int from the stream.
 					return ((global::java.lang.Integer)retVal13).intValue();
 				}
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 44, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 44, interfaceHash);
 				@ref.invoke(call);
 				int result;
 				try

@@ -14,13 +14,13 @@ namespace visad.cluster {
                 // The newer protocol sends the method hash with the arguments and skips the
                 // operation index and interface hash used below.
                 if (RemoteClientTupleImpl_Stub.useNewInvoke) {
-                    return (string)@ref.invoke((global::java.rmi.Remote)this, method_longString_2, new global::System.Object[] {
+                    return (string)@ref.invoke(this, method_longString_2, new global::System.Object[] {
                         str
                     }, -5032332836903477778L);
                 }
                 // Operation number 54 and interfaceHash must match the skeleton's dispatch table,
                 // or the server runs the wrong method.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 54, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 54, interfaceHash);
                 try {
                     global::java.io.ObjectOutput output = call.getOutputStream();
                     output.writeObject(str);

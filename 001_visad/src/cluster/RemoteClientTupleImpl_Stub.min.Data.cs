@@ -21,7 +21,7 @@ public sealed partial class RemoteClientTupleImpl_Stub : java.rmi.server.RemoteS
             }
             // Legacy protocol: 57 is this method's index in operations and the long is the
             // interface hash, both matched by the server skeleton.
-            java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 57, -5752002729688600991L);
+            java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 57, -5752002729688600991L);
             try {
                 java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
                 objectOutput.writeObject(d);

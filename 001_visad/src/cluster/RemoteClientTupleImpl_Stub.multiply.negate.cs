@@ -25,7 +25,7 @@ namespace visad.cluster
 					// Operation number 60 indexes into operations, and interfaceHash must match
 					// the server's copy of the interface, or the old-protocol call selects the
 					// wrong method.
-					__call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 60, interfaceHash);
+					__call = this.@ref.newCall(this, operations, 60, interfaceHash);
 					try
 					{
 						java.io.ObjectOutput __out = __call.getOutputStream();
@@ -88,7 +88,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object __obj = this.@ref.invoke((java.rmi.Remote) this, method_negate_1, (object[]) null, -3368254702551918144L);
+					object __obj = this.@ref.invoke((java.rmi.Remote) this, method_negate_1, null, -3368254702551918144L);
 					return (Data) __obj;
 				}
 				else
@@ -96,7 +96,7 @@ namespace visad.cluster
 					java.rmi.server.RemoteCall __call;
 					// Operation number 61 selects negate. It has no arguments, so nothing is
 					// written before invoke.
-					__call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 61, interfaceHash);
+					__call = this.@ref.newCall(this, operations, 61, interfaceHash);
 					this.@ref.invoke(__call);
 					try
 					{

@@ -72,7 +72,7 @@ namespace visad
 					if (useNewInvoke)
 					{
 						// With no arguments, null is passed instead of an empty array.
-						object obj = @ref.invoke(this, method_sin_1, (object[])null, -3384044379426697065L);
+						object obj = @ref.invoke(this, method_sin_1, null, -3384044379426697065L);
 						return (global::visad.Data)obj;
 					}
 					global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 73, interfaceHash);

@@ -15,7 +15,7 @@ namespace visad.cluster
                 // hash; otherwise it falls back to the operation-number protocol below.
                 if (useNewInvoke)
                 {
-                    object result = @ref.invoke(this, method_acos_1, (object[])null, 4736505247586646521L);
+                    object result = @ref.invoke(this, method_acos_1, null, 4736505247586646521L);
                     return (global::visad.Data)result;
                 }
                 // Operation number 2 and interfaceHash must match the server skeleton, or the

@@ -25,7 +25,7 @@ namespace visad.cluster
                     // Legacy stub protocol: operation 13 indexes this method in the stub's
                     // operation table, and interfaceHash must match the server skeleton or the
                     // call is rejected.
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 13, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 13, interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput output = call.getOutputStream();
@@ -98,7 +98,7 @@ namespace visad.cluster
                 else
                 {
                     // Operation 14 takes no arguments, so nothing is marshalled before invoking.
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 14, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 14, interfaceHash);
                     @ref.invoke(call);
                     visad.Data result;
                     try

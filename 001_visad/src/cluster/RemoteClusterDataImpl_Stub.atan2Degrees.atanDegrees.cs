@@ -82,7 +82,7 @@ namespace visad.cluster
                 {
                     // The method takes no arguments, so null is passed in place of an argument
                     // array.
-                    object result = @ref.invoke(this, method_atanDegrees_1, (object[])null, 6041539120830504922L);
+                    object result = @ref.invoke(this, method_atanDegrees_1, null, 6041539120830504922L);
                     return (Data)result;
                 }
                 // Index 20 follows atan2Degrees at index 19 in the operations order, and no

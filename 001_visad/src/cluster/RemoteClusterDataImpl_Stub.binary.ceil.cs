@@ -116,7 +116,7 @@ namespace visad.cluster
                 if (RemoteClusterDataImpl_Stub.useNewInvoke)
                 {
                     // ceil takes no arguments, so null is passed as the argument array.
-                    Object result = @ref.invoke((java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_ceil_1, null, -6934737681968615054L);
+                    Object result = @ref.invoke(this, RemoteClusterDataImpl_Stub.method_ceil_1, null, -6934737681968615054L);
                     return (Data)result;
                 }
                 // Operation 24 is ceil; nothing is written before invoke because the call carries

@@ -21,12 +21,12 @@ namespace visad.cluster
 					// With the newer invocation path the stub passes the method object and a fixed
 					// method hash, and the remote reference handles marshalling itself; the hash
 					// must match the server's method or the call fails.
-					object ret = @ref.invoke((java.rmi.Remote)this, method_computeRanges_2, new object[] { st, ds }, -3069863484011011837L);
+					object ret = @ref.invoke(this, method_computeRanges_2, new object[] { st, ds }, -3069863484011011837L);
 					return (DataShadow)ret;
 				}
 				// The legacy path identifies the method by its index (29) in the operations table
 				// plus the interface hash, so both must stay in step with the skeleton.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 29, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 29, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();

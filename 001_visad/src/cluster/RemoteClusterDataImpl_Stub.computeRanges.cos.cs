@@ -83,7 +83,7 @@ namespace visad.cluster
 				if (RemoteClusterDataImpl_Stub.useNewInvoke)
 				{
 					// Passes null as the argument array because cos has no parameters.
-					return (Data)@ref.invoke((Remote)this, RemoteClusterDataImpl_Stub.method_cos_1, (object[])null, -5504528694870025732L);
+					return (Data)@ref.invoke((Remote)this, RemoteClusterDataImpl_Stub.method_cos_1, null, -5504528694870025732L);
 				}
 				// Operation index 31 is cos in the same table; cos takes no arguments, so nothing
 				// is written before invoking.

@@ -20,12 +20,12 @@ namespace visad.cluster
 				{
 					// The long literal is the method hash the server uses to pick the method, so
 					// it must match the remote interface's signature exactly.
-					object obj = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_getClusterData_1, new object[] { rt }, 5282351427193543290L);
+					object obj = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.method_getClusterData_1, new object[] { rt }, 5282351427193543290L);
 					return (global::visad.cluster.RemoteClusterData)obj;
 				}
 				// Operation number 42 and interfaceHash select the method on the older stub
 				// protocol; both must agree with the server's skeleton.
-				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClusterDataImpl_Stub.operations, 42, RemoteClusterDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteClusterDataImpl_Stub.operations, 42, RemoteClusterDataImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput out1 = remoteCall.getOutputStream();
@@ -88,11 +88,11 @@ namespace visad.cluster
 				if (RemoteClusterDataImpl_Stub.useNewInvoke)
 				{
 					// The result comes back boxed as a Long and is unboxed here.
-					object obj = this.@ref.invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_getTick_1, null, 6108167049885288639L);
+					object obj = this.@ref.invoke(this, RemoteClusterDataImpl_Stub.method_getTick_1, null, 6108167049885288639L);
 					return ((global::java.lang.Long)obj).longValue();
 				}
 				// Operation 43 takes no arguments, so nothing is written before invoking.
-				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClusterDataImpl_Stub.operations, 43, RemoteClusterDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteClusterDataImpl_Stub.operations, 43, RemoteClusterDataImpl_Stub.interfaceHash);
 				this.@ref.invoke(remoteCall);
 				long result;
 				try

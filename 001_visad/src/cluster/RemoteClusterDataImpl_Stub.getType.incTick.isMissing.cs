@@ -13,7 +13,7 @@ namespace visad.cluster
 				// interfaceHash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((global::java.rmi.Remote)(object)this, method_getType_1, (object[])null, 766501807689741836L);
+					object result = @ref.invoke((global::java.rmi.Remote)(object)this, method_getType_1, null, 766501807689741836L);
 					return (global::visad.MathType)result;
 				}
 
@@ -78,7 +78,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((global::java.rmi.Remote)(object)this, method_incTick_1, (object[])null, -4883099361149650273L);
+					object result = @ref.invoke((global::java.rmi.Remote)(object)this, method_incTick_1, null, -4883099361149650273L);
 					// A primitive long result comes back boxed on this path and is unboxed here;
 					// the older path reads it straight from the stream.
 					return ((global::java.lang.Long)result).longValue();
@@ -126,7 +126,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((global::java.rmi.Remote)(object)this, method_isMissing_1, (object[])null, 8157335936015754423L);
+					object result = @ref.invoke((global::java.rmi.Remote)(object)this, method_isMissing_1, null, 8157335936015754423L);
 					return ((global::java.lang.Boolean)result).booleanValue();
 				}
 

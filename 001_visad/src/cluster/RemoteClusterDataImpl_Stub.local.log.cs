@@ -14,7 +14,7 @@ namespace visad.cluster
           {
             // The long constant is the method hash the server uses to pick the method; it must
             // stay paired with method_local_1, or the call is dispatched to the wrong method or rejected.
-            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_local_1, (object[]) null, -735790164615723135L);
+            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_local_1, null, -735790164615723135L);
             return (global::visad.DataImpl) obj;
           }
           else
@@ -81,7 +81,7 @@ namespace visad.cluster
           {
             // The long constant identifies log on the server and must stay paired with method_log_1; a
             // mismatch dispatches the wrong method or fails remotely.
-            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_log_1, (object[]) null, -2373990751544381448L);
+            object obj = this.@ref.invoke((global::java.rmi.Remote) this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_log_1, null, -2373990751544381448L);
             return (global::visad.Data) obj;
           }
           else

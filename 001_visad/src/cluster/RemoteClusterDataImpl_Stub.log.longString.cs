@@ -19,12 +19,12 @@ namespace visad.cluster
                     // Newer invocation path: the ints are boxed as java.lang.Integer and the long
                     // constant identifies this method to the server, so it must match the server's
                     // value for log.
-                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_log_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -1418452661757840232L);
+                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke(this, RemoteClusterDataImpl_Stub.method_log_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -1418452661757840232L);
                     return (global::visad.Data)result;
                 }
                 // Older path: operation number 49 and interfaceHash select the method on the
                 // server, so both must agree with the server side.
-                global::java.rmi.server.RemoteCall call = ((global::java.rmi.server.RemoteRef)@ref).newCall((global::java.rmi.server.RemoteObject)this, RemoteClusterDataImpl_Stub.operations, 49, interfaceHash);
+                global::java.rmi.server.RemoteCall call = ((global::java.rmi.server.RemoteRef)@ref).newCall(this, RemoteClusterDataImpl_Stub.operations, 49, interfaceHash);
                 try
                 {
                     // Arguments are written as raw ints; a failure while writing is reported as a
@@ -92,11 +92,11 @@ namespace visad.cluster
                 {
                     // Null stands for an empty argument list; the long constant identifies
                     // longString to the server.
-                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke((global::java.rmi.Remote)this, RemoteClusterDataImpl_Stub.method_longString_1, (object[])null, 2215666231194770749L);
+                    object result = ((global::java.rmi.server.RemoteRef)@ref).invoke(this, RemoteClusterDataImpl_Stub.method_longString_1, null, 2215666231194770749L);
                     return (string)result;
                 }
                 // Operation number 50 must match the server's numbering for longString.
-                global::java.rmi.server.RemoteCall call = ((global::java.rmi.server.RemoteRef)@ref).newCall((global::java.rmi.server.RemoteObject)this, RemoteClusterDataImpl_Stub.operations, 50, interfaceHash);
+                global::java.rmi.server.RemoteCall call = ((global::java.rmi.server.RemoteRef)@ref).newCall(this, RemoteClusterDataImpl_Stub.operations, 50, interfaceHash);
                 ((global::java.rmi.server.RemoteRef)@ref).invoke(call);
                 try
                 {

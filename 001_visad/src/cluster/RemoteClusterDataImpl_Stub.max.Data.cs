@@ -18,7 +18,7 @@ namespace visad.cluster
                 }
                 // The older protocol path marshals by hand on a call object that must be written,
                 // invoked, then read, in that order.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 52, interfaceHash
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 52, interfaceHash
                 );
                 try 
                 {

@@ -14,12 +14,12 @@ namespace visad.cluster
                 // the older one by an operation index plus the interface hash.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke((global::java.rmi.Remote)this, method_rint_1, null, 5052397686161153633L);
+                    object obj = @ref.invoke(this, method_rint_1, null, 5052397686161153633L);
                     return (Data)obj;
                 }
                 // Operation index 65 must match this method's position in the skeleton's
                 // operations table; renumbering breaks the older protocol.
-                global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 65, interfaceHash);
+                global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 65, interfaceHash);
                 @ref.invoke(remoteCall);
                 try
                 {
@@ -71,7 +71,7 @@ namespace visad.cluster
                 {
                     // Arguments are boxed as java.lang.Integer because the reflective invoke takes
                     // an object array.
-                    object obj = @ref.invoke((global::java.rmi.Remote)this, method_rint_2, 
+                    object obj = @ref.invoke(this, method_rint_2, 
                         new object[2]
 						{
 						new global::java.lang.Integer(i1), 
@@ -81,7 +81,7 @@ namespace visad.cluster
                 }
                 // Index 66 selects the two-argument overload, distinct from 65 for the no-argument
                 // one.
-                global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 66, interfaceHash);
+                global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 66, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

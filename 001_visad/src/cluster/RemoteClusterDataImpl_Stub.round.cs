@@ -19,7 +19,7 @@ namespace visad.cluster
         // With the newer invoke path, the long value is the method hash that identifies this round
         // overload to the server; it must differ from the two-argument overload's hash.
         if (RemoteClusterDataImpl_Stub.useNewInvoke)
-          return (Data) this.@ref.invoke((Remote) this, RemoteClusterDataImpl_Stub.method_round_1, (object[]) null, -1482223966742048192L);
+          return (Data) this.@ref.invoke((Remote) this, RemoteClusterDataImpl_Stub.method_round_1, null, -1482223966742048192L);
         // Legacy RMI protocol: operation index 67 in the operations table plus the interface hash;
         // both must match the skeleton on the remote side or the call is dispatched wrongly.
         RemoteCall call = this.@ref.newCall((RemoteObject) this, RemoteClusterDataImpl_Stub.operations, 67, -7586977864943953772L);

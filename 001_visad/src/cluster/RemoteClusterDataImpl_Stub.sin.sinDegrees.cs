@@ -16,14 +16,14 @@ namespace visad.cluster
 					object[] args = new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)};
 					// The long is the method hash the server uses to pick sin(int, int); it must
 					// match the server's copy or the call fails.
-					object result = @ref.invoke((java.rmi.Remote)this, method_sin_2, args, 1056452493448059406L);
+					object result = @ref.invoke(this, method_sin_2, args, 1056452493448059406L);
 					return (visad.Data)result;
 				}
 				else
 				{
 					// Operation 71 indexes the shared operations table and must keep its position
 					// on both sides.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 71, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 71, interfaceHash);
 					try
 					{
 						java.io.ObjectOutput output = call.getOutputStream();
@@ -90,13 +90,13 @@ namespace visad.cluster
 				{
 					// This method has no arguments, so null goes out in place of an argument
 					// array.
-					object result = @ref.invoke((java.rmi.Remote)this, method_sinDegrees_1, (object[])null, 7014060724787244573L);
+					object result = @ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
 					return (visad.Data)result;
 				}
 				else
 				{
 					// Operation 72 follows sin's 71 in the same operations table.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 72, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 72, interfaceHash);
 					@ref.invoke(call);
 					visad.Data returnValue;
 					try

@@ -87,7 +87,7 @@ namespace visad.cluster {
 			try {
 				if (useNewInvoke) {
 					// sqrt has no arguments, so null is passed in place of an argument array.
-					return (Data)@ref.invoke(this, method_sqrt_1, (object[])null, 4631419413633480903L);
+					return (Data)@ref.invoke(this, method_sqrt_1, null, 4631419413633480903L);
 				}
 				RemoteCall remoteCall = @ref.newCall(this, operations, 74, interfaceHash);
 				@ref.invoke(remoteCall);

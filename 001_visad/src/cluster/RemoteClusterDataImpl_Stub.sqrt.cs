@@ -22,13 +22,13 @@ namespace visad.cluster
 					array[1] = new global::java.lang.Integer(i2);
 					// The long literal identifies this method to the server in the newer protocol
 					// and must match what the server side expects for sqrt(int, int).
-					object obj = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_sqrt_2, array, 165413145209079781L);
+					object obj = this.@ref.invoke(this, global::visad.cluster.RemoteClusterDataImpl_Stub.method_sqrt_2, array, 165413145209079781L);
 					return (global::visad.Data)obj;
 				}
 				// In the legacy protocol, 75 is this method's position in the operations table and
 				// interfaceHash must match the server's interface; either mismatch breaks the
 				// call.
-				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteClusterDataImpl_Stub.operations, 75, global::visad.cluster.RemoteClusterDataImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteClusterDataImpl_Stub.operations, 75, global::visad.cluster.RemoteClusterDataImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

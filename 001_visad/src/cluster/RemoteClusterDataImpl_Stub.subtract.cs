@@ -19,7 +19,7 @@ namespace visad.cluster
 				}
 				// Older protocol path: the operation index and interface hash must match the
 				// server skeleton for this method.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 76, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 76, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput @out = call.getOutputStream();

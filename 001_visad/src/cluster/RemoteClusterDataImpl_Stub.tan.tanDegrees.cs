@@ -16,12 +16,12 @@ namespace visad.cluster
                     // Newer RMI path: the method object and its 64-bit hash identify the remote
                     // method, and the ints are boxed as java.lang.Integer because invoke takes an
                     // object array.
-                    object invokeResult = @ref.invoke((java.rmi.Remote)this, method_tan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
+                    object invokeResult = @ref.invoke(this, method_tan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, -6169357837692146822L);
                     return (Data)invokeResult;
                 }
                 // Older stub protocol: 79 is this method's operation index, checked against
                 // interfaceHash, so it must stay in step with the server skeleton's numbering.
-                java.rmi.server.RemoteCall localcall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 79, interfaceHash);
+                java.rmi.server.RemoteCall localcall = @ref.newCall(this, operations, 79, interfaceHash);
                 try
                 {
                     // Arguments are written as raw ints, in declaration order; the server reads
@@ -90,12 +90,12 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // No arguments are sent, so a null array is passed.
-                    object invokeResult = @ref.invoke((java.rmi.Remote)this, method_tanDegrees_1, (object[])null, 1270890538341703942L);
+                    object invokeResult = @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
                     return (Data)invokeResult;
                 }
                 // Operation index 80 belongs to tanDegrees in the older protocol; it takes no
                 // arguments, so nothing is marshalled before invoke.
-                java.rmi.server.RemoteCall paramRemoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 80, interfaceHash);
+                java.rmi.server.RemoteCall paramRemoteCall = @ref.newCall(this, operations, 80, interfaceHash);
                 @ref.invoke(paramRemoteCall);
                 Data result;
                 try

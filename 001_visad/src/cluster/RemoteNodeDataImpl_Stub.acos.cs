@@ -39,7 +39,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash that identifies this overload to the server; it
 					// must match the remote interface signature.
-					object val = this.@ref.invoke(this, method_acos_1, (object[])null, 4736505247586646521L);
+					object val = this.@ref.invoke(this, method_acos_1, null, 4736505247586646521L);
 					return (Data)val;
 				}
 				// Legacy path: the operation is picked by its index in the operations table and

@@ -39,7 +39,7 @@ namespace visad.cluster
                 }
                 // Older protocol path: 16 is this method's index into the operations table and
                 // must stay in step with the server's ordering.
-                java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 16, (long)interfaceHash);
+                java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 16, (long)interfaceHash);
                 try
                 {
                     java.io.ObjectOutput @out = call.getOutputStream();

@@ -15,7 +15,7 @@ namespace visad.cluster
                 {
                     // The long constant is this method's hash in the newer invocation path and
                     // must match the server side, so it changes whenever the signature changes.
-                    object result = @ref.invoke((java.rmi.Remote)this, RemoteNodeDataImpl_Stub.method_atan2_2, (object[])(new object[3]
+                    object result = @ref.invoke(this, RemoteNodeDataImpl_Stub.method_atan2_2, (object[])(new object[3]
                     {
                         (object) d,
                         (object) new java.lang.Integer(i1),
@@ -26,7 +26,7 @@ namespace visad.cluster
                 // Older invocation path: operation number 17 and interfaceHash must match the
                 // server skeleton's operation table, or the call is dispatched to the wrong method
                 // or rejected.
-                java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, RemoteNodeDataImpl_Stub.operations, 17, RemoteNodeDataImpl_Stub.interfaceHash);
+                java.rmi.server.RemoteCall call = @ref.newCall(this, RemoteNodeDataImpl_Stub.operations, 17, RemoteNodeDataImpl_Stub.interfaceHash);
                 try
                 {
                     java.io.ObjectOutput output = call.getOutputStream();

@@ -17,7 +17,7 @@ namespace visad.cluster {
 
                 // Older stub protocol: opnum 18 picks atan2Degrees in the operations table, and
                 // interfaceHash must match the skeleton's, or the call is rejected.
-                java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, RemoteNodeDataImpl_Stub.operations, 18, RemoteNodeDataImpl_Stub.interfaceHash);
+                java.rmi.server.RemoteCall call = this.@ref.newCall(this, RemoteNodeDataImpl_Stub.operations, 18, RemoteNodeDataImpl_Stub.interfaceHash);
                 try {
                     java.io.ObjectOutput output = call.getOutputStream();
                     output.writeObject(d);

@@ -31,7 +31,7 @@ namespace visad.cluster
                     // Under the older protocol the operation is chosen by its position in the
                     // operations table (23 here) together with the interface hash, so both must
                     // agree with the skeleton on the remote node.
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 23, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 23, interfaceHash);
                     try
                     {
                         // Arguments are written in declared order, with the int parameters as raw
@@ -131,7 +131,7 @@ namespace visad.cluster
                 {
                     // Operation index 24 in the operations table; there are no arguments, so no
                     // output stream is written before invoking.
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 24, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 24, interfaceHash);
                     @ref.invoke(call);
                     try
                     {

@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The newer invoke path boxes each int; the long is the method hash the server
 					// uses to identify this operation.
-					object obj = base.@ref.invoke((java.rmi.Remote)this, method_binary_1, new object[4]
+					object obj = base.@ref.invoke(this, method_binary_1, new object[4]
 					{
 						(object)d,
 						(object)new java.lang.Integer(i1),
@@ -32,7 +32,7 @@ namespace visad.cluster
 				// Legacy stub protocol: operation index 22 and the interface hash must match the
 				// server skeleton's table, or the call is dispatched to the wrong method or
 				// rejected.
-				java.rmi.server.RemoteCall call = base.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 22, interfaceHash);
+				java.rmi.server.RemoteCall call = base.@ref.newCall(this, operations, 22, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput output = call.getOutputStream();

@@ -22,7 +22,7 @@ namespace visad.cluster
 				// Legacy protocol: 30 is this method's index in the operations table, and
 				// interfaceHash must match the server's interface, so neither may change
 				// independently of it.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 30, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 30, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = call.getOutputStream();
@@ -120,7 +120,7 @@ namespace visad.cluster
 
 				// Operation index 31 in the legacy table; with no arguments, nothing is marshalled
 				// before invoke.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 31, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 31, interfaceHash);
 				@ref.invoke(call);
 
 				try

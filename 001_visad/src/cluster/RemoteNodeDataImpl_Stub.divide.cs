@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// The legacy path picks the remote method by its slot in operations and checks
 					// interfaceHash, so both must match the skeleton on the server side.
-					java.rmi.server.RemoteCall c = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 36, interfaceHash);
+					java.rmi.server.RemoteCall c = @ref.newCall(this, operations, 36, interfaceHash);
 					try
 					{
 						java.io.ObjectOutput output = c.getOutputStream();

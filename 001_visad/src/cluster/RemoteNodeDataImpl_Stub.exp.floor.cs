@@ -89,7 +89,7 @@ namespace visad.cluster
 			{
 				if (RemoteNodeDataImpl_Stub.useNewInvoke)
 				{
-					return (Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_floor_1, (object[])null, 8619301486481035132L);
+					return (Data)this.@ref.invoke(this, RemoteNodeDataImpl_Stub.method_floor_1, null, 8619301486481035132L);
 				}
 
 				// Index 40 selects floor. No arguments are written, so invoke follows newCall

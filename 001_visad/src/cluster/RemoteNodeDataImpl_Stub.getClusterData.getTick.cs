@@ -22,7 +22,7 @@ namespace visad.cluster
 				// with operation index 42 checked against interfaceHash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_getClusterData_1, new object[1] { rt }, 5282351427193543290L);
+					object result = @ref.invoke(this, method_getClusterData_1, new object[1] { rt }, 5282351427193543290L);
 					return (RemoteClusterData)result;
 				}
 				RemoteCall call = @ref.newCall((RemoteObject)this, operations, 42, interfaceHash);
@@ -87,7 +87,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke((java.rmi.Remote)this, method_getTick_1, (object[])null, 6108167049885288639L);
+					object result = @ref.invoke(this, method_getTick_1, null, 6108167049885288639L);
 					return ((java.lang.Long)result).longValue();
 				}
 				RemoteCall call = @ref.newCall((RemoteObject)this, operations, 43, interfaceHash);

@@ -20,12 +20,12 @@ namespace visad.cluster
                     // The long constant is the per-method hash the remote side uses to pick the
                     // operation, so it must match the server's method; the reply arrives already
                     // unmarshalled.
-                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.method_getType_1, null, 766501807689741836L);
+                    object val = this.@ref.invoke(this, visad.cluster.RemoteNodeDataImpl_Stub.method_getType_1, null, 766501807689741836L);
                     return (global::visad.MathType)val;
                 }
                 // Older protocol: the operation is picked by index 44 in the shared operations
                 // table plus the interface hash, so this index must stay in step with that table.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 44, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 44, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
                 this.@ref.invoke(call);
                 global::visad.MathType ret;
                 try
@@ -79,12 +79,12 @@ namespace visad.cluster
             {
                 if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
                 {
-                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.method_incTick_1, null, -4883099361149650273L);
+                    object val = this.@ref.invoke(this, visad.cluster.RemoteNodeDataImpl_Stub.method_incTick_1, null, -4883099361149650273L);
                     // The new-style invoke boxes the primitive result, so the long arrives as
                     // java.lang.Long and is unboxed here.
                     return ((global::java.lang.Long)val).longValue();
                 }
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 45, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 45, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
                 this.@ref.invoke(call);
                 long ret;
                 try
@@ -128,12 +128,12 @@ namespace visad.cluster
             {
                 if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
                 {
-                    object val = this.@ref.invoke((global::java.rmi.Remote)this, visad.cluster.RemoteNodeDataImpl_Stub.method_isMissing_1, null, 8157335936015754423L);
+                    object val = this.@ref.invoke(this, visad.cluster.RemoteNodeDataImpl_Stub.method_isMissing_1, null, 8157335936015754423L);
                     return ((global::java.lang.Boolean)val).booleanValue();
                 }
                 // Operation index 46 in the shared table; the indices 44 to 46 used by these three
                 // methods must not collide.
-                global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 46, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
+                global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 46, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
                 this.@ref.invoke(call);
                 bool ret;
                 try

@@ -16,12 +16,12 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // This hash must match the one the server computes for local(), or the server
                     // cannot dispatch the call.
-                    object result63 = (object)@ref.invoke((global::java.rmi.Remote)this, method_local_1, (object[])null, -735790164615723135L);
+                    object result63 = (object)@ref.invoke(this, method_local_1, null, -735790164615723135L);
                     return (global::visad.DataImpl)result63;
                 }
                 // Index 47 must match this method's position in the operations table and
                 // interfaceHash must match the server's skeleton.
-                global::java.rmi.server.RemoteCall call63 = (global::java.rmi.server.RemoteCall)@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 47, interfaceHash);
+                global::java.rmi.server.RemoteCall call63 = (global::java.rmi.server.RemoteCall)@ref.newCall(this, operations, 47, interfaceHash);
                 this.@ref.invoke(call63);
                 global::visad.DataImpl value63;
                 try {
@@ -62,10 +62,10 @@ namespace visad.cluster
             try {
                 // Same dispatch as local(), with its own method hash and operation index 48.
                 if (useNewInvoke) {
-                    object result60 = (object)@ref.invoke((global::java.rmi.Remote)this, method_log_1, (object[])null, -2373990751544381448L);
+                    object result60 = (object)@ref.invoke(this, method_log_1, null, -2373990751544381448L);
                     return (global::visad.Data)result60;
                 }
-                global::java.rmi.server.RemoteCall call60 = (global::java.rmi.server.RemoteCall)@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 48, interfaceHash);
+                global::java.rmi.server.RemoteCall call60 = (global::java.rmi.server.RemoteCall)@ref.newCall(this, operations, 48, interfaceHash);
                 this.@ref.invoke(call60);
                 global::visad.Data value60;
                 try {

@@ -16,12 +16,12 @@ namespace visad.cluster
         // both send the same argument.
         if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke)
         {
-          object obj = this.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_longString_2, new object[]{str}, -5032332836903477778L);
+          object obj = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_longString_2, new object[]{str}, -5032332836903477778L);
           return (string)obj;
         }
         // Operation index 51 and interfaceHash must match the server's skeleton, or the call is
         // dispatched to the wrong method or rejected.
-        global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 51, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
+        global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, global::visad.cluster.RemoteNodeDataImpl_Stub.operations, 51, global::visad.cluster.RemoteNodeDataImpl_Stub.interfaceHash);
         try
         {
           global::java.io.ObjectOutput output = call.getOutputStream();

@@ -12,7 +12,7 @@ namespace visad.cluster
 				{
 					// The 64-bit constant is the method hash that selects the remote method on
 					// this path; it must match the server's method or the call fails.
-					object obj = @ref.invoke((java.rmi.Remote)this, method_max_2, new object[3]
+					object obj = @ref.invoke(this, method_max_2, new object[3]
 					{
 						d,
 						new java.lang.Integer(i1),

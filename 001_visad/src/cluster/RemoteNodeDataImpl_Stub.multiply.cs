@@ -14,7 +14,7 @@ sealed public partial class RemoteNodeDataImpl_Stub : java.rmi.server.RemoteStub
 			// uses operation index 56 with the interface hash.
 			if (useNewInvoke)
 				return (visad.Data)@ref.invoke(this, method_multiply_1, new object[] { d }, -8401961318751753840L);
-			java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 56, interfaceHash);
+			java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 56, interfaceHash);
 			try
 			{
 				java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

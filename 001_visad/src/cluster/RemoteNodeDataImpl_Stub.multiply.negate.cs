@@ -69,7 +69,7 @@ namespace visad.cluster
 		{
 			try {
 				if (global::visad.cluster.RemoteNodeDataImpl_Stub.useNewInvoke) {
-					object result = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_negate_1, (object[])null, -3368254702551918144L);
+					object result = this.@ref.invoke(this, global::visad.cluster.RemoteNodeDataImpl_Stub.method_negate_1, null, -3368254702551918144L);
 					return (global::visad.Data)result;
 				}
 				// Index 58 selects negate in the operations table; nothing is written before

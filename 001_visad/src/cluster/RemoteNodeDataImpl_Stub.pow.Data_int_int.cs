@@ -24,7 +24,7 @@ namespace visad.cluster
                         new java.lang.Integer(i2)}, 6144308206904813926L);
                     return (Data)result;
                 }
-                java.rmi.server.RemoteCall __call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 61, interfaceHash);
+                java.rmi.server.RemoteCall __call = @ref.newCall(this, operations, 61, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput @out = __call.getOutputStream();

@@ -19,7 +19,7 @@ namespace visad.cluster
 				{
 					// Legacy path: the call is picked by operation index 67 in operations, checked
 					// against interfaceHash, instead of by a method hash.
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 67, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 67, interfaceHash);
 					@ref.invoke(call);
 					Data ret;
 					try
@@ -78,7 +78,7 @@ namespace visad.cluster
 				}
 				else
 				{
-					java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 68, interfaceHash);
+					java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 68, interfaceHash);
 					try
 					{
 						java.io.ObjectOutput _out = call.getOutputStream();

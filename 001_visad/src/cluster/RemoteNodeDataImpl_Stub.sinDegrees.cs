@@ -24,7 +24,7 @@ namespace visad.cluster
                 }
                 // On the older path, the operation number selects the method, and the interface
                 // hash must match the server's skeleton.
-                java.rmi.server.RemoteCall @__call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 73, interfaceHash);
+                java.rmi.server.RemoteCall @__call = this.@ref.newCall(this, operations, 73, interfaceHash);
                 @ref.invoke(@__call);
                 visad.Data @__result;
                 try
@@ -85,7 +85,7 @@ namespace visad.cluster
                 }
                 // Operation 74 differs from the 73 of the no-argument overload. Swapping the two
                 // numbers would call the wrong method.
-                java.rmi.server.RemoteCall @__call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 74, interfaceHash);
+                java.rmi.server.RemoteCall @__call = this.@ref.newCall(this, operations, 74, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput @__out = @__call.getOutputStream();

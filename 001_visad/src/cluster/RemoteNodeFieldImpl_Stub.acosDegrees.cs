@@ -24,7 +24,7 @@ namespace visad.cluster
 				// hash; the older one goes through a numbered operation and the interface hash.
 				if (useNewInvoke)
 				{
-					object result = @ref.invoke(this, method_acosDegrees_1, (object[])null, 423527243863266823L);
+					object result = @ref.invoke(this, method_acosDegrees_1, null, 423527243863266823L);
 					return (Data)result;
 				}
 				RemoteCall call = @ref.newCall(this, operations, 4, interfaceHash);

@@ -32,7 +32,7 @@ namespace visad.cluster
                 // Legacy stub protocol: operation number and interface hash must match the
                 // skeleton on the node, so changing the remote interface's method list breaks this
                 // call.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 7, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 7, interfaceHash);
                 try
                 {
                     // Arguments are written in declaration order and must be read back in the same
@@ -111,7 +111,7 @@ namespace visad.cluster
                 }
                 else
                 {
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 8, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 8, interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput @out_ = call.getOutputStream();

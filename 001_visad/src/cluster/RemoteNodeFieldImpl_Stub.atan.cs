@@ -11,7 +11,7 @@ public sealed partial class RemoteNodeFieldImpl_Stub : java.rmi.server.RemoteStu
         if (useNewInvoke) {
           return (Data)@ref.invoke(this, method_atan_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1052628226794787227L);
         }
-        java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 15, interfaceHash);
+        java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 15, interfaceHash);
         try {
           java.io.ObjectOutput output = call.getOutputStream();
           output.writeInt(i1);

@@ -22,10 +22,10 @@ namespace visad.cluster
 					objArray[1] = new global::java.lang.Integer(i1);
 					objArray[2] = new global::java.lang.Integer(i2);
 					objArray[3] = new global::java.lang.Integer(i3);
-					o = this.@ref.invoke((global::java.rmi.Remote)this, RemoteNodeFieldImpl_Stub.method_binary_1, objArray, 6084293407847821200L);
+					o = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_binary_1, objArray, 6084293407847821200L);
 					return (Data)o;
 				}
-				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteNodeFieldImpl_Stub.operations, 22, RemoteNodeFieldImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 22, RemoteNodeFieldImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

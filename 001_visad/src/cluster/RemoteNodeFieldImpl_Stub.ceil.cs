@@ -18,12 +18,12 @@ namespace visad.cluster
 				{
 					// Single-call protocol: the long constant is the method hash the server uses
 					// to pick ceil, so it must match the remote interface's signature.
-					object obj = @ref.invoke((java.rmi.Remote)this, method_ceil_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -2827424723142879542L);
+					object obj = @ref.invoke(this, method_ceil_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, -2827424723142879542L);
 					return (Data)obj;
 				}
 				// Older protocol selects the method by operation index 25 plus the interface hash;
 				// both must match the server's operation table.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteNodeFieldImpl_Stub.operations, 25, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.operations, 25, interfaceHash);
 				try
 				{
 					// Arguments are written as raw ints in declaration order; the server reads

@@ -22,7 +22,7 @@ namespace visad.cluster
 					return (DataShadow)result;
 				}
 				// Operation number 28 and interfaceHash must match the server skeleton's table.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 28, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 28, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = call.getOutputStream();

@@ -38,12 +38,12 @@ namespace visad.cluster{
 				{
 					// Newer protocol: the method object plus a per-method hash pick the remote
 					// method, and the int travels boxed as an Integer.
-					object result = @ref.invoke((java.rmi.Remote)this, method_derivative_3, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
+					object result = @ref.invoke(this, method_derivative_3, new object[2] { rt, new java.lang.Integer(i) }, -6279329945106106288L);
 					return (Function)result;
 				}
 				// Older protocol: index 38 in operations and the interface hash pick the method,
 				// so both must match the remote skeleton.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 38, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 38, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput output = call.getOutputStream();

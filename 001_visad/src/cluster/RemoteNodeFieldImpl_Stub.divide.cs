@@ -18,14 +18,14 @@ namespace visad.cluster
                 {
                     // The long constant identifies divide to the remote dispatcher; changing the
                     // remote signature without changing this value breaks the call.
-                    object ret = ((global::java.rmi.server.RemoteRef)this.@ref).invoke((global::java.rmi.Remote)this, method_divide_1, new object[] { d }, -6788166274195434284L);
+                    object ret = ((global::java.rmi.server.RemoteRef)this.@ref).invoke(this, method_divide_1, new object[] { d }, -6788166274195434284L);
                     return (global::visad.Data)ret;
                 }
                 else
                 {
                     // Operation number 41 must match divide's position in the skeleton's operation
                     // table.
-                    global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 41, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 41, interfaceHash);
                     try
                     {
                         global::java.io.ObjectOutput @out = (global::java.io.ObjectOutput)call.getOutputStream();

@@ -104,7 +104,7 @@ namespace visad.cluster
                 if (useNewInvoke)
                 {
                     // Passes null as the argument array because exp takes no parameters.
-                    object obj = @ref.invoke(this, method_exp_1, (object[])null, 6447504624347225624L);
+                    object obj = @ref.invoke(this, method_exp_1, null, 6447504624347225624L);
                     return (Data)obj;
                 }
 

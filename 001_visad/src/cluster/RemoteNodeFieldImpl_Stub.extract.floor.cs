@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// New-style invocation identifies the method by its hash instead of an index,
 					// so the argument is boxed as an Integer for the Object array.
-					Object obj1 = this.@ref.invoke((global::java.rmi.Remote)this, method_extract_1, new Object[]
+					Object obj1 = this.@ref.invoke(this, method_extract_1, new Object[]
 					{
 						new global::java.lang.Integer(i)
 					}, -4327722273298407001L);
@@ -29,7 +29,7 @@ namespace visad.cluster
 				// Legacy stub protocol: the call is picked by operation index 53 within the shared
 				// operations table, checked against interfaceHash; the index must match the
 				// skeleton's ordering or a different method runs remotely.
-				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteNodeFieldImpl_Stub.operations, 53, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 53, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
@@ -98,7 +98,7 @@ namespace visad.cluster
 				}
 				// Operation index 54 carries no arguments, so nothing is written to the output
 				// stream before invoking.
-				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, RemoteNodeFieldImpl_Stub.operations, 54, interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 54, interfaceHash);
 				this.@ref.invoke(remoteCall);
 				global::visad.Data result;
 				try

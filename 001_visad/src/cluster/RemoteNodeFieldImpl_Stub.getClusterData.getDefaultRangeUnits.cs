@@ -86,7 +86,7 @@ namespace visad.cluster
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
 					// No arguments are sent, so null is passed instead of an empty array.
-					object result = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_getDefaultRangeUnits_1, (object[])null, 8216029519974949765L);
+					object result = this.@ref.invoke(this, RemoteNodeFieldImpl_Stub.method_getDefaultRangeUnits_1, null, 8216029519974949765L);
 					return (Unit[])result;
 				}
 				// Index 57 in the operations table selects this method on the legacy path.

@@ -16,14 +16,14 @@ namespace visad.cluster
 				// addresses the method by its index in operations together with interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj0 = @ref.invoke((global::java.rmi.Remote)this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
+					object obj0 = @ref.invoke(this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
 					return (global::visad.CoordinateSystem)obj0;
 				}
 				else
 				{
 					// Index 58 and the hash passed on the other path must name the same server
 					// method, or the server runs a different method.
-					global::java.rmi.server.RemoteCall remoteCall0 = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 58, interfaceHash);
+					global::java.rmi.server.RemoteCall remoteCall0 = @ref.newCall(this, operations, 58, interfaceHash);
 					@ref.invoke(remoteCall0);
 					global::visad.CoordinateSystem coordinateSystem;
 					try
@@ -77,14 +77,14 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj0 = @ref.invoke((global::java.rmi.Remote)this, method_getDomainDimension_1, null, -7816742037542335653L);
+					object obj0 = @ref.invoke(this, method_getDomainDimension_1, null, -7816742037542335653L);
 					// The result arrives boxed as an Integer on this path but as a raw int from
 					// readInt on the older path.
 					return ((global::java.lang.Integer)obj0).intValue();
 				}
 				else
 				{
-					global::java.rmi.server.RemoteCall remoteCall0 = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 59, interfaceHash);
+					global::java.rmi.server.RemoteCall remoteCall0 = @ref.newCall(this, operations, 59, interfaceHash);
 					@ref.invoke(remoteCall0);
 					int i0;
 					try

@@ -16,13 +16,13 @@ namespace visad.cluster
                 {
                     // With the newer protocol the hash identifies the remote method, and the int
                     // comes back boxed, so it is unboxed here.
-                    object result = this.@ref.invoke((java.rmi.Remote)this, method_getLength_1, null, 784008074621645241L);
+                    object result = this.@ref.invoke(this, method_getLength_1, null, 784008074621645241L);
                     return ((java.lang.Integer)result).intValue();
                 }
 
                 // With the older protocol the call is selected by its slot in operations (64 here)
                 // and checked against interfaceHash, so both must match the skeleton on the node.
-                java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 64, interfaceHash);
+                java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 64, interfaceHash);
                 this.@ref.invoke(call);
                 int @return;
                 try
@@ -113,13 +113,13 @@ namespace visad.cluster
             {
                 if (useNewInvoke)
                 {
-                    object result = this.@ref.invoke((java.rmi.Remote)this, method_getRangeCoordinateSystem_1, null, -212356739710117620L);
+                    object result = this.@ref.invoke(this, method_getRangeCoordinateSystem_1, null, -212356739710117620L);
                     // The newer protocol returns the array as a plain object; a reply of another
                     // type fails the cast and is treated as an unchecked exception.
                     return (CoordinateSystem[])result;
                 }
 
-                java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 65, interfaceHash);
+                java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 65, interfaceHash);
                 this.@ref.invoke(call);
                 CoordinateSystem[] @return;
                 try

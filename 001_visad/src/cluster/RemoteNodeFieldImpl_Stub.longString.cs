@@ -18,7 +18,7 @@ namespace visad.cluster
                 }
                 // Older protocol: 81 is this method's index in the operations table, and
                 // interfaceHash must match the server skeleton.
-                java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((java.rmi.server.RemoteObject)this, visad.cluster.RemoteNodeFieldImpl_Stub.operations, 81, visad.cluster.RemoteNodeFieldImpl_Stub.interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, visad.cluster.RemoteNodeFieldImpl_Stub.operations, 81, visad.cluster.RemoteNodeFieldImpl_Stub.interfaceHash);
                 try
                 {
                     java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();

@@ -24,13 +24,13 @@ namespace visad.cluster
 				// the stub marshals by hand using operation index 84 and interfaceHash.
 				if (useNewInvoke)
 				{
-					object obj2 = @ref.invoke((java.rmi.Remote)this, method_min_1, new object[1]
+					object obj2 = @ref.invoke(this, method_min_1, new object[1]
 					{
 						(object)d
 					}, 7740972018211642196L);
 					return (Data)obj2;
 				}
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 84, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 84, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = call.getOutputStream();

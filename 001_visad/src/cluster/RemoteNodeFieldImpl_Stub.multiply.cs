@@ -14,7 +14,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash that identifies multiply(Data) to the
 					// remote side; it must match the server's signature or the call is rejected.
-					object @object = base.@ref.invoke((global::java.rmi.Remote)this, global::visad.cluster.RemoteNodeFieldImpl_Stub.method_multiply_1, new object[]
+					object @object = base.@ref.invoke(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.method_multiply_1, new object[]
 					{
 						_d0
 					}, -8401961318751753840L);
@@ -23,7 +23,7 @@ namespace visad.cluster
 				}
 				// The legacy protocol picks the method by position (86) in the operations table
 				// plus interfaceHash, so the table order must match the skeleton's.
-				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, global::visad.cluster.RemoteNodeFieldImpl_Stub.operations, 86, global::visad.cluster.RemoteNodeFieldImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, global::visad.cluster.RemoteNodeFieldImpl_Stub.operations, 86, global::visad.cluster.RemoteNodeFieldImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

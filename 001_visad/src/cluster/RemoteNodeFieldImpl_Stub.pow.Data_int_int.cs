@@ -31,7 +31,7 @@ namespace visad.cluster
                     array[2] = new global::java.lang.Integer(i2);
                     // The long constant is the method hash that selects pow on the node under the
                     // newer protocol, so it must match the node's method signature.
-                    object obj = @ref.invoke((global::java.rmi.Remote)this, RemoteNodeFieldImpl_Stub.method_pow_2, array, 6144308206904813926L);
+                    object obj = @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_pow_2, array, 6144308206904813926L);
                     return (global::visad.Data)obj;
                 }
                 // Under the older protocol, 91 is this method's index in operations, and

@@ -14,12 +14,12 @@ namespace visad.cluster
 				{
 					// The new-style invoke boxes both ints and identifies the method by this hash,
 					// so argument order and hash must stay aligned with the remote method.
-					object obj = @ref.invoke((java.rmi.Remote)this, RemoteNodeFieldImpl_Stub.method_tan_2, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6169357837692146822L);
+					object obj = @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_tan_2, new object[] {new java.lang.Integer(i1), new java.lang.Integer(i2)}, -6169357837692146822L);
 					return (Data)obj;
 				}
 				// Legacy protocol: operation index 119 and the interface hash must match the
 				// skeleton's operation table, or the server dispatches a different method.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, RemoteNodeFieldImpl_Stub.operations, 119, -5330033214045489656L);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 119, -5330033214045489656L);
 				try
 				{
 					// Arguments are written as raw ints in declared order; the server reads them
@@ -86,12 +86,12 @@ namespace visad.cluster
 			{
 				if (RemoteNodeFieldImpl_Stub.useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote)this, RemoteNodeFieldImpl_Stub.method_tanDegrees_1, null, 1270890538341703942L);
+					object obj = @ref.invoke(this, RemoteNodeFieldImpl_Stub.method_tanDegrees_1, null, 1270890538341703942L);
 					return (Data)obj;
 				}
 				// Operation index 120 uses the same interface hash as index 119; only the index
 				// distinguishes the two methods.
-				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, RemoteNodeFieldImpl_Stub.operations, 120, -5330033214045489656L);
+				global::java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, RemoteNodeFieldImpl_Stub.operations, 120, -5330033214045489656L);
 				@ref.invoke(remoteCall);
 				try
 				{

@@ -16,7 +16,7 @@ namespace visad
 					// reference, the other opens a call by operation index and interface hash.
 					if (useNewInvoke)
 					{
-						object invokeResult = @ref.invoke(this, method_acos_1, (object[])null, 4736505247586646521L);
+						object invokeResult = @ref.invoke(this, method_acos_1, null, 4736505247586646521L);
 						return (Data)invokeResult;
 					}
 					// Operation index 2 must match this method's place in the operations table

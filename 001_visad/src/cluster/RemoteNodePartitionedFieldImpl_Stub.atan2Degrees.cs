@@ -19,7 +19,7 @@ namespace visad.cluster
 				}
 				// Operation number 18 and interfaceHash select the method under the older call
 				// protocol, and they must match the server's operation table.
-				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 18, RemoteNodePartitionedFieldImpl_Stub.interfaceHash);
+				global::java.rmi.server.RemoteCall remoteCall = base.@ref.newCall(this, operations, 18, RemoteNodePartitionedFieldImpl_Stub.interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

@@ -25,7 +25,7 @@ namespace visad.cluster
 				}
 				// Older path: operation index 34 must match the position the server skeleton
 				// expects for this method.
-				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 34, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 34, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectoutput = call.getOutputStream();
@@ -91,7 +91,7 @@ namespace visad.cluster
 				}
 				// Operation index 35 selects dataClone on the older path; no arguments are
 				// written, so the call goes straight to invoke.
-				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 35, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 35, interfaceHash);
 				this.@ref.invoke(call);
 				object result;
 				try

@@ -19,11 +19,11 @@ namespace visad.cluster
                 {
                     // In this path the int is boxed as an Integer because invoke takes an object
                     // array.
-                    return (global::visad.Function)@ref.invoke((global::java.rmi.Remote)this, method_derivative_4, new object[] { rt, mt, new global::java.lang.Integer(i) }, -1744532888236873410L);
+                    return (global::visad.Function)@ref.invoke(this, method_derivative_4, new object[] { rt, mt, new global::java.lang.Integer(i) }, -1744532888236873410L);
                 }
                 else
                 {
-                    global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 39, interfaceHash);
+                    global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 39, interfaceHash);
                     try
                     {
                         // Arguments must be written in the same order and with the same types the

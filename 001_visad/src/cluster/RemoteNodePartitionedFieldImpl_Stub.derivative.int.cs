@@ -18,7 +18,7 @@ namespace visad.cluster
 			{
 				// The 36 is this method's index in operations. Index and interfaceHash must match
 				// the server skeleton, or the call is dispatched wrongly.
-				var_call_ = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 36, interfaceHash);
+				var_call_ = @ref.newCall(this, operations, 36, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput var_out = var_call_.getOutputStream();

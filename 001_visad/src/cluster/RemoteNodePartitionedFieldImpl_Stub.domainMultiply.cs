@@ -27,7 +27,7 @@ namespace visad.cluster
 				{
 					// The long constant is the method hash identifying domainMultiply to the
 					// server. The int is boxed because invoke takes an object array.
-					object obj = @ref.invoke((Remote)this, method_domainMultiply_2, (object[])new object[1] { new Integer(i) }, 2663176464650961585L);
+					object obj = @ref.invoke((Remote)this, method_domainMultiply_2, new object[1] { new Integer(i) }, 2663176464650961585L);
 					result = (Field)obj;
 				}
 				else

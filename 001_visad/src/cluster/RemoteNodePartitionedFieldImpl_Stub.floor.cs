@@ -25,7 +25,7 @@ namespace visad
 						object @__obj = @ref.invoke((global::java.rmi.Remote)(RemoteNodePartitionedFieldImpl_Stub)this, method_floor_2, new object[] { global::java.lang.Integer.valueOf(i1), global::java.lang.Integer.valueOf(i2) }, 1872165796565370308L);
 						return (Data)@__obj;
 					}
-					global::java.rmi.server.RemoteCall @__call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 55, interfaceHash);
+					global::java.rmi.server.RemoteCall @__call = @ref.newCall(this, operations, 55, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput @__out = @__call.getOutputStream();

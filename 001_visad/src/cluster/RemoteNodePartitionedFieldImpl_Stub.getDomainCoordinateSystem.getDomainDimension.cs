@@ -20,12 +20,12 @@ namespace visad.cluster
 				{
 					// The numeric argument is the per-method hash that the newer invoke path uses
 					// to pick the remote method; it must match the server's hash for this method.
-					object @object = @ref.invoke((java.rmi.Remote)this, method_getDomainCoordinateSystem_1, (object[])null, 7322877156037146044L);
+					object @object = @ref.invoke(this, method_getDomainCoordinateSystem_1, null, 7322877156037146044L);
 					return (CoordinateSystem)@object;
 				}
 				// On the older path, operation index 58 and interfaceHash must agree with the
 				// server's operation table, or the call fails.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 58, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 58, interfaceHash);
 				@ref.invoke(call);
 				CoordinateSystem thisCoordinateSystem;
 				try
@@ -77,10 +77,10 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object @object = @ref.invoke((java.rmi.Remote)this, method_getDomainDimension_1, (object[])null, -7816742037542335653L);
+					object @object = @ref.invoke(this, method_getDomainDimension_1, null, -7816742037542335653L);
 					return ((java.lang.Integer)@object).intValue();
 				}
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 59, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 59, interfaceHash);
 				@ref.invoke(call);
 				int thisDomainDimension;
 				try

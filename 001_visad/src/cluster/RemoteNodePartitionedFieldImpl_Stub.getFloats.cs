@@ -18,12 +18,12 @@ namespace visad.cluster
 				// operations table.
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke((global::java.rmi.Remote)this, method_getFloats_1, null, 8480659881383350269L);
+					object obj = this.@ref.invoke(this, method_getFloats_1, null, 8480659881383350269L);
 					return (float[][])obj;
 				}
 				// Legacy path: the request is sent with no arguments, then the reply is read as a
 				// single serialized object.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 62, interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 62, interfaceHash);
 				this.@ref.invoke(call);
 				float[][] result;
 				try
@@ -82,11 +82,11 @@ namespace visad.cluster
 				{
 					// The argument is boxed as a shared java.lang.Boolean so it serializes as a
 					// Java object.
-					object obj = this.@ref.invoke((global::java.rmi.Remote)this, method_getFloats_2, new object[]{a == 0 ? global::java.lang.Boolean.FALSE : global::java.lang.Boolean.TRUE}, 8046443056161395319L);
+					object obj = this.@ref.invoke(this, method_getFloats_2, new object[]{a == 0 ? global::java.lang.Boolean.FALSE : global::java.lang.Boolean.TRUE}, 8046443056161395319L);
 					return (float[][])obj;
 				}
 				// Operation 63 must match the getFloats(bool) entry in the operations table.
-				global::java.rmi.server.RemoteCall call = this.@ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 63, interfaceHash);
+				global::java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 63, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput @out = call.getOutputStream();

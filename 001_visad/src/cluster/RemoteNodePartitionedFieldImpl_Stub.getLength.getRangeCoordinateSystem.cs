@@ -21,7 +21,7 @@ namespace visad.cluster
 					// The long literal is the method hash the server uses to pick the method, so
 					// it must match the remote interface's signature; method_getLength_1 names the method for
 					// this path.
-					object obj = @ref.invoke((java.rmi.Remote) this, method_getLength_1, (object[]) null, 784008074621645241L);
+					object obj = @ref.invoke((java.rmi.Remote) this, method_getLength_1, null, 784008074621645241L);
 					return ((java.lang.Integer) obj).intValue();
 				}
 				// Fallback stub protocol: operation index 64 and interfaceHash must match the
@@ -74,7 +74,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = @ref.invoke((java.rmi.Remote) this, method_getRangeCoordinateSystem_1, (object[]) null, -212356739710117620L);
+					object obj = @ref.invoke((java.rmi.Remote) this, method_getRangeCoordinateSystem_1, null, -212356739710117620L);
 					return (visad.CoordinateSystem[]) obj;
 				}
 				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject) this, RemoteNodePartitionedFieldImpl_Stub.operations, 65, interfaceHash);

@@ -11,12 +11,12 @@ namespace visad.cluster
                 if (useNewInvoke) {
                     // The newer protocol identifies the remote method by this fixed hash instead
                     // of an operation index.
-                    object o = @ref.invoke((java.rmi.Remote)this, method_max_1, new object[] {d}, 8373913580134036534L);
+                    object o = @ref.invoke(this, method_max_1, new object[] {d}, 8373913580134036534L);
                     return (visad.Data)o;
                 }
                 // The older protocol picks the remote method by operation index 82 and checks the
                 // interface hash, so both must agree with the server's skeleton.
-                java.rmi.server.RemoteCall _c = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 82, interfaceHash);
+                java.rmi.server.RemoteCall _c = @ref.newCall(this, operations, 82, interfaceHash);
                 try {
                     java.io.ObjectOutput _o = _c.getOutputStream();
                     _o.writeObject((object)d);

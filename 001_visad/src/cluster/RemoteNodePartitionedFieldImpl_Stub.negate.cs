@@ -10,13 +10,13 @@ namespace visad.cluster
 				if (useNewInvoke) {
 					// The long constant is the method hash that selects negate on the remote
 					// object; arguments are boxed as Integer.
-					object result = @ref.invoke((global::java.rmi.Remote)this, method_negate_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1746234482929777326L);
+					object result = @ref.invoke(this, method_negate_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1746234482929777326L);
 					return (global::visad.Data)result;
 				}
 
 				// Older stub protocol: operation 89 and the interface hash identify negate to the
 				// skeleton.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 89, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 89, interfaceHash);
 				try {
 					global::java.io.ObjectOutput output = call.getOutputStream();
 					// Written as raw ints in i1, i2 order; the remote side must read them in the

@@ -17,11 +17,11 @@ namespace visad
 					// interface hash.
 					if (useNewInvoke)
 					{
-						object result = @ref.invoke((global::java.rmi.Remote)this, method_pow_1, new object[] { d }, 4290657723077833894L);
+						object result = @ref.invoke(this, method_pow_1, new object[] { d }, 4290657723077833894L);
 						return (global::visad.Data)result;
 					}
 
-					global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 90, interfaceHash);
+					global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 90, interfaceHash);
 					try
 					{
 						global::java.io.ObjectOutput output = call.getOutputStream();

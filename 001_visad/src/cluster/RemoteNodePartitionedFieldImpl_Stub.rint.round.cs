@@ -18,7 +18,7 @@ namespace visad.cluster
 				// Legacy path: operation number 98 indexes the operations table and interfaceHash
 				// identifies the interface version, so both must stay matched with the remote
 				// skeleton or the call is dispatched wrongly.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 98, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 98, interfaceHash);
 				try
 				{
 					// Arguments are written as raw ints in this exact order; the remote side reads
@@ -85,7 +85,7 @@ namespace visad.cluster
 				
 				// Operation number 99 must match round's slot in the skeleton's table; it takes no
 				// arguments, so nothing is written.
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 99, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 99, interfaceHash);
 				@ref.invoke(call);
 				try
 				{

@@ -26,7 +26,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             } else {
                 // Index 106 and interfaceHash must match what the remote side expects for this
                 // overload; each overload has its own index, 106 to 109.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 106, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 106, interfaceHash);
                 try {
                     global::java.io.ObjectOutput output = call.getOutputStream();
                     (output).writeObject(darr);
@@ -66,7 +66,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             if (useNewInvoke) {
                 @ref.invoke(this, method_setSamples_2, new object[]{darr}, -4892296501499423717L);
             } else {
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 107, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 107, interfaceHash);
                 try {
                     global::java.io.ObjectOutput output = call.getOutputStream();
                     (output).writeObject(darr);
@@ -98,7 +98,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             if (useNewInvoke) {
                 @ref.invoke(this, method_setSamples_3, new object[]{farr}, -8001117614500304249L);
             } else {
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 108, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 108, interfaceHash);
                 try {
                     global::java.io.ObjectOutput output = call.getOutputStream();
                     (output).writeObject(farr);
@@ -130,7 +130,7 @@ public sealed partial class RemoteNodePartitionedFieldImpl_Stub : global::java.r
             if (useNewInvoke) {
                 @ref.invoke(this, method_setupClusterData_1, new object[]{s, rcdarr}, -7450973954063336742L);
             } else {
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 109, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 109, interfaceHash);
                 try {
                     // The set is written before the array; the remote side reads them in the same
                     // order, so this order must not change.

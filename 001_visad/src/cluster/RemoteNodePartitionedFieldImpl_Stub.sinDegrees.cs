@@ -14,10 +14,10 @@ namespace visad.cluster
 				// call, the older opens a call by operation index and interface hash.
 				if (useNewInvoke)
 				{
-					object obj_ = @ref.invoke((global::java.rmi.Remote)this, method_sinDegrees_1, (object[])null, 7014060724787244573L);
+					object obj_ = @ref.invoke(this, method_sinDegrees_1, null, 7014060724787244573L);
 					return (global::visad.Data)obj_;
 				}
-				global::java.rmi.server.RemoteCall call_ = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 112, interfaceHash);
+				global::java.rmi.server.RemoteCall call_ = @ref.newCall(this, operations, 112, interfaceHash);
 				@ref.invoke(call_);
 				global::visad.Data result_;
 				try
@@ -79,7 +79,7 @@ namespace visad.cluster
 				}
 				// Operation index 113 must match this overload's slot in the operations table
 				// shared with the server; 112 is the no-argument form.
-				global::java.rmi.server.RemoteCall call_ = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 113, interfaceHash);
+				global::java.rmi.server.RemoteCall call_ = @ref.newCall(this, operations, 113, interfaceHash);
 				try
 				{
 					// The ints are written raw in declared order, so the server must read them

@@ -17,10 +17,10 @@ namespace visad.cluster
                 // below uses operation index 116 with the interface hash instead.
                 if (useNewInvoke)
                 {
-                    object obj = @ref.invoke((java.rmi.Remote)this, method_subtract_1, new object[] { d }, -3200443635520753931L);
+                    object obj = @ref.invoke(this, method_subtract_1, new object[] { d }, -3200443635520753931L);
                     return (Data)obj;
                 }
-                java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 116, interfaceHash);
+                java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 116, interfaceHash);
                 try
                 {
                     java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The long is the method hash the server matches on, and method_tan_2 must describe
 					// the (int, int) signature; both have to agree with the remote interface.
-					object result = @ref.invoke((global::java.rmi.Remote)this, method_tan_2, new object[] {
+					object result = @ref.invoke(this, method_tan_2, new object[] {
 						new global::java.lang.Integer(i1), 
 						new global::java.lang.Integer(i2)
 					}, -6169357837692146822L);
@@ -98,7 +98,7 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// With no arguments a null array is passed in place of an empty one.
-					object result = @ref.invoke((global::java.rmi.Remote)this, method_tanDegrees_1, (object[])null, 1270890538341703942L);
+					object result = @ref.invoke(this, method_tanDegrees_1, null, 1270890538341703942L);
 					return (global::visad.Data)result;
 				}
 				// Operation 120 takes no arguments, so nothing is marshalled before invoke.

@@ -18,7 +18,7 @@ namespace visad.cluster
 				{
 					// Arguments are boxed as Integer because invoke takes an object array; the
 					// long constant is the method hash the server uses to choose tanDegrees.
-					object result = ((java.rmi.server.RemoteRef)@ref).invoke((java.rmi.Remote)this, method_tanDegrees_2, new object[2]
+					object result = ((java.rmi.server.RemoteRef)@ref).invoke(this, method_tanDegrees_2, new object[2]
 					{
 						new java.lang.Integer(i1),
 						new java.lang.Integer(i2)
@@ -27,7 +27,7 @@ namespace visad.cluster
 				}
 				// Legacy stub protocol: 121 is this method's index in the operations table, and
 				// interfaceHash must match the remote skeleton.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 121, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 121, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput @out = call.getOutputStream();

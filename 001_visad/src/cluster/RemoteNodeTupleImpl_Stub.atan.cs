@@ -13,13 +13,13 @@ namespace visad.cluster
                     // Newer invocation path: the method is selected by this fixed hash, so it must
                     // stay equal to the server's value for atan(int, int). The ints are boxed
                     // because invoke takes an object array.
-                    object obj = @ref.invoke((global::java.rmi.Remote)this, method_atan_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1052628226794787227L);
+                    object obj = @ref.invoke(this, method_atan_2, new object[] { new global::java.lang.Integer(i1), new global::java.lang.Integer(i2) }, 1052628226794787227L);
                     global::visad.Data q = (global::visad.Data)obj;
                     return q;
                 }
                 // Legacy path: operation index 15 in operations and interfaceHash pick the remote
                 // method, so both must match the server skeleton's table.
-                global::java.rmi.server.RemoteCall c = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 15, interfaceHash);
+                global::java.rmi.server.RemoteCall c = @ref.newCall(this, operations, 15, interfaceHash);
                 try
                 {
                     // Argument order and types must match what the server reads: i1 then i2, each

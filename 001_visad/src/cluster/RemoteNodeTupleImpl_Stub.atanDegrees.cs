@@ -15,13 +15,13 @@ namespace visad.cluster
 					arguments[1] = new java.lang.Integer(i2);
 					// The long constant is the method hash the server uses to pick atanDegrees; it
 					// has to match the remote interface's method signature or the call fails.
-					object result = @ref.invoke((java.rmi.Remote)this, method_atanDegrees_2, arguments, 4276007907399838538L);
+					object result = @ref.invoke(this, method_atanDegrees_2, arguments, 4276007907399838538L);
 					return (visad.Data)result;
 				}
 
 				// Legacy form: 21 is this method's index in the operations table, checked against
 				// interfaceHash on the server, so the table order must not change.
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 21, interfaceHash);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 21, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput output = call.getOutputStream();

@@ -21,7 +21,7 @@ namespace visad.cluster
 				}
 				// Legacy path: 37 is this method's operation number in the operations table and
 				// must match the skeleton's dispatch index.
-				global::java.rmi.server.RemoteCall @call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 37, interfaceHash);
+				global::java.rmi.server.RemoteCall @call = @ref.newCall(this, operations, 37, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput @out = @call.getOutputStream();
@@ -90,7 +90,7 @@ namespace visad.cluster
 					return (global::visad.Data)__invokeResult;
 				}
 				// Operation number 38 selects exp in the legacy dispatch table.
-				global::java.rmi.server.RemoteCall @call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 38, interfaceHash);
+				global::java.rmi.server.RemoteCall @call = @ref.newCall(this, operations, 38, interfaceHash);
 				@ref.invoke(@call);
 				global::visad.Data __result;
 				try

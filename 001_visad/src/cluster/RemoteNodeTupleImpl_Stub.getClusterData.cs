@@ -14,10 +14,10 @@ namespace visad.cluster
 				{
 					// The 64-bit value is the method hash that identifies getClusterData to the
 					// remote side, so it must match the server's hash or the call is rejected.
-					return (visad.cluster.RemoteClusterData)@ref.invoke((global::java.rmi.Remote)this, method_getClusterData_1, new object[] {rt}, 5282351427193543290L);
+					return (visad.cluster.RemoteClusterData)@ref.invoke(this, method_getClusterData_1, new object[] {rt}, 5282351427193543290L);
 				}
 
-				global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 42, interfaceHash);
+				global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 42, interfaceHash);
 				try
 				{
 					global::java.io.ObjectOutput output = call.getOutputStream();

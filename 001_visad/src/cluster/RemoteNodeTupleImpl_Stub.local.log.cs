@@ -20,7 +20,7 @@ namespace visad.cluster
 				{
 					// The long constant identifies this method to the remote side in the newer
 					// invocation path; it must match the server's value for the same method.
-					object obj = this.@ref.invoke(this, method_local_1, (object[])null, -735790164615723135L);
+					object obj = this.@ref.invoke(this, method_local_1, null, -735790164615723135L);
 					return (DataImpl)obj;
 				}
 				// Operation number 50 and the interface hash select the method in the older call
@@ -80,7 +80,7 @@ namespace visad.cluster
 			{
 				if (useNewInvoke)
 				{
-					object obj = this.@ref.invoke(this, method_log_1, (object[])null, -2373990751544381448L);
+					object obj = this.@ref.invoke(this, method_log_1, null, -2373990751544381448L);
 					return (Data)obj;
 				}
 				// Operation number 51 is the log slot in the older path, paired with the same

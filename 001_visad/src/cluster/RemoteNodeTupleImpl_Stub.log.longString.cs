@@ -18,7 +18,7 @@ namespace visad.cluster
 				// Legacy stub protocol: the operation is picked by its index (52) in the
 				// operations table and checked against interfaceHash, so the index must match the
 				// skeleton's table.
-				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 52, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 52, interfaceHash);
 				try
 				{
 					// Arguments are written in declaration order as raw ints; the remote side
@@ -85,7 +85,7 @@ namespace visad.cluster
 					return (string)o;
 				}
 				// Index 53 selects longString in the legacy table; no arguments are marshalled.
-				java.rmi.server.RemoteCall call = this.@ref.newCall((java.rmi.server.RemoteObject)this, operations, 53, interfaceHash);
+				java.rmi.server.RemoteCall call = this.@ref.newCall(this, operations, 53, interfaceHash);
 				this.@ref.invoke(call);
 				string result;
 				try

@@ -19,10 +19,10 @@ namespace visad.cluster
 				// uses operation index 62 and the interface hash.
 				if (useNewInvoke)
 				{
-					visad.Data result = (visad.Data)@ref.invoke((java.rmi.Remote)this, method_negate_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
+					visad.Data result = (visad.Data)@ref.invoke(this, method_negate_2, new object[] { new java.lang.Integer(i1), new java.lang.Integer(i2) }, 1746234482929777326L);
 					return result;
 				}
-				java.rmi.server.RemoteCall call = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 62, 6013695222034069292L);
+				java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 62, 6013695222034069292L);
 				try
 				{
 					java.io.ObjectOutput obj = call.getOutputStream();

@@ -21,12 +21,12 @@ namespace visad.cluster
 					// The long constant is the method hash that the server side uses to identify
 					// subtract(Data, int, int); it must match the remote interface's method or the
 					// call is rejected.
-					object obj = @ref.invoke((java.rmi.Remote)this, method_subtract_2, args, -504137853518756627L);
+					object obj = @ref.invoke(this, method_subtract_2, args, -504137853518756627L);
 					return (visad.Data)obj;
 				}
 				// Older protocol path: operation number 81 indexes the operations table and is
 				// checked with interfaceHash, so both must stay in step with the skeleton.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 81, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 81, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput objectOutput = remoteCall.getOutputStream();
@@ -92,12 +92,12 @@ namespace visad.cluster
 				if (useNewInvoke)
 				{
 					// tan takes no arguments, so null is passed instead of an empty array.
-					object obj = @ref.invoke((java.rmi.Remote)this, method_tan_1, (object[])null, 3534526324087627929L);
+					object obj = @ref.invoke(this, method_tan_1, null, 3534526324087627929L);
 					visad.Data data = (visad.Data)obj;
 					return data;
 				}
 				// Operation number 82 must match tan's position in the operations table.
-				java.rmi.server.RemoteCall remoteCall = @ref.newCall((java.rmi.server.RemoteObject)this, operations, 82, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = @ref.newCall(this, operations, 82, interfaceHash);
 				@ref.invoke(remoteCall);
 				visad.Data result;
 				try

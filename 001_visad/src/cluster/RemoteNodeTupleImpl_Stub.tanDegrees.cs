@@ -26,7 +26,7 @@ namespace visad.cluster
 				// Older RMI path: the call is looked up by operation index 85 in the operations
 				// table and checked against interfaceHash, so that table's order must match the
 				// remote skeleton.
-				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall((java.rmi.server.RemoteObject)this, RemoteNodeTupleImpl_Stub.operations, 85, interfaceHash);
+				java.rmi.server.RemoteCall remoteCall = this.@ref.newCall(this, RemoteNodeTupleImpl_Stub.operations, 85, interfaceHash);
 				try
 				{
 					java.io.ObjectOutput outputStream = remoteCall.getOutputStream();

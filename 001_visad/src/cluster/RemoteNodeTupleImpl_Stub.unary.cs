@@ -18,7 +18,7 @@ namespace visad.cluster
                 }
                 // 86 is this method's index in the operations table for the older call protocol,
                 // so it must match that table's order.
-                global::java.rmi.server.RemoteCall call = @ref.newCall((global::java.rmi.server.RemoteObject)this, operations, 86, interfaceHash);
+                global::java.rmi.server.RemoteCall call = @ref.newCall(this, operations, 86, interfaceHash);
                 try
                 {
                     global::java.io.ObjectOutput output = call.getOutputStream();
