@@ -22,8 +22,7 @@ namespace ED.Common.Query
         /// <returns>It's specific for MS SQL Server</returns>
         public override IDataParameter GetParameter(string name, object value)
         {
-            SqlParameter parameter = new SqlParameter(name, value);
-            return parameter;
+            return new SqlParameter(name, value);
         }
 
         /// <summary>

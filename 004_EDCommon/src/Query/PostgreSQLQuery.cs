@@ -19,8 +19,7 @@ namespace ED.Common.Query
         /// <returns></returns>
         public override IDataParameter GetParameter(string name, object value)
         {
-            Npgsql.NpgsqlParameter V = new Npgsql.NpgsqlParameter(name, value);
-            return V;
+            return new Npgsql.NpgsqlParameter(name, value);
         }
 
         /// <summary>
