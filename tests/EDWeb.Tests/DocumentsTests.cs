@@ -51,7 +51,7 @@ namespace EDWeb.Tests
 
         private Dictionary<string, string> Save(int documentId, string name, int folderId, string fileDelegate, string fileName = "a.txt", string ocrText = "")
         {
-            return Doc("SaveOrUpdateDocument", new { ticket = _site.Ticket, documentId, documentName = name, folderId, libraryId = 0, priority = 2, authorName = "Ann",
+            return Doc("SaveOrUpdateDocument", new { ticket = _site.Ticket, documentId, documentName = name, folderId, libraryId = 0, priority = (int)DocumentPriority.Normal, authorName = "Ann",
                 description = "d", fileName, fileDelegate, ocrText });
         }
 
@@ -180,7 +180,7 @@ namespace EDWeb.Tests
         {
             int folder = Library("Deleted")[1];
             int id = NewDocument("Old", folder);
-            Doc("CheckOutInDocument", new { ticket = _site.Ticket, documentId = id, checkOutInStatus = 1 });
+            Doc("CheckOutInDocument", new { ticket = _site.Ticket, documentId = id, checkOutInStatus = (int)CheckOutInStatus.CheckOut });
             Doc("SaveVersion", new { ticket = _site.Ticket, fileDelegate = Upload(new byte[] { 7 }), documentId = id, versionNumber = 0, checkSum = "", fileName = "b.txt", comment = "", ocrText = "" });
             List<Dictionary<string, object>> versions = List(Doc("GetVersions", new { ticket = _site.Ticket, documentId = id })["list"]);
 
@@ -190,7 +190,7 @@ namespace EDWeb.Tests
             Assert.Single(List(Doc("GetVersions", new { ticket = _site.Ticket, documentId = id })["list"]));
 
             Assert.Equal("912", Doc("DeleteDocument", new { ticket = _site.Ticket, documentId = id })["errorCode"]);
-            Doc("CheckOutInDocument", new { ticket = _site.Ticket, documentId = id, checkOutInStatus = 2 });
+            Doc("CheckOutInDocument", new { ticket = _site.Ticket, documentId = id, checkOutInStatus = (int)CheckOutInStatus.CheckIn });
             Assert.Equal("true", Doc("DeleteDocument", new { ticket = _site.Ticket, documentId = id })["success"]);
             Assert.Equal((int)DocumentStatus.DELETED, (int)Document(id)["Status"]);
             Assert.Equal((long)IndexStatus.DELETE_VERSION_REQUIRED, Convert.ToInt64(_site.Scalar("SELECT INDEXSTATUS FROM NVERSION WHERE VERSIONID = @ID", "@ID", (int)versions[1]["Id"])));

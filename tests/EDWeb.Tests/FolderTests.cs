@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using ED.Common.Enum;
 using Xunit;
 
 namespace EDWeb.Tests
@@ -173,14 +174,14 @@ namespace EDWeb.Tests
             int folder = NewFolder("Private", ids[1]);
             int document = Document("secret.txt", folder);
             Func<int, string> hasRight = right => Folder("HasUserRight", new { ticket = _site.UserTicket, right, objectId = folder, libraryId = ids[0], objectType = "folder" })["HasUserRight"];
-            Assert.Equal("False", hasRight(20));
+            Assert.Equal("False", hasRight((int)Rights.READ));
             Assert.Equal("950", Folder("GetFolders", new { ticket = _site.UserTicket, id = folder, secDefId = 0, libraryId = ids[0] })["errorCode"]);
 
             string definitions = "[{\"ItemType\":3,\"MemberId\":" + _site.UserId + ",\"RightType\":20,\"Tag\":\"user\"}]";
             Dictionary<string, string> saved = Folder("SaveOrUpdateSecurityDefinition", new { ticket = _site.Ticket, folderId = folder, libraryId = ids[0], definitions, overrideSubFolders = true, objectType = "folder" });
             Assert.NotEqual(ids[2].ToString(), saved["id"]);
-            Assert.Equal(new[] { "True", "False" }, new[] { hasRight(20), hasRight(50) });
-            Assert.Equal(20, (int)List(Folder("GetFolderSecurityDefinitions", new { ticket = _site.Ticket, folderId = folder })["list"]).Single()["RightType"]);
+            Assert.Equal(new[] { "True", "False" }, new[] { hasRight((int)Rights.READ), hasRight((int)Rights.CHANGE) });
+            Assert.Equal((int)Rights.READ, (int)List(Folder("GetFolderSecurityDefinitions", new { ticket = _site.Ticket, folderId = folder })["list"]).Single()["RightType"]);
             Assert.Equal("906", Folder("GetFolderSecurityDefinitions", new { ticket = _site.Ticket, folderId = 999999 })["errorCode"]);
             Dictionary<string, string> documentRights = Folder("GetDocumentSecurityDefinitions", new { ticket = _site.UserTicket, folderId = document });
             Assert.Equal(new[] { saved["id"], "false" }, new[] { documentRights["secDefID"], documentRights["canEdit"] });
@@ -190,7 +191,7 @@ namespace EDWeb.Tests
             _site.Scalar("INSERT INTO NGROUPMEMBERS (GROUPID, USERID) VALUES (@G, @U)", "@G", groupId, "@U", _site.UserId);
             definitions = "[{\"ItemType\":4,\"MemberId\":" + groupId + ",\"RightType\":50}]";
             Assert.Equal(saved["id"], Folder("SaveOrUpdateSecurityDefinition", new { ticket = _site.Ticket, folderId = folder, libraryId = ids[0], definitions, overrideSubFolders = false, objectType = "folder" })["id"]);
-            Assert.Equal("True", hasRight(50));
+            Assert.Equal("True", hasRight((int)Rights.CHANGE));
             Assert.Equal("true", Folder("GetDocumentSecurityDefinitions", new { ticket = _site.UserTicket, folderId = document })["canEdit"]);
             Assert.Equal("900", Folder("SaveOrUpdateSecurityDefinition", new { ticket = _site.Ticket, folderId = folder, libraryId = ids[0], definitions = "", overrideSubFolders = false, objectType = "folder" })["errorCode"]);
         }
