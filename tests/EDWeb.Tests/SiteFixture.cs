@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Net;
@@ -135,7 +134,7 @@ namespace EDWeb.Tests
                 object[] values = { "@USERID", userId, "@USERTYPE", (int)UserType.User, "@TICKETSTATUS", (int)status, "@USERLANGUAGE", (int)UserLanguage.English,
                                     "@TICKETSTRING", ticket, "@USERNAME", "user" + userId, "@FIRSTNAME", "", "@LASTNAME", "",
                                     "@CREATEDDATETIME", DateTime.Now, "@MODIFIEDDATETIME", DateTime.Now };
-                for (int i = 0; i < values.Length; i += 2) command.Parameters.Add((IDataParameter)query.GetParameter((string)values[i], values[i + 1]));
+                for (int i = 0; i < values.Length; i += 2) command.Parameters.Add(query.GetParameter((string)values[i], values[i + 1]));
                 command.ExecuteNonQuery();
             }
             return ticket;
