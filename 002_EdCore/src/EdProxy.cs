@@ -278,25 +278,25 @@ public class EdProxy
 
         // Round-trips the result of SetReadOnlySectionsAsync into runs of lines, each tagged with
         // its read-only state. A null reply gives an empty sequence.
-        return data is not null ? MapB(MapA(data.Value)) : Array.Empty<(bool readOnly, string[] lines)>();
+        return data is not null ? JoinRuns(TagLinesByRun(data.Value)) : Array.Empty<(bool readOnly, string[] lines)>();
     }
 
     public Task SetReadOnlySectionsAsync(IEnumerable<(bool readOnly, string[] lines)> sections)
     {
         // Aggregate with no seed throws on an empty sequence. At least one section must hold at
-        // least one line. Lines are joined with the host's NewLine, and MapA accepts any line
+        // least one line. Lines are joined with the host's NewLine, and TagLinesByRun accepts any line
         // ending when it splits them back.
         var text = sections.SelectMany(lg => lg.lines).Aggregate((a, b) => a + NewLine + b);
         // This flattens every line to its section's flag and numbers the lines from 1. Example:
         // sections (false,[a,b]) and (true,[c]) give the list [3].
-        var rosLines = sections.
+        var readOnlyLineNumbers = sections.
             SelectMany(lg => lg.lines.Select(_ => lg.readOnly)).
             Select((ro, idx) => (ro, index: idx + 1)).
             Where(t => t.ro).
             Select(t => t.index).
             ToArray();
 
-        return Exec($"ed.SetAllTextAndReadOnlyLines({J(text)}, {J(rosLines)})");
+        return Exec($"ed.SetAllTextAndReadOnlyLines({J(text)}, {J(readOnlyLineNumbers)})");
     }
 
     public Task ClearAllBreakpointsAsync() => Exec("ed.ClearBreakpoints()");
@@ -376,41 +376,41 @@ public class EdProxy
 
     protected Task TriggerAction(string action) => Exec($"ed.TriggerAction({J(action)})");
 
-    protected IEnumerable<(int lineNumber, bool readOnly, string text)> MapA(ReadOnlySection section)
+    protected IEnumerable<(int run, bool readOnly, string text)> TagLinesByRun(ReadOnlySection section)
     {
         // Blank or whitespace-only text yields no sections at all, even when some lines are marked
         // read-only.
         if (string.IsNullOrWhiteSpace(section.text) || section.lines is null)
-            return Enumerable.Empty<(int lineNumber, bool readOnly, string text)>();
+            return Enumerable.Empty<(int run, bool readOnly, string text)>();
 
-        var zed = 0;
-        var lns = section.lines;
+        var run = 0;
+        var readOnlyLines = section.lines;
         // The starting flag must match the first line's state, so the first group does not get
         // counted as a change. The lines array has to list line numbers in ascending order for
         // this check to hold.
-        var iro = (lns.FirstOrDefault() == 1);
-        var txt = SplitText(section.text);
+        var readOnly = (readOnlyLines.FirstOrDefault() == 1);
+        var lines = SplitText(section.text);
 
         // Line numbers here are 1-based, matching the numbers produced by
         // SetReadOnlySectionsAsync. Each line is looked up with Any, so the cost is text lines
         // times read-only lines.
-        var lit = txt.Select((line, idx) => (line, isRO: lns.Any(ln => ln == idx + 1)));
+        var linesWithState = lines.Select((line, idx) => (line, isRO: readOnlyLines.Any(ln => ln == idx + 1)));
 
-        // Worked example: stored lines [1,2,5] over 6 text lines give iro = true at the start.
+        // Worked example: stored lines [1,2,5] over 6 text lines give readOnly = true at the start.
         // Lines 1-2 get group 0, lines 3-4 get group 1, lines 5 get group 2 and line 6 gets group
-        // 3. The lambda mutates zed and iro, so the ToList must stay: a lazy sequence would repeat
+        // 3. The lambda mutates run and readOnly, so the ToList must stay: a lazy sequence would repeat
         // those side effects each time it is enumerated.
-        return lit.Select(t => t.isRO != iro ? (zed = zed + 1, iro = t.isRO, t.line) : (zed, t.isRO, t.line)).ToList();
+        return linesWithState.Select(t => t.isRO != readOnly ? (run = run + 1, readOnly = t.isRO, t.line) : (run, t.isRO, t.line)).ToList();
     }
 
-    protected IEnumerable<(bool readOnly, string[] lines)> MapB(IEnumerable<(int lineNumber, bool readOnly, string text)> arg)
+    protected IEnumerable<(bool readOnly, string[] lines)> JoinRuns(IEnumerable<(int run, bool readOnly, string text)> arg)
     {
         if (arg is not null)
         {
-            // The first tuple field holds the group index, not a line number. Grouping by it joins
+            // The first tuple field holds the run index. Grouping by it joins
             // runs of consecutive lines that share one read-only state, in their original order.
             var groups = arg.
-                GroupBy(t3 => t3.lineNumber, (k, t3) => (t3.First().readOnly, t3.Select(z => z.text).ToArray())).
+                GroupBy(t3 => t3.run, (k, t3) => (t3.First().readOnly, t3.Select(z => z.text).ToArray())).
                 ToArray();
 
             return groups;
