@@ -7,6 +7,7 @@ using System.Text;
 using System.Text.RegularExpressions;
 using System.Threading;
 using ED.Common.Enum;
+using ED.Common.Exceptions;
 using ED.Common.Helper;
 using Xunit;
 
@@ -104,7 +105,7 @@ namespace EDWeb.Tests
             Assert.Equal("False", Doc("IsDocumentExistById", new { ticket = _site.Ticket, folderId = folder, documentName = "Plan" })["isExist"]);
             int id = NewDocument("Plan", folder, "plan text");
             Assert.Equal("True", Doc("IsDocumentExistById", new { ticket = _site.Ticket, folderId = folder, documentName = "plan" })["isExist"]);
-            Assert.Equal("901", Doc("IsDocumentExistById", new { ticket = "unknown", folderId = folder, documentName = "plan" })["errorCode"]);
+            Assert.Equal(ErrorCode.TicketIsNotValid.ToString("D"), Doc("IsDocumentExistById", new { ticket = "unknown", folderId = folder, documentName = "plan" })["errorCode"]);
 
             Dictionary<string, string> reply = Doc("GetDocument", new { ticket = _site.Ticket, documentId = id });
             Assert.Equal("true", reply["canEdit"]);
@@ -112,12 +113,12 @@ namespace EDWeb.Tests
             Assert.Equal("1.0.0", document["LatestVersionStr"]);
             Assert.Equal(9, (int)document["DocumentSize"]);
             Assert.Equal("plan text", File.ReadAllText(Directory.GetFiles(Path.Combine(_site.RunFolder, "storage", id.ToString())).Single()));
-            Assert.Equal("950", Doc("GetDocument", new { ticket = _site.UserTicket, documentId = id })["errorCode"]);
+            Assert.Equal(ErrorCode.AccessDeniedException.ToString("D"), Doc("GetDocument", new { ticket = _site.UserTicket, documentId = id })["errorCode"]);
 
             Assert.Equal("true", Save(id, "Plan 2", folder, "")["success"]);
             Assert.Equal("Plan 2", Document(id)["Name"]);
-            Assert.Equal("900", Save(0, "", folder, "")["errorCode"]);
-            Assert.Equal("906", Save(0, "x", 999999, "")["errorCode"]);
+            Assert.Equal(ErrorCode.ParameterNullOrEmpty.ToString("D"), Save(0, "", folder, "")["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), Save(0, "x", 999999, "")["errorCode"]);
         }
 
         [Fact]
@@ -125,19 +126,19 @@ namespace EDWeb.Tests
         {
             byte[] first = Encoding.ASCII.GetBytes("abc"), second = Encoding.ASCII.GetBytes("def");
             string fileDelegate = Doc("CreateFileUploadDelegate", new { ticket = _site.Ticket, delegateSize = 6 })["delegate"];
-            Assert.Equal("902", Doc("CreateFileUploadDelegate", new { ticket = _site.Ticket, delegateSize = -1 })["errorCode"]);
+            Assert.Equal(ErrorCode.ExpectedParameterIsWrong.ToString("D"), Doc("CreateFileUploadDelegate", new { ticket = _site.Ticket, delegateSize = -1 })["errorCode"]);
             Func<byte[], int, bool, Dictionary<string, string>> part = (bytes, crc, last) =>
                 Doc("UploadFile", new { ticket = _site.Ticket, fileDelegate, filePart = bytes, fileCRC = crc, isLastPart = last });
 
             Assert.Equal("true", part(first, Crc(first), false)["success"]);
-            Assert.Equal("904", part(second, Crc(first), true)["errorCode"]);
-            Assert.Equal("902", part(first.Concat(second).ToArray(), 0, true)["errorCode"]);
+            Assert.Equal(ErrorCode.CRC32DoesntMatch.ToString("D"), part(second, Crc(first), true)["errorCode"]);
+            Assert.Equal(ErrorCode.ExpectedParameterIsWrong.ToString("D"), part(first.Concat(second).ToArray(), 0, true)["errorCode"]);
             Assert.Equal("true", part(second, Crc(second), true)["success"]);
-            Assert.Equal("906", part(second, Crc(second), true)["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), part(second, Crc(second), true)["errorCode"]);
 
             int id = int.Parse(Save(0, "Parts", Library("Parts")[1], fileDelegate)["documentId"]);
             Assert.Equal(6, (int)Document(id)["DocumentSize"]);
-            Assert.Equal("905", Save(0, "Unfinished", Library("Unfinished")[1],
+            Assert.Equal(ErrorCode.FileDoesntExist.ToString("D"), Save(0, "Unfinished", Library("Unfinished")[1],
                 Doc("CreateFileUploadDelegate", new { ticket = _site.Ticket, delegateSize = 1 })["delegate"])["errorCode"]);
         }
 
@@ -151,28 +152,28 @@ namespace EDWeb.Tests
             Func<string, CheckOutInStatus, Dictionary<string, string>> checkOutIn = (ticket, status) =>
                 Doc("CheckOutInDocument", new { ticket, documentId = id, checkOutInStatus = (int)status });
 
-            Assert.Equal("909", save(10100)["errorCode"]);
+            Assert.Equal(ErrorCode.DocumentAlreadyCheckedIn.ToString("D"), save(10100)["errorCode"]);
             Assert.Equal("true", checkOutIn(_site.Ticket, CheckOutInStatus.CheckOut)["success"]);
-            Assert.Equal("910", checkOutIn(_site.Ticket, CheckOutInStatus.CheckOut)["errorCode"]);
+            Assert.Equal(ErrorCode.DocumentAlreadyCheckedOutToYou.ToString("D"), checkOutIn(_site.Ticket, CheckOutInStatus.CheckOut)["errorCode"]);
             Assert.Equal("true", save(10100)["success"]);
-            Assert.Equal("907", save(10100)["errorCode"]);
+            Assert.Equal(ErrorCode.VersionNumberCannotBeLower.ToString("D"), save(10100)["errorCode"]);
             Assert.Equal("true", save(0)["success"]);
 
             int userId;
             string userTicket = PlainUser(out userId);
             Grant(library[2], userId, Rights.CHANGE);
-            Assert.Equal("908", checkOutIn(userTicket, CheckOutInStatus.CheckOut)["errorCode"]);
-            Assert.Equal("908", checkOutIn(userTicket, CheckOutInStatus.CheckIn)["errorCode"]);
+            Assert.Equal(ErrorCode.DocumentCheckedOutByAnotherUser.ToString("D"), checkOutIn(userTicket, CheckOutInStatus.CheckOut)["errorCode"]);
+            Assert.Equal(ErrorCode.DocumentCheckedOutByAnotherUser.ToString("D"), checkOutIn(userTicket, CheckOutInStatus.CheckIn)["errorCode"]);
             Assert.Equal("false", Doc("GetDocument", new { ticket = userTicket, documentId = id })["canEdit"]);
             Assert.Equal("true", checkOutIn(_site.Ticket, CheckOutInStatus.CheckIn)["success"]);
-            Assert.Equal("909", checkOutIn(_site.Ticket, CheckOutInStatus.CheckIn)["errorCode"]);
+            Assert.Equal(ErrorCode.DocumentAlreadyCheckedIn.ToString("D"), checkOutIn(_site.Ticket, CheckOutInStatus.CheckIn)["errorCode"]);
             Assert.Equal("true", Doc("GetDocument", new { ticket = userTicket, documentId = id })["canEdit"]);
 
             List<Dictionary<string, object>> versions = List(Doc("GetVersions", new { ticket = _site.Ticket, documentId = id })["list"]);
             Assert.Equal(new[] { "1.0.0", "1.1.0", "1.1.1" }, versions.Select(v => (string)v["VersionNumberStr"]));
             Assert.Equal((int)versions[2]["Id"], (int)Document(id)["LatestVersionId"]);
             Assert.Equal((int)IndexStatus.WAIT_FOR_INDEXING, (int)versions[2]["IndexStatus"]);
-            Assert.Equal("906", Doc("GetVersions", new { ticket = _site.Ticket, documentId = 999999 })["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), Doc("GetVersions", new { ticket = _site.Ticket, documentId = 999999 })["errorCode"]);
         }
 
         [Fact]
@@ -184,12 +185,12 @@ namespace EDWeb.Tests
             Doc("SaveVersion", new { ticket = _site.Ticket, fileDelegate = Upload(new byte[] { 7 }), documentId = id, versionNumber = 0, checkSum = "", fileName = "b.txt", comment = "", ocrText = "" });
             List<Dictionary<string, object>> versions = List(Doc("GetVersions", new { ticket = _site.Ticket, documentId = id })["list"]);
 
-            Assert.Equal("911", Doc("DeleteVersion", new { ticket = _site.Ticket, versionId = (int)versions[1]["Id"] })["errorCode"]);
+            Assert.Equal(ErrorCode.DonotDeleteTheLatestVersion.ToString("D"), Doc("DeleteVersion", new { ticket = _site.Ticket, versionId = (int)versions[1]["Id"] })["errorCode"]);
             Assert.Equal("true", Doc("DeleteVersion", new { ticket = _site.Ticket, versionId = (int)versions[0]["Id"] })["success"]);
             Assert.False(File.Exists((string)versions[0]["FilePath"]));
             Assert.Single(List(Doc("GetVersions", new { ticket = _site.Ticket, documentId = id })["list"]));
 
-            Assert.Equal("912", Doc("DeleteDocument", new { ticket = _site.Ticket, documentId = id })["errorCode"]);
+            Assert.Equal(ErrorCode.DocumentMustBeCheckedInState.ToString("D"), Doc("DeleteDocument", new { ticket = _site.Ticket, documentId = id })["errorCode"]);
             Doc("CheckOutInDocument", new { ticket = _site.Ticket, documentId = id, checkOutInStatus = (int)CheckOutInStatus.CheckIn });
             Assert.Equal("true", Doc("DeleteDocument", new { ticket = _site.Ticket, documentId = id })["success"]);
             Assert.Equal((int)DocumentStatus.DELETED, (int)Document(id)["Status"]);
@@ -206,7 +207,7 @@ namespace EDWeb.Tests
             Func<string, int, Dictionary<string, string>> paste = (processType, folder) =>
                 Doc("PasteItem", new { ticket = _site.Ticket, itemId = id, itemType = "document", processType, selectedFolderId = folder });
 
-            Assert.Equal("975", paste("copy", source)["errorCode"]);
+            Assert.Equal(ErrorCode.CannotCopyOrPasteUnderSameFolder.ToString("D"), paste("copy", source)["errorCode"]);
             Assert.Equal("true", paste("copy", target[1])["success"]);
             Dictionary<string, object> copy = List(Doc("GetDocuments", new { ticket = _site.Ticket, folderId = target[1], start = 0, limit = 10, secDefId = 0, libraryId = 0 })["list"]).Single();
             Assert.NotEqual(id, (int)copy["Id"]);
@@ -217,7 +218,7 @@ namespace EDWeb.Tests
             Dictionary<string, object> moved = Document(id);
             Assert.Equal(target[1], (int)moved["FolderId"]);
             Assert.Equal(target[2], (int)moved["SecDefID"]);
-            Assert.Equal("902", Doc("PasteItem", new { ticket = _site.Ticket, itemId = id, itemType = "x", processType = "copy", selectedFolderId = source })["errorCode"]);
+            Assert.Equal(ErrorCode.ExpectedParameterIsWrong.ToString("D"), Doc("PasteItem", new { ticket = _site.Ticket, itemId = id, itemType = "x", processType = "copy", selectedFolderId = source })["errorCode"]);
 
             int folder = int.Parse(_site.Call("Folder.asmx", "SaveOrUpdateFolder", new { ticket = _site.Ticket, id = 0, name = "Sub", description = "", ownerID = 0, parentID = source, overrideSecDefSub = false })["id"]);
             Assert.Equal("true", Doc("PasteItem", new { ticket = _site.Ticket, itemId = folder, itemType = "folder", processType = "copy", selectedFolderId = target[1] })["success"]);
@@ -232,34 +233,34 @@ namespace EDWeb.Tests
             int userId;
             string userTicket = PlainUser(out userId);
             Assert.Equal("701", Doc("SaveOrUpdateDocumentType", new { ticket = userTicket, docTypeId = 0, requiredFormId = 0, name = "Invoice" })["errorCode"]);
-            Assert.Equal("900", Doc("SaveOrUpdateDocumentType", new { ticket = _site.Ticket, docTypeId = 0, requiredFormId = 0, name = "" })["errorCode"]);
+            Assert.Equal(ErrorCode.ParameterNullOrEmpty.ToString("D"), Doc("SaveOrUpdateDocumentType", new { ticket = _site.Ticket, docTypeId = 0, requiredFormId = 0, name = "" })["errorCode"]);
             int typeId = int.Parse(Doc("SaveOrUpdateDocumentType", new { ticket = _site.Ticket, docTypeId = 0, requiredFormId = 0, name = "Invoice" })["itemId"]);
             Assert.Equal("Invoice", ((Dictionary<string, object>)SiteFixture.Parse(Doc("GetDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["documentType"]))["Name"]);
 
             Assert.Equal("true", Doc("UpdateDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = typeId, IsRestriction = true, libraryList = restricted[0] + "," })["success"]);
             Assert.Equal(new[] { restricted[0] }, List(Doc("GetDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = typeId })["list"]).Select(r => (int)r["LibraryId"]));
-            Assert.Equal("906", Doc("UpdateDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = 999999, IsRestriction = true, libraryList = "" })["errorCode"]);
-            Assert.Equal("906", Doc("GetDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = 999999 })["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), Doc("UpdateDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = 999999, IsRestriction = true, libraryList = "" })["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), Doc("GetDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = 999999 })["errorCode"]);
             Func<int, IEnumerable<int>> typesOf = libraryId => List(Doc("GetDocumentTypesForLibrary", new { ticket = _site.Ticket, libraryId })["list"]).Select(t => (int)t["Id"]);
             Assert.Contains(typeId, typesOf(restricted[0]));
             Assert.DoesNotContain(typeId, typesOf(open[0]));
             Assert.Contains(typeId, List(Doc("GetDocumentTypes", new { ticket = _site.Ticket })["list"]).Select(t => (int)t["Id"]));
-            Assert.Equal("901", Doc("GetDocumentTypes", new { ticket = "unknown" })["errorCode"]);
-            Assert.Equal("901", Doc("GetDocumentTypesForLibrary", new { ticket = "unknown", libraryId = open[0] })["errorCode"]);
+            Assert.Equal(ErrorCode.TicketIsNotValid.ToString("D"), Doc("GetDocumentTypes", new { ticket = "unknown" })["errorCode"]);
+            Assert.Equal(ErrorCode.TicketIsNotValid.ToString("D"), Doc("GetDocumentTypesForLibrary", new { ticket = "unknown", libraryId = open[0] })["errorCode"]);
 
-            Assert.Equal("902", Doc("SetDocumentTypeToDocument", new { ticket = _site.Ticket, docTypeId = typeId, documentId })["errorCode"]);
+            Assert.Equal(ErrorCode.ExpectedParameterIsWrong.ToString("D"), Doc("SetDocumentTypeToDocument", new { ticket = _site.Ticket, docTypeId = typeId, documentId })["errorCode"]);
             Doc("UpdateDocTypeRestriction", new { ticket = _site.Ticket, docTypeId = typeId, IsRestriction = false, libraryList = "" });
             Assert.Equal("true", Doc("SetDocumentTypeToDocument", new { ticket = _site.Ticket, docTypeId = typeId, documentId })["success"]);
             Assert.Equal("Invoice", Document(documentId)["DocumentTypeName"]);
 
             int formId = Convert.ToInt32(_site.Scalar("INSERT INTO NFORM (FORMNAME, LIBRARYRESTRICTION, NIDENTITYID, FORMSTATUS) VALUES ('F', false, 0, 1) RETURNING FORMID"));
             int formTypeId = int.Parse(Doc("SaveOrUpdateDocumentType", new { ticket = _site.Ticket, docTypeId = 0, requiredFormId = formId, name = "Contract" })["itemId"]);
-            Assert.Equal("970", Doc("SetDocumentTypeToDocument", new { ticket = _site.Ticket, docTypeId = formTypeId, documentId })["errorCode"]);
+            Assert.Equal(ErrorCode.DocumentTypeRequiredThisFormValue.ToString("D"), Doc("SetDocumentTypeToDocument", new { ticket = _site.Ticket, docTypeId = formTypeId, documentId })["errorCode"]);
 
             Assert.Equal("true", Doc("DeleteDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["success"]);
             Assert.Equal(0, (int)Document(documentId)["DocumentTypeId"]);
-            Assert.Equal("906", Doc("GetDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["errorCode"]);
-            Assert.Equal("906", Doc("DeleteDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), Doc("GetDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), Doc("DeleteDocumentType", new { ticket = _site.Ticket, docTypeId = typeId })["errorCode"]);
         }
 
         [Fact]
@@ -281,7 +282,7 @@ namespace EDWeb.Tests
             Assert.Equal("Scanned", (string)List(Doc("CreateSearchDocumentDelegate", new { ticket = _site.Ticket, word, documentName = "", resultPerPage = 5 })["list"]).Single()["Name"]);
             int userId;
             Assert.Empty(List(Doc("CreateSearchDocumentDelegate", new { ticket = PlainUser(out userId), word = "", documentName = word, resultPerPage = 5 })["list"]));
-            Assert.Equal("900", Doc("CreateSearchDocumentDelegate", new { ticket = _site.Ticket, word = "", documentName = "", resultPerPage = 5 })["errorCode"]);
+            Assert.Equal(ErrorCode.ParameterNullOrEmpty.ToString("D"), Doc("CreateSearchDocumentDelegate", new { ticket = _site.Ticket, word = "", documentName = "", resultPerPage = 5 })["errorCode"]);
         }
 
         [Fact]
@@ -295,7 +296,7 @@ namespace EDWeb.Tests
             Dictionary<string, string> reply = Doc("CreateSearchDocumentDelegate", new { ticket = _site.Ticket, word = "", documentName = "bulkdoc", resultPerPage = 3 });
             Assert.Equal("True", reply["isReachedLimit"]);
             Assert.Equal(3, List(reply["list"]).Count);
-            Assert.Equal("902", Doc("SearchDocument", new { ticket = _site.Ticket, searchDelegate = reply["delegate"], content = "", documentName = "", resultPerPage = 0 })["errorCode"]);
+            Assert.Equal(ErrorCode.ExpectedParameterIsWrong.ToString("D"), Doc("SearchDocument", new { ticket = _site.Ticket, searchDelegate = reply["delegate"], content = "", documentName = "", resultPerPage = 0 })["errorCode"]);
         }
 
         [Fact]
@@ -305,7 +306,7 @@ namespace EDWeb.Tests
             foreach (string name in new[] { "c", "a", "b" }) NewDocument(name, folder);
             Assert.Equal(new[] { "b" }, List(Doc("GetDocuments", new { ticket = _site.Ticket, folderId = folder, start = 1, limit = 1, secDefId = 0, libraryId = 0 })["list"]).Select(d => (string)d["Name"]));
             Assert.Equal(new[] { "a", "b", "c" }, List(Doc("GetDocuments", new { ticket = _site.Ticket, folderId = folder, start = 0, limit = 0, secDefId = 0, libraryId = 0 })["list"]).Select(d => (string)d["Name"]));
-            Assert.Equal("906", Doc("GetDocuments", new { ticket = _site.Ticket, folderId = 999999, start = 0, limit = 1, secDefId = 0, libraryId = 0 })["errorCode"]);
+            Assert.Equal(ErrorCode.ItemDoesntExist.ToString("D"), Doc("GetDocuments", new { ticket = _site.Ticket, folderId = 999999, start = 0, limit = 1, secDefId = 0, libraryId = 0 })["errorCode"]);
         }
 
         [Fact]

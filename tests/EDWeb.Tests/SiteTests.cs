@@ -6,6 +6,7 @@ using System.Net;
 using System.Text.RegularExpressions;
 using System.Threading;
 using ED.Common.Enum;
+using ED.Common.Exceptions;
 using ED.Common.Helper;
 using Xunit;
 
@@ -95,7 +96,7 @@ namespace EDWeb.Tests
             {
                 Dictionary<string, string> reply = _site.Call("Folder.asmx", "GetFolders", new { ticket, id = 0, secDefId = 0, libraryId = 0 });
                 Assert.Equal("false", reply["success"]);
-                Assert.Equal("901", reply["errorCode"]);
+                Assert.Equal(ErrorCode.TicketIsNotValid.ToString("D"), reply["errorCode"]);
                 Assert.Equal(new[] { "success", "errorCode", "errorMessage", "errorStackTrace", "errorInnerException" }, reply.Keys.ToArray());
             }
         }
