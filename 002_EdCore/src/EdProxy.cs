@@ -409,11 +409,9 @@ public class EdProxy
         {
             // The first tuple field holds the run index. Grouping by it joins
             // runs of consecutive lines that share one read-only state, in their original order.
-            var groups = arg.
+            return arg.
                 GroupBy(t3 => t3.run, (k, t3) => (t3.First().readOnly, t3.Select(z => z.text).ToArray())).
                 ToArray();
-
-            return groups;
         }
 
         return Enumerable.Empty<(bool readOnly, string[] lines)>();

@@ -199,9 +199,7 @@ namespace ED.Common.Helper
         #region GetDateTimeNowAsString
         public static string GetDateTimeNowAsString()
         {
-            DateTime now = DateTime.Now;
-            string dateTimeString = string.Format("{0:yyyyMdHHmmss}", now);
-            return dateTimeString;
+            return string.Format("{0:yyyyMdHHmmss}", DateTime.Now);
         }
         #endregion
         #region GetVersionNumberFormatted
