@@ -108,44 +108,44 @@ namespace ED.Maintenance.Service.index
                                                                             d.Id)                                    ); 
 
                                 #region index start
-                                bool volver = false;
-                                bool nok = false;
-                                bool pgerr = false;
+                                bool markedProcessing = false;
+                                bool failed = false;
+                                bool textFound = false;
 
                                 try
                                 {
                                     // Marked PROCESSING and flushed before extraction, so another
-                                    // reader sees the version as taken; volver records that this
+                                    // reader sees the version as taken; markedProcessing records that this
                                     // succeeded.
                                     v.IndexStatus = IndexStatus.PROCESSING;
                                     session.Save(v);
                                     session.Flush();
-                                    volver = true;
+                                    markedProcessing = true;
 
-                                    TextExtractor tex = new TextExtractor();
+                                    TextExtractor extractor = new TextExtractor();
                                     string extractedText = string.Empty;
 
 
-                                    string cleanlower = v.FileExtension;
-                                    string p = v.FilePath;
+                                    string extension = v.FileExtension;
+                                    string filePath = v.FilePath;
 
-                                    cleanlower = cleanlower.ToLower();
+                                    extension = extension.ToLower();
                                     // Accepts extensions stored with or without the dot, e.g.
                                     // "PDF" becomes ".pdf".
-                                    if (cleanlower.IndexOf(".") == -1)
-                                        cleanlower = "." + cleanlower;
+                                    if (extension.IndexOf(".") == -1)
+                                        extension = "." + extension;
 
-                                    if (cleanlower == ".docx" || cleanlower == ".xlsx" || cleanlower == ".pptx")
+                                    if (extension == ".docx" || extension == ".xlsx" || extension == ".pptx")
                                     {
-                                        extractedText = tex.ParseDocument(p, ParseType.OfficeOOXML, cleanlower);
+                                        extractedText = extractor.ParseDocument(filePath, ParseType.OfficeOOXML, extension);
                                     }
-                                    else if (cleanlower == ".doc" || cleanlower == ".xls" || cleanlower == ".ppt")
+                                    else if (extension == ".doc" || extension == ".xls" || extension == ".ppt")
                                     {
-                                        extractedText = tex.ParseDocument(p, ParseType.Office2003, cleanlower);
+                                        extractedText = extractor.ParseDocument(filePath, ParseType.Office2003, extension);
                                     }
-                                    else if (cleanlower == ".pdf")
+                                    else if (extension == ".pdf")
                                     {
-                                        extractedText = tex.ParseDocument(p, ParseType.Pdf, cleanlower);
+                                        extractedText = extractor.ParseDocument(filePath, ParseType.Pdf, extension);
                                     }
 
                                     // Unsupported extensions leave the text empty and end up as
@@ -158,11 +158,11 @@ namespace ED.Maintenance.Service.index
                                             extractedText = extractedText.Substring(0, 400);
                                         d.Content = extractedText;
                                         d.ContentReadyStatus = ContentReadyStatus.ContentIsReady;
-                                        pgerr = true;
+                                        textFound = true;
                                     }
                                     else
                                     {
-                                        nok = true;
+                                        failed = true;
                                     }
                                 }
                                 catch (NHibernate.ADOException ex)
@@ -171,27 +171,27 @@ namespace ED.Maintenance.Service.index
                                 }
                                 catch (Exception ex)
                                 {
-                                    nok = true;
+                                    failed = true;
                                     ED.Common.Helper.EDHelper.SaveToLog(ex);
                                 }
                                 finally
                                 {
                                     // INDEXED wins over COULDNT_INDEXED; COULDNT_INDEXED needs the
                                     // PROCESSING flush to have succeeded. Otherwise nothing is saved.
-                                    IndexStatus st = IndexStatus.NONE;
-                                    if (nok && volver)
-                                        st = IndexStatus.COULDNT_INDEXED;
-                                    if (pgerr)
-                                        st = IndexStatus.INDEXED;
+                                    IndexStatus status = IndexStatus.NONE;
+                                    if (failed && markedProcessing)
+                                        status = IndexStatus.COULDNT_INDEXED;
+                                    if (textFound)
+                                        status = IndexStatus.INDEXED;
 
-                                    if (st != IndexStatus.NONE)
+                                    if (status != IndexStatus.NONE)
                                     {
                                         string msg = 
                                         string.Format("IndexMaintener : INDEXED , document name : {0} and id {1}",
                                                                             d.Name,
                                                                             d.Id);
                                         System.Diagnostics.Debug.WriteLine(msg);
-                                        v.IndexStatus = st;
+                                        v.IndexStatus = status;
                                         session.SaveOrUpdate(v);
                                         session.SaveOrUpdate(d);
                                     }
