@@ -94,7 +94,6 @@ namespace ED.Maintenance.Service.index
                         {
                             foreach (NVersion v in versions)
                             {
-                                string fullpath = v.FilePath;
                                 NDocument d = session.Get<NDocument>(v.DocumentId);
                                 if (d == null)
                                 {
