@@ -21,11 +21,11 @@ namespace ED.Maintenance.Service
             Debug.Write("ServiceInitializer:Constructor");
 
             // Interval is in milliseconds: 1 × 60000 = 60 seconds.
-            const int SecToMinute = 1;
+            const int IntervalMinutes = 1;
             _indexTimer = new Timer();
             // Enabled starts the timer at once, before StartTimers is called.
             _indexTimer.Enabled = true;
-            _indexTimer.Interval = SecToMinute*60000;
+            _indexTimer.Interval = IntervalMinutes*60000;
             _indexTimer.Elapsed += new ElapsedEventHandler(_indexTimer_Elapsed);
         }
         #endregion
