@@ -109,11 +109,11 @@ namespace ED.Web.Services
                         if (RevisionVer.Trim().Length == 1)
                             RevisionVer = "0" + RevisionVer;
                     }
-                    bool isOverFlow = Request.Form["documentId"] != null;
-                    if (isOverFlow)
+                    bool hasDocumentId = Request.Form["documentId"] != null;
+                    if (hasDocumentId)
                     {
-                        string iverstr = MajorVer + MinorVer + RevisionVer;
-                        int iver = Int32.Parse(iverstr);
+                        string versionNumberText = MajorVer + MinorVer + RevisionVer;
+                        int versionNumber = Int32.Parse(versionNumberText);
                         string errMessage = "";
                         int documentId = 0;
                         using (Stream file = Request.Files["savefile"].InputStream)
@@ -200,7 +200,7 @@ namespace ED.Web.Services
                                             _documentManager.CheckOutInDocument(documentId, ED.Common.Enum.CheckOutInStatus.CheckOut, false);
                                         }
 
-                                        _documentManager.SaveVersion(null, delegateId, documentId, iver, errMessage, originalFileName, Comment, OCRText);
+                                        _documentManager.SaveVersion(null, delegateId, documentId, versionNumber, errMessage, originalFileName, Comment, OCRText);
 
                                         _documentManager.CheckOutInDocument(documentId, ED.Common.Enum.CheckOutInStatus.CheckIn, false);
 
