@@ -98,14 +98,14 @@ namespace ED.Web.Services
 
                     if (Request.Form["MinorVer"] != null)
                     {
-                        MinorVer = Request.Form["MinorVer"].ToString();
+                        MinorVer = Request.Form["MinorVer"];
                         if (MinorVer.Trim().Length == 1)
                             MinorVer = "0" + MinorVer;
                     }
 
                     if (Request.Form["RevisionVer"] != null)
                     {
-                        RevisionVer = Request.Form["RevisionVer"].ToString();
+                        RevisionVer = Request.Form["RevisionVer"];
                         if (RevisionVer.Trim().Length == 1)
                             RevisionVer = "0" + RevisionVer;
                     }
