@@ -114,10 +114,10 @@ namespace visad
 				// Class handles are kept in static fields and looked up only when still null. The
 				// same pattern repeats throughout this block, so each type name is resolved at
 				// most once and then shared.
-				Class type = RemoteDataImpl_Stub.wvm;
+				Class type = RemoteDataImpl_Stub.classRemoteRef;
 				if (type == null)
 				{
-					type = RemoteDataImpl_Stub.wvm = RemoteDataImpl_Stub.wvx("java.rmi.server.RemoteRef");
+					type = RemoteDataImpl_Stub.classRemoteRef = RemoteDataImpl_Stub.wvx("java.rmi.server.RemoteRef");
 				}
 				// The probe is only the existence of this exact overload. The returned Method is
 				// discarded. Long.TYPE is the primitive long, not the boxed Long, and the lookup
@@ -126,9 +126,9 @@ namespace visad
 				// expects for arrays.
 				type.getMethod("invoke", new Class[]
 				{
-					RemoteDataImpl_Stub.wvl = ((RemoteDataImpl_Stub.wvl != null) ? RemoteDataImpl_Stub.wvl : RemoteDataImpl_Stub.wvx("java.rmi.Remote")),
-					RemoteDataImpl_Stub.wvk = ((RemoteDataImpl_Stub.wvk != null) ? RemoteDataImpl_Stub.wvk : RemoteDataImpl_Stub.wvx("java.lang.reflect.Method")),
-					RemoteDataImpl_Stub.wvh = ((RemoteDataImpl_Stub.wvh != null) ? RemoteDataImpl_Stub.wvh : RemoteDataImpl_Stub.wvx("[Ljava.lang.Object;")),
+					RemoteDataImpl_Stub.classRemote = ((RemoteDataImpl_Stub.classRemote != null) ? RemoteDataImpl_Stub.classRemote : RemoteDataImpl_Stub.wvx("java.rmi.Remote")),
+					RemoteDataImpl_Stub.classMethod = ((RemoteDataImpl_Stub.classMethod != null) ? RemoteDataImpl_Stub.classMethod : RemoteDataImpl_Stub.wvx("java.lang.reflect.Method")),
+					RemoteDataImpl_Stub.classObjectArray = ((RemoteDataImpl_Stub.classObjectArray != null) ? RemoteDataImpl_Stub.classObjectArray : RemoteDataImpl_Stub.wvx("[Ljava.lang.Object;")),
 					Long.TYPE
 				}, RemoteDataImpl_Stub.wvy());
 				// The flag is set before the per-method lookups below. If any of those lookups
@@ -141,93 +141,93 @@ namespace visad
 				// about what this stub can call. The field names do not follow the order of the
 				// lookups: for example, acosDegrees is stored in method_acosDegrees_1 and method_acosDegrees_2, ahead of acos in method_acos_1
 				// and method_acos_2. Any code that uses these fields has to go by name, not by position.
-				RemoteDataImpl_Stub.method_abs_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_abs_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[0], RemoteDataImpl_Stub.wvy());
 				// Overloads are told apart only by their parameter classes. The two int parameters
 				// must be given as Integer.TYPE, the primitive int. Passing the boxed Integer
 				// class would fail with NoSuchMethodException and drop the whole stub to the older
 				// protocol.
-				RemoteDataImpl_Stub.method_abs_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[]
+				RemoteDataImpl_Stub.method_abs_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("abs", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_acos_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_acos_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[]
+				RemoteDataImpl_Stub.method_acos_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_acos_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acos", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_acosDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_acosDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[]
+				RemoteDataImpl_Stub.method_acosDegrees_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_acosDegrees_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("acosDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				// wvn is both the type searched and a parameter type here. The inner expression
+				// classData is both the type searched and a parameter type here. The inner expression
 				// repeats the null check, so it is a no-op once the outer lookup has filled the
 				// field.
-				RemoteDataImpl_Stub.method_add_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
+				RemoteDataImpl_Stub.method_add_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_add_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
+				RemoteDataImpl_Stub.method_add_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("add", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
 				// addReference is looked up on visad.Thing rather than visad.Data. The Method
 				// object records the interface it was resolved on, so this lookup has to name the
 				// interface listed here.
-				RemoteDataImpl_Stub.method_addReference_1 = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("addReference", new Class[]
+				RemoteDataImpl_Stub.method_addReference_1 = ((RemoteDataImpl_Stub.classThing != null) ? RemoteDataImpl_Stub.classThing : RemoteDataImpl_Stub.classThing = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("addReference", new Class[]
 				{
-					RemoteDataImpl_Stub.wvu = ((RemoteDataImpl_Stub.wvu != null) ? RemoteDataImpl_Stub.wvu : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
+					RemoteDataImpl_Stub.classThingReference = ((RemoteDataImpl_Stub.classThingReference != null) ? RemoteDataImpl_Stub.classThingReference : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_adjustSamplingError_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("adjustSamplingError", new Class[]
+				RemoteDataImpl_Stub.method_adjustSamplingError_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("adjustSamplingError", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_asin_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_asin_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[]
+				RemoteDataImpl_Stub.method_asin_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_asin_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asin", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_asinDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_asinDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[]
+				RemoteDataImpl_Stub.method_asinDegrees_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_asinDegrees_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("asinDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atan_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atan_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[]
+				RemoteDataImpl_Stub.method_atan_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_atan_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atan2_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
+				RemoteDataImpl_Stub.method_atan2_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atan2_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
+				RemoteDataImpl_Stub.method_atan2_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atan2Degrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
+				RemoteDataImpl_Stub.method_atan2Degrees_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atan2Degrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
+				RemoteDataImpl_Stub.method_atan2Degrees_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atan2Degrees", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atanDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_atanDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[]
+				RemoteDataImpl_Stub.method_atanDegrees_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_atanDegrees_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("atanDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -235,59 +235,59 @@ namespace visad
 				// The two binary overloads differ in whether a visad.MathType sits in the second
 				// parameter slot. The parameter lists must keep that order, or the lookup binds
 				// the wrong overload or none.
-				RemoteDataImpl_Stub.method_binary_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
+				RemoteDataImpl_Stub.method_binary_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_binary_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
+				RemoteDataImpl_Stub.method_binary_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("binary", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
-					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType")),
-					Integer.TYPE,
-					Integer.TYPE
-				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_ceil_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_ceil_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[]
-				{
+					RemoteDataImpl_Stub.classMathType = ((RemoteDataImpl_Stub.classMathType != null) ? RemoteDataImpl_Stub.classMathType : RemoteDataImpl_Stub.wvx("visad.MathType")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_changeMathType_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("changeMathType", new Class[]
+				RemoteDataImpl_Stub.method_ceil_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_ceil_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("ceil", new Class[]
 				{
-					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType"))
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_changeMathType_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("changeMathType", new Class[]
+				{
+					RemoteDataImpl_Stub.classMathType = ((RemoteDataImpl_Stub.classMathType != null) ? RemoteDataImpl_Stub.classMathType : RemoteDataImpl_Stub.wvx("visad.MathType"))
 				}, RemoteDataImpl_Stub.wvy());
 				// Three computeRanges overloads are resolved here. The third takes a RealType
 				// array, named by its descriptor "[Lvisad.RealType;", the same array form used for
 				// the object array above.
-				RemoteDataImpl_Stub.method_computeRanges_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				RemoteDataImpl_Stub.method_computeRanges_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
 				{
-					RemoteDataImpl_Stub.wvs = ((RemoteDataImpl_Stub.wvs != null) ? RemoteDataImpl_Stub.wvs : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
+					RemoteDataImpl_Stub.classShadowType = ((RemoteDataImpl_Stub.classShadowType != null) ? RemoteDataImpl_Stub.classShadowType : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_computeRanges_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				RemoteDataImpl_Stub.method_computeRanges_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
 				{
-					RemoteDataImpl_Stub.wvs = ((RemoteDataImpl_Stub.wvs != null) ? RemoteDataImpl_Stub.wvs : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
-					RemoteDataImpl_Stub.wvo = ((RemoteDataImpl_Stub.wvo != null) ? RemoteDataImpl_Stub.wvo : RemoteDataImpl_Stub.wvx("visad.DataShadow"))
+					RemoteDataImpl_Stub.classShadowType = ((RemoteDataImpl_Stub.classShadowType != null) ? RemoteDataImpl_Stub.classShadowType : RemoteDataImpl_Stub.wvx("visad.ShadowType")),
+					RemoteDataImpl_Stub.classDataShadow = ((RemoteDataImpl_Stub.classDataShadow != null) ? RemoteDataImpl_Stub.classDataShadow : RemoteDataImpl_Stub.wvx("visad.DataShadow"))
 				}, RemoteDataImpl_Stub.wvy());
 				// The class handle for the RealType array is cached separately from the handle for
 				// RealType itself, because an array type and its element type are distinct
 				// classes.
-				RemoteDataImpl_Stub.method_computeRanges_3 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
+				RemoteDataImpl_Stub.method_computeRanges_3 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("computeRanges", new Class[]
 				{
-					RemoteDataImpl_Stub.wvi = ((RemoteDataImpl_Stub.wvi != null) ? RemoteDataImpl_Stub.wvi : RemoteDataImpl_Stub.wvx("[Lvisad.RealType;"))
+					RemoteDataImpl_Stub.classRealTypeArray = ((RemoteDataImpl_Stub.classRealTypeArray != null) ? RemoteDataImpl_Stub.classRealTypeArray : RemoteDataImpl_Stub.wvx("[Lvisad.RealType;"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_cos_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_cos_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[]
+				RemoteDataImpl_Stub.method_cos_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_cos_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cos", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_cosDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_cosDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[]
+				RemoteDataImpl_Stub.method_cosDegrees_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_cosDegrees_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("cosDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -295,25 +295,25 @@ namespace visad
 				// dataClone takes no parameters. The operations array lists its return type as
 				// java.lang.Object, not visad.Data, and that string must stay as written to match
 				// the server.
-				RemoteDataImpl_Stub.method_dataClone_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("dataClone", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_divide_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
+				RemoteDataImpl_Stub.method_dataClone_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("dataClone", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_divide_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_divide_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
+				RemoteDataImpl_Stub.method_divide_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("divide", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_exp_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_exp_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[]
+				RemoteDataImpl_Stub.method_exp_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_exp_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("exp", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_floor_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_floor_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[]
+				RemoteDataImpl_Stub.method_floor_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_floor_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("floor", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -322,136 +322,136 @@ namespace visad
 				// and local below go back to visad.Data. Each lookup names the interface listed
 				// for it here, and moving one to another interface changes the Method that is
 				// cached.
-				RemoteDataImpl_Stub.method_getTick_1 = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("getTick", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_getType_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("getType", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_incTick_1 = ((RemoteDataImpl_Stub.wvr != null) ? RemoteDataImpl_Stub.wvr : RemoteDataImpl_Stub.wvr = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("incTick", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_isMissing_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("isMissing", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_local_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("local", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_log_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_log_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[]
+				RemoteDataImpl_Stub.method_getTick_1 = ((RemoteDataImpl_Stub.classRemoteThing != null) ? RemoteDataImpl_Stub.classRemoteThing : RemoteDataImpl_Stub.classRemoteThing = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("getTick", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_getType_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("getType", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_incTick_1 = ((RemoteDataImpl_Stub.classRemoteThing != null) ? RemoteDataImpl_Stub.classRemoteThing : RemoteDataImpl_Stub.classRemoteThing = RemoteDataImpl_Stub.wvx("visad.RemoteThing")).getMethod("incTick", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_isMissing_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("isMissing", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_local_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("local", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_log_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_log_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("log", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_longString_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_longString_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[0], RemoteDataImpl_Stub.wvy());
 				// The one-argument longString takes a java.lang.String, held in its own cached
 				// handle. Passing the string's class through the same null-checked cache keeps it
 				// to a single lookup.
-				RemoteDataImpl_Stub.method_longString_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[]
+				RemoteDataImpl_Stub.method_longString_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("longString", new Class[]
 				{
-					RemoteDataImpl_Stub.wvj = ((RemoteDataImpl_Stub.wvj != null) ? RemoteDataImpl_Stub.wvj : RemoteDataImpl_Stub.wvx("java.lang.String"))
+					RemoteDataImpl_Stub.classString = ((RemoteDataImpl_Stub.classString != null) ? RemoteDataImpl_Stub.classString : RemoteDataImpl_Stub.wvx("java.lang.String"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_max_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
+				RemoteDataImpl_Stub.method_max_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_max_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
+				RemoteDataImpl_Stub.method_max_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("max", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_min_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
+				RemoteDataImpl_Stub.method_min_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_min_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
+				RemoteDataImpl_Stub.method_min_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("min", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_multiply_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
+				RemoteDataImpl_Stub.method_multiply_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_multiply_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
+				RemoteDataImpl_Stub.method_multiply_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("multiply", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_negate_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_negate_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[]
+				RemoteDataImpl_Stub.method_negate_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_negate_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("negate", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_pow_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
+				RemoteDataImpl_Stub.method_pow_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_pow_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
+				RemoteDataImpl_Stub.method_pow_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("pow", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_remainder_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
+				RemoteDataImpl_Stub.method_remainder_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_remainder_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
+				RemoteDataImpl_Stub.method_remainder_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("remainder", new Class[]
 				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
 				// removeReference pairs with addReference. Both are resolved on visad.Thing with a
 				// visad.ThingReference parameter from the same cached handle, so they stay
 				// consistent with each other.
-				RemoteDataImpl_Stub.method_removeReference_1 = ((RemoteDataImpl_Stub.wvt != null) ? RemoteDataImpl_Stub.wvt : RemoteDataImpl_Stub.wvt = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("removeReference", new Class[]
+				RemoteDataImpl_Stub.method_removeReference_1 = ((RemoteDataImpl_Stub.classThing != null) ? RemoteDataImpl_Stub.classThing : RemoteDataImpl_Stub.classThing = RemoteDataImpl_Stub.wvx("visad.Thing")).getMethod("removeReference", new Class[]
 				{
-					RemoteDataImpl_Stub.wvu = ((RemoteDataImpl_Stub.wvu != null) ? RemoteDataImpl_Stub.wvu : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
+					RemoteDataImpl_Stub.classThingReference = ((RemoteDataImpl_Stub.classThingReference != null) ? RemoteDataImpl_Stub.classThingReference : RemoteDataImpl_Stub.wvx("visad.ThingReference"))
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_rint_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_rint_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[]
-				{
-					Integer.TYPE,
-					Integer.TYPE
-				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_round_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_round_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[]
+				RemoteDataImpl_Stub.method_rint_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_rint_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("rint", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_sin_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_sin_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[]
+				RemoteDataImpl_Stub.method_round_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_round_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("round", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_sinDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_sinDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[]
+				RemoteDataImpl_Stub.method_sin_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_sin_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sin", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_sqrt_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_sqrt_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[]
+				RemoteDataImpl_Stub.method_sinDegrees_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_sinDegrees_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sinDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_subtract_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
-				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data"))
-				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_subtract_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
-				{
-					RemoteDataImpl_Stub.wvn = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvx("visad.Data")),
-					Integer.TYPE,
-					Integer.TYPE
-				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_tan_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_tan_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[]
+				RemoteDataImpl_Stub.method_sqrt_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_sqrt_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("sqrt", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_tanDegrees_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_tanDegrees_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[]
+				RemoteDataImpl_Stub.method_subtract_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
+				{
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data"))
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_subtract_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("subtract", new Class[]
+				{
+					RemoteDataImpl_Stub.classData = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.wvx("visad.Data")),
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_tan_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_tan_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tan", new Class[]
+				{
+					Integer.TYPE,
+					Integer.TYPE
+				}, RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_tanDegrees_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[0], RemoteDataImpl_Stub.wvy());
+				RemoteDataImpl_Stub.method_tanDegrees_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("tanDegrees", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE
@@ -459,16 +459,16 @@ namespace visad
 				// unary(int, int, int) and unary(int, MathType, int, int) are the last entries.
 				// They are also the last two strings in the operations array, which keeps the
 				// alphabetical numbering consistent at the end of the list.
-				RemoteDataImpl_Stub.method_unary_1 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
+				RemoteDataImpl_Stub.method_unary_1 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
 				{
 					Integer.TYPE,
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
-				RemoteDataImpl_Stub.method_unary_2 = ((RemoteDataImpl_Stub.wvn != null) ? RemoteDataImpl_Stub.wvn : RemoteDataImpl_Stub.wvn = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
+				RemoteDataImpl_Stub.method_unary_2 = ((RemoteDataImpl_Stub.classData != null) ? RemoteDataImpl_Stub.classData : RemoteDataImpl_Stub.classData = RemoteDataImpl_Stub.wvx("visad.Data")).getMethod("unary", new Class[]
 				{
 					Integer.TYPE,
-					RemoteDataImpl_Stub.wvq = ((RemoteDataImpl_Stub.wvq != null) ? RemoteDataImpl_Stub.wvq : RemoteDataImpl_Stub.wvx("visad.MathType")),
+					RemoteDataImpl_Stub.classMathType = ((RemoteDataImpl_Stub.classMathType != null) ? RemoteDataImpl_Stub.classMathType : RemoteDataImpl_Stub.wvx("visad.MathType")),
 					Integer.TYPE,
 					Integer.TYPE
 				}, RemoteDataImpl_Stub.wvy());
@@ -562,19 +562,19 @@ namespace visad
 		private static java.lang.reflect.Method method_tan_2;
 		private static java.lang.reflect.Method method_unary_1;
 		private static java.lang.reflect.Method method_unary_2;
-		private static java.lang.Class wvh;
-		private static java.lang.Class wvi;
-		private static java.lang.Class wvj;
-		private static java.lang.Class wvk;
-		private static java.lang.Class wvl;
-		private static java.lang.Class wvm;
-		private static java.lang.Class wvn;
-		private static java.lang.Class wvo;
-		private static java.lang.Class wvq;
-		private static java.lang.Class wvr;
-		private static java.lang.Class wvs;
-		private static java.lang.Class wvt;
-		private static java.lang.Class wvu;
+		private static java.lang.Class classObjectArray;
+		private static java.lang.Class classRealTypeArray;
+		private static java.lang.Class classString;
+		private static java.lang.Class classMethod;
+		private static java.lang.Class classRemote;
+		private static java.lang.Class classRemoteRef;
+		private static java.lang.Class classData;
+		private static java.lang.Class classDataShadow;
+		private static java.lang.Class classMathType;
+		private static java.lang.Class classRemoteThing;
+		private static java.lang.Class classShadowType;
+		private static java.lang.Class classThing;
+		private static java.lang.Class classThingReference;
 
 		// The class of a Java name; a missing class is an error, as in a class initializer.
 		private static java.lang.Class wvx(string className)

@@ -106,12 +106,12 @@ namespace visad.cluster
 			{
 				// The ?? keeps each Class in its static field once obtained, so later uses of the
 				// same type reuse it instead of resolving it again.
-				Class remoteRefClass = ysj ?? (ysj = ysw("java.rmi.server.RemoteRef"));
-				Class remoteClass = ysi ?? (ysi = ysw("java.rmi.Remote"));
-				Class methodClass = ysh ?? (ysh = ysw("java.lang.reflect.Method"));
+				Class remoteRefClass = classRemoteRef ?? (classRemoteRef = ysw("java.rmi.server.RemoteRef"));
+				Class remoteClass = classRemote ?? (classRemote = ysw("java.rmi.Remote"));
+				Class methodClass = classMethod ?? (classMethod = ysw("java.lang.reflect.Method"));
 				// Array classes are named by their JVM descriptor ("[L" plus class name plus ";"),
 				// not by Java source syntax such as Object[].
-				Class objectArrayClass = ysd ?? (ysd = ysw("[Ljava.lang.Object;"));
+				Class objectArrayClass = classObjectArray ?? (classObjectArray = ysw("[Ljava.lang.Object;"));
 				// This probes for RemoteRef.invoke(Remote, Method, Object[], long), the entry
 				// point of the newer style. When it is absent, getMethod throws
 				// NoSuchMethodException before useNewInvoke is set, so the flag stays false.
@@ -121,7 +121,7 @@ namespace visad.cluster
 				// every lookup succeed.
 				useNewInvoke = true;
 
-				Class dataClass = ysk ?? (ysk = ysw("visad.Data"));
+				Class dataClass = classData ?? (classData = ysw("visad.Data"));
 				// An empty Class array selects the no-argument overload. The (int, int) overload
 				// on the next line is a separate Method and needs its own handle.
 				method_abs_1 = dataClass.getMethod("abs", new Class[0]);
@@ -135,8 +135,8 @@ namespace visad.cluster
 				method_add_1 = dataClass.getMethod("add", new Class[] { dataClass });
 				method_add_2 = dataClass.getMethod("add", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
 
-				Class thingClass = ysr ?? (ysr = ysw("visad.Thing"));
-				Class thingReferenceClass = yss ?? (yss = ysw("visad.ThingReference"));
+				Class thingClass = classThing ?? (classThing = ysw("visad.Thing"));
+				Class thingReferenceClass = classThingReference ?? (classThingReference = ysw("visad.ThingReference"));
 				// addReference and removeReference are looked up on Thing, the interface whose
 				// handle is used for them here. Data-level operations go through dataClass.
 				method_addReference_1 = thingClass.getMethod("addReference", new Class[] { thingReferenceClass });
@@ -158,25 +158,25 @@ namespace visad.cluster
 				// must be resolved before the second lookup can be written.
 				method_binary_1 = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, Integer.TYPE, Integer.TYPE });
 
-				Class mathTypeClass = ysm ?? (ysm = ysw("visad.MathType"));
+				Class mathTypeClass = classMathType ?? (classMathType = ysw("visad.MathType"));
 				method_binary_2 = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, mathTypeClass, Integer.TYPE, Integer.TYPE });
 				method_ceil_1 = dataClass.getMethod("ceil", new Class[0]);
 				method_ceil_2 = dataClass.getMethod("ceil", new Class[] { Integer.TYPE, Integer.TYPE });
 				method_changeMathType_1 = dataClass.getMethod("changeMathType", new Class[] { mathTypeClass });
 
-				Class remoteClusterDataClass = yst ?? (yst = ysw("visad.cluster.RemoteClusterData"));
+				Class remoteClusterDataClass = classRemoteClusterData ?? (classRemoteClusterData = ysw("visad.cluster.RemoteClusterData"));
 				// clusterDataEquals, getClusterData and setupClusterData are resolved on
 				// RemoteClusterData rather than Data.
 				method_clusterDataEquals_1 = remoteClusterDataClass.getMethod("clusterDataEquals", new Class[] { remoteClusterDataClass });
 
-				Class shadowTypeClass = ysq ?? (ysq = ysw("visad.ShadowType"));
+				Class shadowTypeClass = classShadowType ?? (classShadowType = ysw("visad.ShadowType"));
 				// The three computeRanges overloads are told apart only by parameter types:
 				// (ShadowType, int), (ShadowType, DataShadow) and (RealType[]). Each must keep its
 				// own handle.
 				method_computeRanges_1 = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, Integer.TYPE });
-				Class dataShadowClass = ysl ?? (ysl = ysw("visad.DataShadow"));
+				Class dataShadowClass = classDataShadow ?? (classDataShadow = ysw("visad.DataShadow"));
 				method_computeRanges_2 = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, dataShadowClass });
-				Class realTypeArrayClass = yse ?? (yse = ysw("[Lvisad.RealType;"));
+				Class realTypeArrayClass = classRealTypeArray ?? (classRealTypeArray = ysw("[Lvisad.RealType;"));
 				method_computeRanges_3 = dataClass.getMethod("computeRanges", new Class[] { realTypeArrayClass });
 
 				method_cos_1 = dataClass.getMethod("cos", new Class[0]);
@@ -191,10 +191,10 @@ namespace visad.cluster
 				method_floor_1 = dataClass.getMethod("floor", new Class[0]);
 				method_floor_2 = dataClass.getMethod("floor", new Class[] { Integer.TYPE, Integer.TYPE });
 
-				Class realTupleClass = ysn ?? (ysn = ysw("visad.RealTuple"));
+				Class realTupleClass = classRealTuple ?? (classRealTuple = ysw("visad.RealTuple"));
 				method_getClusterData_1 = remoteClusterDataClass.getMethod("getClusterData", new Class[] { realTupleClass });
 
-				Class remoteThingClass = yso ?? (yso = ysw("visad.RemoteThing"));
+				Class remoteThingClass = classRemoteThing ?? (classRemoteThing = ysw("visad.RemoteThing"));
 				// getTick and incTick are looked up on RemoteThing. Their signature strings above
 				// are declared with a long return.
 				method_getTick_1 = remoteThingClass.getMethod("getTick", new Class[0]);
@@ -206,7 +206,7 @@ namespace visad.cluster
 				method_log_2 = dataClass.getMethod("log", new Class[] { Integer.TYPE, Integer.TYPE });
 				method_longString_1 = dataClass.getMethod("longString", new Class[0]);
 
-				Class stringClass = ysg ?? (ysg = ysw("java.lang.String"));
+				Class stringClass = classString ?? (classString = ysw("java.lang.String"));
 				// This is the overload with a String parameter. The no-argument longString is
 				// resolved just above.
 				method_longString_2 = dataClass.getMethod("longString", new Class[] { stringClass });
@@ -228,8 +228,8 @@ namespace visad.cluster
 				method_round_1 = dataClass.getMethod("round", new Class[0]);
 				method_round_2 = dataClass.getMethod("round", new Class[] { Integer.TYPE, Integer.TYPE });
 
-				Class setClass = ysp ?? (ysp = ysw("visad.Set"));
-				Class remoteClusterDataArrayClass = ysf ?? (ysf = ysw("[Lvisad.cluster.RemoteClusterData;"));
+				Class setClass = classSet ?? (classSet = ysw("visad.Set"));
+				Class remoteClusterDataArrayClass = classRemoteClusterDataArray ?? (classRemoteClusterDataArray = ysw("[Lvisad.cluster.RemoteClusterData;"));
 				// The second parameter is an array of RemoteClusterData, so its Class comes from
 				// the descriptor-form name, not from remoteClusterDataClass.
 				method_setupClusterData_1 = remoteClusterDataClass.getMethod("setupClusterData", new Class[] { setClass, remoteClusterDataArrayClass });
@@ -343,23 +343,23 @@ namespace visad.cluster
 		private static java.lang.reflect.Method method_tan_2;
 		private static java.lang.reflect.Method method_unary_1;
 		private static java.lang.reflect.Method method_unary_2;
-		private static java.lang.Class ysd;
-		private static java.lang.Class yse;
-		private static java.lang.Class ysf;
-		private static java.lang.Class ysg;
-		private static java.lang.Class ysh;
-		private static java.lang.Class ysi;
-		private static java.lang.Class ysj;
-		private static java.lang.Class ysk;
-		private static java.lang.Class ysl;
-		private static java.lang.Class ysm;
-		private static java.lang.Class ysn;
-		private static java.lang.Class yso;
-		private static java.lang.Class ysp;
-		private static java.lang.Class ysq;
-		private static java.lang.Class ysr;
-		private static java.lang.Class yss;
-		private static java.lang.Class yst;
+		private static java.lang.Class classObjectArray;
+		private static java.lang.Class classRealTypeArray;
+		private static java.lang.Class classRemoteClusterDataArray;
+		private static java.lang.Class classString;
+		private static java.lang.Class classMethod;
+		private static java.lang.Class classRemote;
+		private static java.lang.Class classRemoteRef;
+		private static java.lang.Class classData;
+		private static java.lang.Class classDataShadow;
+		private static java.lang.Class classMathType;
+		private static java.lang.Class classRealTuple;
+		private static java.lang.Class classRemoteThing;
+		private static java.lang.Class classSet;
+		private static java.lang.Class classShadowType;
+		private static java.lang.Class classThing;
+		private static java.lang.Class classThingReference;
+		private static java.lang.Class classRemoteClusterData;
 
 		// The class of a Java name; a missing class is an error, as in a class initializer.
 		private static java.lang.Class ysw(string className)

@@ -22,7 +22,7 @@ namespace visad.cluster
                 // Each class object uses the cache pattern "field ?? (field = ...)". The first use
                 // fills the static field and later lookups reuse it, so a type named in several
                 // signatures is resolved once.
-                java.lang.Class remoteRefClass = aahn ?? (aahn = aaid("java.rmi.server.RemoteRef"));
+                java.lang.Class remoteRefClass = classRemoteRef ?? (classRemoteRef = aaid("java.rmi.server.RemoteRef"));
                 // This lookup is a probe. It asks whether java.rmi.server.RemoteRef has the
                 // four-argument invoke (Remote, Method, Object[], long). If it is missing,
                 // getMethod throws NoSuchMethodException and control jumps straight to the catch.
@@ -30,9 +30,9 @@ namespace visad.cluster
                 // assigned.
                 remoteRefClass.getMethod("invoke", new java.lang.Class[]
                 {
-                    aahm ?? (aahm = aaid("java.rmi.Remote")),
-                    aahl ?? (aahl = aaid("java.lang.reflect.Method")),
-                    aahh ?? (aahh = aaid("[Ljava.lang.Object;")),
+                    classRemote ?? (classRemote = aaid("java.rmi.Remote")),
+                    classMethod ?? (classMethod = aaid("java.lang.reflect.Method")),
+                    classObjectArray ?? (classObjectArray = aaid("[Ljava.lang.Object;")),
                     java.lang.Long.TYPE
                 }, aaie());
                 // This is set only after the probe succeeds. It is not final, though: if any later
@@ -41,7 +41,7 @@ namespace visad.cluster
                 // style to stay selected.
                 useNewInvoke = true;
 
-                java.lang.Class dataClass = aaho ?? (aaho = aaid("visad.Data"));
+                java.lang.Class dataClass = classData ?? (classData = aaid("visad.Data"));
                 // Integer.TYPE is the class for the primitive int, not for java.lang.Integer.
                 // Overloads such as abs(int, int) are declared with primitive parameters, and
                 // getMethod matches parameter types exactly, so the boxed class would not find
@@ -61,7 +61,7 @@ namespace visad.cluster
                 // addReference is looked up on visad.Thing rather than visad.Data. The handle is
                 // taken from the interface named here, matching the operation "void
                 // addReference(visad.ThingReference)".
-                method_addReference_1 = (aahv ?? (aahv = aaid("visad.Thing"))).getMethod("addReference", new java.lang.Class[] { aahw ?? (aahw = aaid("visad.ThingReference")) }, aaie());
+                method_addReference_1 = (classThing ?? (classThing = aaid("visad.Thing"))).getMethod("addReference", new java.lang.Class[] { classThingReference ?? (classThingReference = aaid("visad.ThingReference")) }, aaie());
                 method_adjustSamplingError_1 = dataClass.getMethod("adjustSamplingError", new java.lang.Class[] { dataClass, intType }, aaie());
                 method_asin_1 = dataClass.getMethod("asin", new java.lang.Class[0], aaie());
                 method_asin_2 = dataClass.getMethod("asin", new java.lang.Class[] { intType, intType }, aaie());
@@ -78,19 +78,19 @@ namespace visad.cluster
                 method_binary_1 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, intType, intType }, aaie());
                 // This is the first use of the cached visad.MathType class. The lookups for
                 // changeMathType and for the second unary overload reuse the same cached value.
-                method_binary_2 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, aahq ?? (aahq = aaid("visad.MathType")), intType, intType }, aaie());
+                method_binary_2 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, classMathType ?? (classMathType = aaid("visad.MathType")), intType, intType }, aaie());
                 method_ceil_1 = dataClass.getMethod("ceil", new java.lang.Class[0], aaie());
                 method_ceil_2 = dataClass.getMethod("ceil", new java.lang.Class[] { intType, intType }, aaie());
-                method_changeMathType_1 = dataClass.getMethod("changeMathType", new java.lang.Class[] { aahq ?? (aahq = aaid("visad.MathType")) }, aaie());
+                method_changeMathType_1 = dataClass.getMethod("changeMathType", new java.lang.Class[] { classMathType ?? (classMathType = aaid("visad.MathType")) }, aaie());
                 // visad.cluster.RemoteClusterData is both the interface searched and the single
                 // parameter type of clusterDataEquals.
-                method_clusterDataEquals_1 = (aahz ?? (aahz = aaid("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new java.lang.Class[] { aahz ?? (aahz = aaid("visad.cluster.RemoteClusterData")) }, aaie());
-                method_computeRanges_1 = dataClass.getMethod("computeRanges", new java.lang.Class[] { aahu ?? (aahu = aaid("visad.ShadowType")), intType }, aaie());
-                method_computeRanges_2 = dataClass.getMethod("computeRanges", new java.lang.Class[] { aahu ?? (aahu = aaid("visad.ShadowType")), aahp ?? (aahp = aaid("visad.DataShadow")) }, aaie());
+                method_clusterDataEquals_1 = (classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new java.lang.Class[] { classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData")) }, aaie());
+                method_computeRanges_1 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = aaid("visad.ShadowType")), intType }, aaie());
+                method_computeRanges_2 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = aaid("visad.ShadowType")), classDataShadow ?? (classDataShadow = aaid("visad.DataShadow")) }, aaie());
                 // "[Lvisad.RealType;" is the JVM name for the array type RealType[]. It matches
                 // the operation "double computeRanges(visad.RealType[])[][]", whose return type is
                 // double[][].
-                method_computeRanges_3 = dataClass.getMethod("computeRanges", new java.lang.Class[] { aahi ?? (aahi = aaid("[Lvisad.RealType;")) }, aaie());
+                method_computeRanges_3 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classRealTypeArray ?? (classRealTypeArray = aaid("[Lvisad.RealType;")) }, aaie());
                 method_cos_1 = dataClass.getMethod("cos", new java.lang.Class[0], aaie());
                 method_cos_2 = dataClass.getMethod("cos", new java.lang.Class[] { intType, intType }, aaie());
                 method_cosDegrees_1 = dataClass.getMethod("cosDegrees", new java.lang.Class[0], aaie());
@@ -102,17 +102,17 @@ namespace visad.cluster
                 method_exp_2 = dataClass.getMethod("exp", new java.lang.Class[] { intType, intType }, aaie());
                 method_floor_1 = dataClass.getMethod("floor", new java.lang.Class[0], aaie());
                 method_floor_2 = dataClass.getMethod("floor", new java.lang.Class[] { intType, intType }, aaie());
-                method_getClusterData_1 = (aahz ?? (aahz = aaid("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new java.lang.Class[] { aahr ?? (aahr = aaid("visad.RealTuple")) }, aaie());
+                method_getClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new java.lang.Class[] { classRealTuple ?? (classRealTuple = aaid("visad.RealTuple")) }, aaie());
                 // getComponent, getDimension and getRealComponents are taken from
                 // visad.TupleIface. getComponent takes a primitive int index.
-                method_getComponent_1 = (aahx ?? (aahx = aaid("visad.TupleIface"))).getMethod("getComponent", new java.lang.Class[] { intType }, aaie());
-                method_getDimension_1 = (aahx ?? (aahx = aaid("visad.TupleIface"))).getMethod("getDimension", new java.lang.Class[0], aaie());
-                method_getRealComponents_1 = (aahx ?? (aahx = aaid("visad.TupleIface"))).getMethod("getRealComponents", new java.lang.Class[0], aaie());
+                method_getComponent_1 = (classTupleIface ?? (classTupleIface = aaid("visad.TupleIface"))).getMethod("getComponent", new java.lang.Class[] { intType }, aaie());
+                method_getDimension_1 = (classTupleIface ?? (classTupleIface = aaid("visad.TupleIface"))).getMethod("getDimension", new java.lang.Class[0], aaie());
+                method_getRealComponents_1 = (classTupleIface ?? (classTupleIface = aaid("visad.TupleIface"))).getMethod("getRealComponents", new java.lang.Class[0], aaie());
                 // getTick and incTick are looked up on visad.RemoteThing. Both return long, as
                 // listed in the operations array.
-                method_getTick_1 = (aahs ?? (aahs = aaid("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], aaie());
+                method_getTick_1 = (classRemoteThing ?? (classRemoteThing = aaid("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], aaie());
                 method_getType_1 = dataClass.getMethod("getType", new java.lang.Class[0], aaie());
-                method_incTick_1 = (aahs ?? (aahs = aaid("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], aaie());
+                method_incTick_1 = (classRemoteThing ?? (classRemoteThing = aaid("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], aaie());
                 method_isMissing_1 = dataClass.getMethod("isMissing", new java.lang.Class[0], aaie());
                 method_local_1 = dataClass.getMethod("local", new java.lang.Class[0], aaie());
                 method_log_1 = dataClass.getMethod("log", new java.lang.Class[0], aaie());
@@ -120,7 +120,7 @@ namespace visad.cluster
                 method_longString_1 = dataClass.getMethod("longString", new java.lang.Class[0], aaie());
                 // The single-argument longString takes a java.lang.String. The parameterless
                 // overload above is a separate entry and a separate handle.
-                method_longString_2 = dataClass.getMethod("longString", new java.lang.Class[] { aahk ?? (aahk = aaid("java.lang.String")) }, aaie());
+                method_longString_2 = dataClass.getMethod("longString", new java.lang.Class[] { classString ?? (classString = aaid("java.lang.String")) }, aaie());
                 method_max_1 = dataClass.getMethod("max", new java.lang.Class[] { dataClass }, aaie());
                 method_max_2 = dataClass.getMethod("max", new java.lang.Class[] { dataClass, intType, intType }, aaie());
                 method_min_1 = dataClass.getMethod("min", new java.lang.Class[] { dataClass }, aaie());
@@ -135,17 +135,17 @@ namespace visad.cluster
                 method_remainder_2 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType }, aaie());
                 // removeReference mirrors addReference. It is also declared on visad.Thing and
                 // takes a visad.ThingReference.
-                method_removeReference_1 = (aahv ?? (aahv = aaid("visad.Thing"))).getMethod("removeReference", new java.lang.Class[] { aahw ?? (aahw = aaid("visad.ThingReference")) }, aaie());
+                method_removeReference_1 = (classThing ?? (classThing = aaid("visad.Thing"))).getMethod("removeReference", new java.lang.Class[] { classThingReference ?? (classThingReference = aaid("visad.ThingReference")) }, aaie());
                 method_rint_1 = dataClass.getMethod("rint", new java.lang.Class[0], aaie());
                 method_rint_2 = dataClass.getMethod("rint", new java.lang.Class[] { intType, intType }, aaie());
                 method_round_1 = dataClass.getMethod("round", new java.lang.Class[0], aaie());
                 method_round_2 = dataClass.getMethod("round", new java.lang.Class[] { intType, intType }, aaie());
                 // sendAgent is taken from visad.cluster.RemoteNodeData with a NodeAgent parameter.
                 // It matches the operation that returns a RemoteAgentContact.
-                method_sendAgent_1 = (aaia ?? (aaia = aaid("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new java.lang.Class[] { aahy ?? (aahy = aaid("visad.cluster.NodeAgent")) }, aaie());
+                method_sendAgent_1 = (classRemoteNodeData ?? (classRemoteNodeData = aaid("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new java.lang.Class[] { classNodeAgent ?? (classNodeAgent = aaid("visad.cluster.NodeAgent")) }, aaie());
                 // The second parameter uses the JVM array name for RemoteClusterData[].
                 // setupClusterData therefore takes a visad.Set plus an array of cluster data.
-                method_setupClusterData_1 = (aahz ?? (aahz = aaid("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new java.lang.Class[] { aaht ?? (aaht = aaid("visad.Set")), aahj ?? (aahj = aaid("[Lvisad.cluster.RemoteClusterData;")) }, aaie());
+                method_setupClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new java.lang.Class[] { classSet ?? (classSet = aaid("visad.Set")), classRemoteClusterDataArray ?? (classRemoteClusterDataArray = aaid("[Lvisad.cluster.RemoteClusterData;")) }, aaie());
                 method_sin_1 = dataClass.getMethod("sin", new java.lang.Class[0], aaie());
                 method_sin_2 = dataClass.getMethod("sin", new java.lang.Class[] { intType, intType }, aaie());
                 method_sinDegrees_1 = dataClass.getMethod("sinDegrees", new java.lang.Class[0], aaie());
@@ -162,7 +162,7 @@ namespace visad.cluster
                 // ints; the next takes int, MathType, int, int, matching the last two entries in
                 // the operations array.
                 method_unary_1 = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType }, aaie());
-                method_unary_2 = dataClass.getMethod("unary", new java.lang.Class[] { intType, aahq ?? (aahq = aaid("visad.MathType")), intType, intType }, aaie());
+                method_unary_2 = dataClass.getMethod("unary", new java.lang.Class[] { intType, classMathType ?? (classMathType = aaid("visad.MathType")), intType, intType }, aaie());
             }
             catch (java.lang.NoSuchMethodException)
             {
@@ -260,26 +260,26 @@ namespace visad.cluster
 		private static java.lang.reflect.Method method_tan_2;
 		private static java.lang.reflect.Method method_unary_1;
 		private static java.lang.reflect.Method method_unary_2;
-		private static java.lang.Class aahh;
-		private static java.lang.Class aahi;
-		private static java.lang.Class aahj;
-		private static java.lang.Class aahk;
-		private static java.lang.Class aahl;
-		private static java.lang.Class aahm;
-		private static java.lang.Class aahn;
-		private static java.lang.Class aaho;
-		private static java.lang.Class aahp;
-		private static java.lang.Class aahq;
-		private static java.lang.Class aahr;
-		private static java.lang.Class aahs;
-		private static java.lang.Class aaht;
-		private static java.lang.Class aahu;
-		private static java.lang.Class aahv;
-		private static java.lang.Class aahw;
-		private static java.lang.Class aahx;
-		private static java.lang.Class aahy;
-		private static java.lang.Class aahz;
-		private static java.lang.Class aaia;
+		private static java.lang.Class classObjectArray;
+		private static java.lang.Class classRealTypeArray;
+		private static java.lang.Class classRemoteClusterDataArray;
+		private static java.lang.Class classString;
+		private static java.lang.Class classMethod;
+		private static java.lang.Class classRemote;
+		private static java.lang.Class classRemoteRef;
+		private static java.lang.Class classData;
+		private static java.lang.Class classDataShadow;
+		private static java.lang.Class classMathType;
+		private static java.lang.Class classRealTuple;
+		private static java.lang.Class classRemoteThing;
+		private static java.lang.Class classSet;
+		private static java.lang.Class classShadowType;
+		private static java.lang.Class classThing;
+		private static java.lang.Class classThingReference;
+		private static java.lang.Class classTupleIface;
+		private static java.lang.Class classNodeAgent;
+		private static java.lang.Class classRemoteClusterData;
+		private static java.lang.Class classRemoteNodeData;
 
 		// The class of a Java name; a missing class is an error, as in a class initializer.
 		private static java.lang.Class aaid(string className)
