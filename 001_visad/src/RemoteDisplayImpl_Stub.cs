@@ -20,7 +20,7 @@ namespace visad
 		{
 			try
 			{
-				return global::java.lang.Class.forName(className, wze());
+				return global::java.lang.Class.forName(className, getCallerId());
 			}
 			catch (global::java.lang.ClassNotFoundException ex)
 			{
@@ -78,7 +78,7 @@ namespace visad
 					methodClass ?? (methodClass = LoadClass("java.lang.reflect.Method")),
 					objectArrayClass ?? (objectArrayClass = LoadClass("[Ljava.lang.Object;")),
 					global::java.lang.Long.TYPE
-				}, wze());
+				}, getCallerId());
 				// This is set before the display methods are resolved. If a later getMethod fails,
 				// the catch resets it to false, so the Method-based path never runs with some of
 				// its Method fields still null.
@@ -88,7 +88,7 @@ namespace visad
 				addMapMethod = display.getMethod("addMap", new global::java.lang.Class[]
 				{
 					scalarMapClass ?? (scalarMapClass = LoadClass("visad.ScalarMap"))
-				}, wze());
+				}, getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				// addReference is overloaded. The parameter types chosen here select the
@@ -98,7 +98,7 @@ namespace visad
 				{
 					dataReferenceClass ?? (dataReferenceClass = LoadClass("visad.DataReference")),
 					constantMapArrayClass ?? (constantMapArrayClass = LoadClass("[Lvisad.ConstantMap;"))
-				}, wze());
+				}, getCallerId());
 				
 				// Some methods are looked up on visad.Action, visad.RemoteDisplay or
 				// visad.ThingChangedListener rather than visad.Display. Each Method must come from
@@ -107,7 +107,7 @@ namespace visad
 				method_addReference_2 = action.getMethod("addReference", new global::java.lang.Class[]
 				{
 					thingReferenceClass ?? (thingReferenceClass = LoadClass("visad.ThingReference"))
-				}, wze());
+				}, getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				method_addReferences_1 = display.getMethod("addReferences", new global::java.lang.Class[]
@@ -115,97 +115,97 @@ namespace visad
 					dataRendererClass ?? (dataRendererClass = LoadClass("visad.DataRenderer")),
 					dataReferenceClass ?? (dataReferenceClass = LoadClass("visad.DataReference")),
 					constantMapArrayClass ?? (constantMapArrayClass = LoadClass("[Lvisad.ConstantMap;"))
-				}, wze());
+				}, getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				method_addSlave_1 = display.getMethod("addSlave", new global::java.lang.Class[]
 				{
 					remoteSlaveDisplayClass ?? (remoteSlaveDisplayClass = LoadClass("visad.RemoteSlaveDisplay"))
-				}, wze());
+				}, getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				method_clearMaps_1 = display.getMethod("clearMaps", new global::java.lang.Class[0], wze());
+				method_clearMaps_1 = display.getMethod("clearMaps", new global::java.lang.Class[0], getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				method_destroy_1 = display.getMethod("destroy", new global::java.lang.Class[0], wze());
+				method_destroy_1 = display.getMethod("destroy", new global::java.lang.Class[0], getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				method_getConstantMapVector_1 = display.getMethod("getConstantMapVector", new global::java.lang.Class[0], wze());
+				method_getConstantMapVector_1 = display.getMethod("getConstantMapVector", new global::java.lang.Class[0], getCallerId());
 				
 				global::java.lang.Class remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getDisplayAPI_1 = remoteDisplay.getMethod("getDisplayAPI", new global::java.lang.Class[0], wze());
+				method_getDisplayAPI_1 = remoteDisplay.getMethod("getDisplayAPI", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getDisplayClassName_1 = remoteDisplay.getMethod("getDisplayClassName", new global::java.lang.Class[0], wze());
+				method_getDisplayClassName_1 = remoteDisplay.getMethod("getDisplayClassName", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getDisplayRendererClassName_1 = remoteDisplay.getMethod("getDisplayRendererClassName", new global::java.lang.Class[0], wze());
+				method_getDisplayRendererClassName_1 = remoteDisplay.getMethod("getDisplayRendererClassName", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getDisplaySync_1 = remoteDisplay.getMethod("getDisplaySync", new global::java.lang.Class[0], wze());
+				method_getDisplaySync_1 = remoteDisplay.getMethod("getDisplaySync", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getGraphicsModeControl_1 = remoteDisplay.getMethod("getGraphicsModeControl", new global::java.lang.Class[0], wze());
+				method_getGraphicsModeControl_1 = remoteDisplay.getMethod("getGraphicsModeControl", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getMapVector_1 = remoteDisplay.getMethod("getMapVector", new global::java.lang.Class[0], wze());
+				method_getMapVector_1 = remoteDisplay.getMethod("getMapVector", new global::java.lang.Class[0], getCallerId());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				method_getName_1 = action.getMethod("getName", new global::java.lang.Class[0], wze());
+				method_getName_1 = action.getMethod("getName", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getReferenceLinks_1 = remoteDisplay.getMethod("getReferenceLinks", new global::java.lang.Class[0], wze());
+				method_getReferenceLinks_1 = remoteDisplay.getMethod("getReferenceLinks", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getRemoteDisplayMonitor_1 = remoteDisplay.getMethod("getRemoteDisplayMonitor", new global::java.lang.Class[0], wze());
+				method_getRemoteDisplayMonitor_1 = remoteDisplay.getMethod("getRemoteDisplayMonitor", new global::java.lang.Class[0], getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
-				method_getRemoteDisplaySync_1 = remoteDisplay.getMethod("getRemoteDisplaySync", new global::java.lang.Class[0], wze());
+				method_getRemoteDisplaySync_1 = remoteDisplay.getMethod("getRemoteDisplaySync", new global::java.lang.Class[0], getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				method_hasSlaves_1 = display.getMethod("hasSlaves", new global::java.lang.Class[0], wze());
+				method_hasSlaves_1 = display.getMethod("hasSlaves", new global::java.lang.Class[0], getCallerId());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
-				method_removeAllReferences_1 = action.getMethod("removeAllReferences", new global::java.lang.Class[0], wze());
+				method_removeAllReferences_1 = action.getMethod("removeAllReferences", new global::java.lang.Class[0], getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
-				method_removeAllSlaves_1 = display.getMethod("removeAllSlaves", new global::java.lang.Class[0], wze());
+				method_removeAllSlaves_1 = display.getMethod("removeAllSlaves", new global::java.lang.Class[0], getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				method_removeMap_1 = display.getMethod("removeMap", new global::java.lang.Class[]
 				{
 					scalarMapClass ?? (scalarMapClass = LoadClass("visad.ScalarMap"))
-				}, wze());
+				}, getCallerId());
 				
 				action = actionClass ?? (actionClass = LoadClass("visad.Action"));
 				method_removeReference_1 = action.getMethod("removeReference", new global::java.lang.Class[]
 				{
 					thingReferenceClass ?? (thingReferenceClass = LoadClass("visad.ThingReference"))
-				}, wze());
+				}, getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				method_removeSlave_1 = display.getMethod("removeSlave", new global::java.lang.Class[]
 				{
 					remoteSlaveDisplayClass ?? (remoteSlaveDisplayClass = LoadClass("visad.RemoteSlaveDisplay"))
-				}, wze());
+				}, getCallerId());
 				
 				display = displayClass ?? (displayClass = LoadClass("visad.Display"));
 				method_sendMessage_1 = display.getMethod("sendMessage", new global::java.lang.Class[]
 				{
 					messageEventClass ?? (messageEventClass = LoadClass("visad.MessageEvent"))
-				}, wze());
+				}, getCallerId());
 				
 				remoteDisplay = remoteDisplayClass ?? (remoteDisplayClass = LoadClass("visad.RemoteDisplay"));
 				method_sendMouseEvent_1 = remoteDisplay.getMethod("sendMouseEvent", new global::java.lang.Class[]
 				{
 					mouseEventClass ?? (mouseEventClass = LoadClass("java.awt.event.MouseEvent"))
-				}, wze());
+				}, getCallerId());
 				
 				global::java.lang.Class listener = thingChangedListenerClass ?? (thingChangedListenerClass = LoadClass("visad.ThingChangedListener"));
 				thingChangedMethod = listener.getMethod("thingChanged", new global::java.lang.Class[]
 				{
 					thingChangedEventClass ?? (thingChangedEventClass = LoadClass("visad.ThingChangedEvent"))
-				}, wze());
+				}, getCallerId());
 			}
 			catch (global::java.lang.NoSuchMethodException)
 			{
@@ -480,7 +480,7 @@ namespace visad
 		private static java.lang.reflect.Method method_sendMessage_1;
 		private static java.lang.reflect.Method method_sendMouseEvent_1;
 
-		private static ikvm.@internal.CallerID wze()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
 			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
 		}

@@ -356,7 +356,7 @@ namespace visad {
 
 		// The fields and helpers the pieces of this class read.
 
-		private static ikvm.@internal.CallerID xfc()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
 			return ikvm.@internal.CallerID.create();
 		}

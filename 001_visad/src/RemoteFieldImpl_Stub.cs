@@ -263,7 +263,7 @@ namespace visad
         private const long serialVersionUID = 2L;
 
         // Cached Class objects for the parameter and return types used when matching remote
-        // methods, filled once through xfb so each name is looked up only once.
+        // methods, filled once through classForName so each name is looked up only once.
         internal static Class xeb;
 
         internal static Class xec;
@@ -310,14 +310,14 @@ namespace visad
 
         internal static Class xex;
 
-        // Loads a class by its fully qualified name, using the loader from xfc() rather than the
+        // Loads a class by its fully qualified name, using the loader from getCallerId() rather than the
         // caller's loader.
         [MethodImpl(MethodImplOptions.NoInlining)]
-        internal static Class xfb(string a)
+        internal static Class classForName(string a)
         {
             try
             {
-                return Class.forName(a, xfc());
+                return Class.forName(a, getCallerId());
             }
             catch (ClassNotFoundException ex)
             {

@@ -27,7 +27,7 @@ namespace visad
 			// array.
 			try 
 			{
-				(classRemoteRef ?? (classRemoteRef = xlo("java.rmi.server.RemoteRef"))).getMethod("invoke", new java.lang.Class[]{classRemote ?? (classRemote = xlo("java.rmi.Remote")), classMethod ?? (classMethod = xlo("java.lang.reflect.Method")), classObjectArray ?? (classObjectArray = xlo("[Ljava.lang.Object;")), java.lang.Long.TYPE}, xlp());
+				(classRemoteRef ?? (classRemoteRef = classForName("java.rmi.server.RemoteRef"))).getMethod("invoke", new java.lang.Class[]{classRemote ?? (classRemote = classForName("java.rmi.Remote")), classMethod ?? (classMethod = classForName("java.lang.reflect.Method")), classObjectArray ?? (classObjectArray = classForName("[Ljava.lang.Object;")), java.lang.Long.TYPE}, getCallerId());
 				// This is set only after the probe succeeds and before the descriptor lookups. If
 				// any later lookup throws NoSuchMethodException, the catch resets the flag to
 				// false. The descriptor fields assigned before the failing line then keep their
@@ -38,181 +38,181 @@ namespace visad
 				// Function, Field, FlatFieldIface, Thing or RemoteThing), not on this stub. Moving
 				// a lookup to another interface only works if that interface itself declares the
 				// method with the same parameter types.
-				method_abs_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("abs", new java.lang.Class[0], xlp());
+				method_abs_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new java.lang.Class[0], getCallerId());
 				// Primitive parameters use java.lang.Integer.TYPE, the class of int, not the boxed
 				// Integer class. A lookup using the boxed class would find no method, and the
 				// NoSuchMethodException would turn the newer protocol off for every call.
-				method_abs_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("abs", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_acos_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("acos", new java.lang.Class[0], xlp());
-				method_acos_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("acos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_acosDegrees_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[0], xlp());
-				method_acosDegrees_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_abs_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_acos_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new java.lang.Class[0], getCallerId());
+				method_acos_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_acosDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
+				method_acosDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// The parameter here is the visad.Data interface, matching the declared signature
 				// "add(visad.Data)". The lookup matches parameter types exactly and does not
 				// accept a more specific subtype.
-				method_add_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("add", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_add_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("add", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_add_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_add_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// addReference and removeReference are declared on visad.Thing, so they are looked
 				// up there with visad.ThingReference as the parameter type.
-				method_addReference_1 = (classThing ?? (classThing = xlo("visad.Thing"))).getMethod("addReference", new java.lang.Class[]{classThingReference ?? (classThingReference = xlo("visad.ThingReference"))}, xlp());
-				method_adjustSamplingError_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("adjustSamplingError", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE}, xlp());
-				method_asin_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("asin", new java.lang.Class[0], xlp());
-				method_asin_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("asin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_asinDegrees_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[0], xlp());
-				method_asinDegrees_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_atan_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atan", new java.lang.Class[0], xlp());
-				method_atan_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_atan2_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atan2", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_atan2_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atan2", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_atan2Degrees_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_atan2Degrees_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_atanDegrees_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[0], xlp());
-				method_atanDegrees_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_binary_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("binary", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_addReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("addReference", new java.lang.Class[]{classThingReference ?? (classThingReference = classForName("visad.ThingReference"))}, getCallerId());
+				method_adjustSamplingError_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("adjustSamplingError", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE}, getCallerId());
+				method_asin_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new java.lang.Class[0], getCallerId());
+				method_asin_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_asinDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[0], getCallerId());
+				method_asinDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atan_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new java.lang.Class[0], getCallerId());
+				method_atan_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atan2_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_atan2_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atan2Degrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_atan2Degrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atanDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[0], getCallerId());
+				method_atanDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_binary_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// This overload differs from the one above by the visad.MathType in third place.
 				// The order of the parameter classes must match the declaration exactly, or the
 				// lookup fails.
-				method_binary_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("binary", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, classMathType ?? (classMathType = xlo("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_ceil_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("ceil", new java.lang.Class[0], xlp());
-				method_ceil_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("ceil", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_changeMathType_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("changeMathType", new java.lang.Class[]{classMathType ?? (classMathType = xlo("visad.MathType"))}, xlp());
+				method_binary_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, classMathType ?? (classMathType = classForName("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_ceil_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new java.lang.Class[0], getCallerId());
+				method_ceil_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_changeMathType_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("changeMathType", new java.lang.Class[]{classMathType ?? (classMathType = classForName("visad.MathType"))}, getCallerId());
 				// clearMissing, convertToField, getRangeDimension, getRangeErrors, getRangeSets,
 				// grabBytes, getValues(int), setRangeErrors and several setSamples overloads come
 				// from visad.FlatFieldIface, not from visad.Field.
-				method_clearMissing_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("clearMissing", new java.lang.Class[0], xlp());
-				method_computeRanges_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classShadowType ?? (classShadowType = xlo("visad.ShadowType")), java.lang.Integer.TYPE}, xlp());
-				method_computeRanges_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classShadowType ?? (classShadowType = xlo("visad.ShadowType")), classDataShadow ?? (classDataShadow = xlo("visad.DataShadow"))}, xlp());
+				method_clearMissing_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("clearMissing", new java.lang.Class[0], getCallerId());
+				method_computeRanges_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classShadowType ?? (classShadowType = classForName("visad.ShadowType")), java.lang.Integer.TYPE}, getCallerId());
+				method_computeRanges_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classShadowType ?? (classShadowType = classForName("visad.ShadowType")), classDataShadow ?? (classDataShadow = classForName("visad.DataShadow"))}, getCallerId());
 				// "[Lvisad.RealType;" is the JVM name of the class RealType[]. Array parameters
 				// have to be resolved by this binary name, not by the "visad.RealType[]" form used
 				// in the operations list.
-				method_computeRanges_3 = (classData ?? (classData = xlo("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classRealTypeArray ?? (classRealTypeArray = xlo("[Lvisad.RealType;"))}, xlp());
-				method_convertToField_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("convertToField", new java.lang.Class[0], xlp());
-				method_cos_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("cos", new java.lang.Class[0], xlp());
-				method_cos_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("cos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_cosDegrees_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[0], xlp());
-				method_cosDegrees_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_dataClone_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("dataClone", new java.lang.Class[0], xlp());
+				method_computeRanges_3 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classRealTypeArray ?? (classRealTypeArray = classForName("[Lvisad.RealType;"))}, getCallerId());
+				method_convertToField_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("convertToField", new java.lang.Class[0], getCallerId());
+				method_cos_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new java.lang.Class[0], getCallerId());
+				method_cos_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_cosDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[0], getCallerId());
+				method_cosDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_dataClone_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("dataClone", new java.lang.Class[0], getCallerId());
 				// All five derivative overloads are declared on visad.Function, including
 				// derivative(int), whose operation entry returns visad.Data.
-				method_derivative_1 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
+				method_derivative_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
 				// "[Lvisad.MathType;" is the class MathType[]. This overload takes a RealTuple, a
 				// RealType[], a MathType[] and an int, in that order.
-				method_derivative_2 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealTuple ?? (classRealTuple = xlo("visad.RealTuple")), classRealTypeArray ?? (classRealTypeArray = xlo("[Lvisad.RealType;")), classMathTypeArray ?? (classMathTypeArray = xlo("[Lvisad.MathType;")), java.lang.Integer.TYPE}, xlp());
-				method_derivative_3 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealType ?? (classRealType = xlo("visad.RealType")), java.lang.Integer.TYPE}, xlp());
-				method_derivative_4 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealType ?? (classRealType = xlo("visad.RealType")), classMathType ?? (classMathType = xlo("visad.MathType")), java.lang.Integer.TYPE}, xlp());
-				method_derivative_5 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classMathTypeArray ?? (classMathTypeArray = xlo("[Lvisad.MathType;")), java.lang.Integer.TYPE}, xlp());
-				method_divide_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("divide", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_divide_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("divide", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_domainEnumeration_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("domainEnumeration", new java.lang.Class[0], xlp());
-				method_domainFactor_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("domainFactor", new java.lang.Class[]{classRealType ?? (classRealType = xlo("visad.RealType"))}, xlp());
-				method_domainMultiply_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[0], xlp());
-				method_domainMultiply_2 = (classField ?? (classField = xlo("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				method_evaluate_1 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classReal ?? (classReal = xlo("visad.Real"))}, xlp());
-				method_evaluate_2 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classReal ?? (classReal = xlo("visad.Real")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_evaluate_3 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classRealTuple ?? (classRealTuple = xlo("visad.RealTuple"))}, xlp());
-				method_evaluate_4 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classRealTuple ?? (classRealTuple = xlo("visad.RealTuple")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_exp_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("exp", new java.lang.Class[0], xlp());
-				method_exp_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("exp", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_extract_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("extract", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				method_floor_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("floor", new java.lang.Class[0], xlp());
-				method_floor_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("floor", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_getDefaultRangeUnits_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getDefaultRangeUnits", new java.lang.Class[0], xlp());
-				method_getDomainCoordinateSystem_1 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("getDomainCoordinateSystem", new java.lang.Class[0], xlp());
-				method_getDomainDimension_1 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("getDomainDimension", new java.lang.Class[0], xlp());
-				method_getDomainSet_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getDomainSet", new java.lang.Class[0], xlp());
-				method_getDomainUnits_1 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("getDomainUnits", new java.lang.Class[0], xlp());
-				method_getFloats_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getFloats", new java.lang.Class[0], xlp());
-				method_getFloats_2 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getFloats", new java.lang.Class[]{java.lang.Boolean.TYPE}, xlp());
-				method_getLength_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getLength", new java.lang.Class[0], xlp());
-				method_getRangeCoordinateSystem_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[0], xlp());
-				method_getRangeCoordinateSystem_2 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				method_getRangeDimension_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("getRangeDimension", new java.lang.Class[0], xlp());
-				method_getRangeErrors_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("getRangeErrors", new java.lang.Class[0], xlp());
-				method_getRangeSets_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("getRangeSets", new java.lang.Class[0], xlp());
-				method_getRangeUnits_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], xlp());
-				method_getSample_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getSample", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				method_getStringValues_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getStringValues", new java.lang.Class[0], xlp());
+				method_derivative_2 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), classRealTypeArray ?? (classRealTypeArray = classForName("[Lvisad.RealType;")), classMathTypeArray ?? (classMathTypeArray = classForName("[Lvisad.MathType;")), java.lang.Integer.TYPE}, getCallerId());
+				method_derivative_3 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealType ?? (classRealType = classForName("visad.RealType")), java.lang.Integer.TYPE}, getCallerId());
+				method_derivative_4 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealType ?? (classRealType = classForName("visad.RealType")), classMathType ?? (classMathType = classForName("visad.MathType")), java.lang.Integer.TYPE}, getCallerId());
+				method_derivative_5 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classMathTypeArray ?? (classMathTypeArray = classForName("[Lvisad.MathType;")), java.lang.Integer.TYPE}, getCallerId());
+				method_divide_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_divide_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_domainEnumeration_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainEnumeration", new java.lang.Class[0], getCallerId());
+				method_domainFactor_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainFactor", new java.lang.Class[]{classRealType ?? (classRealType = classForName("visad.RealType"))}, getCallerId());
+				method_domainMultiply_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[0], getCallerId());
+				method_domainMultiply_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_evaluate_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classReal ?? (classReal = classForName("visad.Real"))}, getCallerId());
+				method_evaluate_2 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classReal ?? (classReal = classForName("visad.Real")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_evaluate_3 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple"))}, getCallerId());
+				method_evaluate_4 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_exp_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new java.lang.Class[0], getCallerId());
+				method_exp_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_extract_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("extract", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_floor_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new java.lang.Class[0], getCallerId());
+				method_floor_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_getDefaultRangeUnits_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getDefaultRangeUnits", new java.lang.Class[0], getCallerId());
+				method_getDomainCoordinateSystem_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("getDomainCoordinateSystem", new java.lang.Class[0], getCallerId());
+				method_getDomainDimension_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("getDomainDimension", new java.lang.Class[0], getCallerId());
+				method_getDomainSet_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getDomainSet", new java.lang.Class[0], getCallerId());
+				method_getDomainUnits_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("getDomainUnits", new java.lang.Class[0], getCallerId());
+				method_getFloats_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getFloats", new java.lang.Class[0], getCallerId());
+				method_getFloats_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getFloats", new java.lang.Class[]{java.lang.Boolean.TYPE}, getCallerId());
+				method_getLength_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getLength", new java.lang.Class[0], getCallerId());
+				method_getRangeCoordinateSystem_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[0], getCallerId());
+				method_getRangeCoordinateSystem_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_getRangeDimension_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getRangeDimension", new java.lang.Class[0], getCallerId());
+				method_getRangeErrors_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getRangeErrors", new java.lang.Class[0], getCallerId());
+				method_getRangeSets_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getRangeSets", new java.lang.Class[0], getCallerId());
+				method_getRangeUnits_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
+				method_getSample_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getSample", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_getStringValues_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getStringValues", new java.lang.Class[0], getCallerId());
 				// getTick and incTick are declared on visad.RemoteThing. They are not on
 				// visad.Thing, where addReference and removeReference are declared.
-				method_getTick_1 = (classRemoteThing ?? (classRemoteThing = xlo("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], xlp());
-				method_getType_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("getType", new java.lang.Class[0], xlp());
-				method_getValues_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getValues", new java.lang.Class[0], xlp());
+				method_getTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], getCallerId());
+				method_getType_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("getType", new java.lang.Class[0], getCallerId());
+				method_getValues_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getValues", new java.lang.Class[0], getCallerId());
 				// getValues(int) comes from FlatFieldIface, while getValues() and
 				// getValues(boolean) just around it come from Field. Mixing up the declaring
 				// interface makes the lookup fail.
-				method_getValues_2 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("getValues", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				method_getValues_3 = (classField ?? (classField = xlo("visad.Field"))).getMethod("getValues", new java.lang.Class[]{java.lang.Boolean.TYPE}, xlp());
-				method_grabBytes_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("grabBytes", new java.lang.Class[0], xlp());
-				method_incTick_1 = (classRemoteThing ?? (classRemoteThing = xlo("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], xlp());
-				method_isFlatField_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("isFlatField", new java.lang.Class[0], xlp());
-				method_isMissing_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("isMissing", new java.lang.Class[0], xlp());
-				method_local_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("local", new java.lang.Class[0], xlp());
-				method_log_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("log", new java.lang.Class[0], xlp());
-				method_log_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("log", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_longString_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("longString", new java.lang.Class[0], xlp());
+				method_getValues_2 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getValues", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_getValues_3 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getValues", new java.lang.Class[]{java.lang.Boolean.TYPE}, getCallerId());
+				method_grabBytes_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("grabBytes", new java.lang.Class[0], getCallerId());
+				method_incTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], getCallerId());
+				method_isFlatField_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("isFlatField", new java.lang.Class[0], getCallerId());
+				method_isMissing_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("isMissing", new java.lang.Class[0], getCallerId());
+				method_local_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("local", new java.lang.Class[0], getCallerId());
+				method_log_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new java.lang.Class[0], getCallerId());
+				method_log_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_longString_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new java.lang.Class[0], getCallerId());
 				// The parameter class is java.lang.String, resolved through a cached field like
 				// the visad types.
-				method_longString_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("longString", new java.lang.Class[]{classString ?? (classString = xlo("java.lang.String"))}, xlp());
-				method_max_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("max", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_max_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("max", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_min_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("min", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_min_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("min", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_multiply_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("multiply", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_multiply_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("multiply", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_negate_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("negate", new java.lang.Class[0], xlp());
-				method_negate_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("negate", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_pow_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("pow", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_pow_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("pow", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_remainder_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("remainder", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_remainder_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("remainder", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_removeReference_1 = (classThing ?? (classThing = xlo("visad.Thing"))).getMethod("removeReference", new java.lang.Class[]{classThingReference ?? (classThingReference = xlo("visad.ThingReference"))}, xlp());
-				method_resample_1 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("resample", new java.lang.Class[]{classSet ?? (classSet = xlo("visad.Set"))}, xlp());
-				method_resample_2 = (classFunction ?? (classFunction = xlo("visad.Function"))).getMethod("resample", new java.lang.Class[]{classSet ?? (classSet = xlo("visad.Set")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_rint_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("rint", new java.lang.Class[0], xlp());
-				method_rint_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("rint", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_round_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("round", new java.lang.Class[0], xlp());
-				method_round_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("round", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_longString_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new java.lang.Class[]{classString ?? (classString = classForName("java.lang.String"))}, getCallerId());
+				method_max_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_max_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_min_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_min_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_multiply_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_multiply_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_negate_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new java.lang.Class[0], getCallerId());
+				method_negate_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_pow_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_pow_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_remainder_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_remainder_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_removeReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("removeReference", new java.lang.Class[]{classThingReference ?? (classThingReference = classForName("visad.ThingReference"))}, getCallerId());
+				method_resample_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("resample", new java.lang.Class[]{classSet ?? (classSet = classForName("visad.Set"))}, getCallerId());
+				method_resample_2 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("resample", new java.lang.Class[]{classSet ?? (classSet = classForName("visad.Set")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_rint_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new java.lang.Class[0], getCallerId());
+				method_rint_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_round_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new java.lang.Class[0], getCallerId());
+				method_round_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// "[Lvisad.ErrorEstimate;" is the class ErrorEstimate[]. It is shared by
 				// setRangeErrors and the setSamples overloads that carry error estimates.
-				method_setRangeErrors_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("setRangeErrors", new java.lang.Class[]{classErrorEstimateArray ?? (classErrorEstimateArray = xlo("[Lvisad.ErrorEstimate;"))}, xlp());
+				method_setRangeErrors_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setRangeErrors", new java.lang.Class[]{classErrorEstimateArray ?? (classErrorEstimateArray = classForName("[Lvisad.ErrorEstimate;"))}, getCallerId());
 				// The four setSample overloads differ by index type (int or RealTuple) and by a
 				// trailing boolean. Each has its own descriptor, and the overload chosen on the
 				// client side must pick the matching one.
-				method_setSample_1 = (classField ?? (classField = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_setSample_2 = (classField ?? (classField = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, classData ?? (classData = xlo("visad.Data")), java.lang.Boolean.TYPE}, xlp());
-				method_setSample_3 = (classField ?? (classField = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{classRealTuple ?? (classRealTuple = xlo("visad.RealTuple")), classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_setSample_4 = (classField ?? (classField = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{classRealTuple ?? (classRealTuple = xlo("visad.RealTuple")), classData ?? (classData = xlo("visad.Data")), java.lang.Boolean.TYPE}, xlp());
+				method_setSample_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_setSample_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, classData ?? (classData = classForName("visad.Data")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSample_3 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_setSample_4 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), classData ?? (classData = classForName("visad.Data")), java.lang.Boolean.TYPE}, getCallerId());
 				// "[[D" is the JVM name of double[][]. This overload takes a leading int before
 				// the array, and that int is what sets it apart from setSamples(double[][]).
-				method_setSamples_1 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{java.lang.Integer.TYPE, classDoubleArray2D ?? (classDoubleArray2D = xlo("[[D"))}, xlp());
+				method_setSamples_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{java.lang.Integer.TYPE, classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D"))}, getCallerId());
 				// setSamples(Data[], boolean) is declared on Field, with "[Lvisad.Data;" as the
 				// class of Data[].
-				method_setSamples_2 = (classField ?? (classField = xlo("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classDataArray ?? (classDataArray = xlo("[Lvisad.Data;")), java.lang.Boolean.TYPE}, xlp());
-				method_setSamples_3 = (classField ?? (classField = xlo("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = xlo("[[D"))}, xlp());
-				method_setSamples_4 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = xlo("[[D")), java.lang.Boolean.TYPE}, xlp());
-				method_setSamples_5 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = xlo("[[D")), classErrorEstimateArray ?? (classErrorEstimateArray = xlo("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, xlp());
+				method_setSamples_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classDataArray ?? (classDataArray = classForName("[Lvisad.Data;")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSamples_3 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D"))}, getCallerId());
+				method_setSamples_4 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSamples_5 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D")), classErrorEstimateArray ?? (classErrorEstimateArray = classForName("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, getCallerId());
 				// "[[F" is float[][]. The three float overloads mirror the three double ones with
 				// a boolean and with ErrorEstimate[], but they split differently between Field and
 				// FlatFieldIface.
-				method_setSamples_6 = (classField ?? (classField = xlo("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = xlo("[[F"))}, xlp());
-				method_setSamples_7 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = xlo("[[F")), java.lang.Boolean.TYPE}, xlp());
-				method_setSamples_8 = (classFlatFieldIface ?? (classFlatFieldIface = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = xlo("[[F")), classErrorEstimateArray ?? (classErrorEstimateArray = xlo("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, xlp());
-				method_sin_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("sin", new java.lang.Class[0], xlp());
-				method_sin_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("sin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_sinDegrees_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[0], xlp());
-				method_sinDegrees_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_sqrt_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("sqrt", new java.lang.Class[0], xlp());
-				method_sqrt_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("sqrt", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_subtract_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("subtract", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data"))}, xlp());
-				method_subtract_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("subtract", new java.lang.Class[]{classData ?? (classData = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_tan_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("tan", new java.lang.Class[0], xlp());
-				method_tan_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("tan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_tanDegrees_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[0], xlp());
-				method_tanDegrees_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_setSamples_6 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = classForName("[[F"))}, getCallerId());
+				method_setSamples_7 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = classForName("[[F")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSamples_8 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = classForName("[[F")), classErrorEstimateArray ?? (classErrorEstimateArray = classForName("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, getCallerId());
+				method_sin_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new java.lang.Class[0], getCallerId());
+				method_sin_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_sinDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
+				method_sinDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_sqrt_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new java.lang.Class[0], getCallerId());
+				method_sqrt_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_subtract_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_subtract_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_tan_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new java.lang.Class[0], getCallerId());
+				method_tan_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_tanDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[0], getCallerId());
+				method_tanDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// The two unary overloads differ only by the visad.MathType in second position.
 				// The binary overloads above differ the same way.
-				method_unary_1 = (classData ?? (classData = xlo("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				method_unary_2 = (classData ?? (classData = xlo("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, classMathType ?? (classMathType = xlo("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_unary_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_unary_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, classMathType ?? (classMathType = classForName("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 			}
 			catch (java.lang.NoSuchMethodException) 
 			{
@@ -380,11 +380,11 @@ namespace visad
 		private static java.lang.Class classThingReference;
 
 		// The class of a Java name; a missing class is an error, as in a class initializer.
-		private static java.lang.Class xlo(string className)
+		private static java.lang.Class classForName(string className)
 		{
 			try
 			{
-				return java.lang.Class.forName(className, xlp());
+				return java.lang.Class.forName(className, getCallerId());
 			}
 			catch (java.lang.ClassNotFoundException ex)
 			{
@@ -392,7 +392,7 @@ namespace visad
 			}
 		}
 
-		private static ikvm.@internal.CallerID xlp()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
 			return ikvm.@internal.CallerID.create();
 		}

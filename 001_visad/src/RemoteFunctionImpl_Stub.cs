@@ -195,7 +195,7 @@ namespace visad
 
 		private static java.lang.reflect.Method method_unary_2;
 
-		// Cached Class objects, resolved by name through xqi.
+		// Cached Class objects, resolved by name through classForName.
 		internal static java.lang.Class xpn;
 
 		internal static java.lang.Class xpo;
@@ -242,7 +242,7 @@ namespace visad
 		private const long serialVersionUID = 2L;
 
 		[SpecialName]
-		private static ikvm.@internal.CallerID xqg;
+		private static ikvm.@internal.CallerID callerID;
 
 		// Intentionally empty. NoInlining keeps the method as its own frame.
 		[SpecialName]
@@ -254,13 +254,13 @@ namespace visad
 		// Resolves a class by its fully qualified name. It never returns null for a missing class;
 		// it throws instead.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		internal static java.lang.Class xqi(string className)
+		internal static java.lang.Class classForName(string className)
 		{
 			try
 			{
-				// The lookup context from xqj() is passed along with the name, so resolution does
-				// not depend on whichever code calls xqi.
-				return java.lang.Class.forName(className, RemoteFunctionImpl_Stub.xqj());
+				// The lookup context from getCallerId() is passed along with the name, so resolution does
+				// not depend on whichever code calls classForName.
+				return java.lang.Class.forName(className, RemoteFunctionImpl_Stub.getCallerId());
 			}
 			catch (java.lang.ClassNotFoundException ex)
 			{
@@ -376,103 +376,103 @@ namespace visad
 			};
 			try
 			{
-				xqi("java.rmi.server.RemoteRef").getMethod("invoke", new java.lang.Class[] { xqi("java.rmi.Remote"), xqi("java.lang.reflect.Method"), xqi("[Ljava.lang.Object;"), java.lang.Long.TYPE }, xqj());
+				classForName("java.rmi.server.RemoteRef").getMethod("invoke", new java.lang.Class[] { classForName("java.rmi.Remote"), classForName("java.lang.reflect.Method"), classForName("[Ljava.lang.Object;"), java.lang.Long.TYPE }, getCallerId());
 				useNewInvoke = true;
-				method_abs_1 = xqi("visad.Data").getMethod("abs", new java.lang.Class[] { }, xqj());
-				method_abs_2 = xqi("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_acos_1 = xqi("visad.Data").getMethod("acos", new java.lang.Class[] { }, xqj());
-				method_acos_2 = xqi("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_acosDegrees_1 = xqi("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, xqj());
-				method_acosDegrees_2 = xqi("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_add_1 = xqi("visad.Data").getMethod("add", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_add_2 = xqi("visad.Data").getMethod("add", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_addReference_1 = xqi("visad.Thing").getMethod("addReference", new java.lang.Class[] { xqi("visad.ThingReference") }, xqj());
-				method_adjustSamplingError_1 = xqi("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE }, xqj());
-				method_asin_1 = xqi("visad.Data").getMethod("asin", new java.lang.Class[] { }, xqj());
-				method_asin_2 = xqi("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_asinDegrees_1 = xqi("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, xqj());
-				method_asinDegrees_2 = xqi("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_atan_1 = xqi("visad.Data").getMethod("atan", new java.lang.Class[] { }, xqj());
-				method_atan_2 = xqi("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_atan2_1 = xqi("visad.Data").getMethod("atan2", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_atan2_2 = xqi("visad.Data").getMethod("atan2", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_atan2Degrees_1 = xqi("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_atan2Degrees_2 = xqi("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_atanDegrees_1 = xqi("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, xqj());
-				method_atanDegrees_2 = xqi("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_binary_1 = xqi("visad.Data").getMethod("binary", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_binary_2 = xqi("visad.Data").getMethod("binary", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, xqi("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_ceil_1 = xqi("visad.Data").getMethod("ceil", new java.lang.Class[] { }, xqj());
-				method_ceil_2 = xqi("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_changeMathType_1 = xqi("visad.Data").getMethod("changeMathType", new java.lang.Class[] { xqi("visad.MathType") }, xqj());
-				method_computeRanges_1 = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("visad.ShadowType"), java.lang.Integer.TYPE }, xqj());
-				method_computeRanges_2 = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("visad.ShadowType"), xqi("visad.DataShadow") }, xqj());
-				method_computeRanges_3 = xqi("visad.Data").getMethod("computeRanges", new java.lang.Class[] { xqi("[Lvisad.RealType;") }, xqj());
-				method_cos_1 = xqi("visad.Data").getMethod("cos", new java.lang.Class[] { }, xqj());
-				method_cos_2 = xqi("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_cosDegrees_1 = xqi("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, xqj());
-				method_cosDegrees_2 = xqi("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_dataClone_1 = xqi("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, xqj());
-				method_derivative_1 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, xqj());
-				method_derivative_2 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealTuple"), xqi("[Lvisad.RealType;"), xqi("[Lvisad.MathType;"), java.lang.Integer.TYPE }, xqj());
-				method_derivative_3 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealType"), java.lang.Integer.TYPE }, xqj());
-				method_derivative_4 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("visad.RealType"), xqi("visad.MathType"), java.lang.Integer.TYPE }, xqj());
-				method_derivative_5 = xqi("visad.Function").getMethod("derivative", new java.lang.Class[] { xqi("[Lvisad.MathType;"), java.lang.Integer.TYPE }, xqj());
-				method_divide_1 = xqi("visad.Data").getMethod("divide", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_divide_2 = xqi("visad.Data").getMethod("divide", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_evaluate_1 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.Real") }, xqj());
-				method_evaluate_2 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.Real"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_evaluate_3 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.RealTuple") }, xqj());
-				method_evaluate_4 = xqi("visad.Function").getMethod("evaluate", new java.lang.Class[] { xqi("visad.RealTuple"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_exp_1 = xqi("visad.Data").getMethod("exp", new java.lang.Class[] { }, xqj());
-				method_exp_2 = xqi("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_floor_1 = xqi("visad.Data").getMethod("floor", new java.lang.Class[] { }, xqj());
-				method_floor_2 = xqi("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_getDomainCoordinateSystem_1 = xqi("visad.Function").getMethod("getDomainCoordinateSystem", new java.lang.Class[] { }, xqj());
-				method_getDomainDimension_1 = xqi("visad.Function").getMethod("getDomainDimension", new java.lang.Class[] { }, xqj());
-				method_getDomainUnits_1 = xqi("visad.Function").getMethod("getDomainUnits", new java.lang.Class[] { }, xqj());
-				method_getTick_1 = xqi("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, xqj());
-				method_getType_1 = xqi("visad.Data").getMethod("getType", new java.lang.Class[] { }, xqj());
-				method_incTick_1 = xqi("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, xqj());
-				method_isMissing_1 = xqi("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, xqj());
-				method_local_1 = xqi("visad.Data").getMethod("local", new java.lang.Class[] { }, xqj());
-				method_log_1 = xqi("visad.Data").getMethod("log", new java.lang.Class[] { }, xqj());
-				method_log_2 = xqi("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_longString_1 = xqi("visad.Data").getMethod("longString", new java.lang.Class[] { }, xqj());
-				method_longString_2 = xqi("visad.Data").getMethod("longString", new java.lang.Class[] { xqi("java.lang.String") }, xqj());
-				method_max_1 = xqi("visad.Data").getMethod("max", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_max_2 = xqi("visad.Data").getMethod("max", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_min_1 = xqi("visad.Data").getMethod("min", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_min_2 = xqi("visad.Data").getMethod("min", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_multiply_1 = xqi("visad.Data").getMethod("multiply", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_multiply_2 = xqi("visad.Data").getMethod("multiply", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_negate_1 = xqi("visad.Data").getMethod("negate", new java.lang.Class[] { }, xqj());
-				method_negate_2 = xqi("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_pow_1 = xqi("visad.Data").getMethod("pow", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_pow_2 = xqi("visad.Data").getMethod("pow", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_remainder_1 = xqi("visad.Data").getMethod("remainder", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_remainder_2 = xqi("visad.Data").getMethod("remainder", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_removeReference_1 = xqi("visad.Thing").getMethod("removeReference", new java.lang.Class[] { xqi("visad.ThingReference") }, xqj());
-				method_resample_1 = xqi("visad.Function").getMethod("resample", new java.lang.Class[] { xqi("visad.Set") }, xqj());
-				method_resample_2 = xqi("visad.Function").getMethod("resample", new java.lang.Class[] { xqi("visad.Set"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_rint_1 = xqi("visad.Data").getMethod("rint", new java.lang.Class[] { }, xqj());
-				method_rint_2 = xqi("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_round_1 = xqi("visad.Data").getMethod("round", new java.lang.Class[] { }, xqj());
-				method_round_2 = xqi("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_sin_1 = xqi("visad.Data").getMethod("sin", new java.lang.Class[] { }, xqj());
-				method_sin_2 = xqi("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_sinDegrees_1 = xqi("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, xqj());
-				method_sinDegrees_2 = xqi("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_sqrt_1 = xqi("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, xqj());
-				method_sqrt_2 = xqi("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_subtract_1 = xqi("visad.Data").getMethod("subtract", new java.lang.Class[] { xqi("visad.Data") }, xqj());
-				method_subtract_2 = xqi("visad.Data").getMethod("subtract", new java.lang.Class[] { xqi("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_tan_1 = xqi("visad.Data").getMethod("tan", new java.lang.Class[] { }, xqj());
-				method_tan_2 = xqi("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_tanDegrees_1 = xqi("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, xqj());
-				method_tanDegrees_2 = xqi("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_unary_1 = xqi("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
-				method_unary_2 = xqi("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, xqi("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, xqj());
+				method_abs_1 = classForName("visad.Data").getMethod("abs", new java.lang.Class[] { }, getCallerId());
+				method_abs_2 = classForName("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_acos_1 = classForName("visad.Data").getMethod("acos", new java.lang.Class[] { }, getCallerId());
+				method_acos_2 = classForName("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_acosDegrees_1 = classForName("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, getCallerId());
+				method_acosDegrees_2 = classForName("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_add_1 = classForName("visad.Data").getMethod("add", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_add_2 = classForName("visad.Data").getMethod("add", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_addReference_1 = classForName("visad.Thing").getMethod("addReference", new java.lang.Class[] { classForName("visad.ThingReference") }, getCallerId());
+				method_adjustSamplingError_1 = classForName("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE }, getCallerId());
+				method_asin_1 = classForName("visad.Data").getMethod("asin", new java.lang.Class[] { }, getCallerId());
+				method_asin_2 = classForName("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_asinDegrees_1 = classForName("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, getCallerId());
+				method_asinDegrees_2 = classForName("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atan_1 = classForName("visad.Data").getMethod("atan", new java.lang.Class[] { }, getCallerId());
+				method_atan_2 = classForName("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atan2_1 = classForName("visad.Data").getMethod("atan2", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_atan2_2 = classForName("visad.Data").getMethod("atan2", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atan2Degrees_1 = classForName("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_atan2Degrees_2 = classForName("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atanDegrees_1 = classForName("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, getCallerId());
+				method_atanDegrees_2 = classForName("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_binary_1 = classForName("visad.Data").getMethod("binary", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_binary_2 = classForName("visad.Data").getMethod("binary", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, classForName("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_ceil_1 = classForName("visad.Data").getMethod("ceil", new java.lang.Class[] { }, getCallerId());
+				method_ceil_2 = classForName("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_changeMathType_1 = classForName("visad.Data").getMethod("changeMathType", new java.lang.Class[] { classForName("visad.MathType") }, getCallerId());
+				method_computeRanges_1 = classForName("visad.Data").getMethod("computeRanges", new java.lang.Class[] { classForName("visad.ShadowType"), java.lang.Integer.TYPE }, getCallerId());
+				method_computeRanges_2 = classForName("visad.Data").getMethod("computeRanges", new java.lang.Class[] { classForName("visad.ShadowType"), classForName("visad.DataShadow") }, getCallerId());
+				method_computeRanges_3 = classForName("visad.Data").getMethod("computeRanges", new java.lang.Class[] { classForName("[Lvisad.RealType;") }, getCallerId());
+				method_cos_1 = classForName("visad.Data").getMethod("cos", new java.lang.Class[] { }, getCallerId());
+				method_cos_2 = classForName("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_cosDegrees_1 = classForName("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, getCallerId());
+				method_cosDegrees_2 = classForName("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_dataClone_1 = classForName("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, getCallerId());
+				method_derivative_1 = classForName("visad.Function").getMethod("derivative", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+				method_derivative_2 = classForName("visad.Function").getMethod("derivative", new java.lang.Class[] { classForName("visad.RealTuple"), classForName("[Lvisad.RealType;"), classForName("[Lvisad.MathType;"), java.lang.Integer.TYPE }, getCallerId());
+				method_derivative_3 = classForName("visad.Function").getMethod("derivative", new java.lang.Class[] { classForName("visad.RealType"), java.lang.Integer.TYPE }, getCallerId());
+				method_derivative_4 = classForName("visad.Function").getMethod("derivative", new java.lang.Class[] { classForName("visad.RealType"), classForName("visad.MathType"), java.lang.Integer.TYPE }, getCallerId());
+				method_derivative_5 = classForName("visad.Function").getMethod("derivative", new java.lang.Class[] { classForName("[Lvisad.MathType;"), java.lang.Integer.TYPE }, getCallerId());
+				method_divide_1 = classForName("visad.Data").getMethod("divide", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_divide_2 = classForName("visad.Data").getMethod("divide", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_evaluate_1 = classForName("visad.Function").getMethod("evaluate", new java.lang.Class[] { classForName("visad.Real") }, getCallerId());
+				method_evaluate_2 = classForName("visad.Function").getMethod("evaluate", new java.lang.Class[] { classForName("visad.Real"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_evaluate_3 = classForName("visad.Function").getMethod("evaluate", new java.lang.Class[] { classForName("visad.RealTuple") }, getCallerId());
+				method_evaluate_4 = classForName("visad.Function").getMethod("evaluate", new java.lang.Class[] { classForName("visad.RealTuple"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_exp_1 = classForName("visad.Data").getMethod("exp", new java.lang.Class[] { }, getCallerId());
+				method_exp_2 = classForName("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_floor_1 = classForName("visad.Data").getMethod("floor", new java.lang.Class[] { }, getCallerId());
+				method_floor_2 = classForName("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_getDomainCoordinateSystem_1 = classForName("visad.Function").getMethod("getDomainCoordinateSystem", new java.lang.Class[] { }, getCallerId());
+				method_getDomainDimension_1 = classForName("visad.Function").getMethod("getDomainDimension", new java.lang.Class[] { }, getCallerId());
+				method_getDomainUnits_1 = classForName("visad.Function").getMethod("getDomainUnits", new java.lang.Class[] { }, getCallerId());
+				method_getTick_1 = classForName("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, getCallerId());
+				method_getType_1 = classForName("visad.Data").getMethod("getType", new java.lang.Class[] { }, getCallerId());
+				method_incTick_1 = classForName("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, getCallerId());
+				method_isMissing_1 = classForName("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, getCallerId());
+				method_local_1 = classForName("visad.Data").getMethod("local", new java.lang.Class[] { }, getCallerId());
+				method_log_1 = classForName("visad.Data").getMethod("log", new java.lang.Class[] { }, getCallerId());
+				method_log_2 = classForName("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_longString_1 = classForName("visad.Data").getMethod("longString", new java.lang.Class[] { }, getCallerId());
+				method_longString_2 = classForName("visad.Data").getMethod("longString", new java.lang.Class[] { classForName("java.lang.String") }, getCallerId());
+				method_max_1 = classForName("visad.Data").getMethod("max", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_max_2 = classForName("visad.Data").getMethod("max", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_min_1 = classForName("visad.Data").getMethod("min", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_min_2 = classForName("visad.Data").getMethod("min", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_multiply_1 = classForName("visad.Data").getMethod("multiply", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_multiply_2 = classForName("visad.Data").getMethod("multiply", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_negate_1 = classForName("visad.Data").getMethod("negate", new java.lang.Class[] { }, getCallerId());
+				method_negate_2 = classForName("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_pow_1 = classForName("visad.Data").getMethod("pow", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_pow_2 = classForName("visad.Data").getMethod("pow", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_remainder_1 = classForName("visad.Data").getMethod("remainder", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_remainder_2 = classForName("visad.Data").getMethod("remainder", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_removeReference_1 = classForName("visad.Thing").getMethod("removeReference", new java.lang.Class[] { classForName("visad.ThingReference") }, getCallerId());
+				method_resample_1 = classForName("visad.Function").getMethod("resample", new java.lang.Class[] { classForName("visad.Set") }, getCallerId());
+				method_resample_2 = classForName("visad.Function").getMethod("resample", new java.lang.Class[] { classForName("visad.Set"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_rint_1 = classForName("visad.Data").getMethod("rint", new java.lang.Class[] { }, getCallerId());
+				method_rint_2 = classForName("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_round_1 = classForName("visad.Data").getMethod("round", new java.lang.Class[] { }, getCallerId());
+				method_round_2 = classForName("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_sin_1 = classForName("visad.Data").getMethod("sin", new java.lang.Class[] { }, getCallerId());
+				method_sin_2 = classForName("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_sinDegrees_1 = classForName("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, getCallerId());
+				method_sinDegrees_2 = classForName("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_sqrt_1 = classForName("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, getCallerId());
+				method_sqrt_2 = classForName("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_subtract_1 = classForName("visad.Data").getMethod("subtract", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_subtract_2 = classForName("visad.Data").getMethod("subtract", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_tan_1 = classForName("visad.Data").getMethod("tan", new java.lang.Class[] { }, getCallerId());
+				method_tan_2 = classForName("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_tanDegrees_1 = classForName("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, getCallerId());
+				method_tanDegrees_2 = classForName("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_unary_1 = classForName("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_unary_2 = classForName("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, classForName("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
 			}
 			catch (java.lang.NoSuchMethodException)
 			{
@@ -483,9 +483,9 @@ namespace visad
 
 		// The fields and helpers the pieces of this class read.
 
-		private static ikvm.@internal.CallerID xqj()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
-			return xqg ?? (xqg = ikvm.@internal.CallerID.create());
+			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
 		}
 	}
 }

@@ -106,12 +106,12 @@ namespace visad.cluster
 			{
 				// The ?? keeps each Class in its static field once obtained, so later uses of the
 				// same type reuse it instead of resolving it again.
-				Class remoteRefClass = classRemoteRef ?? (classRemoteRef = ysw("java.rmi.server.RemoteRef"));
-				Class remoteClass = classRemote ?? (classRemote = ysw("java.rmi.Remote"));
-				Class methodClass = classMethod ?? (classMethod = ysw("java.lang.reflect.Method"));
+				Class remoteRefClass = classRemoteRef ?? (classRemoteRef = classForName("java.rmi.server.RemoteRef"));
+				Class remoteClass = classRemote ?? (classRemote = classForName("java.rmi.Remote"));
+				Class methodClass = classMethod ?? (classMethod = classForName("java.lang.reflect.Method"));
 				// Array classes are named by their JVM descriptor ("[L" plus class name plus ";"),
 				// not by Java source syntax such as Object[].
-				Class objectArrayClass = classObjectArray ?? (classObjectArray = ysw("[Ljava.lang.Object;"));
+				Class objectArrayClass = classObjectArray ?? (classObjectArray = classForName("[Ljava.lang.Object;"));
 				// This probes for RemoteRef.invoke(Remote, Method, Object[], long), the entry
 				// point of the newer style. When it is absent, getMethod throws
 				// NoSuchMethodException before useNewInvoke is set, so the flag stays false.
@@ -121,7 +121,7 @@ namespace visad.cluster
 				// every lookup succeed.
 				useNewInvoke = true;
 
-				Class dataClass = classData ?? (classData = ysw("visad.Data"));
+				Class dataClass = classData ?? (classData = classForName("visad.Data"));
 				// An empty Class array selects the no-argument overload. The (int, int) overload
 				// on the next line is a separate Method and needs its own handle.
 				method_abs_1 = dataClass.getMethod("abs", new Class[0]);
@@ -135,8 +135,8 @@ namespace visad.cluster
 				method_add_1 = dataClass.getMethod("add", new Class[] { dataClass });
 				method_add_2 = dataClass.getMethod("add", new Class[] { dataClass, Integer.TYPE, Integer.TYPE });
 
-				Class thingClass = classThing ?? (classThing = ysw("visad.Thing"));
-				Class thingReferenceClass = classThingReference ?? (classThingReference = ysw("visad.ThingReference"));
+				Class thingClass = classThing ?? (classThing = classForName("visad.Thing"));
+				Class thingReferenceClass = classThingReference ?? (classThingReference = classForName("visad.ThingReference"));
 				// addReference and removeReference are looked up on Thing, the interface whose
 				// handle is used for them here. Data-level operations go through dataClass.
 				method_addReference_1 = thingClass.getMethod("addReference", new Class[] { thingReferenceClass });
@@ -158,25 +158,25 @@ namespace visad.cluster
 				// must be resolved before the second lookup can be written.
 				method_binary_1 = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, Integer.TYPE, Integer.TYPE });
 
-				Class mathTypeClass = classMathType ?? (classMathType = ysw("visad.MathType"));
+				Class mathTypeClass = classMathType ?? (classMathType = classForName("visad.MathType"));
 				method_binary_2 = dataClass.getMethod("binary", new Class[] { dataClass, Integer.TYPE, mathTypeClass, Integer.TYPE, Integer.TYPE });
 				method_ceil_1 = dataClass.getMethod("ceil", new Class[0]);
 				method_ceil_2 = dataClass.getMethod("ceil", new Class[] { Integer.TYPE, Integer.TYPE });
 				method_changeMathType_1 = dataClass.getMethod("changeMathType", new Class[] { mathTypeClass });
 
-				Class remoteClusterDataClass = classRemoteClusterData ?? (classRemoteClusterData = ysw("visad.cluster.RemoteClusterData"));
+				Class remoteClusterDataClass = classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"));
 				// clusterDataEquals, getClusterData and setupClusterData are resolved on
 				// RemoteClusterData rather than Data.
 				method_clusterDataEquals_1 = remoteClusterDataClass.getMethod("clusterDataEquals", new Class[] { remoteClusterDataClass });
 
-				Class shadowTypeClass = classShadowType ?? (classShadowType = ysw("visad.ShadowType"));
+				Class shadowTypeClass = classShadowType ?? (classShadowType = classForName("visad.ShadowType"));
 				// The three computeRanges overloads are told apart only by parameter types:
 				// (ShadowType, int), (ShadowType, DataShadow) and (RealType[]). Each must keep its
 				// own handle.
 				method_computeRanges_1 = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, Integer.TYPE });
-				Class dataShadowClass = classDataShadow ?? (classDataShadow = ysw("visad.DataShadow"));
+				Class dataShadowClass = classDataShadow ?? (classDataShadow = classForName("visad.DataShadow"));
 				method_computeRanges_2 = dataClass.getMethod("computeRanges", new Class[] { shadowTypeClass, dataShadowClass });
-				Class realTypeArrayClass = classRealTypeArray ?? (classRealTypeArray = ysw("[Lvisad.RealType;"));
+				Class realTypeArrayClass = classRealTypeArray ?? (classRealTypeArray = classForName("[Lvisad.RealType;"));
 				method_computeRanges_3 = dataClass.getMethod("computeRanges", new Class[] { realTypeArrayClass });
 
 				method_cos_1 = dataClass.getMethod("cos", new Class[0]);
@@ -191,10 +191,10 @@ namespace visad.cluster
 				method_floor_1 = dataClass.getMethod("floor", new Class[0]);
 				method_floor_2 = dataClass.getMethod("floor", new Class[] { Integer.TYPE, Integer.TYPE });
 
-				Class realTupleClass = classRealTuple ?? (classRealTuple = ysw("visad.RealTuple"));
+				Class realTupleClass = classRealTuple ?? (classRealTuple = classForName("visad.RealTuple"));
 				method_getClusterData_1 = remoteClusterDataClass.getMethod("getClusterData", new Class[] { realTupleClass });
 
-				Class remoteThingClass = classRemoteThing ?? (classRemoteThing = ysw("visad.RemoteThing"));
+				Class remoteThingClass = classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"));
 				// getTick and incTick are looked up on RemoteThing. Their signature strings above
 				// are declared with a long return.
 				method_getTick_1 = remoteThingClass.getMethod("getTick", new Class[0]);
@@ -206,7 +206,7 @@ namespace visad.cluster
 				method_log_2 = dataClass.getMethod("log", new Class[] { Integer.TYPE, Integer.TYPE });
 				method_longString_1 = dataClass.getMethod("longString", new Class[0]);
 
-				Class stringClass = classString ?? (classString = ysw("java.lang.String"));
+				Class stringClass = classString ?? (classString = classForName("java.lang.String"));
 				// This is the overload with a String parameter. The no-argument longString is
 				// resolved just above.
 				method_longString_2 = dataClass.getMethod("longString", new Class[] { stringClass });
@@ -228,8 +228,8 @@ namespace visad.cluster
 				method_round_1 = dataClass.getMethod("round", new Class[0]);
 				method_round_2 = dataClass.getMethod("round", new Class[] { Integer.TYPE, Integer.TYPE });
 
-				Class setClass = classSet ?? (classSet = ysw("visad.Set"));
-				Class remoteClusterDataArrayClass = classRemoteClusterDataArray ?? (classRemoteClusterDataArray = ysw("[Lvisad.cluster.RemoteClusterData;"));
+				Class setClass = classSet ?? (classSet = classForName("visad.Set"));
+				Class remoteClusterDataArrayClass = classRemoteClusterDataArray ?? (classRemoteClusterDataArray = classForName("[Lvisad.cluster.RemoteClusterData;"));
 				// The second parameter is an array of RemoteClusterData, so its Class comes from
 				// the descriptor-form name, not from remoteClusterDataClass.
 				method_setupClusterData_1 = remoteClusterDataClass.getMethod("setupClusterData", new Class[] { setClass, remoteClusterDataArrayClass });
@@ -362,7 +362,7 @@ namespace visad.cluster
 		private static java.lang.Class classRemoteClusterData;
 
 		// The class of a Java name; a missing class is an error, as in a class initializer.
-		private static java.lang.Class ysw(string className)
+		private static java.lang.Class classForName(string className)
 		{
 			try
 			{

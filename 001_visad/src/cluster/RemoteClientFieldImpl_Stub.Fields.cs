@@ -329,9 +329,9 @@ namespace visad.cluster
 		// The fields and helpers the pieces of this class read.
 		private static java.lang.reflect.Method method_unary_2;
 
-		private static ikvm.@internal.CallerID yyy()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
-			return yyv ?? (yyv = ikvm.@internal.CallerID.create());
+			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
 		}
 	}
 }

@@ -142,7 +142,7 @@ namespace visad.cluster
 		private static Method method_tan_2;
 		private static Method method_unary_1;
 		private static Method yxs;
-		// Cached Class objects for the parameter and return types. They are resolved through yyx,
+		// Cached Class objects for the parameter and return types. They are resolved through classForName,
 		// so a missing type surfaces as NoClassDefFoundError.
 		internal static java.lang.Class yxt;
 		internal static java.lang.Class yxu;
@@ -179,15 +179,15 @@ namespace visad.cluster
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]
-		private static ikvm.@internal.CallerID yyv;
+		private static ikvm.@internal.CallerID callerID;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static java.lang.Class yyx(string className)
+		internal static java.lang.Class classForName(string className)
 		{
 			try
 			{
-				// The class is resolved in the caller context that yyy() returns, not from
+				// The class is resolved in the caller context that getCallerId() returns, not from
 				// whatever code happens to call this helper.
-				return java.lang.Class.forName(className, yyy());
+				return java.lang.Class.forName(className, getCallerId());
 			}
 			catch (java.lang.ClassNotFoundException ex)
 			{

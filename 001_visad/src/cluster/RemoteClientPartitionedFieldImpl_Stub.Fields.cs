@@ -374,9 +374,5 @@ namespace visad.cluster
 			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
 		}
 
-		private static ikvm.@internal.CallerID zex()
-		{
-			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
-		}
 	}
 }

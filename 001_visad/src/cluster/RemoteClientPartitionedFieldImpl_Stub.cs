@@ -349,9 +349,9 @@ namespace visad.cluster
 		{
 			try
 			{
-				// The name is resolved through the loader that zex() returns, not the caller's
+				// The name is resolved through the loader that getCallerId() returns, not the caller's
 				// default loader. A name that cannot be found ends up in the catch below.
-				return Class.forName(className, zex());
+				return Class.forName(className, getCallerId());
 			}
 			catch (ClassNotFoundException e)
 			{

@@ -194,7 +194,7 @@ namespace visad.cluster
 		private static java.lang.reflect.Method method_unary_2;
 
 		// Cached Class objects for parameter and return types. They are resolved by name through
-		// zjf, so a missing class surfaces as NoClassDefFoundError.
+		// classForName, so a missing class surfaces as NoClassDefFoundError.
 		internal static java.lang.Class zik;
 
 		internal static java.lang.Class zil;
@@ -250,7 +250,7 @@ namespace visad.cluster
 		private const long serialVersionUID = 2L;
 
 		[SpecialName]
-		private static ikvm.@internal.CallerID zjd;
+		private static ikvm.@internal.CallerID callerID;
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[SpecialName]
@@ -260,20 +260,20 @@ namespace visad.cluster
 
 		// NoInlining keeps this helper its own stack frame.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static java.lang.Class zjf(string className)
+		internal static java.lang.Class classForName(string className)
 		{
 			try
 			{
-				// The class is resolved through the loader that zjg() returns rather than the
+				// The class is resolved through the loader that getCallerId() returns rather than the
 				// caller's own, so which classes are found depends on that loader.
-				return java.lang.Class.forName(className, zjg());
+				return java.lang.Class.forName(className, getCallerId());
 			}
 			catch (java.lang.ClassNotFoundException ex)
 			{
 				// Only the message survives the conversion. The original exception and its stack
 				// trace are not passed on to the new error.
 				string message = java.lang.Throwable.instancehelper_getMessage(ex);
-				// NoClassDefFoundError is an unchecked Error, so callers of zjf never have to
+				// NoClassDefFoundError is an unchecked Error, so callers of classForName never have to
 				// catch or declare ClassNotFoundException. A missing class still ends the call,
 				// only as an error.
 				throw new java.lang.NoClassDefFoundError(message);
@@ -377,95 +377,95 @@ namespace visad.cluster
 			};
 			try
 			{
-				zjf("java.rmi.server.RemoteRef").getMethod("invoke", new java.lang.Class[] { zjf("java.rmi.Remote"), zjf("java.lang.reflect.Method"), zjf("[Ljava.lang.Object;"), java.lang.Long.TYPE }, zjg());
+				classForName("java.rmi.server.RemoteRef").getMethod("invoke", new java.lang.Class[] { classForName("java.rmi.Remote"), classForName("java.lang.reflect.Method"), classForName("[Ljava.lang.Object;"), java.lang.Long.TYPE }, getCallerId());
 				useNewInvoke = true;
-				method_abs_1 = zjf("visad.Data").getMethod("abs", new java.lang.Class[] { }, zjg());
-				method_abs_2 = zjf("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_acos_1 = zjf("visad.Data").getMethod("acos", new java.lang.Class[] { }, zjg());
-				method_acos_2 = zjf("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_acosDegrees_1 = zjf("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, zjg());
-				method_acosDegrees_2 = zjf("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_add_1 = zjf("visad.Data").getMethod("add", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_add_2 = zjf("visad.Data").getMethod("add", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_addReference_1 = zjf("visad.Thing").getMethod("addReference", new java.lang.Class[] { zjf("visad.ThingReference") }, zjg());
-				method_adjustSamplingError_1 = zjf("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE }, zjg());
-				method_asin_1 = zjf("visad.Data").getMethod("asin", new java.lang.Class[] { }, zjg());
-				method_asin_2 = zjf("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_asinDegrees_1 = zjf("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, zjg());
-				method_asinDegrees_2 = zjf("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_atan_1 = zjf("visad.Data").getMethod("atan", new java.lang.Class[] { }, zjg());
-				method_atan_2 = zjf("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_atan2_1 = zjf("visad.Data").getMethod("atan2", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_atan2_2 = zjf("visad.Data").getMethod("atan2", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_atan2Degrees_1 = zjf("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_atan2Degrees_2 = zjf("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_atanDegrees_1 = zjf("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, zjg());
-				method_atanDegrees_2 = zjf("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_binary_1 = zjf("visad.Data").getMethod("binary", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_binary_2 = zjf("visad.Data").getMethod("binary", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, zjf("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_ceil_1 = zjf("visad.Data").getMethod("ceil", new java.lang.Class[] { }, zjg());
-				method_ceil_2 = zjf("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_changeMathType_1 = zjf("visad.Data").getMethod("changeMathType", new java.lang.Class[] { zjf("visad.MathType") }, zjg());
-				method_clusterDataEquals_1 = zjf("visad.cluster.RemoteClusterData").getMethod("clusterDataEquals", new java.lang.Class[] { zjf("visad.cluster.RemoteClusterData") }, zjg());
-				method_computeRanges_1 = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("visad.ShadowType"), java.lang.Integer.TYPE }, zjg());
-				method_computeRanges_2 = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("visad.ShadowType"), zjf("visad.DataShadow") }, zjg());
-				method_computeRanges_3 = zjf("visad.Data").getMethod("computeRanges", new java.lang.Class[] { zjf("[Lvisad.RealType;") }, zjg());
-				method_cos_1 = zjf("visad.Data").getMethod("cos", new java.lang.Class[] { }, zjg());
-				method_cos_2 = zjf("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_cosDegrees_1 = zjf("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, zjg());
-				method_cosDegrees_2 = zjf("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_dataClone_1 = zjf("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, zjg());
-				method_divide_1 = zjf("visad.Data").getMethod("divide", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_divide_2 = zjf("visad.Data").getMethod("divide", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_exp_1 = zjf("visad.Data").getMethod("exp", new java.lang.Class[] { }, zjg());
-				method_exp_2 = zjf("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_floor_1 = zjf("visad.Data").getMethod("floor", new java.lang.Class[] { }, zjg());
-				method_floor_2 = zjf("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_getClusterData_1 = zjf("visad.cluster.RemoteClusterData").getMethod("getClusterData", new java.lang.Class[] { zjf("visad.RealTuple") }, zjg());
-				method_getComponent_1 = zjf("visad.TupleIface").getMethod("getComponent", new java.lang.Class[] { java.lang.Integer.TYPE }, zjg());
-				method_getDimension_1 = zjf("visad.TupleIface").getMethod("getDimension", new java.lang.Class[] { }, zjg());
-				method_getRealComponents_1 = zjf("visad.TupleIface").getMethod("getRealComponents", new java.lang.Class[] { }, zjg());
-				method_getTick_1 = zjf("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, zjg());
-				method_getType_1 = zjf("visad.Data").getMethod("getType", new java.lang.Class[] { }, zjg());
-				method_incTick_1 = zjf("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, zjg());
-				method_isMissing_1 = zjf("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, zjg());
-				method_local_1 = zjf("visad.Data").getMethod("local", new java.lang.Class[] { }, zjg());
-				method_log_1 = zjf("visad.Data").getMethod("log", new java.lang.Class[] { }, zjg());
-				method_log_2 = zjf("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_longString_1 = zjf("visad.Data").getMethod("longString", new java.lang.Class[] { }, zjg());
-				method_longString_2 = zjf("visad.Data").getMethod("longString", new java.lang.Class[] { zjf("java.lang.String") }, zjg());
-				method_max_1 = zjf("visad.Data").getMethod("max", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_max_2 = zjf("visad.Data").getMethod("max", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_min_1 = zjf("visad.Data").getMethod("min", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_min_2 = zjf("visad.Data").getMethod("min", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_multiply_1 = zjf("visad.Data").getMethod("multiply", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_multiply_2 = zjf("visad.Data").getMethod("multiply", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_negate_1 = zjf("visad.Data").getMethod("negate", new java.lang.Class[] { }, zjg());
-				method_negate_2 = zjf("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_pow_1 = zjf("visad.Data").getMethod("pow", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_pow_2 = zjf("visad.Data").getMethod("pow", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_remainder_1 = zjf("visad.Data").getMethod("remainder", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_remainder_2 = zjf("visad.Data").getMethod("remainder", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_removeReference_1 = zjf("visad.Thing").getMethod("removeReference", new java.lang.Class[] { zjf("visad.ThingReference") }, zjg());
-				method_rint_1 = zjf("visad.Data").getMethod("rint", new java.lang.Class[] { }, zjg());
-				method_rint_2 = zjf("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_round_1 = zjf("visad.Data").getMethod("round", new java.lang.Class[] { }, zjg());
-				method_round_2 = zjf("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_setupClusterData_1 = zjf("visad.cluster.RemoteClusterData").getMethod("setupClusterData", new java.lang.Class[] { zjf("visad.Set"), zjf("[Lvisad.cluster.RemoteClusterData;") }, zjg());
-				method_sin_1 = zjf("visad.Data").getMethod("sin", new java.lang.Class[] { }, zjg());
-				method_sin_2 = zjf("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_sinDegrees_1 = zjf("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, zjg());
-				method_sinDegrees_2 = zjf("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_sqrt_1 = zjf("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, zjg());
-				method_sqrt_2 = zjf("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_subtract_1 = zjf("visad.Data").getMethod("subtract", new java.lang.Class[] { zjf("visad.Data") }, zjg());
-				method_subtract_2 = zjf("visad.Data").getMethod("subtract", new java.lang.Class[] { zjf("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_tan_1 = zjf("visad.Data").getMethod("tan", new java.lang.Class[] { }, zjg());
-				method_tan_2 = zjf("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_tanDegrees_1 = zjf("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, zjg());
-				method_tanDegrees_2 = zjf("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_unary_1 = zjf("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
-				method_unary_2 = zjf("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, zjf("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, zjg());
+				method_abs_1 = classForName("visad.Data").getMethod("abs", new java.lang.Class[] { }, getCallerId());
+				method_abs_2 = classForName("visad.Data").getMethod("abs", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_acos_1 = classForName("visad.Data").getMethod("acos", new java.lang.Class[] { }, getCallerId());
+				method_acos_2 = classForName("visad.Data").getMethod("acos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_acosDegrees_1 = classForName("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { }, getCallerId());
+				method_acosDegrees_2 = classForName("visad.Data").getMethod("acosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_add_1 = classForName("visad.Data").getMethod("add", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_add_2 = classForName("visad.Data").getMethod("add", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_addReference_1 = classForName("visad.Thing").getMethod("addReference", new java.lang.Class[] { classForName("visad.ThingReference") }, getCallerId());
+				method_adjustSamplingError_1 = classForName("visad.Data").getMethod("adjustSamplingError", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE }, getCallerId());
+				method_asin_1 = classForName("visad.Data").getMethod("asin", new java.lang.Class[] { }, getCallerId());
+				method_asin_2 = classForName("visad.Data").getMethod("asin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_asinDegrees_1 = classForName("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { }, getCallerId());
+				method_asinDegrees_2 = classForName("visad.Data").getMethod("asinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atan_1 = classForName("visad.Data").getMethod("atan", new java.lang.Class[] { }, getCallerId());
+				method_atan_2 = classForName("visad.Data").getMethod("atan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atan2_1 = classForName("visad.Data").getMethod("atan2", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_atan2_2 = classForName("visad.Data").getMethod("atan2", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atan2Degrees_1 = classForName("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_atan2Degrees_2 = classForName("visad.Data").getMethod("atan2Degrees", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_atanDegrees_1 = classForName("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { }, getCallerId());
+				method_atanDegrees_2 = classForName("visad.Data").getMethod("atanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_binary_1 = classForName("visad.Data").getMethod("binary", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_binary_2 = classForName("visad.Data").getMethod("binary", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, classForName("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_ceil_1 = classForName("visad.Data").getMethod("ceil", new java.lang.Class[] { }, getCallerId());
+				method_ceil_2 = classForName("visad.Data").getMethod("ceil", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_changeMathType_1 = classForName("visad.Data").getMethod("changeMathType", new java.lang.Class[] { classForName("visad.MathType") }, getCallerId());
+				method_clusterDataEquals_1 = classForName("visad.cluster.RemoteClusterData").getMethod("clusterDataEquals", new java.lang.Class[] { classForName("visad.cluster.RemoteClusterData") }, getCallerId());
+				method_computeRanges_1 = classForName("visad.Data").getMethod("computeRanges", new java.lang.Class[] { classForName("visad.ShadowType"), java.lang.Integer.TYPE }, getCallerId());
+				method_computeRanges_2 = classForName("visad.Data").getMethod("computeRanges", new java.lang.Class[] { classForName("visad.ShadowType"), classForName("visad.DataShadow") }, getCallerId());
+				method_computeRanges_3 = classForName("visad.Data").getMethod("computeRanges", new java.lang.Class[] { classForName("[Lvisad.RealType;") }, getCallerId());
+				method_cos_1 = classForName("visad.Data").getMethod("cos", new java.lang.Class[] { }, getCallerId());
+				method_cos_2 = classForName("visad.Data").getMethod("cos", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_cosDegrees_1 = classForName("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { }, getCallerId());
+				method_cosDegrees_2 = classForName("visad.Data").getMethod("cosDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_dataClone_1 = classForName("visad.Data").getMethod("dataClone", new java.lang.Class[] { }, getCallerId());
+				method_divide_1 = classForName("visad.Data").getMethod("divide", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_divide_2 = classForName("visad.Data").getMethod("divide", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_exp_1 = classForName("visad.Data").getMethod("exp", new java.lang.Class[] { }, getCallerId());
+				method_exp_2 = classForName("visad.Data").getMethod("exp", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_floor_1 = classForName("visad.Data").getMethod("floor", new java.lang.Class[] { }, getCallerId());
+				method_floor_2 = classForName("visad.Data").getMethod("floor", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_getClusterData_1 = classForName("visad.cluster.RemoteClusterData").getMethod("getClusterData", new java.lang.Class[] { classForName("visad.RealTuple") }, getCallerId());
+				method_getComponent_1 = classForName("visad.TupleIface").getMethod("getComponent", new java.lang.Class[] { java.lang.Integer.TYPE }, getCallerId());
+				method_getDimension_1 = classForName("visad.TupleIface").getMethod("getDimension", new java.lang.Class[] { }, getCallerId());
+				method_getRealComponents_1 = classForName("visad.TupleIface").getMethod("getRealComponents", new java.lang.Class[] { }, getCallerId());
+				method_getTick_1 = classForName("visad.RemoteThing").getMethod("getTick", new java.lang.Class[] { }, getCallerId());
+				method_getType_1 = classForName("visad.Data").getMethod("getType", new java.lang.Class[] { }, getCallerId());
+				method_incTick_1 = classForName("visad.RemoteThing").getMethod("incTick", new java.lang.Class[] { }, getCallerId());
+				method_isMissing_1 = classForName("visad.Data").getMethod("isMissing", new java.lang.Class[] { }, getCallerId());
+				method_local_1 = classForName("visad.Data").getMethod("local", new java.lang.Class[] { }, getCallerId());
+				method_log_1 = classForName("visad.Data").getMethod("log", new java.lang.Class[] { }, getCallerId());
+				method_log_2 = classForName("visad.Data").getMethod("log", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_longString_1 = classForName("visad.Data").getMethod("longString", new java.lang.Class[] { }, getCallerId());
+				method_longString_2 = classForName("visad.Data").getMethod("longString", new java.lang.Class[] { classForName("java.lang.String") }, getCallerId());
+				method_max_1 = classForName("visad.Data").getMethod("max", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_max_2 = classForName("visad.Data").getMethod("max", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_min_1 = classForName("visad.Data").getMethod("min", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_min_2 = classForName("visad.Data").getMethod("min", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_multiply_1 = classForName("visad.Data").getMethod("multiply", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_multiply_2 = classForName("visad.Data").getMethod("multiply", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_negate_1 = classForName("visad.Data").getMethod("negate", new java.lang.Class[] { }, getCallerId());
+				method_negate_2 = classForName("visad.Data").getMethod("negate", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_pow_1 = classForName("visad.Data").getMethod("pow", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_pow_2 = classForName("visad.Data").getMethod("pow", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_remainder_1 = classForName("visad.Data").getMethod("remainder", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_remainder_2 = classForName("visad.Data").getMethod("remainder", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_removeReference_1 = classForName("visad.Thing").getMethod("removeReference", new java.lang.Class[] { classForName("visad.ThingReference") }, getCallerId());
+				method_rint_1 = classForName("visad.Data").getMethod("rint", new java.lang.Class[] { }, getCallerId());
+				method_rint_2 = classForName("visad.Data").getMethod("rint", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_round_1 = classForName("visad.Data").getMethod("round", new java.lang.Class[] { }, getCallerId());
+				method_round_2 = classForName("visad.Data").getMethod("round", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_setupClusterData_1 = classForName("visad.cluster.RemoteClusterData").getMethod("setupClusterData", new java.lang.Class[] { classForName("visad.Set"), classForName("[Lvisad.cluster.RemoteClusterData;") }, getCallerId());
+				method_sin_1 = classForName("visad.Data").getMethod("sin", new java.lang.Class[] { }, getCallerId());
+				method_sin_2 = classForName("visad.Data").getMethod("sin", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_sinDegrees_1 = classForName("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { }, getCallerId());
+				method_sinDegrees_2 = classForName("visad.Data").getMethod("sinDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_sqrt_1 = classForName("visad.Data").getMethod("sqrt", new java.lang.Class[] { }, getCallerId());
+				method_sqrt_2 = classForName("visad.Data").getMethod("sqrt", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_subtract_1 = classForName("visad.Data").getMethod("subtract", new java.lang.Class[] { classForName("visad.Data") }, getCallerId());
+				method_subtract_2 = classForName("visad.Data").getMethod("subtract", new java.lang.Class[] { classForName("visad.Data"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_tan_1 = classForName("visad.Data").getMethod("tan", new java.lang.Class[] { }, getCallerId());
+				method_tan_2 = classForName("visad.Data").getMethod("tan", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_tanDegrees_1 = classForName("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { }, getCallerId());
+				method_tanDegrees_2 = classForName("visad.Data").getMethod("tanDegrees", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_unary_1 = classForName("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
+				method_unary_2 = classForName("visad.Data").getMethod("unary", new java.lang.Class[] { java.lang.Integer.TYPE, classForName("visad.MathType"), java.lang.Integer.TYPE, java.lang.Integer.TYPE }, getCallerId());
 			}
 			catch (java.lang.NoSuchMethodException)
 			{
@@ -476,9 +476,9 @@ namespace visad.cluster
 
 		// The fields and helpers the pieces of this class read.
 
-		private static ikvm.@internal.CallerID zjg()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
-			return zjd ?? (zjd = ikvm.@internal.CallerID.create());
+			return callerID ?? (callerID = ikvm.@internal.CallerID.create());
 		}
 	}
 }

@@ -601,7 +601,7 @@ namespace visad.cluster
 		{
 			try
 			{
-				return java.lang.Class.forName(className, zni());
+				return java.lang.Class.forName(className, getCallerId());
 			}
 			catch (java.lang.ClassNotFoundException ex)
 			{
@@ -609,7 +609,7 @@ namespace visad.cluster
 			}
 		}
 
-		private static ikvm.@internal.CallerID zni()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
 			return ikvm.@internal.CallerID.create();
 		}

@@ -249,7 +249,7 @@ namespace visad.cluster
 			Class result;
 			try
 			{
-				result = Class.forName(className, RemoteClusterDataImpl_Stub.zni());
+				result = Class.forName(className, RemoteClusterDataImpl_Stub.getCallerId());
 			}
 			catch (ClassNotFoundException ex)
 			{

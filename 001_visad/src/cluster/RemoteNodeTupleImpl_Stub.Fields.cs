@@ -22,7 +22,7 @@ namespace visad.cluster
                 // Each class object uses the cache pattern "field ?? (field = ...)". The first use
                 // fills the static field and later lookups reuse it, so a type named in several
                 // signatures is resolved once.
-                java.lang.Class remoteRefClass = classRemoteRef ?? (classRemoteRef = aaid("java.rmi.server.RemoteRef"));
+                java.lang.Class remoteRefClass = classRemoteRef ?? (classRemoteRef = classForName("java.rmi.server.RemoteRef"));
                 // This lookup is a probe. It asks whether java.rmi.server.RemoteRef has the
                 // four-argument invoke (Remote, Method, Object[], long). If it is missing,
                 // getMethod throws NoSuchMethodException and control jumps straight to the catch.
@@ -30,18 +30,18 @@ namespace visad.cluster
                 // assigned.
                 remoteRefClass.getMethod("invoke", new java.lang.Class[]
                 {
-                    classRemote ?? (classRemote = aaid("java.rmi.Remote")),
-                    classMethod ?? (classMethod = aaid("java.lang.reflect.Method")),
-                    classObjectArray ?? (classObjectArray = aaid("[Ljava.lang.Object;")),
+                    classRemote ?? (classRemote = classForName("java.rmi.Remote")),
+                    classMethod ?? (classMethod = classForName("java.lang.reflect.Method")),
+                    classObjectArray ?? (classObjectArray = classForName("[Ljava.lang.Object;")),
                     java.lang.Long.TYPE
-                }, aaie());
+                }, getCallerId());
                 // This is set only after the probe succeeds. It is not final, though: if any later
                 // getMethod in this block throws NoSuchMethodException, the catch sets it back to
                 // false. Every handle lookup below therefore has to succeed for the newer call
                 // style to stay selected.
                 useNewInvoke = true;
 
-                java.lang.Class dataClass = classData ?? (classData = aaid("visad.Data"));
+                java.lang.Class dataClass = classData ?? (classData = classForName("visad.Data"));
                 // Integer.TYPE is the class for the primitive int, not for java.lang.Integer.
                 // Overloads such as abs(int, int) are declared with primitive parameters, and
                 // getMethod matches parameter types exactly, so the boxed class would not find
@@ -50,119 +50,119 @@ namespace visad.cluster
 
                 // An empty parameter array selects the parameterless overload. Here that is abs()
                 // rather than abs(int, int).
-                method_abs_1 = dataClass.getMethod("abs", new java.lang.Class[0], aaie());
-                method_abs_2 = dataClass.getMethod("abs", new java.lang.Class[] { intType, intType }, aaie());
-                method_acos_1 = dataClass.getMethod("acos", new java.lang.Class[0], aaie());
-                method_acos_2 = dataClass.getMethod("acos", new java.lang.Class[] { intType, intType }, aaie());
-                method_acosDegrees_1 = dataClass.getMethod("acosDegrees", new java.lang.Class[0], aaie());
-                method_acosDegrees_2 = dataClass.getMethod("acosDegrees", new java.lang.Class[] { intType, intType }, aaie());
-                method_add_1 = dataClass.getMethod("add", new java.lang.Class[] { dataClass }, aaie());
-                method_add_2 = dataClass.getMethod("add", new java.lang.Class[] { dataClass, intType, intType }, aaie());
+                method_abs_1 = dataClass.getMethod("abs", new java.lang.Class[0], getCallerId());
+                method_abs_2 = dataClass.getMethod("abs", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_acos_1 = dataClass.getMethod("acos", new java.lang.Class[0], getCallerId());
+                method_acos_2 = dataClass.getMethod("acos", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_acosDegrees_1 = dataClass.getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
+                method_acosDegrees_2 = dataClass.getMethod("acosDegrees", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_add_1 = dataClass.getMethod("add", new java.lang.Class[] { dataClass }, getCallerId());
+                method_add_2 = dataClass.getMethod("add", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
                 // addReference is looked up on visad.Thing rather than visad.Data. The handle is
                 // taken from the interface named here, matching the operation "void
                 // addReference(visad.ThingReference)".
-                method_addReference_1 = (classThing ?? (classThing = aaid("visad.Thing"))).getMethod("addReference", new java.lang.Class[] { classThingReference ?? (classThingReference = aaid("visad.ThingReference")) }, aaie());
-                method_adjustSamplingError_1 = dataClass.getMethod("adjustSamplingError", new java.lang.Class[] { dataClass, intType }, aaie());
-                method_asin_1 = dataClass.getMethod("asin", new java.lang.Class[0], aaie());
-                method_asin_2 = dataClass.getMethod("asin", new java.lang.Class[] { intType, intType }, aaie());
-                method_asinDegrees_1 = dataClass.getMethod("asinDegrees", new java.lang.Class[0], aaie());
-                method_asinDegrees_2 = dataClass.getMethod("asinDegrees", new java.lang.Class[] { intType, intType }, aaie());
-                method_atan_1 = dataClass.getMethod("atan", new java.lang.Class[0], aaie());
-                method_atan_2 = dataClass.getMethod("atan", new java.lang.Class[] { intType, intType }, aaie());
-                method_atan2_1 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass }, aaie());
-                method_atan2_2 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_atan2Degrees_1 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass }, aaie());
-                method_atan2Degrees_2 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_atanDegrees_1 = dataClass.getMethod("atanDegrees", new java.lang.Class[0], aaie());
-                method_atanDegrees_2 = dataClass.getMethod("atanDegrees", new java.lang.Class[] { intType, intType }, aaie());
-                method_binary_1 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, intType, intType }, aaie());
+                method_addReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("addReference", new java.lang.Class[] { classThingReference ?? (classThingReference = classForName("visad.ThingReference")) }, getCallerId());
+                method_adjustSamplingError_1 = dataClass.getMethod("adjustSamplingError", new java.lang.Class[] { dataClass, intType }, getCallerId());
+                method_asin_1 = dataClass.getMethod("asin", new java.lang.Class[0], getCallerId());
+                method_asin_2 = dataClass.getMethod("asin", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_asinDegrees_1 = dataClass.getMethod("asinDegrees", new java.lang.Class[0], getCallerId());
+                method_asinDegrees_2 = dataClass.getMethod("asinDegrees", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_atan_1 = dataClass.getMethod("atan", new java.lang.Class[0], getCallerId());
+                method_atan_2 = dataClass.getMethod("atan", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_atan2_1 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass }, getCallerId());
+                method_atan2_2 = dataClass.getMethod("atan2", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_atan2Degrees_1 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass }, getCallerId());
+                method_atan2Degrees_2 = dataClass.getMethod("atan2Degrees", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_atanDegrees_1 = dataClass.getMethod("atanDegrees", new java.lang.Class[0], getCallerId());
+                method_atanDegrees_2 = dataClass.getMethod("atanDegrees", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_binary_1 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, intType, intType }, getCallerId());
                 // This is the first use of the cached visad.MathType class. The lookups for
                 // changeMathType and for the second unary overload reuse the same cached value.
-                method_binary_2 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, classMathType ?? (classMathType = aaid("visad.MathType")), intType, intType }, aaie());
-                method_ceil_1 = dataClass.getMethod("ceil", new java.lang.Class[0], aaie());
-                method_ceil_2 = dataClass.getMethod("ceil", new java.lang.Class[] { intType, intType }, aaie());
-                method_changeMathType_1 = dataClass.getMethod("changeMathType", new java.lang.Class[] { classMathType ?? (classMathType = aaid("visad.MathType")) }, aaie());
+                method_binary_2 = dataClass.getMethod("binary", new java.lang.Class[] { dataClass, intType, classMathType ?? (classMathType = classForName("visad.MathType")), intType, intType }, getCallerId());
+                method_ceil_1 = dataClass.getMethod("ceil", new java.lang.Class[0], getCallerId());
+                method_ceil_2 = dataClass.getMethod("ceil", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_changeMathType_1 = dataClass.getMethod("changeMathType", new java.lang.Class[] { classMathType ?? (classMathType = classForName("visad.MathType")) }, getCallerId());
                 // visad.cluster.RemoteClusterData is both the interface searched and the single
                 // parameter type of clusterDataEquals.
-                method_clusterDataEquals_1 = (classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new java.lang.Class[] { classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData")) }, aaie());
-                method_computeRanges_1 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = aaid("visad.ShadowType")), intType }, aaie());
-                method_computeRanges_2 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = aaid("visad.ShadowType")), classDataShadow ?? (classDataShadow = aaid("visad.DataShadow")) }, aaie());
+                method_clusterDataEquals_1 = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("clusterDataEquals", new java.lang.Class[] { classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData")) }, getCallerId());
+                method_computeRanges_1 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = classForName("visad.ShadowType")), intType }, getCallerId());
+                method_computeRanges_2 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classShadowType ?? (classShadowType = classForName("visad.ShadowType")), classDataShadow ?? (classDataShadow = classForName("visad.DataShadow")) }, getCallerId());
                 // "[Lvisad.RealType;" is the JVM name for the array type RealType[]. It matches
                 // the operation "double computeRanges(visad.RealType[])[][]", whose return type is
                 // double[][].
-                method_computeRanges_3 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classRealTypeArray ?? (classRealTypeArray = aaid("[Lvisad.RealType;")) }, aaie());
-                method_cos_1 = dataClass.getMethod("cos", new java.lang.Class[0], aaie());
-                method_cos_2 = dataClass.getMethod("cos", new java.lang.Class[] { intType, intType }, aaie());
-                method_cosDegrees_1 = dataClass.getMethod("cosDegrees", new java.lang.Class[0], aaie());
-                method_cosDegrees_2 = dataClass.getMethod("cosDegrees", new java.lang.Class[] { intType, intType }, aaie());
-                method_dataClone_1 = dataClass.getMethod("dataClone", new java.lang.Class[0], aaie());
-                method_divide_1 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass }, aaie());
-                method_divide_2 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_exp_1 = dataClass.getMethod("exp", new java.lang.Class[0], aaie());
-                method_exp_2 = dataClass.getMethod("exp", new java.lang.Class[] { intType, intType }, aaie());
-                method_floor_1 = dataClass.getMethod("floor", new java.lang.Class[0], aaie());
-                method_floor_2 = dataClass.getMethod("floor", new java.lang.Class[] { intType, intType }, aaie());
-                method_getClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new java.lang.Class[] { classRealTuple ?? (classRealTuple = aaid("visad.RealTuple")) }, aaie());
+                method_computeRanges_3 = dataClass.getMethod("computeRanges", new java.lang.Class[] { classRealTypeArray ?? (classRealTypeArray = classForName("[Lvisad.RealType;")) }, getCallerId());
+                method_cos_1 = dataClass.getMethod("cos", new java.lang.Class[0], getCallerId());
+                method_cos_2 = dataClass.getMethod("cos", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_cosDegrees_1 = dataClass.getMethod("cosDegrees", new java.lang.Class[0], getCallerId());
+                method_cosDegrees_2 = dataClass.getMethod("cosDegrees", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_dataClone_1 = dataClass.getMethod("dataClone", new java.lang.Class[0], getCallerId());
+                method_divide_1 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass }, getCallerId());
+                method_divide_2 = dataClass.getMethod("divide", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_exp_1 = dataClass.getMethod("exp", new java.lang.Class[0], getCallerId());
+                method_exp_2 = dataClass.getMethod("exp", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_floor_1 = dataClass.getMethod("floor", new java.lang.Class[0], getCallerId());
+                method_floor_2 = dataClass.getMethod("floor", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_getClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("getClusterData", new java.lang.Class[] { classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")) }, getCallerId());
                 // getComponent, getDimension and getRealComponents are taken from
                 // visad.TupleIface. getComponent takes a primitive int index.
-                method_getComponent_1 = (classTupleIface ?? (classTupleIface = aaid("visad.TupleIface"))).getMethod("getComponent", new java.lang.Class[] { intType }, aaie());
-                method_getDimension_1 = (classTupleIface ?? (classTupleIface = aaid("visad.TupleIface"))).getMethod("getDimension", new java.lang.Class[0], aaie());
-                method_getRealComponents_1 = (classTupleIface ?? (classTupleIface = aaid("visad.TupleIface"))).getMethod("getRealComponents", new java.lang.Class[0], aaie());
+                method_getComponent_1 = (classTupleIface ?? (classTupleIface = classForName("visad.TupleIface"))).getMethod("getComponent", new java.lang.Class[] { intType }, getCallerId());
+                method_getDimension_1 = (classTupleIface ?? (classTupleIface = classForName("visad.TupleIface"))).getMethod("getDimension", new java.lang.Class[0], getCallerId());
+                method_getRealComponents_1 = (classTupleIface ?? (classTupleIface = classForName("visad.TupleIface"))).getMethod("getRealComponents", new java.lang.Class[0], getCallerId());
                 // getTick and incTick are looked up on visad.RemoteThing. Both return long, as
                 // listed in the operations array.
-                method_getTick_1 = (classRemoteThing ?? (classRemoteThing = aaid("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], aaie());
-                method_getType_1 = dataClass.getMethod("getType", new java.lang.Class[0], aaie());
-                method_incTick_1 = (classRemoteThing ?? (classRemoteThing = aaid("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], aaie());
-                method_isMissing_1 = dataClass.getMethod("isMissing", new java.lang.Class[0], aaie());
-                method_local_1 = dataClass.getMethod("local", new java.lang.Class[0], aaie());
-                method_log_1 = dataClass.getMethod("log", new java.lang.Class[0], aaie());
-                method_log_2 = dataClass.getMethod("log", new java.lang.Class[] { intType, intType }, aaie());
-                method_longString_1 = dataClass.getMethod("longString", new java.lang.Class[0], aaie());
+                method_getTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], getCallerId());
+                method_getType_1 = dataClass.getMethod("getType", new java.lang.Class[0], getCallerId());
+                method_incTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], getCallerId());
+                method_isMissing_1 = dataClass.getMethod("isMissing", new java.lang.Class[0], getCallerId());
+                method_local_1 = dataClass.getMethod("local", new java.lang.Class[0], getCallerId());
+                method_log_1 = dataClass.getMethod("log", new java.lang.Class[0], getCallerId());
+                method_log_2 = dataClass.getMethod("log", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_longString_1 = dataClass.getMethod("longString", new java.lang.Class[0], getCallerId());
                 // The single-argument longString takes a java.lang.String. The parameterless
                 // overload above is a separate entry and a separate handle.
-                method_longString_2 = dataClass.getMethod("longString", new java.lang.Class[] { classString ?? (classString = aaid("java.lang.String")) }, aaie());
-                method_max_1 = dataClass.getMethod("max", new java.lang.Class[] { dataClass }, aaie());
-                method_max_2 = dataClass.getMethod("max", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_min_1 = dataClass.getMethod("min", new java.lang.Class[] { dataClass }, aaie());
-                method_min_2 = dataClass.getMethod("min", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_multiply_1 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass }, aaie());
-                method_multiply_2 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_negate_1 = dataClass.getMethod("negate", new java.lang.Class[0], aaie());
-                method_negate_2 = dataClass.getMethod("negate", new java.lang.Class[] { intType, intType }, aaie());
-                method_pow_1 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass }, aaie());
-                method_pow_2 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_remainder_1 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass }, aaie());
-                method_remainder_2 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType }, aaie());
+                method_longString_2 = dataClass.getMethod("longString", new java.lang.Class[] { classString ?? (classString = classForName("java.lang.String")) }, getCallerId());
+                method_max_1 = dataClass.getMethod("max", new java.lang.Class[] { dataClass }, getCallerId());
+                method_max_2 = dataClass.getMethod("max", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_min_1 = dataClass.getMethod("min", new java.lang.Class[] { dataClass }, getCallerId());
+                method_min_2 = dataClass.getMethod("min", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_multiply_1 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass }, getCallerId());
+                method_multiply_2 = dataClass.getMethod("multiply", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_negate_1 = dataClass.getMethod("negate", new java.lang.Class[0], getCallerId());
+                method_negate_2 = dataClass.getMethod("negate", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_pow_1 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass }, getCallerId());
+                method_pow_2 = dataClass.getMethod("pow", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_remainder_1 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass }, getCallerId());
+                method_remainder_2 = dataClass.getMethod("remainder", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
                 // removeReference mirrors addReference. It is also declared on visad.Thing and
                 // takes a visad.ThingReference.
-                method_removeReference_1 = (classThing ?? (classThing = aaid("visad.Thing"))).getMethod("removeReference", new java.lang.Class[] { classThingReference ?? (classThingReference = aaid("visad.ThingReference")) }, aaie());
-                method_rint_1 = dataClass.getMethod("rint", new java.lang.Class[0], aaie());
-                method_rint_2 = dataClass.getMethod("rint", new java.lang.Class[] { intType, intType }, aaie());
-                method_round_1 = dataClass.getMethod("round", new java.lang.Class[0], aaie());
-                method_round_2 = dataClass.getMethod("round", new java.lang.Class[] { intType, intType }, aaie());
+                method_removeReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("removeReference", new java.lang.Class[] { classThingReference ?? (classThingReference = classForName("visad.ThingReference")) }, getCallerId());
+                method_rint_1 = dataClass.getMethod("rint", new java.lang.Class[0], getCallerId());
+                method_rint_2 = dataClass.getMethod("rint", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_round_1 = dataClass.getMethod("round", new java.lang.Class[0], getCallerId());
+                method_round_2 = dataClass.getMethod("round", new java.lang.Class[] { intType, intType }, getCallerId());
                 // sendAgent is taken from visad.cluster.RemoteNodeData with a NodeAgent parameter.
                 // It matches the operation that returns a RemoteAgentContact.
-                method_sendAgent_1 = (classRemoteNodeData ?? (classRemoteNodeData = aaid("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new java.lang.Class[] { classNodeAgent ?? (classNodeAgent = aaid("visad.cluster.NodeAgent")) }, aaie());
+                method_sendAgent_1 = (classRemoteNodeData ?? (classRemoteNodeData = classForName("visad.cluster.RemoteNodeData"))).getMethod("sendAgent", new java.lang.Class[] { classNodeAgent ?? (classNodeAgent = classForName("visad.cluster.NodeAgent")) }, getCallerId());
                 // The second parameter uses the JVM array name for RemoteClusterData[].
                 // setupClusterData therefore takes a visad.Set plus an array of cluster data.
-                method_setupClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = aaid("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new java.lang.Class[] { classSet ?? (classSet = aaid("visad.Set")), classRemoteClusterDataArray ?? (classRemoteClusterDataArray = aaid("[Lvisad.cluster.RemoteClusterData;")) }, aaie());
-                method_sin_1 = dataClass.getMethod("sin", new java.lang.Class[0], aaie());
-                method_sin_2 = dataClass.getMethod("sin", new java.lang.Class[] { intType, intType }, aaie());
-                method_sinDegrees_1 = dataClass.getMethod("sinDegrees", new java.lang.Class[0], aaie());
-                method_sinDegrees_2 = dataClass.getMethod("sinDegrees", new java.lang.Class[] { intType, intType }, aaie());
-                method_sqrt_1 = dataClass.getMethod("sqrt", new java.lang.Class[0], aaie());
-                method_sqrt_2 = dataClass.getMethod("sqrt", new java.lang.Class[] { intType, intType }, aaie());
-                method_subtract_1 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass }, aaie());
-                method_subtract_2 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass, intType, intType }, aaie());
-                method_tan_1 = dataClass.getMethod("tan", new java.lang.Class[0], aaie());
-                method_tan_2 = dataClass.getMethod("tan", new java.lang.Class[] { intType, intType }, aaie());
-                method_tanDegrees_1 = dataClass.getMethod("tanDegrees", new java.lang.Class[0], aaie());
-                method_tanDegrees_2 = dataClass.getMethod("tanDegrees", new java.lang.Class[] { intType, intType }, aaie());
+                method_setupClusterData_1 = (classRemoteClusterData ?? (classRemoteClusterData = classForName("visad.cluster.RemoteClusterData"))).getMethod("setupClusterData", new java.lang.Class[] { classSet ?? (classSet = classForName("visad.Set")), classRemoteClusterDataArray ?? (classRemoteClusterDataArray = classForName("[Lvisad.cluster.RemoteClusterData;")) }, getCallerId());
+                method_sin_1 = dataClass.getMethod("sin", new java.lang.Class[0], getCallerId());
+                method_sin_2 = dataClass.getMethod("sin", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_sinDegrees_1 = dataClass.getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
+                method_sinDegrees_2 = dataClass.getMethod("sinDegrees", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_sqrt_1 = dataClass.getMethod("sqrt", new java.lang.Class[0], getCallerId());
+                method_sqrt_2 = dataClass.getMethod("sqrt", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_subtract_1 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass }, getCallerId());
+                method_subtract_2 = dataClass.getMethod("subtract", new java.lang.Class[] { dataClass, intType, intType }, getCallerId());
+                method_tan_1 = dataClass.getMethod("tan", new java.lang.Class[0], getCallerId());
+                method_tan_2 = dataClass.getMethod("tan", new java.lang.Class[] { intType, intType }, getCallerId());
+                method_tanDegrees_1 = dataClass.getMethod("tanDegrees", new java.lang.Class[0], getCallerId());
+                method_tanDegrees_2 = dataClass.getMethod("tanDegrees", new java.lang.Class[] { intType, intType }, getCallerId());
                 // The two unary overloads differ in their second parameter. This one takes three
                 // ints; the next takes int, MathType, int, int, matching the last two entries in
                 // the operations array.
-                method_unary_1 = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType }, aaie());
-                method_unary_2 = dataClass.getMethod("unary", new java.lang.Class[] { intType, classMathType ?? (classMathType = aaid("visad.MathType")), intType, intType }, aaie());
+                method_unary_1 = dataClass.getMethod("unary", new java.lang.Class[] { intType, intType, intType }, getCallerId());
+                method_unary_2 = dataClass.getMethod("unary", new java.lang.Class[] { intType, classMathType ?? (classMathType = classForName("visad.MathType")), intType, intType }, getCallerId());
             }
             catch (java.lang.NoSuchMethodException)
             {
@@ -281,20 +281,7 @@ namespace visad.cluster
 		private static java.lang.Class classRemoteClusterData;
 		private static java.lang.Class classRemoteNodeData;
 
-		// The class of a Java name; a missing class is an error, as in a class initializer.
-		private static java.lang.Class aaid(string className)
-		{
-			try
-			{
-				return java.lang.Class.forName(className, aaie());
-			}
-			catch (java.lang.ClassNotFoundException ex)
-			{
-				throw new java.lang.NoClassDefFoundError(ex.getMessage());
-			}
-		}
-
-		private static ikvm.@internal.CallerID aaie()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
 			return callerId ?? (callerId = ikvm.@internal.CallerID.create());
 		}

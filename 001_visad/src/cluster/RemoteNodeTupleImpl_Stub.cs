@@ -138,9 +138,9 @@ namespace visad.cluster
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		internal static global::java.lang.Class classForName(global::System.String x) {
 			try {
-				// The class is looked up through the loader returned by aaie() rather than the
+				// The class is looked up through the loader returned by getCallerId() rather than the
 				// caller's own, so which classes resolve depends on that loader.
-				return global::java.lang.Class.forName(x, aaie());
+				return global::java.lang.Class.forName(x, getCallerId());
 			} catch(global::java.lang.ClassNotFoundException e) {
 				// A missing class is rethrown as an unchecked error carrying only the original
 				// message, so callers never have to handle ClassNotFoundException; the original
