@@ -113,7 +113,7 @@ namespace visad
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void wsc()
+		public static void __Init()
 		{
 		}
 

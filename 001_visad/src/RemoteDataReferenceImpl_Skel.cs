@@ -22,7 +22,7 @@ namespace visad
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void wwd()
+		public static void __Init()
 		{
 		}
 

@@ -21,7 +21,7 @@ namespace visad
 		// keeps it as a separate method.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void xfe()
+		public static void __Init()
 		{
 		}
 

@@ -18,7 +18,7 @@ namespace visad
 		// An empty static method, public and never inlined; the class itself does nothing with it.
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void xlq()
+		public static void __Init()
 		{
 		}
 

@@ -247,7 +247,7 @@ namespace visad
 		// Intentionally empty. NoInlining keeps the method as its own frame.
 		[SpecialName]
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void xqh()
+		public static void __Init()
 		{
 		}
 

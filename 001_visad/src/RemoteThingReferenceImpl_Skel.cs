@@ -265,7 +265,7 @@ namespace visad {
         
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName()]
-        public static void xtn() {
+        public static void __Init() {
         }
 
         static RemoteThingReferenceImpl_Skel() {

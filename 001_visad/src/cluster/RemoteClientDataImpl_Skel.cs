@@ -10,7 +10,7 @@ namespace visad.cluster
         // NoInlining keeps it as a separate method at run time.
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [System.Runtime.CompilerServices.SpecialName]
-        public static void yow()
+        public static void __Init()
         {
         }
         // The skeleton keeps no per-instance state. The operation table and the interface hash are

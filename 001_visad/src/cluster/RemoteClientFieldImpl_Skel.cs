@@ -24,7 +24,7 @@ namespace visad.cluster
 		// loaded. Because the static constructor builds the operations table, this call also
 		// ensures the table exists.
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static void ysz()
+		public static void __Init()
 		{
 		}
 

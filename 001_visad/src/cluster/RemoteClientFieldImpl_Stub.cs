@@ -174,7 +174,7 @@ namespace visad.cluster
 		private const long serialVersionUID = 2L;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void yyw()
+		public static void __Init()
 		{
 		}
 		

@@ -254,7 +254,7 @@ namespace visad.cluster
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void zje()
+		public static void __Init()
 		{
 		}
 

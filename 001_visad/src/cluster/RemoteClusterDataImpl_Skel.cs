@@ -33,7 +33,7 @@ namespace visad.cluster
 
 		[global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void zjh()
+		public static void __Init()
 		{
 		}
 

@@ -235,7 +235,7 @@ namespace visad.cluster
 		// Static
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void zng()
+		public static void __Init()
 		{
 		}
 

@@ -11,7 +11,7 @@ namespace visad.cluster {
 		// Methods
 		[global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[global::System.Runtime.CompilerServices.SpecialName]
-		public static void znj() {
+		public static void __Init() {
 		}
 		
 		// Fields

@@ -20,7 +20,7 @@ namespace visad.cluster {
     // dispatch logic and nothing in this class calls it.
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
     [System.Runtime.CompilerServices.SpecialName]
-    public static void zrq() {
+    public static void __Init() {
     }
     
     // The table is built before the type is first used, so it already exists when any request is

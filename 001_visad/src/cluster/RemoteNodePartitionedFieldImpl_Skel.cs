@@ -14,7 +14,7 @@ namespace visad.cluster
 	public sealed partial class RemoteNodePartitionedFieldImpl_Skel : java.lang.Object, java.rmi.server.Skeleton
 	{
 		[MethodImpl(MethodImplOptions.NoInlining), SpecialName]
-		public static void zxt()
+		public static void __Init()
 		{
 		}
 

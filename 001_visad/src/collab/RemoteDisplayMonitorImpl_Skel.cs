@@ -15,7 +15,7 @@ namespace visad.collab
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void aamb()
+		public static void __Init()
 		{
 		}
 
