@@ -27,7 +27,7 @@ namespace visad
 			// array.
 			try 
 			{
-				(xkx ?? (xkx = xlo("java.rmi.server.RemoteRef"))).getMethod("invoke", new java.lang.Class[]{xkw ?? (xkw = xlo("java.rmi.Remote")), xkv ?? (xkv = xlo("java.lang.reflect.Method")), xkp ?? (xkp = xlo("[Ljava.lang.Object;")), java.lang.Long.TYPE}, xlp());
+				(classRemoteRef ?? (classRemoteRef = classForName("java.rmi.server.RemoteRef"))).getMethod("invoke", new java.lang.Class[]{classRemote ?? (classRemote = classForName("java.rmi.Remote")), classMethod ?? (classMethod = classForName("java.lang.reflect.Method")), classObjectArray ?? (classObjectArray = classForName("[Ljava.lang.Object;")), java.lang.Long.TYPE}, getCallerId());
 				// This is set only after the probe succeeds and before the descriptor lookups. If
 				// any later lookup throws NoSuchMethodException, the catch resets the flag to
 				// false. The descriptor fields assigned before the failing line then keep their
@@ -38,181 +38,181 @@ namespace visad
 				// Function, Field, FlatFieldIface, Thing or RemoteThing), not on this stub. Moving
 				// a lookup to another interface only works if that interface itself declares the
 				// method with the same parameter types.
-				xff = (xky ?? (xky = xlo("visad.Data"))).getMethod("abs", new java.lang.Class[0], xlp());
+				method_abs_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new java.lang.Class[0], getCallerId());
 				// Primitive parameters use java.lang.Integer.TYPE, the class of int, not the boxed
 				// Integer class. A lookup using the boxed class would find no method, and the
 				// NoSuchMethodException would turn the newer protocol off for every call.
-				xfg = (xky ?? (xky = xlo("visad.Data"))).getMethod("abs", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xfk = (xky ?? (xky = xlo("visad.Data"))).getMethod("acos", new java.lang.Class[0], xlp());
-				xfl = (xky ?? (xky = xlo("visad.Data"))).getMethod("acos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xfh = (xky ?? (xky = xlo("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[0], xlp());
-				xfj = (xky ?? (xky = xlo("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_abs_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("abs", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_acos_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new java.lang.Class[0], getCallerId());
+				method_acos_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_acosDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[0], getCallerId());
+				method_acosDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("acosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// The parameter here is the visad.Data interface, matching the declared signature
 				// "add(visad.Data)". The lookup matches parameter types exactly and does not
 				// accept a more specific subtype.
-				xfn = (xky ?? (xky = xlo("visad.Data"))).getMethod("add", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xfo = (xky ?? (xky = xlo("visad.Data"))).getMethod("add", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_add_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_add_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("add", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// addReference and removeReference are declared on visad.Thing, so they are looked
 				// up there with visad.ThingReference as the parameter type.
-				xfm = (xlk ?? (xlk = xlo("visad.Thing"))).getMethod("addReference", new java.lang.Class[]{xll ?? (xll = xlo("visad.ThingReference"))}, xlp());
-				xfp = (xky ?? (xky = xlo("visad.Data"))).getMethod("adjustSamplingError", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE}, xlp());
-				xft = (xky ?? (xky = xlo("visad.Data"))).getMethod("asin", new java.lang.Class[0], xlp());
-				xfu = (xky ?? (xky = xlo("visad.Data"))).getMethod("asin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xfq = (xky ?? (xky = xlo("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[0], xlp());
-				xfr = (xky ?? (xky = xlo("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xgb = (xky ?? (xky = xlo("visad.Data"))).getMethod("atan", new java.lang.Class[0], xlp());
-				xgc = (xky ?? (xky = xlo("visad.Data"))).getMethod("atan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xfx = (xky ?? (xky = xlo("visad.Data"))).getMethod("atan2", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xfy = (xky ?? (xky = xlo("visad.Data"))).getMethod("atan2", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xfv = (xky ?? (xky = xlo("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xfw = (xky ?? (xky = xlo("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xfz = (xky ?? (xky = xlo("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[0], xlp());
-				xga = (xky ?? (xky = xlo("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xgd = (xky ?? (xky = xlo("visad.Data"))).getMethod("binary", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_addReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("addReference", new java.lang.Class[]{classThingReference ?? (classThingReference = classForName("visad.ThingReference"))}, getCallerId());
+				method_adjustSamplingError_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("adjustSamplingError", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE}, getCallerId());
+				method_asin_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new java.lang.Class[0], getCallerId());
+				method_asin_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_asinDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[0], getCallerId());
+				method_asinDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("asinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atan_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new java.lang.Class[0], getCallerId());
+				method_atan_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atan2_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_atan2_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atan2Degrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_atan2Degrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atan2Degrees", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_atanDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[0], getCallerId());
+				method_atanDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("atanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_binary_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// This overload differs from the one above by the visad.MathType in third place.
 				// The order of the parameter classes must match the declaration exactly, or the
 				// lookup fails.
-				xge = (xky ?? (xky = xlo("visad.Data"))).getMethod("binary", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, xld ?? (xld = xlo("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xgf = (xky ?? (xky = xlo("visad.Data"))).getMethod("ceil", new java.lang.Class[0], xlp());
-				xgg = (xky ?? (xky = xlo("visad.Data"))).getMethod("ceil", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xgh = (xky ?? (xky = xlo("visad.Data"))).getMethod("changeMathType", new java.lang.Class[]{xld ?? (xld = xlo("visad.MathType"))}, xlp());
+				method_binary_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("binary", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, classMathType ?? (classMathType = classForName("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_ceil_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new java.lang.Class[0], getCallerId());
+				method_ceil_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("ceil", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_changeMathType_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("changeMathType", new java.lang.Class[]{classMathType ?? (classMathType = classForName("visad.MathType"))}, getCallerId());
 				// clearMissing, convertToField, getRangeDimension, getRangeErrors, getRangeSets,
 				// grabBytes, getValues(int), setRangeErrors and several setSamples overloads come
 				// from visad.FlatFieldIface, not from visad.Field.
-				xgi = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("clearMissing", new java.lang.Class[0], xlp());
-				xgj = (xky ?? (xky = xlo("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{xlj ?? (xlj = xlo("visad.ShadowType")), java.lang.Integer.TYPE}, xlp());
-				xgk = (xky ?? (xky = xlo("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{xlj ?? (xlj = xlo("visad.ShadowType")), xkz ?? (xkz = xlo("visad.DataShadow"))}, xlp());
+				method_clearMissing_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("clearMissing", new java.lang.Class[0], getCallerId());
+				method_computeRanges_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classShadowType ?? (classShadowType = classForName("visad.ShadowType")), java.lang.Integer.TYPE}, getCallerId());
+				method_computeRanges_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classShadowType ?? (classShadowType = classForName("visad.ShadowType")), classDataShadow ?? (classDataShadow = classForName("visad.DataShadow"))}, getCallerId());
 				// "[Lvisad.RealType;" is the JVM name of the class RealType[]. Array parameters
 				// have to be resolved by this binary name, not by the "visad.RealType[]" form used
 				// in the operations list.
-				xgl = (xky ?? (xky = xlo("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{xkt ?? (xkt = xlo("[Lvisad.RealType;"))}, xlp());
-				xgm = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("convertToField", new java.lang.Class[0], xlp());
-				xgp = (xky ?? (xky = xlo("visad.Data"))).getMethod("cos", new java.lang.Class[0], xlp());
-				xgq = (xky ?? (xky = xlo("visad.Data"))).getMethod("cos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xgn = (xky ?? (xky = xlo("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[0], xlp());
-				xgo = (xky ?? (xky = xlo("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xgr = (xky ?? (xky = xlo("visad.Data"))).getMethod("dataClone", new java.lang.Class[0], xlp());
+				method_computeRanges_3 = (classData ?? (classData = classForName("visad.Data"))).getMethod("computeRanges", new java.lang.Class[]{classRealTypeArray ?? (classRealTypeArray = classForName("[Lvisad.RealType;"))}, getCallerId());
+				method_convertToField_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("convertToField", new java.lang.Class[0], getCallerId());
+				method_cos_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new java.lang.Class[0], getCallerId());
+				method_cos_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cos", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_cosDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[0], getCallerId());
+				method_cosDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("cosDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_dataClone_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("dataClone", new java.lang.Class[0], getCallerId());
 				// All five derivative overloads are declared on visad.Function, including
 				// derivative(int), whose operation entry returns visad.Data.
-				xgs = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
+				method_derivative_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
 				// "[Lvisad.MathType;" is the class MathType[]. This overload takes a RealTuple, a
 				// RealType[], a MathType[] and an int, in that order.
-				xgt = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{xlf ?? (xlf = xlo("visad.RealTuple")), xkt ?? (xkt = xlo("[Lvisad.RealType;")), xks ?? (xks = xlo("[Lvisad.MathType;")), java.lang.Integer.TYPE}, xlp());
-				xgu = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{xlg ?? (xlg = xlo("visad.RealType")), java.lang.Integer.TYPE}, xlp());
-				xgv = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{xlg ?? (xlg = xlo("visad.RealType")), xld ?? (xld = xlo("visad.MathType")), java.lang.Integer.TYPE}, xlp());
-				xgw = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("derivative", new java.lang.Class[]{xks ?? (xks = xlo("[Lvisad.MathType;")), java.lang.Integer.TYPE}, xlp());
-				xgx = (xky ?? (xky = xlo("visad.Data"))).getMethod("divide", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xgy = (xky ?? (xky = xlo("visad.Data"))).getMethod("divide", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xgz = (xla ?? (xla = xlo("visad.Field"))).getMethod("domainEnumeration", new java.lang.Class[0], xlp());
-				xha = (xla ?? (xla = xlo("visad.Field"))).getMethod("domainFactor", new java.lang.Class[]{xlg ?? (xlg = xlo("visad.RealType"))}, xlp());
-				xhb = (xla ?? (xla = xlo("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[0], xlp());
-				xhc = (xla ?? (xla = xlo("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				xhd = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{xle ?? (xle = xlo("visad.Real"))}, xlp());
-				xhe = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{xle ?? (xle = xlo("visad.Real")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xhf = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{xlf ?? (xlf = xlo("visad.RealTuple"))}, xlp());
-				xhg = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{xlf ?? (xlf = xlo("visad.RealTuple")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xhh = (xky ?? (xky = xlo("visad.Data"))).getMethod("exp", new java.lang.Class[0], xlp());
-				xhj = (xky ?? (xky = xlo("visad.Data"))).getMethod("exp", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xhk = (xla ?? (xla = xlo("visad.Field"))).getMethod("extract", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				xhl = (xky ?? (xky = xlo("visad.Data"))).getMethod("floor", new java.lang.Class[0], xlp());
-				xhm = (xky ?? (xky = xlo("visad.Data"))).getMethod("floor", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xhn = (xla ?? (xla = xlo("visad.Field"))).getMethod("getDefaultRangeUnits", new java.lang.Class[0], xlp());
-				xho = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("getDomainCoordinateSystem", new java.lang.Class[0], xlp());
-				xhp = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("getDomainDimension", new java.lang.Class[0], xlp());
-				xhq = (xla ?? (xla = xlo("visad.Field"))).getMethod("getDomainSet", new java.lang.Class[0], xlp());
-				xhr = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("getDomainUnits", new java.lang.Class[0], xlp());
-				xhs = (xla ?? (xla = xlo("visad.Field"))).getMethod("getFloats", new java.lang.Class[0], xlp());
-				xht = (xla ?? (xla = xlo("visad.Field"))).getMethod("getFloats", new java.lang.Class[]{java.lang.Boolean.TYPE}, xlp());
-				xhu = (xla ?? (xla = xlo("visad.Field"))).getMethod("getLength", new java.lang.Class[0], xlp());
-				xhv = (xla ?? (xla = xlo("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[0], xlp());
-				xhw = (xla ?? (xla = xlo("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				xhx = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("getRangeDimension", new java.lang.Class[0], xlp());
-				xhy = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("getRangeErrors", new java.lang.Class[0], xlp());
-				xhz = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("getRangeSets", new java.lang.Class[0], xlp());
-				xia = (xla ?? (xla = xlo("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], xlp());
-				xib = (xla ?? (xla = xlo("visad.Field"))).getMethod("getSample", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				xic = (xla ?? (xla = xlo("visad.Field"))).getMethod("getStringValues", new java.lang.Class[0], xlp());
+				method_derivative_2 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), classRealTypeArray ?? (classRealTypeArray = classForName("[Lvisad.RealType;")), classMathTypeArray ?? (classMathTypeArray = classForName("[Lvisad.MathType;")), java.lang.Integer.TYPE}, getCallerId());
+				method_derivative_3 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealType ?? (classRealType = classForName("visad.RealType")), java.lang.Integer.TYPE}, getCallerId());
+				method_derivative_4 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classRealType ?? (classRealType = classForName("visad.RealType")), classMathType ?? (classMathType = classForName("visad.MathType")), java.lang.Integer.TYPE}, getCallerId());
+				method_derivative_5 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("derivative", new java.lang.Class[]{classMathTypeArray ?? (classMathTypeArray = classForName("[Lvisad.MathType;")), java.lang.Integer.TYPE}, getCallerId());
+				method_divide_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_divide_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("divide", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_domainEnumeration_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainEnumeration", new java.lang.Class[0], getCallerId());
+				method_domainFactor_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainFactor", new java.lang.Class[]{classRealType ?? (classRealType = classForName("visad.RealType"))}, getCallerId());
+				method_domainMultiply_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[0], getCallerId());
+				method_domainMultiply_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("domainMultiply", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_evaluate_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classReal ?? (classReal = classForName("visad.Real"))}, getCallerId());
+				method_evaluate_2 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classReal ?? (classReal = classForName("visad.Real")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_evaluate_3 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple"))}, getCallerId());
+				method_evaluate_4 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("evaluate", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_exp_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new java.lang.Class[0], getCallerId());
+				method_exp_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("exp", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_extract_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("extract", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_floor_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new java.lang.Class[0], getCallerId());
+				method_floor_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("floor", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_getDefaultRangeUnits_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getDefaultRangeUnits", new java.lang.Class[0], getCallerId());
+				method_getDomainCoordinateSystem_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("getDomainCoordinateSystem", new java.lang.Class[0], getCallerId());
+				method_getDomainDimension_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("getDomainDimension", new java.lang.Class[0], getCallerId());
+				method_getDomainSet_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getDomainSet", new java.lang.Class[0], getCallerId());
+				method_getDomainUnits_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("getDomainUnits", new java.lang.Class[0], getCallerId());
+				method_getFloats_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getFloats", new java.lang.Class[0], getCallerId());
+				method_getFloats_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getFloats", new java.lang.Class[]{java.lang.Boolean.TYPE}, getCallerId());
+				method_getLength_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getLength", new java.lang.Class[0], getCallerId());
+				method_getRangeCoordinateSystem_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[0], getCallerId());
+				method_getRangeCoordinateSystem_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getRangeCoordinateSystem", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_getRangeDimension_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getRangeDimension", new java.lang.Class[0], getCallerId());
+				method_getRangeErrors_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getRangeErrors", new java.lang.Class[0], getCallerId());
+				method_getRangeSets_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getRangeSets", new java.lang.Class[0], getCallerId());
+				method_getRangeUnits_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getRangeUnits", new java.lang.Class[0], getCallerId());
+				method_getSample_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getSample", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_getStringValues_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getStringValues", new java.lang.Class[0], getCallerId());
 				// getTick and incTick are declared on visad.RemoteThing. They are not on
 				// visad.Thing, where addReference and removeReference are declared.
-				xie = (xlh ?? (xlh = xlo("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], xlp());
-				xif = (xky ?? (xky = xlo("visad.Data"))).getMethod("getType", new java.lang.Class[0], xlp());
-				xig = (xla ?? (xla = xlo("visad.Field"))).getMethod("getValues", new java.lang.Class[0], xlp());
+				method_getTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("getTick", new java.lang.Class[0], getCallerId());
+				method_getType_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("getType", new java.lang.Class[0], getCallerId());
+				method_getValues_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getValues", new java.lang.Class[0], getCallerId());
 				// getValues(int) comes from FlatFieldIface, while getValues() and
 				// getValues(boolean) just around it come from Field. Mixing up the declaring
 				// interface makes the lookup fail.
-				xih = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("getValues", new java.lang.Class[]{java.lang.Integer.TYPE}, xlp());
-				xii = (xla ?? (xla = xlo("visad.Field"))).getMethod("getValues", new java.lang.Class[]{java.lang.Boolean.TYPE}, xlp());
-				xij = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("grabBytes", new java.lang.Class[0], xlp());
-				xik = (xlh ?? (xlh = xlo("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], xlp());
-				xil = (xla ?? (xla = xlo("visad.Field"))).getMethod("isFlatField", new java.lang.Class[0], xlp());
-				xim = (xky ?? (xky = xlo("visad.Data"))).getMethod("isMissing", new java.lang.Class[0], xlp());
-				xin = (xky ?? (xky = xlo("visad.Data"))).getMethod("local", new java.lang.Class[0], xlp());
-				xio = (xky ?? (xky = xlo("visad.Data"))).getMethod("log", new java.lang.Class[0], xlp());
-				xip = (xky ?? (xky = xlo("visad.Data"))).getMethod("log", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xiq = (xky ?? (xky = xlo("visad.Data"))).getMethod("longString", new java.lang.Class[0], xlp());
+				method_getValues_2 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("getValues", new java.lang.Class[]{java.lang.Integer.TYPE}, getCallerId());
+				method_getValues_3 = (classField ?? (classField = classForName("visad.Field"))).getMethod("getValues", new java.lang.Class[]{java.lang.Boolean.TYPE}, getCallerId());
+				method_grabBytes_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("grabBytes", new java.lang.Class[0], getCallerId());
+				method_incTick_1 = (classRemoteThing ?? (classRemoteThing = classForName("visad.RemoteThing"))).getMethod("incTick", new java.lang.Class[0], getCallerId());
+				method_isFlatField_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("isFlatField", new java.lang.Class[0], getCallerId());
+				method_isMissing_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("isMissing", new java.lang.Class[0], getCallerId());
+				method_local_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("local", new java.lang.Class[0], getCallerId());
+				method_log_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new java.lang.Class[0], getCallerId());
+				method_log_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("log", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_longString_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new java.lang.Class[0], getCallerId());
 				// The parameter class is java.lang.String, resolved through a cached field like
 				// the visad types.
-				xir = (xky ?? (xky = xlo("visad.Data"))).getMethod("longString", new java.lang.Class[]{xku ?? (xku = xlo("java.lang.String"))}, xlp());
-				xit = (xky ?? (xky = xlo("visad.Data"))).getMethod("max", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xiu = (xky ?? (xky = xlo("visad.Data"))).getMethod("max", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xiv = (xky ?? (xky = xlo("visad.Data"))).getMethod("min", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xiw = (xky ?? (xky = xlo("visad.Data"))).getMethod("min", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xix = (xky ?? (xky = xlo("visad.Data"))).getMethod("multiply", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xiy = (xky ?? (xky = xlo("visad.Data"))).getMethod("multiply", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xiz = (xky ?? (xky = xlo("visad.Data"))).getMethod("negate", new java.lang.Class[0], xlp());
-				xja = (xky ?? (xky = xlo("visad.Data"))).getMethod("negate", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xjb = (xky ?? (xky = xlo("visad.Data"))).getMethod("pow", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xjc = (xky ?? (xky = xlo("visad.Data"))).getMethod("pow", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xjd = (xky ?? (xky = xlo("visad.Data"))).getMethod("remainder", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xje = (xky ?? (xky = xlo("visad.Data"))).getMethod("remainder", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xjf = (xlk ?? (xlk = xlo("visad.Thing"))).getMethod("removeReference", new java.lang.Class[]{xll ?? (xll = xlo("visad.ThingReference"))}, xlp());
-				xjg = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("resample", new java.lang.Class[]{xli ?? (xli = xlo("visad.Set"))}, xlp());
-				xjh = (xlc ?? (xlc = xlo("visad.Function"))).getMethod("resample", new java.lang.Class[]{xli ?? (xli = xlo("visad.Set")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xji = (xky ?? (xky = xlo("visad.Data"))).getMethod("rint", new java.lang.Class[0], xlp());
-				xjj = (xky ?? (xky = xlo("visad.Data"))).getMethod("rint", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xjk = (xky ?? (xky = xlo("visad.Data"))).getMethod("round", new java.lang.Class[0], xlp());
-				xjl = (xky ?? (xky = xlo("visad.Data"))).getMethod("round", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_longString_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("longString", new java.lang.Class[]{classString ?? (classString = classForName("java.lang.String"))}, getCallerId());
+				method_max_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_max_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("max", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_min_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_min_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("min", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_multiply_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_multiply_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("multiply", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_negate_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new java.lang.Class[0], getCallerId());
+				method_negate_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("negate", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_pow_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_pow_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("pow", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_remainder_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_remainder_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("remainder", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_removeReference_1 = (classThing ?? (classThing = classForName("visad.Thing"))).getMethod("removeReference", new java.lang.Class[]{classThingReference ?? (classThingReference = classForName("visad.ThingReference"))}, getCallerId());
+				method_resample_1 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("resample", new java.lang.Class[]{classSet ?? (classSet = classForName("visad.Set"))}, getCallerId());
+				method_resample_2 = (classFunction ?? (classFunction = classForName("visad.Function"))).getMethod("resample", new java.lang.Class[]{classSet ?? (classSet = classForName("visad.Set")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_rint_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new java.lang.Class[0], getCallerId());
+				method_rint_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("rint", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_round_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new java.lang.Class[0], getCallerId());
+				method_round_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("round", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// "[Lvisad.ErrorEstimate;" is the class ErrorEstimate[]. It is shared by
 				// setRangeErrors and the setSamples overloads that carry error estimates.
-				xjm = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("setRangeErrors", new java.lang.Class[]{xkr ?? (xkr = xlo("[Lvisad.ErrorEstimate;"))}, xlp());
+				method_setRangeErrors_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setRangeErrors", new java.lang.Class[]{classErrorEstimateArray ?? (classErrorEstimateArray = classForName("[Lvisad.ErrorEstimate;"))}, getCallerId());
 				// The four setSample overloads differ by index type (int or RealTuple) and by a
 				// trailing boolean. Each has its own descriptor, and the overload chosen on the
 				// client side must pick the matching one.
-				xjn = (xla ?? (xla = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xjo = (xla ?? (xla = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, xky ?? (xky = xlo("visad.Data")), java.lang.Boolean.TYPE}, xlp());
-				xjp = (xla ?? (xla = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{xlf ?? (xlf = xlo("visad.RealTuple")), xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xjq = (xla ?? (xla = xlo("visad.Field"))).getMethod("setSample", new java.lang.Class[]{xlf ?? (xlf = xlo("visad.RealTuple")), xky ?? (xky = xlo("visad.Data")), java.lang.Boolean.TYPE}, xlp());
+				method_setSample_1 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_setSample_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{java.lang.Integer.TYPE, classData ?? (classData = classForName("visad.Data")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSample_3 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_setSample_4 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSample", new java.lang.Class[]{classRealTuple ?? (classRealTuple = classForName("visad.RealTuple")), classData ?? (classData = classForName("visad.Data")), java.lang.Boolean.TYPE}, getCallerId());
 				// "[[D" is the JVM name of double[][]. This overload takes a leading int before
 				// the array, and that int is what sets it apart from setSamples(double[][]).
-				xjr = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{java.lang.Integer.TYPE, xkn ?? (xkn = xlo("[[D"))}, xlp());
+				method_setSamples_1 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{java.lang.Integer.TYPE, classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D"))}, getCallerId());
 				// setSamples(Data[], boolean) is declared on Field, with "[Lvisad.Data;" as the
 				// class of Data[].
-				xjs = (xla ?? (xla = xlo("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{xkq ?? (xkq = xlo("[Lvisad.Data;")), java.lang.Boolean.TYPE}, xlp());
-				xjt = (xla ?? (xla = xlo("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{xkn ?? (xkn = xlo("[[D"))}, xlp());
-				xju = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{xkn ?? (xkn = xlo("[[D")), java.lang.Boolean.TYPE}, xlp());
-				xjv = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{xkn ?? (xkn = xlo("[[D")), xkr ?? (xkr = xlo("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, xlp());
+				method_setSamples_2 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classDataArray ?? (classDataArray = classForName("[Lvisad.Data;")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSamples_3 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D"))}, getCallerId());
+				method_setSamples_4 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSamples_5 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classDoubleArray2D ?? (classDoubleArray2D = classForName("[[D")), classErrorEstimateArray ?? (classErrorEstimateArray = classForName("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, getCallerId());
 				// "[[F" is float[][]. The three float overloads mirror the three double ones with
 				// a boolean and with ErrorEstimate[], but they split differently between Field and
 				// FlatFieldIface.
-				xjw = (xla ?? (xla = xlo("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{xko ?? (xko = xlo("[[F"))}, xlp());
-				xjx = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{xko ?? (xko = xlo("[[F")), java.lang.Boolean.TYPE}, xlp());
-				xjy = (xlb ?? (xlb = xlo("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{xko ?? (xko = xlo("[[F")), xkr ?? (xkr = xlo("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, xlp());
-				xkb = (xky ?? (xky = xlo("visad.Data"))).getMethod("sin", new java.lang.Class[0], xlp());
-				xkc = (xky ?? (xky = xlo("visad.Data"))).getMethod("sin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xjz = (xky ?? (xky = xlo("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[0], xlp());
-				xka = (xky ?? (xky = xlo("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xkd = (xky ?? (xky = xlo("visad.Data"))).getMethod("sqrt", new java.lang.Class[0], xlp());
-				xke = (xky ?? (xky = xlo("visad.Data"))).getMethod("sqrt", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xkf = (xky ?? (xky = xlo("visad.Data"))).getMethod("subtract", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data"))}, xlp());
-				xkg = (xky ?? (xky = xlo("visad.Data"))).getMethod("subtract", new java.lang.Class[]{xky ?? (xky = xlo("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xkj = (xky ?? (xky = xlo("visad.Data"))).getMethod("tan", new java.lang.Class[0], xlp());
-				xkk = (xky ?? (xky = xlo("visad.Data"))).getMethod("tan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xkh = (xky ?? (xky = xlo("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[0], xlp());
-				xki = (xky ?? (xky = xlo("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_setSamples_6 = (classField ?? (classField = classForName("visad.Field"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = classForName("[[F"))}, getCallerId());
+				method_setSamples_7 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = classForName("[[F")), java.lang.Boolean.TYPE}, getCallerId());
+				method_setSamples_8 = (classFlatFieldIface ?? (classFlatFieldIface = classForName("visad.FlatFieldIface"))).getMethod("setSamples", new java.lang.Class[]{classFloatArray2D ?? (classFloatArray2D = classForName("[[F")), classErrorEstimateArray ?? (classErrorEstimateArray = classForName("[Lvisad.ErrorEstimate;")), java.lang.Boolean.TYPE}, getCallerId());
+				method_sin_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new java.lang.Class[0], getCallerId());
+				method_sin_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sin", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_sinDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[0], getCallerId());
+				method_sinDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sinDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_sqrt_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new java.lang.Class[0], getCallerId());
+				method_sqrt_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("sqrt", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_subtract_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data"))}, getCallerId());
+				method_subtract_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("subtract", new java.lang.Class[]{classData ?? (classData = classForName("visad.Data")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_tan_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new java.lang.Class[0], getCallerId());
+				method_tan_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tan", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_tanDegrees_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[0], getCallerId());
+				method_tanDegrees_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("tanDegrees", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 				// The two unary overloads differ only by the visad.MathType in second position.
 				// The binary overloads above differ the same way.
-				xkl = (xky ?? (xky = xlo("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
-				xkm = (xky ?? (xky = xlo("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, xld ?? (xld = xlo("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, xlp());
+				method_unary_1 = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
+				method_unary_2 = (classData ?? (classData = classForName("visad.Data"))).getMethod("unary", new java.lang.Class[]{java.lang.Integer.TYPE, classMathType ?? (classMathType = classForName("visad.MathType")), java.lang.Integer.TYPE, java.lang.Integer.TYPE}, getCallerId());
 			}
 			catch (java.lang.NoSuchMethodException) 
 			{
@@ -225,166 +225,166 @@ namespace visad
 		}
 
 		// The fields and helpers the pieces of this class read.
-		private static java.lang.reflect.Method xff;
-		private static java.lang.reflect.Method xfg;
-		private static java.lang.reflect.Method xfh;
-		private static java.lang.reflect.Method xfj;
-		private static java.lang.reflect.Method xfk;
-		private static java.lang.reflect.Method xfl;
-		private static java.lang.reflect.Method xfm;
-		private static java.lang.reflect.Method xfn;
-		private static java.lang.reflect.Method xfo;
-		private static java.lang.reflect.Method xfp;
-		private static java.lang.reflect.Method xfq;
-		private static java.lang.reflect.Method xfr;
-		private static java.lang.reflect.Method xft;
-		private static java.lang.reflect.Method xfu;
-		private static java.lang.reflect.Method xfv;
-		private static java.lang.reflect.Method xfw;
-		private static java.lang.reflect.Method xfx;
-		private static java.lang.reflect.Method xfz;
-		private static java.lang.reflect.Method xga;
-		private static java.lang.reflect.Method xgb;
-		private static java.lang.reflect.Method xgc;
-		private static java.lang.reflect.Method xgd;
-		private static java.lang.reflect.Method xge;
-		private static java.lang.reflect.Method xgf;
-		private static java.lang.reflect.Method xgg;
-		private static java.lang.reflect.Method xgh;
-		private static java.lang.reflect.Method xgi;
-		private static java.lang.reflect.Method xgj;
-		private static java.lang.reflect.Method xgk;
-		private static java.lang.reflect.Method xgl;
-		private static java.lang.reflect.Method xgm;
-		private static java.lang.reflect.Method xgn;
-		private static java.lang.reflect.Method xgo;
-		private static java.lang.reflect.Method xgp;
-		private static java.lang.reflect.Method xgq;
-		private static java.lang.reflect.Method xgr;
-		private static java.lang.reflect.Method xgs;
-		private static java.lang.reflect.Method xgt;
-		private static java.lang.reflect.Method xgu;
-		private static java.lang.reflect.Method xgv;
-		private static java.lang.reflect.Method xgw;
-		private static java.lang.reflect.Method xgx;
-		private static java.lang.reflect.Method xha;
-		private static java.lang.reflect.Method xhb;
-		private static java.lang.reflect.Method xhc;
-		private static java.lang.reflect.Method xhd;
-		private static java.lang.reflect.Method xhf;
-		private static java.lang.reflect.Method xhg;
-		private static java.lang.reflect.Method xhh;
-		private static java.lang.reflect.Method xhj;
-		private static java.lang.reflect.Method xhk;
-		private static java.lang.reflect.Method xhl;
-		private static java.lang.reflect.Method xhm;
-		private static java.lang.reflect.Method xhn;
-		private static java.lang.reflect.Method xho;
-		private static java.lang.reflect.Method xhp;
-		private static java.lang.reflect.Method xhq;
-		private static java.lang.reflect.Method xhr;
-		private static java.lang.reflect.Method xhs;
-		private static java.lang.reflect.Method xht;
-		private static java.lang.reflect.Method xhu;
-		private static java.lang.reflect.Method xhv;
-		private static java.lang.reflect.Method xhw;
-		private static java.lang.reflect.Method xhx;
-		private static java.lang.reflect.Method xhy;
-		private static java.lang.reflect.Method xhz;
-		private static java.lang.reflect.Method xia;
-		private static java.lang.reflect.Method xib;
-		private static java.lang.reflect.Method xic;
-		private static java.lang.reflect.Method xie;
-		private static java.lang.reflect.Method xif;
-		private static java.lang.reflect.Method xig;
-		private static java.lang.reflect.Method xih;
-		private static java.lang.reflect.Method xii;
-		private static java.lang.reflect.Method xij;
-		private static java.lang.reflect.Method xik;
-		private static java.lang.reflect.Method xil;
-		private static java.lang.reflect.Method xim;
-		private static java.lang.reflect.Method xin;
-		private static java.lang.reflect.Method xio;
-		private static java.lang.reflect.Method xip;
-		private static java.lang.reflect.Method xiq;
-		private static java.lang.reflect.Method xir;
-		private static java.lang.reflect.Method xit;
-		private static java.lang.reflect.Method xiu;
-		private static java.lang.reflect.Method xiv;
-		private static java.lang.reflect.Method xiw;
-		private static java.lang.reflect.Method xiy;
-		private static java.lang.reflect.Method xiz;
-		private static java.lang.reflect.Method xja;
-		private static java.lang.reflect.Method xjb;
-		private static java.lang.reflect.Method xjc;
-		private static java.lang.reflect.Method xjd;
-		private static java.lang.reflect.Method xje;
-		private static java.lang.reflect.Method xjf;
-		private static java.lang.reflect.Method xjg;
-		private static java.lang.reflect.Method xjh;
-		private static java.lang.reflect.Method xji;
-		private static java.lang.reflect.Method xjj;
-		private static java.lang.reflect.Method xjk;
-		private static java.lang.reflect.Method xjl;
-		private static java.lang.reflect.Method xjm;
-		private static java.lang.reflect.Method xjn;
-		private static java.lang.reflect.Method xjo;
-		private static java.lang.reflect.Method xjp;
-		private static java.lang.reflect.Method xjq;
-		private static java.lang.reflect.Method xjr;
-		private static java.lang.reflect.Method xjs;
-		private static java.lang.reflect.Method xjt;
-		private static java.lang.reflect.Method xju;
-		private static java.lang.reflect.Method xjv;
-		private static java.lang.reflect.Method xjw;
-		private static java.lang.reflect.Method xjx;
-		private static java.lang.reflect.Method xjy;
-		private static java.lang.reflect.Method xjz;
-		private static java.lang.reflect.Method xka;
-		private static java.lang.reflect.Method xkb;
-		private static java.lang.reflect.Method xkc;
-		private static java.lang.reflect.Method xkd;
-		private static java.lang.reflect.Method xke;
-		private static java.lang.reflect.Method xkf;
-		private static java.lang.reflect.Method xkg;
-		private static java.lang.reflect.Method xkh;
-		private static java.lang.reflect.Method xki;
-		private static java.lang.reflect.Method xkj;
-		private static java.lang.reflect.Method xkk;
-		private static java.lang.reflect.Method xkl;
-		private static java.lang.reflect.Method xkm;
-		private static java.lang.Class xkn;
-		private static java.lang.Class xko;
-		private static java.lang.Class xkp;
-		private static java.lang.Class xkq;
-		private static java.lang.Class xkr;
-		private static java.lang.Class xks;
-		private static java.lang.Class xkt;
-		private static java.lang.Class xku;
-		private static java.lang.Class xkv;
-		private static java.lang.Class xkw;
-		private static java.lang.Class xkx;
-		private static java.lang.Class xky;
-		private static java.lang.Class xkz;
-		private static java.lang.Class xla;
-		private static java.lang.Class xlb;
-		private static java.lang.Class xlc;
-		private static java.lang.Class xld;
-		private static java.lang.Class xle;
-		private static java.lang.Class xlf;
-		private static java.lang.Class xlg;
-		private static java.lang.Class xlh;
-		private static java.lang.Class xli;
-		private static java.lang.Class xlj;
-		private static java.lang.Class xlk;
-		private static java.lang.Class xll;
+		private static java.lang.reflect.Method method_abs_1;
+		private static java.lang.reflect.Method method_abs_2;
+		private static java.lang.reflect.Method method_acosDegrees_1;
+		private static java.lang.reflect.Method method_acosDegrees_2;
+		private static java.lang.reflect.Method method_acos_1;
+		private static java.lang.reflect.Method method_acos_2;
+		private static java.lang.reflect.Method method_addReference_1;
+		private static java.lang.reflect.Method method_add_1;
+		private static java.lang.reflect.Method method_add_2;
+		private static java.lang.reflect.Method method_adjustSamplingError_1;
+		private static java.lang.reflect.Method method_asinDegrees_1;
+		private static java.lang.reflect.Method method_asinDegrees_2;
+		private static java.lang.reflect.Method method_asin_1;
+		private static java.lang.reflect.Method method_asin_2;
+		private static java.lang.reflect.Method method_atan2Degrees_1;
+		private static java.lang.reflect.Method method_atan2Degrees_2;
+		private static java.lang.reflect.Method method_atan2_1;
+		private static java.lang.reflect.Method method_atanDegrees_1;
+		private static java.lang.reflect.Method method_atanDegrees_2;
+		private static java.lang.reflect.Method method_atan_1;
+		private static java.lang.reflect.Method method_atan_2;
+		private static java.lang.reflect.Method method_binary_1;
+		private static java.lang.reflect.Method method_binary_2;
+		private static java.lang.reflect.Method method_ceil_1;
+		private static java.lang.reflect.Method method_ceil_2;
+		private static java.lang.reflect.Method method_changeMathType_1;
+		private static java.lang.reflect.Method method_clearMissing_1;
+		private static java.lang.reflect.Method method_computeRanges_1;
+		private static java.lang.reflect.Method method_computeRanges_2;
+		private static java.lang.reflect.Method method_computeRanges_3;
+		private static java.lang.reflect.Method method_convertToField_1;
+		private static java.lang.reflect.Method method_cosDegrees_1;
+		private static java.lang.reflect.Method method_cosDegrees_2;
+		private static java.lang.reflect.Method method_cos_1;
+		private static java.lang.reflect.Method method_cos_2;
+		private static java.lang.reflect.Method method_dataClone_1;
+		private static java.lang.reflect.Method method_derivative_1;
+		private static java.lang.reflect.Method method_derivative_2;
+		private static java.lang.reflect.Method method_derivative_3;
+		private static java.lang.reflect.Method method_derivative_4;
+		private static java.lang.reflect.Method method_derivative_5;
+		private static java.lang.reflect.Method method_divide_1;
+		private static java.lang.reflect.Method method_domainFactor_1;
+		private static java.lang.reflect.Method method_domainMultiply_1;
+		private static java.lang.reflect.Method method_domainMultiply_2;
+		private static java.lang.reflect.Method method_evaluate_1;
+		private static java.lang.reflect.Method method_evaluate_3;
+		private static java.lang.reflect.Method method_evaluate_4;
+		private static java.lang.reflect.Method method_exp_1;
+		private static java.lang.reflect.Method method_exp_2;
+		private static java.lang.reflect.Method method_extract_1;
+		private static java.lang.reflect.Method method_floor_1;
+		private static java.lang.reflect.Method method_floor_2;
+		private static java.lang.reflect.Method method_getDefaultRangeUnits_1;
+		private static java.lang.reflect.Method method_getDomainCoordinateSystem_1;
+		private static java.lang.reflect.Method method_getDomainDimension_1;
+		private static java.lang.reflect.Method method_getDomainSet_1;
+		private static java.lang.reflect.Method method_getDomainUnits_1;
+		private static java.lang.reflect.Method method_getFloats_1;
+		private static java.lang.reflect.Method method_getFloats_2;
+		private static java.lang.reflect.Method method_getLength_1;
+		private static java.lang.reflect.Method method_getRangeCoordinateSystem_1;
+		private static java.lang.reflect.Method method_getRangeCoordinateSystem_2;
+		private static java.lang.reflect.Method method_getRangeDimension_1;
+		private static java.lang.reflect.Method method_getRangeErrors_1;
+		private static java.lang.reflect.Method method_getRangeSets_1;
+		private static java.lang.reflect.Method method_getRangeUnits_1;
+		private static java.lang.reflect.Method method_getSample_1;
+		private static java.lang.reflect.Method method_getStringValues_1;
+		private static java.lang.reflect.Method method_getTick_1;
+		private static java.lang.reflect.Method method_getType_1;
+		private static java.lang.reflect.Method method_getValues_1;
+		private static java.lang.reflect.Method method_getValues_2;
+		private static java.lang.reflect.Method method_getValues_3;
+		private static java.lang.reflect.Method method_grabBytes_1;
+		private static java.lang.reflect.Method method_incTick_1;
+		private static java.lang.reflect.Method method_isFlatField_1;
+		private static java.lang.reflect.Method method_isMissing_1;
+		private static java.lang.reflect.Method method_local_1;
+		private static java.lang.reflect.Method method_log_1;
+		private static java.lang.reflect.Method method_log_2;
+		private static java.lang.reflect.Method method_longString_1;
+		private static java.lang.reflect.Method method_longString_2;
+		private static java.lang.reflect.Method method_max_1;
+		private static java.lang.reflect.Method method_max_2;
+		private static java.lang.reflect.Method method_min_1;
+		private static java.lang.reflect.Method method_min_2;
+		private static java.lang.reflect.Method method_multiply_2;
+		private static java.lang.reflect.Method method_negate_1;
+		private static java.lang.reflect.Method method_negate_2;
+		private static java.lang.reflect.Method method_pow_1;
+		private static java.lang.reflect.Method method_pow_2;
+		private static java.lang.reflect.Method method_remainder_1;
+		private static java.lang.reflect.Method method_remainder_2;
+		private static java.lang.reflect.Method method_removeReference_1;
+		private static java.lang.reflect.Method method_resample_1;
+		private static java.lang.reflect.Method method_resample_2;
+		private static java.lang.reflect.Method method_rint_1;
+		private static java.lang.reflect.Method method_rint_2;
+		private static java.lang.reflect.Method method_round_1;
+		private static java.lang.reflect.Method method_round_2;
+		private static java.lang.reflect.Method method_setRangeErrors_1;
+		private static java.lang.reflect.Method method_setSample_1;
+		private static java.lang.reflect.Method method_setSample_2;
+		private static java.lang.reflect.Method method_setSample_3;
+		private static java.lang.reflect.Method method_setSample_4;
+		private static java.lang.reflect.Method method_setSamples_1;
+		private static java.lang.reflect.Method method_setSamples_2;
+		private static java.lang.reflect.Method method_setSamples_3;
+		private static java.lang.reflect.Method method_setSamples_4;
+		private static java.lang.reflect.Method method_setSamples_5;
+		private static java.lang.reflect.Method method_setSamples_6;
+		private static java.lang.reflect.Method method_setSamples_7;
+		private static java.lang.reflect.Method method_setSamples_8;
+		private static java.lang.reflect.Method method_sinDegrees_1;
+		private static java.lang.reflect.Method method_sinDegrees_2;
+		private static java.lang.reflect.Method method_sin_1;
+		private static java.lang.reflect.Method method_sin_2;
+		private static java.lang.reflect.Method method_sqrt_1;
+		private static java.lang.reflect.Method method_sqrt_2;
+		private static java.lang.reflect.Method method_subtract_1;
+		private static java.lang.reflect.Method method_subtract_2;
+		private static java.lang.reflect.Method method_tanDegrees_1;
+		private static java.lang.reflect.Method method_tanDegrees_2;
+		private static java.lang.reflect.Method method_tan_1;
+		private static java.lang.reflect.Method method_tan_2;
+		private static java.lang.reflect.Method method_unary_1;
+		private static java.lang.reflect.Method method_unary_2;
+		private static java.lang.Class classDoubleArray2D;
+		private static java.lang.Class classFloatArray2D;
+		private static java.lang.Class classObjectArray;
+		private static java.lang.Class classDataArray;
+		private static java.lang.Class classErrorEstimateArray;
+		private static java.lang.Class classMathTypeArray;
+		private static java.lang.Class classRealTypeArray;
+		private static java.lang.Class classString;
+		private static java.lang.Class classMethod;
+		private static java.lang.Class classRemote;
+		private static java.lang.Class classRemoteRef;
+		private static java.lang.Class classData;
+		private static java.lang.Class classDataShadow;
+		private static java.lang.Class classField;
+		private static java.lang.Class classFlatFieldIface;
+		private static java.lang.Class classFunction;
+		private static java.lang.Class classMathType;
+		private static java.lang.Class classReal;
+		private static java.lang.Class classRealTuple;
+		private static java.lang.Class classRealType;
+		private static java.lang.Class classRemoteThing;
+		private static java.lang.Class classSet;
+		private static java.lang.Class classShadowType;
+		private static java.lang.Class classThing;
+		private static java.lang.Class classThingReference;
 
 		// The class of a Java name; a missing class is an error, as in a class initializer.
-		private static java.lang.Class xlo(string className)
+		private static java.lang.Class classForName(string className)
 		{
 			try
 			{
-				return java.lang.Class.forName(className, xlp());
+				return java.lang.Class.forName(className, getCallerId());
 			}
 			catch (java.lang.ClassNotFoundException ex)
 			{
@@ -392,7 +392,7 @@ namespace visad
 			}
 		}
 
-		private static ikvm.@internal.CallerID xlp()
+		private static ikvm.@internal.CallerID getCallerId()
 		{
 			return ikvm.@internal.CallerID.create();
 		}

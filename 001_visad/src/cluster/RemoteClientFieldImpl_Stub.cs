@@ -21,128 +21,128 @@ namespace visad.cluster
 		// Cached reflective handles for the remote interface methods, one per call this stub
 		// forwards. Each must match the server-side signature exactly, or the method hash will not
 		// be found remotely.
-		private static Method yta;
-		private static Method ytb;
-		private static Method ytc;
-		private static Method ytd;
-		private static Method yte;
-		private static Method ytf;
-		private static Method ytg;
-		private static Method yti;
-		private static Method ytj;
-		private static Method ytk;
-		private static Method ytl;
-		private static Method ytm;
-		private static Method ytn;
-		private static Method yto;
-		private static Method ytp;
-		private static Method ytq;
-		private static Method yts;
-		private static Method ytt;
-		private static Method ytu;
-		private static Method ytv;
-		private static Method ytw;
-		private static Method ytx;
-		private static Method yty;
-		private static Method ytz;
-		private static Method yua;
-		private static Method yub;
-		private static Method yuc;
-		private static Method yud;
-		private static Method yue;
-		private static Method yuf;
-		private static Method yug;
-		private static Method yuh;
-		private static Method yui;
-		private static Method yuj;
-		private static Method yuk;
-		private static Method yul;
-		private static Method yum;
-		private static Method yun;
-		private static Method yuo;
-		private static Method yup;
-		private static Method yuq;
-		private static Method yur;
-		private static Method yus;
-		private static Method yut;
-		private static Method yuu;
-		private static Method yuv;
-		private static Method yuw;
-		private static Method yux;
-		private static Method yuy;
-		private static Method yuz;
-		private static Method yva;
-		private static Method yvb;
-		private static Method yvc;
-		private static Method yvd;
-		private static Method yve;
-		private static Method yvf;
-		private static Method yvg;
-		private static Method yvh;
-		private static Method yvi;
-		private static Method yvj;
-		private static Method yvk;
-		private static Method yvl;
-		private static Method yvm;
-		private static Method yvn;
-		private static Method yvo;
-		private static Method yvp;
-		private static Method yvq;
-		private static Method yvr;
-		private static Method yvs;
-		private static Method yvt;
-		private static Method yvu;
-		private static Method yvv;
-		private static Method yvw;
-		private static Method yvx;
-		private static Method yvy;
-		private static Method yvz;
-		private static Method ywa;
-		private static Method ywb;
-		private static Method ywc;
-		private static Method ywd;
-		private static Method ywe;
-		private static Method ywf;
-		private static Method ywg;
-		private static Method ywh;
-		private static Method ywi;
-		private static Method ywj;
-		private static Method ywk;
-		private static Method ywl;
-		private static Method ywm;
-		private static Method ywn;
-		private static Method ywo;
-		private static Method ywp;
-		private static Method ywq;
-		private static Method ywr;
-		private static Method yws;
-		private static Method ywt;
-		private static Method ywu;
-		private static Method ywv;
-		private static Method yww;
-		private static Method ywx;
-		private static Method ywy;
-		private static Method ywz;
-		private static Method yxa;
-		private static Method yxb;
-		private static Method yxc;
-		private static Method yxd;
-		private static Method yxe;
-		private static Method yxf;
-		private static Method yxg;
-		private static Method yxh;
-		private static Method yxi;
-		private static Method yxj;
-		private static Method yxk;
-		private static Method yxl;
-		private static Method yxm;
-		private static Method yxn;
-		private static Method yxo;
-		private static Method yxp;
-		private static Method yxq;
-		private static Method yxr;
+		private static Method method_abs_1;
+		private static Method method_abs_2;
+		private static Method method_acosDegrees_1;
+		private static Method method_acosDegrees_2;
+		private static Method method_acos_1;
+		private static Method method_acos_2;
+		private static Method method_addReference_1;
+		private static Method method_add_2;
+		private static Method method_adjustSamplingError_1;
+		private static Method method_asinDegrees_1;
+		private static Method method_asinDegrees_2;
+		private static Method method_asin_1;
+		private static Method method_asin_2;
+		private static Method method_atan2Degrees_1;
+		private static Method method_atan2Degrees_2;
+		private static Method method_atan2_1;
+		private static Method method_atanDegrees_1;
+		private static Method method_atanDegrees_2;
+		private static Method method_atan_1;
+		private static Method method_atan_2;
+		private static Method method_binary_1;
+		private static Method method_binary_2;
+		private static Method method_ceil_1;
+		private static Method method_ceil_2;
+		private static Method method_changeMathType_1;
+		private static Method method_clusterDataEquals_1;
+		private static Method method_computeRanges_1;
+		private static Method method_computeRanges_2;
+		private static Method method_computeRanges_3;
+		private static Method method_cosDegrees_1;
+		private static Method method_cosDegrees_2;
+		private static Method method_cos_1;
+		private static Method method_cos_2;
+		private static Method method_dataClone_1;
+		private static Method method_derivative_1;
+		private static Method method_derivative_2;
+		private static Method method_derivative_3;
+		private static Method method_derivative_4;
+		private static Method method_derivative_5;
+		private static Method method_divide_1;
+		private static Method method_divide_2;
+		private static Method method_domainEnumeration_1;
+		private static Method method_domainFactor_1;
+		private static Method method_domainMultiply_1;
+		private static Method method_domainMultiply_2;
+		private static Method method_evaluate_1;
+		private static Method method_evaluate_2;
+		private static Method method_evaluate_3;
+		private static Method method_evaluate_4;
+		private static Method method_exp_1;
+		private static Method method_exp_2;
+		private static Method method_extract_1;
+		private static Method method_floor_1;
+		private static Method method_floor_2;
+		private static Method method_getClusterData_1;
+		private static Method method_getDefaultRangeUnits_1;
+		private static Method method_getDomainCoordinateSystem_1;
+		private static Method method_getDomainDimension_1;
+		private static Method method_getDomainSet_1;
+		private static Method method_getDomainUnits_1;
+		private static Method method_getFloats_1;
+		private static Method method_getFloats_2;
+		private static Method method_getLength_1;
+		private static Method method_getRangeCoordinateSystem_1;
+		private static Method method_getRangeCoordinateSystem_2;
+		private static Method method_getRangeUnits_1;
+		private static Method method_getSample_1;
+		private static Method method_getStringValues_1;
+		private static Method method_getTick_1;
+		private static Method method_getType_1;
+		private static Method method_getValues_1;
+		private static Method method_getValues_2;
+		private static Method method_incTick_1;
+		private static Method method_isFlatField_1;
+		private static Method method_isMissing_1;
+		private static Method method_local_1;
+		private static Method method_log_1;
+		private static Method method_log_2;
+		private static Method method_longString_1;
+		private static Method method_longString_2;
+		private static Method method_max_1;
+		private static Method method_max_2;
+		private static Method method_min_1;
+		private static Method method_min_2;
+		private static Method method_multiply_1;
+		private static Method method_multiply_2;
+		private static Method method_negate_1;
+		private static Method method_negate_2;
+		private static Method method_pow_1;
+		private static Method method_pow_2;
+		private static Method method_remainder_1;
+		private static Method method_remainder_2;
+		private static Method method_removeReference_1;
+		private static Method method_resample_1;
+		private static Method method_resample_2;
+		private static Method method_rint_1;
+		private static Method method_rint_2;
+		private static Method method_round_2;
+		private static Method method_round_1;
+		private static Method method_setSample_1;
+		private static Method method_setSample_2;
+		private static Method method_setSample_3;
+		private static Method method_setSample_4;
+		private static Method method_setSamples_1;
+		private static Method method_setSamples_2;
+		private static Method method_setSamples_3;
+		private static Method method_setupClusterData_1;
+		private static Method method_sinDegrees_1;
+		private static Method method_sinDegrees_2;
+		private static Method method_sin_1;
+		private static Method method_sin_2;
+		private static Method method_sqrt_1;
+		private static Method method_sqrt_2;
+		private static Method method_subtract_1;
+		private static Method method_subtract_2;
+		private static Method method_tanDegrees_1;
+		private static Method method_tanDegrees_2;
+		private static Method method_tan_1;
+		private static Method method_tan_2;
+		private static Method method_unary_1;
 		private static Method yxs;
-		// Cached Class objects for the parameter and return types. They are resolved through yyx,
+		// Cached Class objects for the parameter and return types. They are resolved through classForName,
 		// so a missing type surfaces as NoClassDefFoundError.
 		internal static java.lang.Class yxt;
 		internal static java.lang.Class yxu;
@@ -174,20 +174,20 @@ namespace visad.cluster
 		private const long serialVersionUID = 2L;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
 		[System.Runtime.CompilerServices.SpecialName]
-		public static void yyw()
+		public static void __Init()
 		{
 		}
 		
 		[System.Runtime.CompilerServices.SpecialName]
-		private static ikvm.@internal.CallerID yyv;
+		private static ikvm.@internal.CallerID callerID;
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
-		internal static java.lang.Class yyx(string className)
+		internal static java.lang.Class classForName(string className)
 		{
 			try
 			{
-				// The class is resolved in the caller context that yyy() returns, not from
+				// The class is resolved in the caller context that getCallerId() returns, not from
 				// whatever code happens to call this helper.
-				return java.lang.Class.forName(className, yyy());
+				return java.lang.Class.forName(className, getCallerId());
 			}
 			catch (java.lang.ClassNotFoundException ex)
 			{

@@ -54,13 +54,13 @@ namespace ed
                 toolPanel.TabPages.Remove(tabPage26);
             }
 
-            bool mudTribe = true;
+            bool mudType = true;
 
             Random rand = new Random();
 
             Point[] Last = new Point[4];
 
-            int[] interpol_parametrs = new int[12];
+            int[] interpol_parametrs = new int[monthCount];
 
             bool weather_mod = true;
 
@@ -149,6 +149,8 @@ namespace ed
                         Point Hextor;
                         int edge;
                         Renderer.Instance.HexEdgeHitTest(e.Location, out Hextor, out edge);
+                        if (Hextor.X == -1 || Hextor.Y == -1)
+                            return;
                         // Integer division snaps the hit hex to its group, and the multiplication
                         // below turns it back into the group's top-left hex. With a 4x4 group, hex
                         // (13,9) becomes group (3,2) and then corner (12,8).
@@ -535,7 +537,9 @@ namespace ed
 						else
 						{
                             //check if actually anything changes
-                            if (Editor.Instance.Hexes[Hextor.X, Hextor.Y].Controller != (byte)countryCombo.SelectedIndex)
+                            if ((insertControllerRbtn.Checked && Editor.Instance.Hexes[Hextor.X, Hextor.Y].Controller != (byte)countryCombo.SelectedIndex)
+                                || (insertOwnerRbtn.Checked && Editor.Instance.Hexes[Hextor.X, Hextor.Y].Owner != (byte)countryCombo.SelectedIndex)
+                                || (insertOrigOwnerRbtn.Checked && Editor.Instance.Hexes[Hextor.X, Hextor.Y].OriginalOwner != (byte)countryCombo.SelectedIndex))
                             { 
                                 // fill hexes
                                 byte startCtrl = Editor.Instance.Hexes[Hextor.X, Hextor.Y].Controller;
@@ -643,13 +647,12 @@ namespace ed
                         else
                             Editor.Instance.Hexes[Hextor.X, Hextor.Y].manual_entered = false;
                         Editor.Instance.Hexes[Hextor.X, Hextor.Y].Weather = (byte)NUDActual.Value;
-                        if (mudTribe)
+                        if (mudType)
                         {
                             // A new array replaces the previous probabilities on every paint, so
                             // values from the other source never survive. Its length is
-                            // cityDiagramIdx, and slots 10 and 11 are written through countriesIdx
-                            // and commanderIdx.
-                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability = new byte[cityDiagramIdx];
+                            // monthCount, one slot a month.
+                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability = new byte[monthCount];
                             if (Edge != -1)
                             {
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[0] = (byte)NUP0.Value;
@@ -662,16 +665,16 @@ namespace ed
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[7] = (byte)NUP7.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[8] = (byte)NUP8.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[9] = (byte)NUP9.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[countriesIdx] = (byte)NUP10.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[commanderIdx] = (byte)NUP11.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[10] = (byte)NUP10.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[11] = (byte)NUP11.Value;
                             }
                             else
-                                for (int i = 0; i < cityDiagramIdx; ++i)
+                                for (int i = 0; i < monthCount; ++i)
                                     Editor.Instance.Hexes[Hextor.X, Hextor.Y].MudProbability[i] = (byte)interpol_parametrs[i];
                         }
                         else
                         {
-                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability = new byte[cityDiagramIdx];
+                            Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability = new byte[monthCount];
                             if (Edge != -1)
                             {
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[0] = (byte)NUP0.Value;
@@ -684,11 +687,11 @@ namespace ed
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[7] = (byte)NUP7.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[8] = (byte)NUP8.Value;
                                 Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[9] = (byte)NUP9.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[countriesIdx] = (byte)NUP10.Value;
-                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[commanderIdx] = (byte)NUP11.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[10] = (byte)NUP10.Value;
+                                Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[11] = (byte)NUP11.Value;
                             }
                             else
-                                for(int i = 0; i<cityDiagramIdx; ++i)
+                                for(int i = 0; i<monthCount; ++i)
                                     Editor.Instance.Hexes[Hextor.X, Hextor.Y].WinterProbability[i] = (byte)interpol_parametrs[i];
                         }
                     }
@@ -705,7 +708,7 @@ namespace ed
                     Editor.Instance.Hexes[Hextor.X, Hextor.Y].Coast = (byte)seas.First(n => n.name == CBSeaZone.Text).id;
                     break;
                 case 12:
-                    if (Editor.Instance.Hexes[Hextor.X, Hextor.Y].City != null)
+                    if (Hextor.X != -1 && Hextor.Y != -1 && Editor.Instance.Hexes[Hextor.X, Hextor.Y].City != null)
                     {
                         // Cities of type 4 are refused for diagrams.
                         if(Editor.Instance.Hexes[Hextor.X, Hextor.Y].City.CityType != 4)
@@ -826,7 +829,7 @@ namespace ed
                             { 
                                 u.statistic[7] = -1;
                                 u.statistic[0] = Int32.Parse(UnitCurrentStrenght.Text);
-                                u.statistic[commanderIdx] = Int32.Parse(UnitFreezeTime.Text);
+                                u.statistic[11] = Int32.Parse(UnitFreezeTime.Text);
                             }
                             else
                             {

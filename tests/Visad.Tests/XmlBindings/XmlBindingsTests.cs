@@ -31,9 +31,9 @@ namespace Visad.Tests.XmlBindings
 
             CTPhoneticPr phonetic = CTPhoneticPr.Factory.parse("<phoneticPr xmlns=\"" + Sml + "\" fontId=\"1\"/>");
             phonetic.setFontId(3);
-            phonetic.setType(bsf.HIRAGANA);
+            phonetic.setType(STPhoneticTypeEnum.HIRAGANA);
             Assert.Equal(3, phonetic.getFontId());
-            Assert.Same(bsf.HIRAGANA, phonetic.getType());
+            Assert.Same(STPhoneticTypeEnum.HIRAGANA, phonetic.getType());
             Assert.False(phonetic.isSetAlignment());
             Assert.Equal("<phoneticPr xmlns=\"" + Sml + "\" fontId=\"3\" type=\"Hiragana\" />", phonetic.xmlText());
         }
@@ -69,6 +69,9 @@ namespace Visad.Tests.XmlBindings
             CTOfficeStyleSheet sheet = CTOfficeStyleSheet.Factory.parse("<a:theme " + a + "/>");
             Assert.Same(sheet.addNewExtLst(), sheet.getExtLst());
             Assert.Equal("<a:theme " + a + "><a:extLst /></a:theme>", sheet.xmlText());
+            CTOfficeStyleSheet other = CTOfficeStyleSheet.Factory.parse("<a:theme " + a + "><a:extLst><a:ext uri=\"x\"/></a:extLst></a:theme>");
+            sheet.setExtLst(other.getExtLst());
+            Assert.Equal("<a:theme " + a + "><a:extLst><a:ext uri=\"x\" /></a:extLst></a:theme>", sheet.xmlText());
         }
 
         [Fact]

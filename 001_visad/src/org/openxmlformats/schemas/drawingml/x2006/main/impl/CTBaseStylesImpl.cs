@@ -20,7 +20,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         {
             {
                 // Runs the base class's static setup before this class's names are built.
-                global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+                global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
                 clrSchemeName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "clrScheme");
                 fontSchemeName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "fontScheme");
                 fmtSchemeName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/main", "fmtScheme");
@@ -30,7 +30,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void nvt()
+        public static new void __Init()
         {
         }
         
@@ -144,7 +144,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(fontSchemeName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTBaseStylesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTFontScheme");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTFontScheme");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctfs);
             }
         }
         
@@ -195,7 +195,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(fmtSchemeName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTBaseStylesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTStyleMatrix");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTStyleMatrix");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctsm);
             }
         }
         
@@ -258,7 +258,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(extLstName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTBaseStylesImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
                 }
-                throw new java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctoael);
             }
         }
         

@@ -10,7 +10,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
         [global::System.Runtime.CompilerServices.SpecialName]
-        public static void ogs()
+        public static new void __Init()
         {
         }
         
@@ -148,9 +148,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(TcPrQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTTableCellImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTTableCellProperties");
                 }
-                // The child element is looked up or created before this line, so a call on a cell
-                // with no tcPr leaves a new tcPr element in the store when the error is raised.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTTableCellProperties");
+                // The child element is looked up or created before this line, and the content of
+                // the argument is copied into it.
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)cttcp);
             }
         }
         
@@ -223,10 +223,9 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
                 {
                     target = global::IKVM.Runtime.ByteCodeHelper.DynamicCast(get_store().add_element_user(ExtLstQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.main.impl.CTTableCellImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
                 }
-                // The child element is looked up or created before this line, so a call on a cell
-                // with no extLst leaves a new extLst element in the store when the error is
-                // raised.
-                throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTOfficeArtExtensionList");
+                // The child element is looked up or created before this line, and the content of
+                // the argument is copied into it.
+                ((global::org.apache.xmlbeans.XmlObject)target).set((global::org.apache.xmlbeans.XmlObject)ctoael);
             }
         }
         
@@ -664,7 +663,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.main.impl
         // null or a default and setters would write a second, separate node.
         static CTTableCellImpl()
         {
-            global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+            global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
             global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();
             TxBodyQName = new global::javax.xml.@namespace.QName(@"http://schemas.openxmlformats.org/drawingml/2006/main", @"txBody");
             global::javax.xml.@namespace.QName.__n3f1040d18b54b1c2cd1e4b5e();

@@ -183,7 +183,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(effectExtentQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTInlineImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTEffectExtent");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.CTEffectExtent");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctee);
 			}
 			finally
 			{
@@ -343,7 +343,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 				{
 					obj2 = ByteCodeHelper.DynamicCast(get_store().add_element_user(cNvGraphicFramePrQName), typeof(global::org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl.CTInlineImpl).TypeHandle, "org.openxmlformats.schemas.drawingml.x2006.main.CTNonVisualGraphicFrameProperties");
 				}
-				throw new global::java.lang.NoClassDefFoundError("org.openxmlformats.schemas.drawingml.x2006.main.CTNonVisualGraphicFrameProperties");
+				((global::org.apache.xmlbeans.XmlObject)obj2).set((global::org.apache.xmlbeans.XmlObject)ctnvgfp);
 			}
 			finally
 			{
@@ -923,7 +923,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 		// them.
 		static CTInlineImpl()
 		{
-			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.ipf();
+			global::org.apache.xmlbeans.impl.values.XmlComplexContentImpl.__Init();
 			extentQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing", "extent");
 			effectExtentQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing", "effectExtent");
 			docPrQName = new global::javax.xml.@namespace.QName("http://schemas.openxmlformats.org/drawingml/2006/wordprocessingDrawing", "docPr");
@@ -949,7 +949,7 @@ namespace org.openxmlformats.schemas.drawingml.x2006.wordprocessingDrawing.impl
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		[SpecialName]
-		public static void ore()
+		public static new void __Init()
 		{
 		}
 	}
