@@ -44,11 +44,11 @@ base.@ref
 					{
 						throw new java.rmi.MarshalException("error marshalling arguments", ex);
 					}
+					@ref.invoke(call);
 					// The call is released in finally even when reading the result fails, so the
 					// connection is never left held.
 					try
 					{
-						@ref.invoke(call);
 						java.io.ObjectInput objectInput = call.getInputStream();
 						Data result = (Data)objectInput.readObject();
 						return (Data)result;

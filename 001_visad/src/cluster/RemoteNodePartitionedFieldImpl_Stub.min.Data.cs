@@ -27,9 +27,9 @@ namespace visad.cluster
 				{
 					throw new java.rmi.MarshalException("error marshalling arguments", e);
 				}
+				base.@ref.invoke(call);
 				try
 				{
-					base.@ref.invoke(call);
 					Data result;
 					try
 					{
