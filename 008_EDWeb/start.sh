@@ -1,6 +1,6 @@
 #!/bin/bash
 # Starts the document site on this machine, every server on 127.0.0.1:
-#   PostgreSQL on port 3307 (user root, database zendocument: the install's fixed values),
+#   PostgreSQL on port 3307 (user root, database zendocument: the install's values; user and password also in Web.config),
 #   fastcgi-mono-server4 with the site, nginx on http://127.0.0.1:8880/ in front of it,
 #   and nginx on 127.0.0.1:8889 as the listener for error reports (logged to <run>/issuereport.log).
 # Build first: dotnet build 008_EDWeb/ED.Web.csproj

@@ -28,10 +28,10 @@ namespace ED.Web
                 _adminPass = EDHelper.DecryptText(adminPass);
                 emailAddress = EDHelper.DecryptText(emailAddress);
 
-                string userName = "root";
+                string userName = System.Configuration.ConfigurationManager.AppSettings["InstallDbUser"];
                 string serverName = "localhost";
                 string databaseName = "zendocument";
-                string password = "<DB_PASSWORD>";
+                string password = System.Configuration.ConfigurationManager.AppSettings["InstallDbPassword"];
                 string dbType = "1";
                 string port = "3307";
                 
