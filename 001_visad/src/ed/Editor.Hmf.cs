@@ -360,7 +360,7 @@ namespace ed
         /// <summary>
         /// Keeps the overlapping top-left block at its coordinates and fills new cells with blank
         /// hexes. For example, resizing 100 x 100 to 120 x 80 keeps rows 0-79 and adds columns
-        /// 100-119.
+        /// 100-119. Cities and units beyond the new size are removed.
         /// </summary>
         public void ChangeMapSize(int width, int height)
         {
@@ -384,6 +384,8 @@ namespace ed
             }
             this.sizeX = width;
             this.sizeY = height;
+            cities.RemoveAll(delegate(City city) { return city.X >= width || city.Y >= height; });
+            units.RemoveAll(delegate(Unit unit) { return unit.X >= width || unit.Y >= height; });
             hexArrayProxy = new HexArrayProxy(hexes, sizeX);
         }
 

@@ -219,6 +219,15 @@ namespace Visad.Tests.MapEditor
             return dir;
         }
 
+        /// <summary>A TempDir holding a copy of the sample scenario's files.</summary>
+        public static string SampleCopy()
+        {
+            string dir = TempDir();
+            foreach (string file in Directory.GetFiles(Sample))
+                File.Copy(file, Path.Combine(dir, Path.GetFileName(file)));
+            return dir;
+        }
+
         /// <summary>The renderer's private state, such as the highlighted country or sea zone.</summary>
         public static T Drawn<T>(string field)
         {

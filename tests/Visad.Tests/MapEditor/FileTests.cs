@@ -38,6 +38,14 @@ namespace Visad.Tests.MapEditor
                 Assert.Equal("Northport", EditorDriver.Hex(4, 3).City.Name);
                 Assert.Equal(5, Editor.Instance.units.Count);
                 Assert.Equal("Sample scenario", d.Get<TextBox>("TBInfoName").Text);
+
+                string dir = EditorDriver.SampleCopy();
+                File.Delete(Path.Combine(dir, "sea_nodes.csv"));
+                d.Folder("openScenarioDirDlg", dir);
+                d.Answer(f => { EditorDriver.Press(f, "OK"); return true; });   // "sea_nodes.csv file not found..."
+                Assert.Throws<System.Exception>(() => d.Press("openToolStripMenuItem"));
+                Assert.Equal(5, Editor.Instance.units.Count);                   // what was open stays
+                Assert.Equal(3, d.Get<ListBox>("LBNodesA").Items.Count);
             });
         }
     
