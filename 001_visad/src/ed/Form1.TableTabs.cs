@@ -99,8 +99,9 @@ namespace ed
                     commander = new Commander();
                     string line = reader.ReadLine();
                     line = line.Trim();
-                    // Lines are trimmed first, so indented '#' comments are skipped too.
-                    if (!(line.Length > 0 && line[0] == '#'))
+                    // Lines are trimmed first, so indented '#' comments and blank lines are
+                    // skipped too.
+                    if (line.Length > 0 && line[0] != '#')
                     {
                         // The replacement covers the whole line, names included.
                         line = line.Replace('.', ',');
@@ -296,9 +297,9 @@ namespace ed
             stat[1] = int.Parse(NavalMaxHitPoints.Text);
             stat[6] = int.Parse(NavalAvibilityTurn.Text);
 
-            int beginPosition = ((string)unitTypeCombo.SelectedItem).IndexOf('(') + 1;
-            int endPosition = ((string)unitTypeCombo.SelectedItem).IndexOf(')');
-            string type = ((string)unitTypeCombo.SelectedItem).Substring(beginPosition, endPosition - beginPosition);
+            int beginPosition = ((string)navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1;
+            int endPosition = ((string)navalUnitTypeCombo.SelectedItem).IndexOf(')');
+            string type = ((string)navalUnitTypeCombo.SelectedItem).Substring(beginPosition, endPosition - beginPosition);
 
 
             NavalUnit un = new NavalUnit()
@@ -306,7 +307,7 @@ namespace ed
                 Type = int.Parse(type),
                 Name = navalUnitNameEdit.Text,
                 Owner = (byte)navalUnitOwnerCombo.SelectedIndex,
-                Fleet = navalUnitFleetCombo.SelectedIndex + 1,
+                Fleet = navalUnitFleetCombo.SelectedIndex == -1 ? 0 : (int)Editor.Instance.fleets[navalUnitFleetCombo.SelectedIndex].ID,
                 statistic = stat,
                 ID = id
             };
@@ -352,7 +353,12 @@ namespace ed
 
         private void button9_Click(object sender, EventArgs e)
         {
+            // Index 0 is the "Show all" row, which names no fleet.
+            if (LBFleets.SelectedIndex <= 0)
+                return;
             long id = long.Parse(((string)LBFleets.SelectedItem).Substring(0, ((string)LBFleets.SelectedItem).IndexOf(": ")));
+            // navalUnitFleetCombo lists the fleets in the order of Editor.Instance.fleets.
+            navalUnitFleetCombo.Items.RemoveAt(Editor.Instance.fleets.FindIndex(n => n.ID == id));
             Editor.Instance.RemoveFleet(Editor.Instance.fleets.First(n => n.ID == id));
             loadFleets();
         }
@@ -440,9 +446,9 @@ namespace ed
         private void navalUnitTypeCombo_SelectedIndexChanged(object sender, EventArgs e)
         {
 
-            int beginPosition = ((string)unitTypeCombo.SelectedItem).IndexOf('(') + 1;
-            int endPosition = ((string)unitTypeCombo.SelectedItem).IndexOf(')');
-            int type = int.Parse(((string)unitTypeCombo.SelectedItem).Substring(beginPosition, endPosition - beginPosition));
+            int beginPosition = ((string)navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1;
+            int endPosition = ((string)navalUnitTypeCombo.SelectedItem).IndexOf(')');
+            int type = int.Parse(((string)navalUnitTypeCombo.SelectedItem).Substring(beginPosition, endPosition - beginPosition));
 
             // Both hit point fields start at the type's maximum, indexed by navalUnitTypeCombo
             // position.
@@ -463,9 +469,9 @@ namespace ed
             stat[3] = 1;
             stat[6] = int.Parse(NavalAvibilityTurn.Text);
 
-            int beginPosition = ((string)unitTypeCombo.SelectedItem).IndexOf('(') + 1;
-            int endPosition = ((string)unitTypeCombo.SelectedItem).IndexOf(')');
-            int type = int.Parse(((string)unitTypeCombo.SelectedItem).Substring(beginPosition, endPosition - beginPosition));
+            int beginPosition = ((string)navalUnitTypeCombo.SelectedItem).IndexOf('(') + 1;
+            int endPosition = ((string)navalUnitTypeCombo.SelectedItem).IndexOf(')');
+            int type = int.Parse(((string)navalUnitTypeCombo.SelectedItem).Substring(beginPosition, endPosition - beginPosition));
 
 
             NavalUnit un = new NavalUnit()
@@ -473,7 +479,7 @@ namespace ed
                 Type = type,
                 Name = navalUnitNameEdit.Text,
                 Owner = (byte)navalUnitOwnerCombo.SelectedIndex,
-                Fleet = navalUnitFleetCombo.SelectedIndex + 1,
+                Fleet = navalUnitFleetCombo.SelectedIndex == -1 ? 0 : (int)Editor.Instance.fleets[navalUnitFleetCombo.SelectedIndex].ID,
                 statistic = stat,
                 ID = id
             };

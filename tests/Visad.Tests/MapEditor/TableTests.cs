@@ -25,6 +25,11 @@ namespace Visad.Tests.MapEditor
                 d.Press("button7");
                 Fleet fleet = Editor.Instance.fleets.Last();
                 Assert.Equal(new object[] { 2L, (byte)1, 2, 1 }, new object[] { fleet.ID, fleet.Owner, fleet.Location, fleet.Formation });
+                d.Get<ListBox>("LBFleets").SelectedIndex = 0;     // "Show all" is no fleet to remove
+                d.Press("button9");
+                d.Get<ListBox>("LBFleets").SelectedIndex = 1;     // 1: Home Fleet
+                d.Press("button9");
+                Assert.Equal(new object[] { "Second Fleet" }, d.Get<ComboBox>("navalUnitFleetCombo").Items.Cast<object>());
 
                 d.Get<TextBox>("navalUnitNameEdit").Text = "Carrier One";
                 d.Get<ComboBox>("navalUnitTypeCombo").SelectedIndex = 0;
@@ -32,33 +37,25 @@ namespace Visad.Tests.MapEditor
                 d.Get<ComboBox>("navalUnitOwnerCombo").SelectedIndex = 1;
                 d.Get<ComboBox>("navalUnitFleetCombo").SelectedItem = "Second Fleet";
                 d.Get<TextBox>("NavalAvibilityTurn").Text = "3";
-                d.Get<ComboBox>("unitTypeCombo").SelectedItem = "Headquarters(6)";
-                d.Answer(f =>                                     // type 6: pick the land units it carries
-                {
-                    CheckedListBox units = EditorDriver.Find<CheckedListBox>(f, "LBUnits");
-                    units.SetItemChecked(units.Items.IndexOf("1: 1st Infantry"), true);
-                    EditorDriver.Press(f, "OK");
-                    return true;
-                });
+                d.Get<ComboBox>("unitTypeCombo").SelectedItem = "Headquarters(6)";   // the Units tab's type is not the naval unit's
                 d.Press("button13");
-                Assert.Equal(3, Editor.Instance.units.First(u => u.ID == 1 && u.Type < 7).statistic[7]);
                 d.Get<TextBox>("navalUnitNameEdit").Text = "Escort";
-                d.Get<ComboBox>("unitTypeCombo").SelectedItem = "Mechanized(1)";
-                d.Press("button6");                               // not in reserve, no dialog
+                d.Get<ComboBox>("navalUnitTypeCombo").SelectedIndex = 2;
+                d.Press("button6");                               // not in reserve
 
-                d.Get<ListBox>("LBFleets").SelectedIndex = 2;
+                d.Get<ListBox>("LBFleets").SelectedIndex = 1;
                 Assert.Equal(new object[] { "3: Carrier One", "4: Escort" }, d.Get<ListBox>("LBNavalUnits").Items.Cast<object>());
                 d.Save(dir);
                 string[] saved = File.ReadAllLines(Path.Combine(dir, "naval_units.csv"));
-                Assert.Contains("3;Carrier One;1;6;2;100;100;-1;1;0;0;3;0;0", saved);
-                Assert.Contains("4;Escort;1;1;2;100;100;-1;0;0;0;3;0;0", saved);
+                Assert.Contains("3;Carrier One;1;40;2;100;100;-1;1;0;0;3;0;0", saved);
+                Assert.Contains("4;Escort;1;42;2;70;70;-1;0;0;0;3;0;0", saved);
 
                 d.Get<ListBox>("LBNavalUnits").SelectedIndex = 0;
                 d.Press("button8");
-                d.Get<ListBox>("LBFleets").SelectedIndex = 2;
+                d.Get<ListBox>("LBFleets").SelectedIndex = 1;
                 d.Press("button9");
                 Assert.Equal(new[] { "Resolute", "Swift", "Escort" }, Editor.Instance.navalUnits.Select(n => n.Name));
-                Assert.Single(Editor.Instance.fleets);
+                Assert.Empty(Editor.Instance.fleets);
             });
         }
 
@@ -133,9 +130,11 @@ namespace Visad.Tests.MapEditor
         [Fact]
         public void CommandersAreListedEditedAndAdded()
         {
+            string dir = EditorDriver.SampleCopy();
+            File.AppendAllText(Path.Combine(dir, "commanders.csv"), "\r\n");    // a blank line
             EditorDriver.Run(d =>
             {
-                d.OpenSample();
+                d.Open(dir);
                 d.Tab(11);
                 d.Get<ComboBox>("CBComandersCountry").SelectedIndex = 1;
                 ListBox list = d.Get<ListBox>("LBComanders");
