@@ -826,7 +826,7 @@ namespace ed
                         temp.NavyTechnologyInvestments = Int32.Parse(cols[33]);
                         temp.NukesTechnologyInvestments = Int32.Parse(cols[34]);
                         temp.ArtilleryProgress = Int32.Parse(cols[35]);
-                        temp.SubsProgress = Int32.Parse(cols[36]);
+                        temp.TanksProgress = Int32.Parse(cols[36]);
                         temp.AircraftProgress = Int32.Parse(cols[37]);
                         temp.SubsProgress = Int32.Parse(cols[38]);
                         temp.NavyProgress = Int32.Parse(cols[39]);
