@@ -279,7 +279,9 @@ namespace ed
 
         private void button5_Click(object sender, EventArgs e)
         {
-            // A reserve entry must be selected. Its text starts with the id, followed by ": ".
+            if (LBReserved.SelectedIndex < 0)
+                return;
+            // A reserve entry's text starts with the id, followed by ": ".
             long id = long.Parse(((string)LBReserved.SelectedItem).Substring(0, ((string)LBReserved.SelectedItem).IndexOf(": ")));
             Editor.Instance.RemoveUnit(Editor.Instance.units.First(n => n.ID == id));
             loadReservedUnits();
@@ -346,6 +348,8 @@ namespace ed
 
         private void button8_Click(object sender, EventArgs e)
         {
+            if (LBNavalUnits.SelectedIndex < 0)
+                return;
             long id = long.Parse(((string)LBNavalUnits.SelectedItem).Substring(0, ((string)LBNavalUnits.SelectedItem).IndexOf(": ")));
             Editor.Instance.RemoveNavalUnit(Editor.Instance.navalUnits.First(n => n.ID == id));
             loadNavalUnits();

@@ -215,6 +215,7 @@ namespace Visad.Tests.MapEditor
                 d.Press("button4");                               // a reserve unit of the selected type
                 ListBox reserve = d.Get<ListBox>("LBReserved");
                 Assert.Equal(new object[] { "5: 2nd Armour" }, reserve.Items.Cast<object>());
+                d.Press("button5");                               // no row selected: nothing removed
                 reserve.SelectedIndex = 0;
                 d.Press("button5");
                 Assert.Empty(reserve.Items);

@@ -50,6 +50,7 @@ namespace Visad.Tests.MapEditor
                 Assert.Contains("3;Carrier One;1;40;2;100;100;-1;1;0;0;3;0;0", saved);
                 Assert.Contains("4;Escort;1;42;2;70;70;-1;0;0;0;3;0;0", saved);
 
+                d.Press("button8");                               // no row selected: nothing removed
                 d.Get<ListBox>("LBNavalUnits").SelectedIndex = 0;
                 d.Press("button8");
                 d.Get<ListBox>("LBFleets").SelectedIndex = 1;
